@@ -647,9 +647,8 @@ namespace NorsaVo.ZentaNex.PA
             div_inc = Math.Round(pa_sch_b_div_inc);
             schedule_ind = 0;
             net_taxable_inc = 0;
-            // SchCFCalc may set net_taxable_inc. It writes its schedule indicator to a local
-            // string, so the field schedule_ind stays 0 and both the C and F loops below always
-            // run.
+            // SchCFCalc may set net_taxable_inc and schedule_ind; the C or F loop below is skipped
+            // for the schedule already counted in that combined total.
             dtResPACalc = DGIOLTXMLConnect.XMLQuery("select pa_schcfID from pa_schcf");
             if (dtResPACalc.Rows.Count > 0)
             {
@@ -1990,7 +1989,7 @@ namespace NorsaVo.ZentaNex.PA
         /// <summary>
         /// Builds net taxable income from the schedule totals chosen by schedule_ind ("1" Schedule
         /// C, "2" Schedule F), adds the adjustments and subtracts the type-2 items. The indicator
-        /// lives in a local string that hides the field.
+        /// is read into a local string and copied to the field.
         /// </summary>
         public void SchCFCalc()
         {
@@ -2027,6 +2026,7 @@ namespace NorsaVo.ZentaNex.PA
             if (dtResPACalc.Rows.Count > 0)
             {
                 schedule_ind = dtResPACalc.Rows[0]["schedule_ind"].ToString();
+                this.schedule_ind = DGIBraneNo.FormatInt(schedule_ind);
                 adv_recipt = DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["adv_recipt"].ToString());
                 cap_div_int = DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["cap_div_int"].ToString());
                 buss_asale_gain = DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["buss_asale_gain"].ToString());
@@ -2339,6 +2339,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
                     incl_elrevan_for_suv = 0.00;
                     opt_depre_val = 0.00;
+                    tot_veh_expense = 0.00;
                     schedule_cat = "select veh_descrip,vehicle_expense,business_miles_vh,milage_rate_ind,frm_2106_line34_vh,inclusion_elrevan_vh from f2106_veh_exp where frm_2106_id='" + schedule_ind + "'";
                     dtResPACalc = DGIOLTXMLConnect.XMLQuery(schedule_cat);
                     for (int i = 0; i < dtResPACalc.Rows.Count; i++)
@@ -2402,6 +2403,7 @@ namespace NorsaVo.ZentaNex.PA
                     miles_home_new2 = Math.Round(expense_1k);
                     miles_home_old2 = Math.Round(expense_1l);
                     dist_new_old_home = Math.Round(miles_home_new2 - miles_home_old2);
+                    tot_busi_trav_exp = 0.00;
                     if (dist_new_old_home >= 35)
                     {
                         transp_exp = Math.Round(expense_1m);
@@ -2424,7 +2426,7 @@ namespace NorsaVo.ZentaNex.PA
                     travel_exp = Math.Round(travel_exp);
                     education_exp = Math.Round(education_exp);
                     education_ded = Math.Round(education_exp);
-                    total_allow_exp = Math.Round(unreim_exp_1i + moving_exp + expense_1i + tot_busi_trav_exp + education_ded);
+                    total_allow_exp = Math.Round(unreim_exp_1i + moving_exp + Math.Round(sp_miscel_exp) + expense_1i + tot_busi_trav_exp + education_ded);
                     total_allow_exp = Math.Round(total_allow_exp);
                     if (total_allow_exp > elrevan_taxedfrom_w2)
                     {
