@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     strQuery = "select pa_cy_ber_final_ret_ind,pa_cy_ber_res_psd_code,pa_cy_ber_no_late_mon,";
                     strQuery += "pa_cy_ber_pr_mil_ind,pa_cy_ber_pr_home_ind,pa_cy_ber_pr_ret_ind,pa_cy_ber_pr_unemp_ind,";
-                    strQuery += "pa_cy_ber_sp_mil_ind,pa_cy_ber_sp_home_ind,pa_cy_ber_sp_ret_ind,pa_cy_ber_sp_unemp_ind,";
+                    strQuery += "pa_cy_ber_sp_mil_ind,pa_cy_ber_sp_home_ind,pa_cy_ber_sp_ret_ind,pa_cy_ber_sp_unemp_ind";
                     strQuery += " from " + pa_city_tab_name + "";
                     dtResdata = XMLConnect.XMLQuery(strQuery);
                     if (dtResdata.Rows.Count > 0)
