@@ -147,13 +147,13 @@ namespace NorsaVo.ZentaNex.PA
             object objForm = new object();
             DataTable dt = XMLConnect.XMLQuery(@"select pa_berkheimer_ind,pa_philadelphia_ind" +
                                            " from pa_city_tax_org_ind");
-            // Reads row 0 without a count check, so an empty indicator table throws here.
-            if (dt.Rows[0]["pa_berkheimer_ind"].ToString() == "1" && strCityAbbr == "BK")
+            // Reads row 0 only when the indicator table has a row; an empty table opens the tax summary.
+            if (dt.Rows.Count > 0 && dt.Rows[0]["pa_berkheimer_ind"].ToString() == "1" && strCityAbbr == "BK")
             {
                 objForm = new JALNEVIACityBKGenInfo();
                 ((JALNEVIACityBKGenInfo)objForm).Location = new System.Drawing.Point(168, 2);
             }
-            else if (dt.Rows[0]["pa_philadelphia_ind"].ToString() == "1" && strCityAbbr == "PH")
+            else if (dt.Rows.Count > 0 && dt.Rows[0]["pa_philadelphia_ind"].ToString() == "1" && strCityAbbr == "PH")
             {
                 objForm = new JALNEVIACityPHSITQues();
                 ((JALNEVIACityPHSITQues)objForm).Location = new System.Drawing.Point(168, 2);
