@@ -41,11 +41,11 @@ namespace NorsaVo.ZentaNex.PA
 
                     if (dtResdata.Rows.Count > 0)
                     {
-                        rdoPaCityPHNPTQues.Value = 1;
+                        rdoPaCityPHNPTQues.Value = "1";
                     }
                     else
                     {
-                        rdoPaCityPHNPTQues.Value = 0;
+                        rdoPaCityPHNPTQues.Value = "0";
                     }
                 }
                 catch (Exception exMain)
