@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.PA
                         // Only W-2s carrying a box 12 code Q entry count toward the wage base.
                         // When pa_partyr_non_resident is not "R", only rows whose state is "PA"
                         // are added. When it is "R", every such row is added whatever its state.
-                        if (XMLConnect.XMLQuery("select w2_ref_id from w2_line12 where w2_ref_id = '" + pa_w2_ref_id.Replace("'", "''") + "' and box12_code=Q").Rows.Count > 0)
+                        if (XMLConnect.XMLQuery("select w2_ref_id from w2_line12 where w2_ref_id = '" + pa_w2_ref_id.Replace("'", "''") + "' and box12_code='Q'").Rows.Count > 0)
                         {
                             if (pa_partyr_non_resident != "R")
                             {
