@@ -152,10 +152,10 @@ namespace NorsaVo.ZentaNex.PA
                 chkPAIatInd.Text = "Is this payment(s) coming from or through an account located outside of the US?";
                 lblIATNote.Text = "The IAT payment is not allowed. In order to continue with your payment you must choose a domestic bank account.";
                 lblPaBankInfoInd.Text = "Do you want an electronic withdrawal performed on your savings or checking account?";
-                // mintPmtdays is the day count from today to May 15 of TaxYear + 1. A negative
+                // mintPmtdays is the day count from today to April 15 of TaxYear + 1. A negative
                 // value means that date has passed: the date combos are hidden, and the save uses
                 // today's date.
-                mintPmtdays = BraneNo.NumofDays(curdate.Month, curdate.Day, curdate.Year, 5, 15, BraneNo.TaxYear + 1);
+                mintPmtdays = BraneNo.NumofDays(curdate.Month, curdate.Day, curdate.Year, 4, 15, BraneNo.TaxYear + 1);
                 if (mintPmtdays >= 0)
                 {
                     cboEwmonth.Visible = true;
@@ -286,10 +286,9 @@ namespace NorsaVo.ZentaNex.PA
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPABankInfoDelete";
-                // Clears the saved bank fields, indicators and pay date for this return, then
-                // reloads the screen from the cleared row. pa_account_nbr is not in this update,
-                // so the account number column keeps whatever it held before.
-                NorsaVo.TalviRel.XMLConnect.XMLQuery("update pa_40 set " + "pa_account_type=''" + ",pa_routing_nbr=''" + ",pa_pay_date=''" + ",pa_bank_info_ind='0'" + ",pa_iat_ind='0'" + ",pa_fed_bankdetail_use_ind='0'" + ",bankname=''");
+                // Clears the saved bank fields, account number, indicators and pay date for this
+                // return, then reloads the screen from the cleared row.
+                NorsaVo.TalviRel.XMLConnect.XMLQuery("update pa_40 set " + "pa_account_type=''" + ",pa_routing_nbr=''" + ",pa_account_nbr=''" + ",pa_pay_date=''" + ",pa_bank_info_ind='0'" + ",pa_iat_ind='0'" + ",pa_fed_bankdetail_use_ind='0'" + ",bankname=''");
                 CalculateRefundMeter();
                 BankInfo();
             }
