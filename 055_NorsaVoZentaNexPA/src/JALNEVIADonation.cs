@@ -56,8 +56,8 @@ namespace NorsaVo.ZentaNex.PA
             cmdJALVOTIXSaveandContinue.Click += cmdJALVOTIXSaveandContinue_Click;
             cmdHelp.Click += cmdHelp_Click;
 
-            // Donation total used for the add cap. It is read once per construction of this
-            // screen.
+            // Donation total used for the add cap. It is summed here and again on each reload of
+            // the donation summary.
             DataTable dtTemp = XMLConnect.XMLQuery("select pa_donation_elrevan from pa_donation");
 
 
@@ -130,18 +130,20 @@ namespace NorsaVo.ZentaNex.PA
                 
             DataTable DonationItems = XMLConnect.XMLQuery("select pa_donationID,pa_donation_org_cd,pa_donation_elrevan from pa_donation");
 
+            pa_donation_elrevan = 0;
             if (DonationItems.Rows.Count > 0)
             {
                 for (int i = 0; i < DonationItems.Rows.Count; i++)
                 {
                     string[] lvwitems_tc = new string[] { DonationItems.Rows[i]["pa_donationID"].ToString(), DonationItems.Rows[i]["pa_donation_org_cd"].ToString(), "$" + DonationItems.Rows[i]["pa_donation_elrevan"].ToString() };
                     lvwPADonationSumm.Items.Add(new ListViewItem(lvwitems_tc));
+                    pa_donation_elrevan += BraneNo.FormatAmount(DonationItems.Rows[i]["pa_donation_elrevan"].ToString());
                 }
             }
 
             // Add stays enabled only while there are fewer than 5 donations and their total is
-            // still below the refund. pa_donation_elrevan is summed once in the constructor, so an add
-            // or delete on this screen does not change it before the next check.
+            // still below the refund. pa_donation_elrevan is summed again from the rows above on
+            // each reload, so it reflects an add or delete on this screen.
             if (DonationItems.Rows.Count < 5 && pa_donation_elrevan < pa_refund_temp)
             {
                 cmdPADonationAdd.Enabled = true;
