@@ -435,6 +435,12 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     chkPaExtIatTransInd.BackColor = Color.White;
                     this.errproSummarySec.SetError(this.chkPaExtIatTransInd, "");
+                    if (chkPaExtIatTransInd.Checked)
+                    {
+                        this.errproSummarySec.SetError(this.chkPaExtIatTransInd, "The IAT payment is not allowed. Please choose a domestic bank account.");
+                        this.chkPaExtIatTransInd.BackColor = BraneNo.JALVOTIXErrColor;
+                        blnErrFlag = true;
+                    }
                     // Routing checks run only for a domestic account. With the IAT box checked,
                     // the routing fields are neither cleared nor checked here.
                     if (!chkPaExtIatTransInd.Checked)
