@@ -180,10 +180,14 @@ namespace NorsaVo.ZentaNex.PA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message);
                 }
-                CalculateRefundMeter();
-                XMLConnect.manageSessionHistory("INSERT", Name, "PA");
+                if (!blnErrFlag)
+                {
+                    CalculateRefundMeter();
+                    XMLConnect.manageSessionHistory("INSERT", Name, "PA");
+                }
             }
         }
 
