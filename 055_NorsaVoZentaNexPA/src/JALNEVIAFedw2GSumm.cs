@@ -173,12 +173,13 @@ namespace NorsaVo.ZentaNex.PA
 				{
 					lvww2gSummay.BeginUpdate();
 					lblNote.Visible = true;
-					// The array is reused across rows, so when a W2G has no pa_scht_info row,
-					// slots 0 and 4 keep the previous row's values.
+					// The array is cleared for each row, so when a W2G has no pa_scht_info row,
+					// slots 0 and 4 stay empty.
 					string[] array = new string[5];
 					ListViewItem listViewItem = new ListViewItem();
 					for (int i = 0; i < num; i++)
 					{
+						array = new string[5];
 						DataTable dataTable3 = XMLConnect.XMLQuery("select pa_scht_infoID,pa_scht_non_cash_ind from pa_scht_info where pa_scht_fed_id='" + dataTable2.Rows[i]["w2gID"].ToString() + "'");
 						array[3] = dataTable2.Rows[i]["w2gID"].ToString();
 						if (dataTable3.Rows.Count > 0)
