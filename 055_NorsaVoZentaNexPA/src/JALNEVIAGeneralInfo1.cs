@@ -222,8 +222,8 @@ namespace NorsaVo.ZentaNex.PA
                 try
                 {
                     strQuery = "update pa_40 set ";
-                    // The county columns are written only when the panel is visible. In that case
-                    // the SET list starts with a leading comma after "set".
+                    // The county columns are written only when the panel is visible. A comma is
+                    // placed before the next column only when the county columns were written.
                     if (pnlCounty.Visible == true)
                     {
                         strQuery = strQuery + "county='" + cboCounty.SelectedItem.ToString() + "'";
@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.PA
                         strQuery = strQuery + ",sch_dist_name='" + sch_dist + "'";
                     }
                     //PA-8879 or Pennie consent indicator
-                    strQuery = strQuery + ",pa_8879_pin_ind='" + rdoPa8879PinInd.Value.ToString() + "'";
+                    strQuery = strQuery + (pnlCounty.Visible == true ? "," : "") + "pa_8879_pin_ind='" + rdoPa8879PinInd.Value.ToString() + "'";
                     // Convert.ToInt16 of a bool gives 1 for checked and 0 for unchecked. This
                     // matches the "1" test used when loading.
                     strQuery = strQuery + ",pa_allow_pennie_ind='" + Convert.ToInt16(chkPaAllowPennieInd.Checked).ToString() + "'";
@@ -504,16 +504,16 @@ namespace NorsaVo.ZentaNex.PA
                 string strMiddleInitial = "";
                 string strLastName = "";
                 string strSSN = "";
-                DataTable dtbl1 = XMLConnect.XMLQuery("select pa_healthcare_cov_no_ind,pa_healthcare_covID from pa_healthcare_cov");
+                DataTable dtbl1 = XMLConnect.XMLQuery("select pa_healthcare_cov_no_ind,pa_healthcare_covID,pa_cust_key_parent_id from pa_healthcare_cov");
                 if (dtbl1.Rows.Count > 0)
                 {
                     for (int i = 0; i < dtbl1.Rows.Count; i++)
                     {
                         strHealthID = dtbl1.Rows[i]["pa_healthcare_covID"].ToString();
                         strNoInd = dtbl1.Rows[i]["pa_healthcare_cov_no_ind"].ToString();
-                        // A row is listed only when a customer's ID equals the coverage row's ID,
+                        // A row is listed only when a customer's ID equals the coverage row's parent ID,
                         // and rows without a match are skipped.
-                        dtblHealthCare = XMLConnect.XMLQuery("select middle_initial,first_name,last_name,ssn from customer where customerID='" + strHealthID + "'");
+                        dtblHealthCare = XMLConnect.XMLQuery("select middle_initial,first_name,last_name,ssn from customer where customerID='" + dtbl1.Rows[i]["pa_cust_key_parent_id"].ToString() + "'");
                         if (dtblHealthCare.Rows.Count > 0)
                         {
                             strFirstName = dtblHealthCare.Rows[0]["first_name"].ToString();
