@@ -111,7 +111,11 @@ namespace NorsaVo.ZentaNex.PA
             // The per-schedule branches read row 0 of pa_sch_org, which getPASchedules fills.
             if (dtSchMc.Rows.Count > 0 || dtOtherInc.Rows.Count > 0)
             {
-                if (BraneNo.FormatInt(dtSchMc.Rows[0]["pa_schc_ind"].ToString()) == 1 && dblPageID < 110)
+                if (dtSchMc.Rows.Count == 0)
+                {
+                    objPageLink = new JALNEVIAOthInc() { Location = new Point(168, 2) };
+                }
+                else if (BraneNo.FormatInt(dtSchMc.Rows[0]["pa_schc_ind"].ToString()) == 1 && dblPageID < 110)
                 {
                     objPageLink = new JALNEVIASchCSummary() { Location = new Point(168, 2) };
                 }
