@@ -179,6 +179,7 @@ namespace NorsaVo.ZentaNex.PA
                             if (getAutoID.Rows.Count > 0)
                             {
                                 dclSchCMulTableIDs = Convert.ToDecimal(getAutoID.Rows[0]["pa_schcf_othpitID"].ToString());
+                                strAction = "Edit";
                             }
                         }
                         XMLConnect.XMLQuery(@"update pa_schcf_othpit set " +
@@ -197,6 +198,7 @@ namespace NorsaVo.ZentaNex.PA
                             if (getAutoID.Rows.Count > 0)
                             {
                                 dclSchCMulTableIDs = Convert.ToDecimal(getAutoID.Rows[0]["pa_schc_oth_expID"].ToString());
+                                strAction = "Edit";
                             }
                         }
                         XMLConnect.XMLQuery(@"update pa_schc_oth_exp set " +
