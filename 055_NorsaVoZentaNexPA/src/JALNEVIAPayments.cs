@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string strHelpFile;
             strHelpFile = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with an empty name falls back to its parent's tag.
                 if (ActiveControl.Name != "")
@@ -245,11 +245,12 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is lowered only while the save runs, then raised again,
-                // so the warning check below still sees the link as clicked.
+                // The navigation-link flag is lowered only while the save runs, then restored,
+                // so the warning check below still sees whether the link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
