@@ -67,9 +67,10 @@ namespace NorsaVo.ZentaNex.PA
                 }
             }
 
-            // Runs a second time outside the row check, so the district list is also filled when
-            // there is no pa_1000 row and the county is left unset.
-            cboPa1000County_ValueChanged(new object(), new EventArgs());
+            // Runs only when there is no pa_1000 row and the county is left unset, so a stored
+            // district chosen above is kept.
+            if (tbl.Rows.Count == 0)
+                cboPa1000County_ValueChanged(new object(), new EventArgs());
                     
 
             // The handler is hooked up only after loading, so setting the stored county above does
@@ -96,9 +97,8 @@ namespace NorsaVo.ZentaNex.PA
             BraneNo.gblnIsBackClicked = true;
             string[] arrSessHist = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "PA");
 
-            // The next screen is built from arrSessHist[1], so the history needs at least two
-            // entries. A history with a single entry passes this check and then fails on that
-            // index.
+            // The next screen is built from arrSessHist[1]. RETRIEVE returns either no entries or
+            // two (container and page), so a non-empty history always has that index.
             if (arrSessHist.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
                 UserControl JALNEVIANextScrUC = (UserControl)JALNEVIAFlowNav.getEqualPageObject(arrSessHist[1]);
@@ -171,9 +171,11 @@ namespace NorsaVo.ZentaNex.PA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
+                    return;
                 }
 
-                // Runs even when the update throws, because the catch only logs the error.
+                // Runs only when the update succeeds, because the catch sets the error flag and returns.
                 CalculateRefundMeter();
                 // Records this screen in the session history, which the back button reads later.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "PA");
