@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.PA
                         // the catch below skips the rest of the load.
                         cboDateMm1.Value = dt.Rows[0]["date_sold"].ToString().Substring(0, 2);
                         cboDateDd1.Value = dt.Rows[0]["date_sold"].ToString().Substring(2, 2);
-                        cboDateYyyy1.Value = dt.Rows[0]["date_sold"].ToString().Substring(4, 4);
+                        cboDateYyyy1.Value = BraneNo.FormatInt(dt.Rows[0]["date_sold"].ToString().Substring(4, 4));
                     }
                 }
             }
@@ -754,7 +754,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         cboPaSch19ResState.Appearance.BackColor = Color.White;
                         errproIncomeSec.SetError(cboPaSch19ResState, "");
-                        if (cboPaSch19ResState.SelectedIndex == -1 || cboPaSch19ResState.SelectedIndex == 0)
+                        if (cboPaSch19ResState.SelectedIndex == -1)
                         {
                             errproIncomeSec.SetError(cboPaSch19ResState, BraneNo.getErrorMessage("StateErr"));
                             cboPaSch19ResState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -768,7 +768,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         txtPaSch19ResZip.txtData.BackColor = Color.White;
                         errproIncomeSec.SetError(txtPaSch19ResZip, "");
-                        if (cboPaSch19ResState.SelectedIndex != -1 && cboPaSch19ResState.SelectedIndex != 0)
+                        if (cboPaSch19ResState.SelectedIndex != -1)
                         {
                             if (BraneNo.IsValidZip(cboPaSch19ResState.Value.ToString(), txtPaSch19ResZip.JALVOTIXText) == 0)
                             {
