@@ -129,6 +129,7 @@ public class JALNEVIASchCEZIncothstInd : System.Windows.Forms.UserControl
                 UserControl objUserControl = (UserControl)JALNEVIAFlowNav.getEqualPageObject(arrControlnData[1]); //CR 50976 Nov/27
                 objUserControl.Dock = System.Windows.Forms.DockStyle.Top;
                 this.Parent.Controls.Add(objUserControl);      // add the new control
+                this.Parent.Controls[this.Name].Dispose();
             }
         }
         else
