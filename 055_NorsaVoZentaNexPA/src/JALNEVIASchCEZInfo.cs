@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.PA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             CalculateRefundMeter();
             }
@@ -382,13 +383,14 @@ namespace NorsaVo.ZentaNex.PA
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving the screen by tab change, navigation link or closing the return still saves
-            // through this path. The navigation flag is cleared during the save and then set again
+            // through this path. The navigation flag is cleared during the save and then restored
             // so the warning check below sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
