@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             if (lvwSchCEZSummary.SelectedItems.Count == 1)
             {
-                jalriFenDeleteConfirm frmDelete = new jalriFenDeleteConfirm(lvwSchCEZSummary.SelectedItems[0].SubItems[1].Text, "delete from pa_schcez where schdCEZ_id='" + lvwSchCEZSummary.SelectedItems[0].Text.Replace("'", "''") + "'");
+                jalriFenDeleteConfirm frmDelete = new jalriFenDeleteConfirm(lvwSchCEZSummary.SelectedItems[0].SubItems[1].Text, "delete from pa_schcez where schdCEZ_id='" + lvwSchCEZSummary.SelectedItems[0].SubItems[1].Text.Replace("'", "''") + "'");
                 frmDelete.ShowDialog();
                 // The list is reloaded after the dialog closes, whether or not the user confirmed
                 // the delete.
@@ -230,6 +230,11 @@ namespace NorsaVo.ZentaNex.PA
                             strValues[1] = dtPASchCEZ.Rows[0]["pa_schcezID"].ToString();
                             strValues[2] = dtPASchCEZ.Rows[0]["pa_schcez_del_ind"].ToString();
                         }
+                        else
+                        {
+                            strValues[1] = "";
+                            strValues[2] = "";
+                        }
                         // The display text is the principal business, with ",product" appended
                         // only when the product is non-empty. For example, "Consulting" and "Tax
                         // prep" give "Consulting,Tax prep", or "Consulting,Tax prep *" when the
@@ -258,8 +263,8 @@ namespace NorsaVo.ZentaNex.PA
                         // These sub-items fill the zero-width FedID and PASchID columns. They hold
                         // ids that stay hidden from the user but are read back by save, edit and
                         // delete.
+                        lviItem.SubItems.Add(strValues[0]);
                         lviItem.SubItems.Add(strValues[1]);
-                        lviItem.SubItems.Add(strValues[2]);
                         lvwSchCEZSummary.Items.Add(lviItem);
                     }
                     lvwSchCEZSummary.EndUpdate();
@@ -306,7 +311,7 @@ namespace NorsaVo.ZentaNex.PA
                     StringCollection strcolRecIDs = new StringCollection();
                     for (int i = 0; i < lvwSchCEZSummary.Items.Count; i++)
                     {
-                        strcolRecIDs.Add(lvwSchCEZSummary.Items[i].SubItems[0].Text.ToString().Trim());
+                        strcolRecIDs.Add(lvwSchCEZSummary.Items[i].SubItems[1].Text.ToString().Trim());
                     }
                     ActionOnDeleteRecord(strcolRecIDs);
                     return;
@@ -322,7 +327,7 @@ namespace NorsaVo.ZentaNex.PA
                 frmMultiEntryDelete frmMultiDelete;
                 for (int i = 0; i < lvwSchCEZSummary.Items.Count; i++)
                 {
-                    dtPickRec.Rows.Add(new object[] { lvwSchCEZSummary.Items[i].SubItems[1].Text.Trim(), lvwSchCEZSummary.Items[i].SubItems[2].Text.Trim(), lvwSchCEZSummary.Items[i].SubItems[0].Text.Trim() });
+                    dtPickRec.Rows.Add(new object[] { lvwSchCEZSummary.Items[i].SubItems[0].Text.Trim(), lvwSchCEZSummary.Items[i].SubItems[2].Text.Trim(), lvwSchCEZSummary.Items[i].SubItems[1].Text.Trim() });
                 }
                 frmMultiDelete = new frmMultiEntryDelete("PA", "PA Schedule C-EZ summary", false, dtPickRec);
                 frmMultiDelete.ShowDialog();
@@ -342,7 +347,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 for (int i = 0; i < strcolRecIDtoDel.Count; i++)
                 {
-                    XMLConnect.XMLQuery("delete from pa_schcez where schdCEZ_id=='" + strcolRecIDtoDel[i].Replace("'", "''") + "'");
+                    XMLConnect.XMLQuery("delete from pa_schcez where schdCEZ_id='" + strcolRecIDtoDel[i].Replace("'", "''") + "'");
                 }
                 CalculateRefundMeter();
                 ReloadData();
