@@ -371,11 +371,12 @@ namespace NorsaVo.ZentaNex.PA
 			// same way Save & Continue does, so entered figures are not lost.
 			if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
 			{
-				// The flag is cleared during the save and set back afterwards, so the test at 352
-				// still sees that a navigation link was clicked.
+				// The flag is cleared during the save and restored afterwards, so the test at 352
+				// still sees whether a navigation link was clicked.
+				bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
 				TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+				TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
