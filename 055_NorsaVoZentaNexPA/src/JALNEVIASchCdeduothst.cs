@@ -1585,6 +1585,7 @@ namespace NorsaVo.ZentaNex.PA {
             }
             catch (Exception e) {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                blnErrFlag = true;
             }
             // Adding the Save and Continue and Back button click events
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
@@ -1637,8 +1638,8 @@ namespace NorsaVo.ZentaNex.PA {
         /// <param name="e">Provides information from the caller to the event handler</param>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e) {
             VerifyAndSaveCustomerInfo();
-            // The cost-of-goods screen opens only if blnErrFlag is still clear. The save never
-            // sets it, so the save path always continues.
+            // The cost-of-goods screen opens only if blnErrFlag is still clear. It is set when the
+            // state amounts could not be read or the save fails.
             if (!blnErrFlag) {
                 // Both ids are handed on so that the next screen works on the same Schedule C and
                 // state record.
@@ -1684,6 +1685,7 @@ namespace NorsaVo.ZentaNex.PA {
                 }
                 catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // This runs after the update even when it failed. It depends on the control being
                 // three levels deep under the main screen.
