@@ -86,6 +86,7 @@ namespace NorsaVo.ZentaNex.PA
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                return;
             }
             #endregion
             //to get rounded value of addition,subtractin, multiplication, divition
