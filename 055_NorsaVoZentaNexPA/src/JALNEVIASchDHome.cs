@@ -124,9 +124,10 @@ namespace NorsaVo.ZentaNex.PA
             }
             catch (Exception jalvotixException)
             {
-                // Load failures are logged and otherwise swallowed, so the screen still opens with
-                // whatever fields were filled before the error.
+                // Load failures are logged and set the error flag, so the screen still opens with
+                // whatever fields were filled before the error, but those fields are not saved.
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, jalvotixException.Message.ToString());
+                blnErrFlag = true;
             }
 
             #region event creation
@@ -284,9 +285,9 @@ namespace NorsaVo.ZentaNex.PA
                         BraneNo.FormatAmount(txtPaSchdTotDistJt.JALVOTIXText) > 0 ||
                         BraneNo.FormatAmount(txtPaSchdAdjBasisJt.JALVOTIXText) > 0)
                     {
-                        // This existence check queries XMLFormConnect, while the insert and the
-                        // other checks use XMLConnect.
-                        oltdt = XMLFormConnect.XMLQuery("select pa_schdID from pa_schd where pa_schd_who_ind='J'");
+                        // This existence check queries XMLConnect, like the insert and the
+                        // other checks.
+                        oltdt = XMLConnect.XMLQuery("select pa_schdID from pa_schd where pa_schd_who_ind='J'");
                         if (oltdt.Rows.Count == 0)
                         {
                             oltdt = XMLConnect.XMLQuery("insert into pa_schd where pa_schd_who_ind='J'");
@@ -353,9 +354,10 @@ namespace NorsaVo.ZentaNex.PA
                 }
                 catch (Exception jalvotixException)
                 {
-                    // Save failures are logged only. The refresh and the session-history insert
-                    // below still run.
+                    // Save failures are logged and set the error flag. The refresh and the
+                    // session-history insert below still run.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, jalvotixException.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // Session history records this screen only after a save attempt, so Back can
@@ -482,13 +484,14 @@ namespace NorsaVo.ZentaNex.PA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared before saving and set again afterwards. The save
+                // The navigation flag is cleared before saving and restored afterwards. The save
                 // path reads shared state, and the later warning block depends on the flag being
                 // true after a link click.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if(BraneNo.gblnIsNaviLinkClicked)
                 { BraneNo.gblnIsNaviLinkClicked = false; }
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             // Verification runs only for a tab change, after the amounts have been saved, so it
             // checks the values just written rather than the ones that were loaded.
