@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.PA
                 txtSalesTaxLicNo.txtData.BackColor = System.Drawing.Color.White;
                 errproIncomeSec.SetError(txtSalesTaxLicNo, "");
                 txtSalesTaxLicNo.JALVOTIXErrorFlag = 0;
-                if (txtSalesTaxLicNo.JALVOTIXText.Trim().Length != 8 && txtSalesTaxLicNo.JALVOTIXText.Trim().Length > 0)
+                if (txtSalesTaxLicNo.JALVOTIXText.Trim().Length > 0 && (txtSalesTaxLicNo.JALVOTIXText.Trim().Length != 8 || !System.Text.RegularExpressions.Regex.IsMatch(txtSalesTaxLicNo.JALVOTIXText, "^\\s*[0-9]{8}\\s*$")))
                 {
                     errproIncomeSec.SetError(txtSalesTaxLicNo, "Sales Tax License Number Must be - 8 digits");
                     txtSalesTaxLicNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
