@@ -109,8 +109,8 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     rdoPaschgSsn.Visible = true;
                     // In the joint layout the worksheet panel sits at 188 - 24 = 164. The
-                    // non-joint layout moves it up to 110, filling the space left by the hidden
-                    // SSN picker and label.
+                    // non-joint layout moves it up to the SSN label's position, filling the space
+                    // left by the hidden SSN picker and label.
                     pnlWorkSheet.Location = new Point(pnlWorkSheet.Location.X, 188 - 24);
                     dTblState = XMLConnect.XMLQuery("select ssn from customer where relation='S'");
                     if (dTblState.Rows.Count > 0)
@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     rdoPaschgSsn.Visible = false;
 					lblPaschgSsn.Visible = false; 
-                    pnlWorkSheet.Location = new Point(pnlWorkSheet.Location.X, 110);
+                    pnlWorkSheet.Location = new Point(pnlWorkSheet.Location.X, lblPaschgSsn.Location.Y);
                 }
 
 
@@ -829,12 +829,13 @@ namespace NorsaVo.ZentaNex.PA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared for the save and set again afterwards, so
+                // The navigation flag is cleared for the save and restored afterwards, so
                 // VerifyAndSaveCustomerInfo runs without the navigation state and the later check
                 // still sees it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
