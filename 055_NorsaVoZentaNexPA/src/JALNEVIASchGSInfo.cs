@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.PA
             ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
 
-            DataTable dt = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='NC'");
+            DataTable dt = XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='PA'");
             if (dt.Rows.Count > 0)
             {
                 state_filing_ind = BraneNo.FormatInt(dt.Rows[0]["state_filing_ind"].ToString().Trim());
@@ -313,7 +313,12 @@ namespace NorsaVo.ZentaNex.PA
                 else
                 {
                     DataTable dt = XMLConnect.XMLQuery("select pa_schgID from pa_schg where pa_name_oth_st_cy='" + cboPaNameOthStCy.Value + "'");
-                    if (((strAction.ToUpper() == "ADD") && (dt.Rows.Count > 0)) || (strAction.ToUpper() == "EDIT") && (dt.Rows.Count > 1))
+                    int intOtherRows = 0;
+                    foreach (DataRow dr in dt.Rows)
+                    {
+                        if (dr["pa_schgID"].ToString().Trim() != pa_schgID.Trim()) { intOtherRows++; }
+                    }
+                    if (((strAction.ToUpper() == "ADD") && (dt.Rows.Count > 0)) || (strAction.ToUpper() == "EDIT") && (intOtherRows > 0))
                     {
                         errproCreditSec.SetError(cboPaNameOthStCy, "You already selected this State Please select another State");
                         cboPaNameOthStCy.BackColor = BraneNo.JALVOTIXErrColor;
