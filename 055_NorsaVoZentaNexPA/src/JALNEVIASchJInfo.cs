@@ -127,29 +127,33 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     if (f1041_est_address != "")
                     {
-                        this.txtSchjNameAdd.JALVOTIXText = this.txtSchjNameAdd.JALVOTIXText + "," + f1041_est_address ;
+                        this.txtSchjNameAdd.JALVOTIXText = (this.txtSchjNameAdd.JALVOTIXText == "" ? "" : this.txtSchjNameAdd.JALVOTIXText + ",") + f1041_est_address ;
                     }
-                    else if (f1041_est_city != "")
+                    if (f1041_est_city != "")
                     {
-                        this.txtSchjNameAdd.JALVOTIXText = this.txtSchjNameAdd.JALVOTIXText + "," + f1041_est_city;
+                        this.txtSchjNameAdd.JALVOTIXText = (this.txtSchjNameAdd.JALVOTIXText == "" ? "" : this.txtSchjNameAdd.JALVOTIXText + ",") + f1041_est_city;
                     }
-                    else if (f1041_est_state != "")
+                    if (f1041_est_state != "")
                     {
-                        this.txtSchjNameAdd.JALVOTIXText = this.txtSchjNameAdd.JALVOTIXText + "," + f1041_est_state;
+                        this.txtSchjNameAdd.JALVOTIXText = (this.txtSchjNameAdd.JALVOTIXText == "" ? "" : this.txtSchjNameAdd.JALVOTIXText + ",") + f1041_est_state;
                     }
-                    else if (f1041_est_zip != "")
+                    if (f1041_est_zip != "")
                     {
-                        this.txtSchjNameAdd.JALVOTIXText = this.txtSchjNameAdd.JALVOTIXText + "," + f1041_est_zip;
+                        this.txtSchjNameAdd.JALVOTIXText = (this.txtSchjNameAdd.JALVOTIXText == "" ? "" : this.txtSchjNameAdd.JALVOTIXText + ",") + f1041_est_zip;
                     }
                 }
 
-                dt = XMLConnect.XMLQuery("select schj_inc_elrevan,ein_schj,schj_name_add,schrk_nrk_ind from pa_schj where pa_schjID='" + pa_schjID + "' and schj_f1041_id='" + schj_f1041_id + "'");
+                dt = XMLConnect.XMLQuery("select schj_inc_elrevan,ein_schj,schj_name_add,schrk_nrk_ind,schj_benf from pa_schj where pa_schjID='" + pa_schjID + "' and schj_f1041_id='" + schj_f1041_id + "'");
                 if (dt.Rows.Count > 0)
                 {
                     this.txtSchjIncElrevan.JALVOTIXText = dt.Rows[0]["schj_inc_elrevan"].ToString();
                     this.txtEinSchj.JALVOTIXText = dt.Rows[0]["ein_schj"].ToString();
                     this.txtSchjNameAdd.JALVOTIXText = dt.Rows[0]["schj_name_add"].ToString() ;
                     this.chkSchrkNrkInd.Checked = Convert.ToBoolean(BraneNo.FormatInt(dt.Rows[0]["schrk_nrk_ind"].ToString())); 
+                    if (dt.Rows[0]["schj_benf"].ToString() != "")
+                    {
+                        this.rdoSchjBenf.Value = dt.Rows[0]["schj_benf"].ToString();
+                    }
                 }
                 else
                 {
