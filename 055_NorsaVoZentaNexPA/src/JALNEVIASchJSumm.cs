@@ -267,10 +267,11 @@ namespace NorsaVo.ZentaNex.PA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The navigation flag is cleared around the save so validation runs as a plain
-                // save, then set again so the warning branch below still sees the link click.
+                // save, then restored so the warning branch below still sees a link click.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
