@@ -721,7 +721,7 @@ public class JALNEVIASchNRHInfo1 : System.Windows.Forms.UserControl
   private void cmdJALVOTIXSaveandContinue_Click(Object sender, EventArgs e)
   {
     // VerifyAndSaveCustomerInfo sets blnErrFlag. The next screen opens only when validation
-    // passes; a failed update is logged but does not stop navigation.
+    // passes and the update succeeds; a failed update is logged and keeps this screen open.
     VerifyAndSaveCustomerInfo();
     if (!blnErrFlag)
     {
@@ -764,6 +764,7 @@ public class JALNEVIASchNRHInfo1 : System.Windows.Forms.UserControl
       catch (Exception exUpdatePersonalInfo)
       {
         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exUpdatePersonalInfo.Message.ToString());
+        blnErrFlag = true;
       }
 
       //'retain info on subelements back button starts
