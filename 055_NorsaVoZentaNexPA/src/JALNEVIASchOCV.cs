@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.PA
                         {
                             strPaQuaVolOrgZip = txtPaQuaVolOrgZip.JALVOTIXText;
                         }
-                        strPaQuaVolOrgZipEx = txtPaQuaFEIN.JALVOTIXText.Substring(0, 2) + txtPaQuaFEIN.JALVOTIXText.Substring(2 + 1);
+                        strPaQuaVolOrgZipEx = txtPaQuaFEIN.JALVOTIXText.Replace("-", "");
 
                         double elrevan = 0;
                         double month = 0;
@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.PA
                         strQuery += @",pa_qua_vol_org_city='" + txtPaQuaVolOrgCity.JALVOTIXText + "'";
                         strQuery += @",pa_qua_vol_org_add='" + txtPaQuaVolOrgAdd.JALVOTIXText + "'";
                         strQuery += @",pa_qua_FDID_num='" + txtPaQuaFDIDNum.JALVOTIXText + "'";
-                        strQuery += @",pa_qua_vol_org_st='" + cboPaQuaVolOrgSt.Value.ToString() + "'";
+                        strQuery += @",pa_qua_vol_org_st='" + Convert.ToString(cboPaQuaVolOrgSt.Value) + "'";
                         strQuery += @",pa_qua_vol_org_zip='" + strPaQuaVolOrgZip + "'";
                         strQuery += @",pa_qua_vol_org_pre='" + txtPaQuaVolOrgPre.JALVOTIXText + "'";
                         strQuery += @",pa_vol_from_month='" + cboPaVolFromMonth.Value.ToString() + "'";
@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.PA
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                       BraneNo.gstrControlName,
                                                       ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "PA");
