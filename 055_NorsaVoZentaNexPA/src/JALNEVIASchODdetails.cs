@@ -219,7 +219,7 @@ using System.Drawing;
                 this.txtPaBeneficiaryName.JALVOTIXErrorFlag = 0;
                 if (((this.txtPaBeneficiaryName.JALVOTIXText.Trim().Length < 3) || (this.txtPaBeneficiaryName.JALVOTIXText.Trim() == "")) || (TalviRel.BraneNo.FmtNamesp(this.txtPaBeneficiaryName.JALVOTIXText.Trim()) == 0))
                 {
-                    this.errPaSchODDet.SetError(this.txtPaTaxpayContri, "Contribution amount Limit will be $15,000 per beneficiary.Please enter the correct amount.");
+                    this.errPaSchODDet.SetError(this.txtPaBeneficiaryName, TalviRel.BraneNo.getErrorMessage("NameErr"));
                     this.txtPaBeneficiaryName.txtData.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     this.txtPaBeneficiaryName.JALVOTIXErrorFlag = 1;
                     this.blnErrFlag = true;
