@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.PA
                         if (dtpaschp.Rows.Count > 0)
                         {                            
                             donschPID = BraneNo.FormatInt(dtpaschp.Rows[0]["pa_schpID"].ToString());
+                            Action = "Edit";
                         }
                     }
                     strUpdateInfo = "update pa_schp set";
@@ -181,6 +182,7 @@ namespace NorsaVo.ZentaNex.PA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Reposition the Refund Meter
                 CalculateRefundMeter();
