@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.IXVERIA {
       this.txtOhSchaAdjTot.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtOhSchaAdjTot.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtOhSchaAdjTot.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.String;
-      this.txtOhSchaAdjTot.InputMask = "{double:11.2}";
+      this.txtOhSchaAdjTot.InputMask = "{double:-11.2}";
       this.txtOhSchaAdjTot.Location = new System.Drawing.Point(361, 802);
       this.txtOhSchaAdjTot.Margin = new System.Windows.Forms.Padding(0);
       appearance9.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
