@@ -164,9 +164,6 @@ namespace NorsaVo.ZentaNex.IXVERIA
             cboOhInvestState.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboOhInvestState.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            txtZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            txtOhInvestCity.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-
             // The city, state and zip fields are pre-filled from the first OH row in ind_label, if
             // any. The state is first reset to the blank item, so a value that matches no item
             // leaves no state chosen.
