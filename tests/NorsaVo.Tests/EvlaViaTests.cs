@@ -427,5 +427,18 @@ namespace NorsaVo.Tests
             Assert.Equal("1", dtSaved.Rows[0]["estax_alloc_type_ind"]);
             Assert.Equal("40", dtSaved.Rows[0]["alloc_1st_quarter_perc"]);
         }
+
+        [Fact]
+        public void W7ScreenSavesAndClosesWhenARenewedItinDependentWasOfferedNoPrompt()
+        {
+            // The dependent's ITIN renewal is flagged, but no W7 flag puts it on the screen.
+            AddClientReturn("DSKPROCLIENT11", "<customer><customerID>1002</customerID><relation>D</relation><first_name>TIM</first_name><last_name>LEE</last_name><ssn>900701234</ssn><w7_itin_renew_ind>1</w7_itin_renew_ind></customer>");
+            XMLConnect.gstrFileName = "DSKPROCLIENT11";
+            XMLFormConnect.LoadFileContentToMemory();
+            jalriFenProGetW7AppliedSSN frmW7 = new jalriFenProGetW7AppliedSSN();
+            frmW7.Show();
+            Find<UltraButton>(frmW7, "cmdSave").PerformClick();
+            Assert.True(frmW7.IsDisposed);
+        }
     }
 }
