@@ -100,5 +100,16 @@ namespace NorsaVo.Tests
             Assert.Equal(3000, BraneNo.FormatAmount(Find<Control>(ctlPage2, "txtOhNetIncRent").Text));
             Assert.Equal(100, BraneNo.FormatAmount(Find<Control>(ctlPage2, "txtOhGainLosApporOh").Text));
         }
+
+        [Fact]
+        public void ScheduleASavesANegativeNetAdjustmentsTotal()
+        {
+            WriteReturn("1041", "<oh_2023><oh_2023ID>1001</oh_2023ID></oh_2023>");
+            Control ctlPage1 = new NorsaVo.ZentaNex.IXVERIA.OLTSTOH2023PG1();
+            Host(ctlPage1);
+            Find<Control>(ctlPage1, "txtOhSchaAdjTot").Text = "-800";
+            Find<UltraButton>(ctlPage1, "cmdSave").PerformClick();
+            Assert.Equal(-800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select oh_scha_adj_tot from oh_2023").Rows[0][0].ToString()));
+        }
     }
 }
