@@ -440,5 +440,19 @@ namespace NorsaVo.Tests
             Find<UltraButton>(frmW7, "cmdSave").PerformClick();
             Assert.True(frmW7.IsDisposed);
         }
+
+        [Fact]
+        public void ForeignAccountScreenReportsAFiveLetterZip()
+        {
+            AddClientReturn("DSKPROCLIENT12", "");
+            XMLConnect.gstrFileName = "DSKPROCLIENT12";
+            XMLFormConnect.LoadFileContentToMemory();
+            jalriFenFedTDF90221PartInfo frmAccount = new jalriFenFedTDF90221PartInfo("ADD", 1001, "ADD", 0);
+            Control txtZip = Find<Control>(frmAccount, "txtF90221Zip");
+            txtZip.Text = "ABCDE";
+            frmAccount.ValidateInputs("txtF90221Zip");
+            ErrorProvider errAccount = (ErrorProvider)typeof(jalriFenFedTDF90221PartInfo).GetField("errFTD90221msg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmAccount);
+            Assert.Equal(BraneNo.getErrorMessage("ZipErr"), errAccount.GetError(txtZip));
+        }
     }
 }
