@@ -25,7 +25,7 @@ public partial class ZenneRaVALTAVOScheduleK1 : System.Windows.Forms.UserControl
 				// The record is saved first, and the scratch pad is not opened if saving sets the
 				// error flag.
 				VerifyAndSaveCustomerInfo();
-				if (!mblnErrFlag) {
+				if (!blnErrFlag && !mblnIsExceptionThrown) {
 					//default values
 					string strFormSectionCode= "";
 					string strItemId= "";
