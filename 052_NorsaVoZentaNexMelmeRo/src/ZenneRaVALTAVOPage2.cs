@@ -403,9 +403,9 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     if (mtxtTemp.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The screen is saved before the pad opens. The pad opens only if that
-                        // save leaves mblnErrFlag clear.
+                        // save leaves blnErrFlag clear.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag)
                         {
                             String strPrimeKey = "";
                             String strPrimeVal = "";
@@ -589,7 +589,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         }
 
         /// <summary>
-        /// The save button checks blnErrFlag, while the scratch-pad path checks mblnErrFlag.
+        /// The save button and the scratch-pad path both check blnErrFlag.
         /// </summary>
         private void cmdSave_Click(object sender, System.EventArgs e)
         {
