@@ -406,9 +406,9 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (txtScratch.ButtonsRight.Count == 1 && txtScratch.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The screen is saved before the scratch pad opens. The pad is shown only if
-                    // that save leaves mblnErrFlag false.
+                    // that save leaves blnErrFlag false.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strScratchPadNumber = "";
                         string strScratchPadTableName = "";
