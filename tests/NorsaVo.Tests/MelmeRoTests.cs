@@ -220,5 +220,32 @@ namespace NorsaVo.Tests
                 Assert.True(Listed(Host(screen.fnScreen()), screen.strList) == 1, ctlScreen.GetType().Name + " " + screen.strList);
             }
         }
+
+        [Fact]
+        public void TheIufcCreditPopUpRefusesAnIdentificationNumberOfEightDigits()
+        {
+            OpenBusinessReturn("1120", CCorpReturn);
+            frmWELVEDORFormIUFCCredit frmCredit = new frmWELVEDORFormIUFCCredit("ADD", "");
+            frmCredit.Show();
+            Fill(frmCredit);
+            Find<UltraMaskedEdit>(frmCredit, "txtMTIufcEntityFein").Text = "81012345";
+            Find<UltraButton>(frmCredit, "cmdSave").PerformClick();
+            // A saved pop-up disposes itself; a refused one stays open with the number marked.
+            Assert.False(frmCredit.IsDisposed);
+            frmCredit.Dispose();
+        }
+
+        [Fact]
+        public void EditingAHealthInsuranceEmployeeHasTheReturnCalculated()
+        {
+            OpenBusinessReturn("1120S", SCorpReturn);
+            Control ctlScreen = Host(new WELVEDORFormHI());
+            Fill(ctlScreen);
+            InPopUp(() => Press(ctlScreen, "cmdMTAdd"));
+            lblRefundMeterEvent.Location = new Point(383, 23);
+            Find<DataGridView>(ctlScreen, "dgvMTFormHICredit").Rows[0].Selected = true;
+            InPopUp(() => Press(ctlScreen, "cmdMTEdit"));
+            Assert.NotEqual(383, lblRefundMeterEvent.Location.X);
+        }
     }
 }
