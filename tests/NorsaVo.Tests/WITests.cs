@@ -258,5 +258,24 @@ namespace NorsaVo.Tests
             foreach (string strFigure in new[] { "WI Form 1", "ANN LEE", "wi_std_ded", "9901", "wi_tax", "1630" })
                 Assert.Contains(strFigure, strForm);
         }
+
+        [Fact]
+        public void UnemploymentWorksheetWithNoLine7ExcludesAllOfTheUnemploymentPay()
+        {
+            // 50,000 of income less the 12,000 base and 40,000 of taxable social security
+            // leaves line 7 at 0, so line 10 and the subtraction are the whole 5,000.
+            AddClientReturn("0", "<ind_income><ind_incomeID>1001</ind_incomeID><unemp_comp>5000</unemp_comp><tax_ss_benefits>40000</tax_ss_benefits></ind_income>");
+            SaveGeneralInformation(ShownScreen(OpenWIReturn()));
+            Assert.Equal("5000", XMLFormConnect.XMLQuery("select wi_unemp_wksht_ln10 from wi_unemp_wksht").Rows[0][0]);
+            Assert.Equal("5000", XMLFormConnect.XMLQuery("select wi_unemp_comp from wi_form1").Rows[0][0]);
+        }
+
+        [Fact]
+        public void ScheduleWDLimitsANetCapitalLossTo500()
+        {
+            AddClientReturn("0", "<capital_gain><capital_gainID>1001</capital_gainID><term_ind>S</term_ind><f1099B_ind>1</f1099B_ind><sell_price>1000</sell_price><buy_price>5000</buy_price><cap_gain_loss>-4000</cap_gain_loss></capital_gain>");
+            SaveGeneralInformation(ShownScreen(OpenWIReturn()));
+            Assert.Equal("500", XMLFormConnect.XMLQuery("select wi_small_loss_500_inc from wi_sch_WD").Rows[0][0]);
+        }
     }
 }
