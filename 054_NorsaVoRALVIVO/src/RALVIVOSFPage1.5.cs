@@ -596,7 +596,7 @@ namespace NorsaVo.RALVIVO
                 {
                     txtF5500SfSponsorStreet2.Appearance.BackColor = System.Drawing.Color.White;
                     errpro5500SFPage1.SetError(txtF5500SfSponsorStreet2, "");
-                    if (txtF5500SfSponsorStreet2.Text == "" || txtF5500SfSponsorStreet2.Text.Length == 0 || txtF5500SfSponsorStreet2.Text.Length < 4)
+                    if (txtF5500SfSponsorStreet2.Text != "" && txtF5500SfSponsorStreet2.Text.Length < 4)
                     {
                         dtErrorInfo.Rows.Add("Enter the valid sponsor address", "NC");
                         errpro5500SFPage1.SetError(txtF5500SfSponsorStreet2, dtErrorInfo.Rows[dtErrorInfo.Rows.Count - 1]["ErrMessage"].ToString());
