@@ -50,12 +50,12 @@ namespace NorsaVo.RALVIVO
 
             for (int i = 0; i < strin; i++)
             {
-                // Compares character codes directly. Only codes 65–87 and 97–119 count as letters,
+                // Compares character codes directly. Only codes 65–90 and 97–122 count as letters,
                 // so any other character, such as a digit or space, makes the result 0.
                 asci = Convert.ToInt16(content[i]);
-                if ((asci < 65) || (asci > 87))
+                if ((asci < 65) || (asci > 90))
                 {
-                    if ((asci < 97) || (asci > 119))
+                    if ((asci < 97) || (asci > 122))
                     {
                         return 0;
                     }
