@@ -455,10 +455,10 @@ namespace NorsaVo.RALVIVO
         }
 
         /// <summary>
-        /// Checks if a char is between a and w (Lower Case) or A and W (Upper Case)
+        /// Checks if a char is between a and z (Lower Case) or A and Z (Upper Case)
         /// </summary>
         /// <param name="content">alphabet to Check</param>
-        /// <returns>1 if it is between a to w or A to W, 0 if not</returns>
+        /// <returns>1 if it is between a to z or A to Z, 0 if not</returns>
         private int IsAlpha(string content)
         {
             int intAscii;
@@ -466,7 +466,7 @@ namespace NorsaVo.RALVIVO
             for (int i = 0; i < intLength; i++)
             {
                 intAscii = Convert.ToInt16(content[i]);
-                if ((intAscii >= 65 && intAscii <= 87) || (intAscii >= 97 && intAscii <= 119))
+                if ((intAscii >= 65 && intAscii <= 90) || (intAscii >= 97 && intAscii <= 122))
                 {
                     continue;
                 }
