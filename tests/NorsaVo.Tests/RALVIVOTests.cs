@@ -468,5 +468,28 @@ namespace NorsaVo.Tests
             Assert.Equal("0.00", dtContracts.Rows[1]["f5500_balance_curr"].ToString());
             Assert.Equal(2, Find<DataGridView>(ctlSchA, "dgvScheduleASummary").Rows.Count);
         }
+
+        [Fact]
+        public void Form5500SFPage3ShowsTheSaved401kAnswer()
+        {
+            Control ctlPage3 = Locate(OpenReturn(Access("2", "0") + "<form_5500sf><form_5500sfID>1001</form_5500sfID><f5500sf_401k_plan_ind>1</f5500sf_401k_plan_ind></form_5500sf>"), "Form 5500-SF Page 3");
+
+            Assert.True(Find<CheckBox>(ctlPage3, "chkF5500Sf401KPlanIndYes").Checked);
+            Assert.False(Find<CheckBox>(ctlPage3, "chkF5500Sf401KPlanIndNo").Checked);
+        }
+
+        [Fact]
+        public void Form5500Page2AdministratorStreetNeedsNoSecondLineButAShortOneIsMarked()
+        {
+            NorriLor ctlPage2 = (NorriLor)Locate(OpenReturn(Access("0", "0")), "Form 5500 Page 2");
+            Find<CheckBox>(ctlPage2, "chkPlanAdminDiffInd").Checked = true;
+            UltraTextEditor txtStreet2 = Find<UltraTextEditor>(ctlPage2, "txtPlanAdminStreetAddr2");
+            ctlPage2.ValidateInputs("txtPlanAdminStreetAddr2");
+            Assert.NotEqual(BraneNo.JALVOTIXErrColor, txtStreet2.Appearance.BackColor);
+
+            txtStreet2.Text = "1 A";
+            ctlPage2.ValidateInputs("txtPlanAdminStreetAddr2");
+            Assert.Equal(BraneNo.JALVOTIXErrColor, txtStreet2.Appearance.BackColor);
+        }
     }
 }
