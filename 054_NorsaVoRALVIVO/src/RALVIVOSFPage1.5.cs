@@ -201,7 +201,7 @@ namespace NorsaVo.RALVIVO
                         {
                             txtF5500AdminFrgnAddr2.Appearance.BackColor = System.Drawing.Color.White;
                             errpro5500SFPage1.SetError(txtF5500AdminFrgnAddr2, "");
-                            if (txtF5500AdminFrgnAddr2.Text == "" || txtF5500AdminFrgnAddr2.Text.Length == 0 || txtF5500AdminFrgnAddr2.Text.Length < 4)
+                            if (txtF5500AdminFrgnAddr2.Text != "" && txtF5500AdminFrgnAddr2.Text.Length < 4)
                             {
                                 dtErrorInfo.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                                 errpro5500SFPage1.SetError(txtF5500AdminFrgnAddr2, dtErrorInfo.Rows[dtErrorInfo.Rows.Count - 1]["ErrMessage"].ToString());
@@ -723,7 +723,7 @@ namespace NorsaVo.RALVIVO
                 {
                     txtF5500SponFrgnAddr2.Appearance.BackColor = System.Drawing.Color.White;
                     errpro5500SFPage1.SetError(txtF5500SponFrgnAddr2, "");
-                    if (txtF5500SponFrgnAddr2.Text == "" || txtF5500SponFrgnAddr2.Text.Length == 0 || txtF5500SponFrgnAddr2.Text.Length < 4)
+                    if (txtF5500SponFrgnAddr2.Text != "" && txtF5500SponFrgnAddr2.Text.Length < 4)
                     {
                         dtErrorInfo.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                         errpro5500SFPage1.SetError(txtF5500SponFrgnAddr2, dtErrorInfo.Rows[dtErrorInfo.Rows.Count - 1]["ErrMessage"].ToString());
