@@ -464,7 +464,7 @@ namespace NorsaVo.RALVIVO
                     this.txtF5500SponFrgnAddr2.Appearance.BackColor = System.Drawing.Color.White;
                     errpro5500Page1.SetError(this.txtF5500SponFrgnAddr2, "");
 
-                    if (this.txtF5500SponFrgnAddr2.Text == "" || this.txtF5500SponFrgnAddr2.Text.Length == 0 || this.txtF5500SponFrgnAddr2.Text.Length < 4)
+                    if (this.txtF5500SponFrgnAddr2.Text != "" && this.txtF5500SponFrgnAddr2.Text.Length < 4)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                         errpro5500Page1.SetError(this.txtF5500SponFrgnAddr2, dt.Rows[(dt.Rows.Count - 1)]["ErrMessage"].ToString());
