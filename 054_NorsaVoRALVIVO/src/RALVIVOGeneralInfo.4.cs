@@ -379,7 +379,7 @@ namespace NorsaVo.RALVIVO
                     {
                         errpro5500EZPage1.SetError(txtEmpFrgnStrAddr2, "");
                         txtEmpFrgnStrAddr2.Appearance.BackColor = System.Drawing.Color.White;
-                        if ((txtEmpFrgnStrAddr2.Text == "" || txtEmpFrgnStrAddr2.Text.Length == 0 || txtEmpFrgnStrAddr2.Text.Length < 4))
+                        if ((txtEmpFrgnStrAddr2.Text != "" && txtEmpFrgnStrAddr2.Text.Length < 4))
                         {
                             dtrorErrSource.Rows.Add(new object[] { TalviRel.BraneNo.getErrorMessage("AddrErr"), "C" });
                             errpro5500EZPage1.SetError(txtEmpFrgnStrAddr2, dtrorErrSource.Rows[dtrorErrSource.Rows.Count - 1]["ErrMessage"].ToString());
