@@ -388,7 +388,7 @@ namespace NorsaVo.RALVIVO
             {
                 Form frmErrorMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorMail.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
             // Row header numbers are set after the rows are rebuilt, since Rows.Clear removes the
             // old headers.
@@ -485,7 +485,7 @@ namespace NorsaVo.RALVIVO
                 {
                     TalviRel.draveLia frmErrorMail = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorMail.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
 
                 //After Saving the record set the below variables to false
