@@ -255,7 +255,7 @@ namespace NorsaVo.RALVIVO
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia tempdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 tempdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
             //Set to User Input Mode back again
@@ -298,7 +298,7 @@ namespace NorsaVo.RALVIVO
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia tempdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     tempdraveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
                 NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 NorsaVo.TalviRel.BraneNo.gblnfrmUserInputErrFlag = false;
