@@ -257,7 +257,7 @@ namespace NorsaVo.RALVIVO
 					NorsaVo.TalviRel.draveLia SendErrorReport = new NorsaVo.TalviRel.draveLia (NorsaVo.TalviRel.BraneNo.gstrControlName ,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName ,err.Message.ToString());
 					SendErrorReport.ShowDialog();
 
-					ParentForm.Dispose();
+					if (ParentForm != null) ParentForm.Dispose();
 				}
 				isfrmUserInputMode =false;
 				NorsaVo.TalviRel.BraneNo.gblnfrmUserInputErrFlag =false;
