@@ -444,7 +444,7 @@ namespace NorsaVo.RALVIVO
                 {
                     draveLia frmOLTerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ee.Message.ToString());
                     frmOLTerr.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null) ParentForm.Dispose();
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
