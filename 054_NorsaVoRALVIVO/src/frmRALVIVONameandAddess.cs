@@ -286,7 +286,7 @@ namespace NorsaVo.RALVIVO
             {
                     NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     objdraveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
             }
             if (dgvOtherStatementSummay.Rows.Count > 4)
             {
@@ -361,7 +361,7 @@ namespace NorsaVo.RALVIVO
                 {
                     NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, Ex.Message.ToString());
                     objdraveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
@@ -437,7 +437,7 @@ namespace NorsaVo.RALVIVO
                     {
                         NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                         objdraveLia.ShowDialog();
-                        this.ParentForm.Dispose();
+                        if (this.ParentForm != null) this.ParentForm.Dispose();
                     }
                     ReloadStmnt();
                     ChangeMaskTypeForInput();
@@ -472,7 +472,7 @@ namespace NorsaVo.RALVIVO
                     {
                         NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                         objdraveLia.ShowDialog();
-                        this.ParentForm.Dispose();
+                        if (this.ParentForm != null) this.ParentForm.Dispose();
                     }
                     ReloadStmnt();
                     ChangeMaskTypeForInput();
