@@ -343,7 +343,7 @@ namespace NorsaVo.RALVIVO
 				mblnIsExceptionThrown = true;
 				draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				frm.ShowDialog();
-				ParentForm.Dispose();
+				if (ParentForm != null) ParentForm.Dispose();
 			}
 			BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schR_pension_plans", "dollar_elrevan_contri", Convert.ToString(mdecRecordID), txtDollarElrevanContri);
 			isfrmUserInputMode = true;
@@ -421,7 +421,7 @@ namespace NorsaVo.RALVIVO
 					mblnIsExceptionThrown = true;
 					draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					frm.ShowDialog();
-					ParentForm.Dispose();
+					if (ParentForm != null) ParentForm.Dispose();
 				}
 				isfrmUserInputMode = false;
 				BraneNo.gblnfrmUserInputErrFlag = false;
