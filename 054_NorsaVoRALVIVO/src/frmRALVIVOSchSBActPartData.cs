@@ -439,7 +439,7 @@ namespace NorsaVo.RALVIVO
                     XMLConnect.gstrFileName,
                     ex.Message.ToString());
                     frm.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null) ParentForm.Dispose();
                 }
             }
             isfrmUserInputMode = true;
@@ -503,7 +503,7 @@ namespace NorsaVo.RALVIVO
                     XMLConnect.gstrFileName,
                     ex.Message.ToString());
                     frm.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null) ParentForm.Dispose();
                 }
                 isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
@@ -548,7 +548,7 @@ namespace NorsaVo.RALVIVO
                 XMLConnect.gstrFileName,
                 ex.Message.ToString());
                 frm.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null) ParentForm.Dispose();
             }
             if (dgvActivePartSumry.Rows.Count > 4)
             {
