@@ -171,7 +171,7 @@ namespace NorsaVo.RALVIVO
                 NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                                                   NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                 frmErrRpt.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null) ParentForm.Dispose();
             }
 
             BraneNo.changeApprIfScracthPad("FEDERAL", "f5500schE_stock", "f5500_dividend_paid", mdecRecordID.ToString(), txtF5500DividendPaid);
@@ -253,7 +253,7 @@ namespace NorsaVo.RALVIVO
                     NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                                                       NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                     frmErrRpt.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null) ParentForm.Dispose();
                 }
 
                 NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
