@@ -223,7 +223,7 @@ namespace NorsaVo.RALVIVO
                 frmSendErrReport.ShowDialog();
                 // After a load failure is reported, the parent form is disposed.
                 // mblnIsExceptionThrown also keeps any later save from running.
-                base.ParentForm.Dispose();
+                if (base.ParentForm != null) base.ParentForm.Dispose();
             }
             // All four amount boxes are passed with the same record ID, whichever panel is shown.
             // Each call gets its own table and column name.
@@ -328,7 +328,7 @@ namespace NorsaVo.RALVIVO
                                                                                                                        TalviRel.XMLConnect.gstrFileName, 
                                                                                                                        ex.Message.ToString());
                     frmSendErrReport.ShowDialog();
-                    base.ParentForm.Dispose();
+                    if (base.ParentForm != null) base.ParentForm.Dispose();
                 }
                 // After a save attempt, the shared user-input mode is switched off and the global
                 // input error flag is cleared.
