@@ -453,7 +453,7 @@ namespace NorsaVo.RALVIVO
                     mblnIsExceptionThrown = true;
                     draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                     objSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
                 isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
