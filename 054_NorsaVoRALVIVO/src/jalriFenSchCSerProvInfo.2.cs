@@ -179,7 +179,7 @@ namespace NorsaVo.RALVIVO
 				draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName,
 					BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				objSendErrorReport.ShowDialog();
-				base.ParentForm.Dispose();
+				if (base.ParentForm != null) base.ParentForm.Dispose();
 			}
 			
 			NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = true ;
