@@ -377,7 +377,7 @@ namespace NorsaVo.RALVIVO {
 					mblnIsExceptionThrown=true;
 					draveLia odraveLia = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					odraveLia.ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null) this.ParentForm.Dispose();
 				}
 
 				jalriFenPreDefWindowsClass.isfrmUserInputMode=false;							
