@@ -228,7 +228,7 @@ namespace NorsaVo.RALVIVO
                 CoolautoDskFun.draveLia errreport;
                 errreport = new CoolautoDskFun.draveLia(CoolautoDskFun.BraneNo.gstrControlName, CoolautoDskFun.BraneNo.gstrRegionName, CoolautoDskFun.XMLConnect.gstrFileName, ex.Message.ToString());
                 errreport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
 
             }
 
@@ -319,7 +319,7 @@ namespace NorsaVo.RALVIVO
                     CoolautoDskFun.draveLia errreport;
                     errreport = new CoolautoDskFun.draveLia(CoolautoDskFun.BraneNo.gstrControlName, CoolautoDskFun.BraneNo.gstrRegionName, CoolautoDskFun.XMLConnect.gstrFileName, ex.Message.ToString());
                     errreport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
 
                 CoolautoDskFun.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
