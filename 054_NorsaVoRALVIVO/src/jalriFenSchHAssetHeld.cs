@@ -260,7 +260,7 @@ namespace NorsaVo.RALVIVO
                     newFormToSendError.ShowDialog();
                     // After the error report, the parent form is closed as well, so work does not
                     // continue on a failed load or save.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
 
@@ -349,7 +349,7 @@ namespace NorsaVo.RALVIVO
                     //Sends the users for reporting the exception
                     draveLia newFormToSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     newFormToSendError.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
 
                 //To reset the mode
@@ -416,7 +416,7 @@ namespace NorsaVo.RALVIVO
                 //Sends the users for reporting the exception
                 draveLia newFormToSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                 newFormToSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
             //Resize the column if more than 4 rows are there
