@@ -193,7 +193,7 @@ namespace NorsaVo.RALVIVO
                 mblnIsExceptionThrown = true;
                 draveLia tempErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 tempErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
 
             }
             isfrmUserInputMode = true;
@@ -235,7 +235,7 @@ namespace NorsaVo.RALVIVO
 
                     draveLia tempErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     tempErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
 
                 isfrmUserInputMode = false;
