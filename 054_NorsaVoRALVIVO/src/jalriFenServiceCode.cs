@@ -540,7 +540,7 @@ namespace NorsaVo.RALVIVO
                     // A failure while writing closes the parent form. Rows processed before the
                     // failure stay written.
                     objJALVOTIXSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
                 // Whether or not the save succeeded, input mode and the shared error flag are
                 // reset after the save attempt.
