@@ -226,8 +226,8 @@ namespace NorsaVo.RALVIVO
                         cboSerprovState.Appearance.BackColor = System.Drawing.Color.White;
                         errproF5500SchCSerProv.SetError(cboSerprovState, "");
 
-                        // As with the country list, index 0 is treated the same as no selection.
-                        if ((cboSerprovState.SelectedIndex == -1) || (cboSerprovState.SelectedIndex == 0))
+                        // The state list has no blank entry, so only -1 means no selection.
+                        if (cboSerprovState.SelectedIndex == -1)
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"), "NC");
                             errproF5500SchCSerProv.SetError(cboSerprovState, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
@@ -437,8 +437,8 @@ namespace NorsaVo.RALVIVO
                         cboSourceState.Appearance.BackColor = System.Drawing.Color.White;
                         errproF5500SchCSerProv.SetError(cboSourceState, "");
 
-                        // The source state is required. Index 0 and -1 are both flagged.
-                        if ((cboSourceState.SelectedIndex == -1) || (cboSourceState.SelectedIndex == 0))
+                        // The source state is required; its list has no blank entry.
+                        if (cboSourceState.SelectedIndex == -1)
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"), "NC");
                             errproF5500SchCSerProv.SetError(cboSourceState, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
