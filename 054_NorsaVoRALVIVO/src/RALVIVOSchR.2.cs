@@ -331,6 +331,7 @@ namespace NorsaVo.RALVIVO
                     f.ShowDialog();
 
                     Dispose();
+                    return;
                 }
 
                 CalculateRefundMeter();
