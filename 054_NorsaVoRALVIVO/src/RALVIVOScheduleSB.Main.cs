@@ -93,6 +93,7 @@ namespace NorsaVo.RALVIVO
                     mblnIsExceptionThrown = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message).ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 NorriLor.isUserInputMode = false;
