@@ -491,5 +491,27 @@ namespace NorsaVo.Tests
             ctlPage2.ValidateInputs("txtPlanAdminStreetAddr2");
             Assert.Equal(BraneNo.JALVOTIXErrColor, txtStreet2.Appearance.BackColor);
         }
+
+        [Fact]
+        public void ScheduleIDeletedKeepsThePlansOfScheduleH()
+        {
+            Control ctlSchI = Locate(OpenReturn(Access("0", "0")
+                + "<f5500_plan_info><f5500_plan_infoID>1001</f5500_plan_infoID><form_type>SCHH</form_type><plan_name>H PLAN</plan_name></f5500_plan_info>"
+                + "<f5500_plan_info><f5500_plan_infoID>1002</f5500_plan_infoID><form_type>SCHI</form_type><plan_name>I PLAN</plan_name></f5500_plan_info>"), "Schedule I");
+            WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+            ctlSchI.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+
+            Assert.Equal(new[] { "H PLAN" }, XMLFormConnect.XMLQuery("select plan_name from f5500_plan_info").Rows.Cast<DataRow>().Select(r => r["plan_name"].ToString()));
+        }
+
+        [Fact]
+        public void ScheduleRListsAMissingEffectiveDateWhenSaved()
+        {
+            Control ctlSchR = Locate(OpenReturn(Access("0", "0")), "Schedule R");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlSchR, "cmdSave");
+
+            Assert.Contains("Please select a effective date of year", strErrors());
+        }
     }
 }
