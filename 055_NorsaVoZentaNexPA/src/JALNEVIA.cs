@@ -608,8 +608,7 @@ namespace NorsaVo.ZentaNex.PA
                 p1.StartInfo.FileName = strOutPDFName;
                 p1.StartInfo.Arguments = "Acrobat";
                 p1.StartInfo.CreateNoWindow = false;
-                p1.Start();
-                if (p1.HasExited == true)
+                if (p1.Start() && p1.HasExited == true)
                 {
                     p1.Dispose();
                 }
