@@ -681,12 +681,10 @@ namespace NorsaVo.ZentaNex.PA
 
                 objPdfProcess.StartInfo.CreateNoWindow = false;
 
-                //Start the process
-                objPdfProcess.Start();
-
                 // HasExited is checked right after Start, so the process is disposed only if it
-                // has already ended. The same Process object is reused for every click.
-                if (objPdfProcess.HasExited == true)
+                // has already ended. The same Process object is reused for every click. When the
+                // shell hands the file to a viewer already running, no process is started.
+                if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                 {
                     objPdfProcess.Dispose();
                 }
