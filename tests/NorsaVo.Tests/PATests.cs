@@ -429,5 +429,30 @@ namespace NorsaVo.Tests
             Assert.Equal("30000", Value("select city_wages_salaries_tips from ind_city_info where city='PHAA'", "city_wages_salaries_tips"));
             Assert.Equal(30000, BraneNo.FormatAmount(txtWages.Text));
         }
+
+        [Fact]
+        public void GeneralInfoSavesTheAnswersOfANonresidentWhoseCountyIsHidden()
+        {
+            AddClientReturn("1400", "<pa_40><pa_40ID>1001</pa_40ID></pa_40><ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>PA</st_partyear_state><st_partyear_res_ind>0</st_partyear_res_ind></ind_state_info>");
+            XMLConnect.gstrFileName = "DSKPROPA";
+            XMLConnect.XMLQuery("update ind_label_state set state_filing_ind='1' where state='PA'");
+            Control objGeneral = OpenGeneralInfoPage2(OpenPAReturn());
+            Assert.False(Find<Panel>(objGeneral, "pnlCounty").Visible);
+            Find<UltraOptionSet>(objGeneral, "rdoPaRev1882Ind").Value = "Y";
+            SaveAndContinue(objGeneral);
+            Assert.Equal("Y", Value("select pa_rev1882_ind from pa_40", "pa_rev1882_ind"));
+        }
+
+        [Fact]
+        public void TheSpousesUnreimbursedExpensesCountTheirOwnMiscellaneousCostsAndNotTheTaxpayersMove()
+        {
+            AddClientReturn("1400", PAWages + "<pa_sche_UE><pa_sche_UEID>1001</pa_sche_UEID><whose_UE>P</whose_UE><dist_fr_old_to_new>50</dist_fr_old_to_new><dist_fr_old_to_old>5</dist_fr_old_to_old><transp_exp>100</transp_exp></pa_sche_UE>"
+                + "<pa_sche_UE><pa_sche_UEID>1002</pa_sche_UEID><whose_UE>S</whose_UE></pa_sche_UE><pa_schUE_partC><pa_schUE_partCID>1001</pa_schUE_partCID><whose_exp>S</whose_exp><miscel_exp>300</miscel_exp></pa_schUE_partC>");
+            XMLConnect.gstrFileName = "DSKPROPA";
+            XMLConnect.XMLQuery("update ind_filing_status set filing_status='joint'");
+            OpenFromMenu(OpenPAReturn(), "infrStTaxSummary", null);
+            Assert.Equal("100", Value("select tot_allowable_exp from pa_sche_UE where whose_UE='P'", "tot_allowable_exp"));
+            Assert.Equal("300", Value("select tot_allowable_exp from pa_sche_UE where whose_UE='S'", "tot_allowable_exp"));
+        }
     }
 }
