@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             String helpHeaderFileLocation = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpHeaderFileLocation = Convert.ToString(this.ActiveControl.Tag).Trim();
