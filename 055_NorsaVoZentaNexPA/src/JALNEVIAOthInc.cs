@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.PA {
       string strHelpPageName = "";
       // If the active control has a name, only its own Tag is used; a null Tag converts to "" and
       // no help opens.
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
         if (this.ActiveControl.Name != "") {
           strHelpPageName = Convert.ToString(this.ActiveControl.Tag).Trim();
         }
