@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.PA
             string helpFile = "";//xml file name     
             // The help file name comes from the focused control's Tag, or from its parent's Tag
             // when the control has an empty Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
