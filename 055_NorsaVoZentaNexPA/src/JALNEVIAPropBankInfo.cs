@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.PA
 
             string strFileNames = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 
             {
 
