@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strHelpName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag!= null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag!= null))
             {
                 // A control with a name always uses its own Tag. Convert.ToString turns a null Tag
                 // into "", so no help dialog opens in that case.
