@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.PA
             string strFAQScreenFile = "";
             // If the active control has no Tag, the fallback reads its parent's Tag. The Name
             // check below decides which of the two Tags is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
