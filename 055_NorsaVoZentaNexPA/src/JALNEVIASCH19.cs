@@ -789,7 +789,7 @@ namespace NorsaVo.ZentaNex.PA
             string filename = "";
             // The help file name comes from the active control's Tag, or its parent's. A '#' in
             // the Tag separates several file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
