@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.PA
             DataTable arFileId = new DataTable();
             arFileId.Columns.Add("FileName");
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
