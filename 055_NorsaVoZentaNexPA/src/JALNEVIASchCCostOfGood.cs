@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.PA
             // Help text comes from the Tag of the focused control, or else from its parent's Tag.
             // A Tag with '#' names several help files, one per part. For example, "a#b" gives two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag, even when that Tag is null, which gives an
                 // empty string and so no help.
