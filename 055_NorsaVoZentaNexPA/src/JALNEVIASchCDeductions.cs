@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.PA
 		private void OLTHelp_ContextMenu(Object sender, System.EventArgs e)
 		{
 			string strFAQ = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
