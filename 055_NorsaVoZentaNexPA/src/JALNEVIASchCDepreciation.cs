@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.PA
             String foredrFileNames = "";
             // A named active control uses its own Tag; otherwise the parent's Tag is used. A Tag
             // may list several help files separated by "#", giving one row each.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
