@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.PA
             string strTagName = "";
             // Help comes from the Tag of the focused control, or of its parent when the control
             // has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
