@@ -213,7 +213,7 @@ public class JALNEVIASchCEZIncothstInd : System.Windows.Forms.UserControl
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
         string strHelpFileName = "";
-        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
         {
             // A named active control uses its own Tag, even if that Tag is empty. The parent's Tag
             // is read only when the active control has no name.
