@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string strFileName = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") { strFileName = Convert.ToString(ActiveControl.Tag).Trim(); }
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") { strFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim(); }
