@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.PA
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFileName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				//Gets the Active Control Tag
 				//If Tag is null then it checks it's Parent for Tag
