@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.PA
 
 			// A control with a name uses its own Tag, otherwise the parent's Tag is used; several
 			// help IDs can be joined with '#', which gives one row each.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{					
