@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.PA
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileTag = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. An unnamed inner control falls back to
                 // its parent's Tag.
