@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // Help files come from the Tag of the active control, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 { strFileName = Convert.ToString(ActiveControl.Tag).Trim(); }
