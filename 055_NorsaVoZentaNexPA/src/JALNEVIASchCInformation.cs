@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.PA
 
 			// The help file names come from the focused control's Tag, or from its parent's Tag
 			// when the control has no name.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					sFlNm = Convert.ToString(this.ActiveControl.Tag).Trim();
