@@ -399,7 +399,7 @@ private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollectio
             string strFAQTag = "";
             // The active control's own Tag is used whenever it has a Name. The parent's Tag is
             // used only for unnamed controls.
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != ""))
                 {
