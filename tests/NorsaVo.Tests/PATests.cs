@@ -454,5 +454,28 @@ namespace NorsaVo.Tests
             Assert.Equal("100", Value("select tot_allowable_exp from pa_sche_UE where whose_UE='P'", "tot_allowable_exp"));
             Assert.Equal("300", Value("select tot_allowable_exp from pa_sche_UE where whose_UE='S'", "tot_allowable_exp"));
         }
+
+        [Fact]
+        public void PropertyTaxAnsweredNoGoesOnToOtherIncomeBeforeAnyScheduleIsFlagged()
+        {
+            AddClientReturn("1400", "<pa_40><pa_40ID>1001</pa_40ID><pa_pr_filing_ind>0</pa_pr_filing_ind></pa_40><pa_oth_income><pa_oth_incomeID>1001</pa_oth_incomeID></pa_oth_income>");
+            Control objPAHdr = OpenPAReturn();
+            SaveAndContinue(OpenFromMenu(objPAHdr, "infrStGeneralInfo", "llblPA1000Nav"));
+            Assert.Equal("OLTSTPAOthInc", ShownScreen(objPAHdr).Name);
+        }
+
+        [Fact]
+        public void PropertyTaxTypeKeepsTheStoredSchoolDistrictAndSavesIt()
+        {
+            AddClientReturn("1400", "<pa_40><pa_40ID>1001</pa_40ID><pa_pr_filing_ind>1</pa_pr_filing_ind></pa_40><pa_1000><pa_1000ID>1001</pa_1000ID><pa_1000_county>PHILADELPHIA</pa_1000_county><pa_1000_sch_dist_cd>51500</pa_1000_sch_dist_cd><pa_1000_sch_dist_name>PHILADELPHIA CITY</pa_1000_sch_dist_name></pa_1000>");
+            Control objPAHdr = OpenPAReturn();
+            SaveAndContinue(OpenFromMenu(objPAHdr, "infrStGeneralInfo", "llblPA1000Nav"));
+            Control objType = ShownScreen(objPAHdr);
+            Assert.Equal("OLTSTPAPropTaxTypeInd", objType.Name);
+            Assert.Equal(1, Find<UltraComboEditor>(objType, "cboPa1000SchDistCd").SelectedIndex);
+            SaveAndContinue(objType);
+            Assert.Equal("OLTSTPAPropTaxInc", ShownScreen(objPAHdr).Name);
+            Assert.Equal("51500", Value("select pa_1000_sch_dist_cd from pa_1000", "pa_1000_sch_dist_cd"));
+        }
     }
 }
