@@ -477,5 +477,30 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTPAPropTaxInc", ShownScreen(objPAHdr).Name);
             Assert.Equal("51500", Value("select pa_1000_sch_dist_cd from pa_1000", "pa_1000_sch_dist_cd"));
         }
+
+        [Fact]
+        public void ScheduleODMarksAShortBeneficiaryNameOnTheNameBox()
+        {
+            AddClientReturn("1400", "");
+            Control objPAHdr = OpenPAReturn();
+            SaveAndContinue(OpenFromMenu(objPAHdr, "infrStExpenses", "llblPADedNav"));
+            Find<UltraButton>(ShownScreen(objPAHdr), "cmdPaschODadd").PerformClick();
+            Control objDetails = ShownScreen(objPAHdr);
+            Find<JALVOTIXTxtBox>(objDetails, "txtDepSsn").JALVOTIXText = "400-11-3333";
+            Find<JALVOTIXTxtBox>(objDetails, "txtPaBeneficiaryName").JALVOTIXText = "AL";
+            SaveAndContinue(objDetails);
+            Assert.Equal("OLTSTPASchODdetails", ShownScreen(objPAHdr).Name);
+            Assert.Equal("txtPaBeneficiaryName:" + BraneNo.getErrorMessage("NameErr"), Errors(objDetails));
+        }
+
+        [Fact]
+        public void OtherStateCreditOfASingleFilerLeavesItsTaxPaidBoxInSight()
+        {
+            AddClientReturn("1400", "");
+            Control objPAHdr = OpenPAReturn();
+            Find<UltraButton>(OpenFromMenu(objPAHdr, "infrStCredits", "llblinfrStCreditGLInfoNav"), "cmdSchGLAdd").PerformClick();
+            Control objCredit = ShownScreen(objPAHdr);
+            Assert.True(Find<Panel>(objCredit, "pnlWorkSheet").Top >= Find<JALVOTIXTxtBox>(objCredit, "txtPaSchglTaxPaidOthStCy").Bottom);
+        }
     }
 }
