@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string localFileNames = "";            
-            if (ActiveControl.Tag != null || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && (ActiveControl.Tag != null || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {
