@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string strFAQName = "";
             //Look Up ('?') key
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. The parent's Tag is used only for
                 // unnamed inner controls.
