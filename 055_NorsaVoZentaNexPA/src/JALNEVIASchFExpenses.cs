@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.PA
             //this brings up the help window
 
             string strFAQID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
