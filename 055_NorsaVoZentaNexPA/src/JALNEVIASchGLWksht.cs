@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.PA
             string strHelpFiles = "";
             // The help topics come from the active control's Tag, or from its parent's Tag for
             // inner boxes. Several topics are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
