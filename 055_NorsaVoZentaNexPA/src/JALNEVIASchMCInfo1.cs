@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.PA
             string strHelplbl = "";
             // The tag of the focused control is used when it has a name; otherwise the tag of its
             // parent is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
