@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.PA
             string strFileName="";
             // The check allows the case where only the parent has a Tag. A named control with a
             // null Tag then yields an empty file name and no help dialog opens.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
