@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.PA
             string strHelpFileName = "";
             // A help topic comes from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
