@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.PA
             // The control's own tag is used when the control has a name; otherwise the parent's
             // tag is used. A tag may list several help files separated by '#', and each becomes
             // one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
