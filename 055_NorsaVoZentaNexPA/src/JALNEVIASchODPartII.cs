@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.PA
             string sHelpScreen = "";
             // A control name that is not empty takes its own Tag, and only a control with an empty
             // name falls back to its parent's Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "") sHelpScreen = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") sHelpScreen = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
