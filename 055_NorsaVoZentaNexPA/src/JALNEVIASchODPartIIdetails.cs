@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.PA
             string strHelpName = "";
             // Help uses the focused control's Tag, or its parent's Tag when the control has no
             // name. A Tag holding several help files separates them with '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
