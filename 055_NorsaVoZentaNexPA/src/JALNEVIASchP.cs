@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.PA
             string HelpStrArray = "";
             // Either tag may carry help; the control's own tag is used when the control has a
             // name, otherwise its parent's tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
