@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.PA
             string strActCntrlTag = "";
             // Help comes from the focused control's Tag, falling back to its parent's Tag. The
             // text "a#b" gives two help file rows, "a" and "b".
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strActCntrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
