@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strCtrlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCtrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
