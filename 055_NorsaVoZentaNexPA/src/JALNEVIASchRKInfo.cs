@@ -628,7 +628,7 @@ namespace NorsaVo.ZentaNex.PA
             string filetoShow = "";
             // A help topic comes from the active control's Tag, or from its parent's Tag. Several
             // topics are separated by '#', and each topic becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
