@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.PA
             string _strHelpvalue = "";
             // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
             // used. Several help files are separated by '#', e.g. "a#b" gives two rows.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
