@@ -933,7 +933,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // Help text comes from the Tag of the focused control, or from its parent's Tag.
             // Several entries are separated by '#', and each becomes a row in the FAQ table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
