@@ -700,7 +700,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // The help file names come from the Tag of the active control, or from its parent's
             // Tag when the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != string.Empty)
                 {
