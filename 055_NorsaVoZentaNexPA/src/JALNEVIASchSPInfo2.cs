@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.PA
             string helpFile = "";
             // The focused control's tag names its help topic; a parent's tag is used only when the
             // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
