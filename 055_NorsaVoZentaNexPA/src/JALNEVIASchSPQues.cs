@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.PA
             string strHlpFileName = "";
             // The help text comes from the focused control's Tag or its parent's Tag. For example,
             // focusing the status option set gives "17001048".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if ((this.ActiveControl.Name != ""))
                     strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
