@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // A non-empty control name selects the active control's Tag. Otherwise the parent's
             // Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
