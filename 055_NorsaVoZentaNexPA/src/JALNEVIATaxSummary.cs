@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.PA
 private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. An unnamed one, such as an inner part of
                 // a composite box, falls back to its parent's Tag.
