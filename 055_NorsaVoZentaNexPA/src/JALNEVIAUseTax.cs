@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string myStrHelp = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") myStrHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") myStrHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
