@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string fileName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "") fileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if ((this.ActiveControl.Parent.Tag).ToString().Trim() != "") fileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
