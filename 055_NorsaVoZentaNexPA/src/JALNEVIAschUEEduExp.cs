@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.PA
             string strHelpFiles = "";
             // Help files come from the focused control's Tag, or from its parent's Tag if the
             // control is unnamed.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
