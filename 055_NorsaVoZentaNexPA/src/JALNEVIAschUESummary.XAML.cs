@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.PA
             String strActCtrlTagDis2User = ""; // Variable stored to retain the Active controls tag value being set to display user's information
             // Help uses the focused control's tag when it has a name; otherwise it uses the tag of
             // its parent. A '#' in the tag separates several help file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A null ActiveControl throws here. The parent's tag is reached with ToString, so
                 // a null parent tag throws when the control has no name.
