@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.PA
             String fileName = "";
             // The help file name comes from the focused control's Tag, or else from its parent's
             // Tag. A value containing '#' lists several files, one per row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
