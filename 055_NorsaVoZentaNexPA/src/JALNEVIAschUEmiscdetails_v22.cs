@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string strHelpTags = "";
             /*Test if the control is a textbox control or a dropdown control - The tag property is different*/
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {
