@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.MN
             // Sent Relevant Help File Name as Table
             // When there is no Help File Name then no help is shown
             string HelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.MN
             string actCtrlTag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the active control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.MN
             string tagInfo = "";
             // The help topic comes from the active control's Tag. When that control has an empty
             // name, the parent's Tag is used instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.MN
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strAllFAQ = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

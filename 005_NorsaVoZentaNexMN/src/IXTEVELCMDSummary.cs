@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.MN
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             String FileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string strHelpCodes = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.MN
             strHelpFileID = "";
             // The active control's own Tag is used when it has a name, and the parent's Tag
             // otherwise. Several help files can be given in one Tag, separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

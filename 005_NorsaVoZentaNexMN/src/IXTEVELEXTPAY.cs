@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.MN
             string strFileName;
             // With a named active control its own Tag is used even when empty or null, which then
             // yields no help file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

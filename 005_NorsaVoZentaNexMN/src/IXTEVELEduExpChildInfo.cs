@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string strTag = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String StrRetfile = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.MN
             string OLTControlTag = "";
             // The active control's own Tag is used when it has a name, and the parent's Tag
             // otherwise. Tags may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.MN
 
             //get tag of active control for formid, if nothing in it then try the tag of its parent container for formid
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own tag. Only an unnamed one falls back to
                 // its parent container's tag.

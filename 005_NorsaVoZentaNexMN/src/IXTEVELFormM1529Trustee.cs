@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.MN
             string FAQILst = "";
             // The help topics come from the focused control's Tag or, failing that, its parent's
             // Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // An unnamed focused control is taken to be the inner box of a composite, so the
                 // parent's Tag is used instead.

@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpImage = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //If both focused control and its parent contains a help image tag string, Then preference give to 
                 //focused control.

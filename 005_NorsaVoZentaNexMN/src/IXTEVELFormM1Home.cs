@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.MN
             // Help text names come from the Tag of the active control, or from its parent's Tag
             // when the control has no name. Several names can be joined with '#'; for example,
             // "a#b" adds two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             String HelpPageName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own tag. Otherwise the parent's tag is used.
                 if (this.ActiveControl.Name != "")

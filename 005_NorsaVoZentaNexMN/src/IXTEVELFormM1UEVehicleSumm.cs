@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.MN
             string strFileName = "";
             // The help file comes from the Tag of the focused control or of its parent. A Tag may
             // list several files separated by '#', and each one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

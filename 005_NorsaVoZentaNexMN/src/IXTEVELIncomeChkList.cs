@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.MN
 			string text = "";
 			// The help files come from the focused control's Tag. Several file names are separated
 			// by '#', for example "a#b" gives two rows.
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name.ToString() != "")
 				{

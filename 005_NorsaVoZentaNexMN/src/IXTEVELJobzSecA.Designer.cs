@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.MN
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) { //this method will provide help for already opened pages (ALT+H)
 			string strHelp = ""; //stores the tag value
 			//get the tag value
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 				if (this.ActiveControl.Name != "") { //get the tag value
 					strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
 				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="") {

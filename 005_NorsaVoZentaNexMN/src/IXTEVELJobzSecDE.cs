@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.MN
 
             // Help topics come from the focused control's Tag, or from its parent's Tag for inner
             // edit boxes. Several topics can be joined with '#', for example "5001231#5001232".
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (ActiveControl.Name != "")

@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.MN
             // A tag on the active control or on its parent enables help. A named control uses its
             // own tag, even if that tag is null, which gives an empty code and no dialog. Only an
             // unnamed control falls back to its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

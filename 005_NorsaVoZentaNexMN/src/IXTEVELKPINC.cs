@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.MN
             string strFAQTag = "";
             // The help tag comes from the active control when that control has a name, otherwise
             // from its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQTag = Convert.ToString(this.ActiveControl.Tag).Trim();

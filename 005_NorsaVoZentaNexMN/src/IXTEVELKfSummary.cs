@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string helpTag = "";
             // ActiveControl and its Parent must both be non-null here.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own Tag. Otherwise the parent's Tag is used.
                 if (this.ActiveControl.Name != "")

@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.MN
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagInfo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string strFile = "";
             // The help file names come from the active control's Tag, or from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if ((this.ActiveControl.Name != ""))
                 {

@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.MN
             string strHelpFile = "";
             // A control without a Name uses its parent's Tag. Tags hold one help file ID or
             // several joined by '#'.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

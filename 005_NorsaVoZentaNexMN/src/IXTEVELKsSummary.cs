@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.MN
             // Help IDs come from the active control's Tag, or else from its parent's Tag. A
             // '#'-separated list becomes one row per ID. For example, "101#102" gives two rows,
             // "101" and "102".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

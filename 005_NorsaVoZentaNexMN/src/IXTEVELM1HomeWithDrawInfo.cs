@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string tagValue = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

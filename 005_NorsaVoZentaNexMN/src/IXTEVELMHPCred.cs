@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.MN {
             string strona = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. A '#' separates several keys: "A#B" adds two rows, A and B.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") { strona = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strona = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 if (strona != "") {

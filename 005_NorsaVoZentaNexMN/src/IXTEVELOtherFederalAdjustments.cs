@@ -783,7 +783,7 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. An unnamed one falls back to its
                 // parent's Tag.

@@ -801,7 +801,7 @@ namespace NorsaVo.ZentaNex.MN
             // Help Button References the FAQ'S based on the Region...
 
             string strTagVal = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.MN
             String helpTag = "";
             // The control's own Tag is used when the control has a name. The parent's Tag is used
             // only for an unnamed control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.MN
             //Context Menu Help Control
             String strTag = "";
             // With no control focused, ActiveControl is null and this line throws.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control supplies its own Tag; unnamed inner parts fall back to the
                 // parent's Tag.

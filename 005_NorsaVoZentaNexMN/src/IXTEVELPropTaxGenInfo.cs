@@ -323,7 +323,7 @@ namespace NorsaVo.ZentaNex.MN
             // The active control's own Tag is used when the control has a name; otherwise the
             // parent's Tag is used. A Tag holding several help IDs separated by '#' becomes one
             // table row per ID. For example, "A#B" gives two rows.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

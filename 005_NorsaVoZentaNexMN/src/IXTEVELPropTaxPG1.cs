@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string strActiveText = "";
             //check Tag for Active Control OR Active Control's Parent
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

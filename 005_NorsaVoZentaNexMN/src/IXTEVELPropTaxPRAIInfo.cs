@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.MN
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strLocation = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

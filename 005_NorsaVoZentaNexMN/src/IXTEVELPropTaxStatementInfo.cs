@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.MN
 			string text = "";
 			// Help comes from the active control's Tag, or from its parent's Tag when the control
 			// has no name.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{

@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.MN
             string strHelpContent = "";
             // A named active control supplies its own Tag. An unnamed one falls back to its
             // parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.MN
             string tagValue = "";
 
             //check from ActiveControl if its null then check its parent
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // A named active control uses its own Tag, even when that Tag is empty. The

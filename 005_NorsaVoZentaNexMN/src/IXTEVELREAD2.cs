@@ -204,7 +204,7 @@ namespace NorsaVo.ZentaNex.MN
 			string strFAQInvolvedFiles = "";
 			// Help needs a Tag on the focused control or its parent; with neither, nothing is
 			// shown.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{

@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             String Tag = "";
             ///Assign the Tag Id
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     Tag = Convert.ToString(ActiveControl.Tag).Trim();

@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.MN
             string strFilesName = "";
             // A control with a name uses its own Tag. A control with an empty name falls back to
             // its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             //Screen Tag has all the required information
             string tagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

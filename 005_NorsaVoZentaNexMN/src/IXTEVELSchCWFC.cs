@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.MN
 
             // When the active control has a name, its own Tag is used even if null, which yields
             // "" and shows no help.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             String gstrJALVOTIXHelpFile = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

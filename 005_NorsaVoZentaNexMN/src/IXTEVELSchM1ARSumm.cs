@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.MN
             string arrFile = "";
             // Help files come from the active control's Tag, or its parent's Tag when the active
             // control has no name; several files are separated by '#', one table row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.MN
        {
            string strTag = "";
            //Help implementation for the controls and Control lables which has values
-           if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+           if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
            {
                if (this.ActiveControl.Name != "")
                {

@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string strHelpKey = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.MN
             string strTag = "";
             // Help opens only when the focused control or its parent has a tag. If the control has
             // a name, its own tag is used, and a null tag becomes an empty string.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //'FAQ code added to restrict help window to open without tag
                 if ((this.ActiveControl.Name) != "")

@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             //To Get help content
             string tagString = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 { 

@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             String stringValue = ""; 
             //This condition helps to check whether the form contrl has associated helptext and we are getting the specifc help based on the Active state of the contrl
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // An unnamed active control falls back to its parent's tag. A tag may list several
                 // help files separated by '#', and each file becomes one row of the table.

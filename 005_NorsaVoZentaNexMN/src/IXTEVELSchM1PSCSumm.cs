@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.MN
             // Help topics come from the Tag of the focused control, or from its parent's Tag when
             // the control has no name. A Tag can list several topics separated by '#', for example
             // "A#B" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.MN
         {
 
             string controlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     controlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -621,7 +621,7 @@ namespace NorsaVo.ZentaNex.MN
             string htmlPageNames = "";
             // The help file names come from the active control's Tag, or from its parent's Tag
             // when the control has no name. A Tag containing '#' lists several files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     htmlPageNames = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.MN
             string StrCtrl = "";
             // Uses the focused control's own Tag, or its parent's Tag when the control has no
             // name. A '#' in the tag separates several help file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

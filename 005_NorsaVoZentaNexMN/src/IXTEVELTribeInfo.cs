@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.MN
             string name = "";
             System.Data.DataTable dtArr = new DataTable();
             dtArr.Columns.Add("FileName");
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -341,7 +341,7 @@ public class IXTEVELFormM1UEVehicle:System.Windows.Forms.UserControl
 	{
 		string[] strFilenames;
 		string strhelpfilenames = "";
-		if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+		if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 		{
 			if (this.ActiveControl.Name != "")
 			{

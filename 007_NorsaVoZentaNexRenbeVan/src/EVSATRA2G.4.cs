@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         private void showHelpOnIndex() {
             string strSelHelpKey = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 // A named control uses only its own Tag. A null Tag converts to "", and then no
                 // help is shown even when the parent has a Tag.
                 if (ActiveControl.Name != "") strSelHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             string strSelHelpKey = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (ActiveControl.Name != "") strSelHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strSelHelpKey = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strSelHelpKey != "") {

@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         }
         private void showHelpOnIndex() {
             string strHelpKey = "";		
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 // A control with a non-empty Name always uses its own Tag, even when that is null,
                 // so the parent's Tag is used only for unnamed controls.
                 if (ActiveControl.Name != "")
@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         }
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string strHelpKey = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 DataTable dtHelpFiles = new DataTable();
                 dtHelpFiles.Columns.Add("FileName");
                 if (ActiveControl.Name != "")

@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             string strReadFileName = "";
             //As per ver 235 Help works for any label control on the form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //if directly the active control has help file attached
                 if (this.ActiveControl.Name != "") strReadFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             String strReadFileName = "";
             //Prompt Help
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //if directly the active control has help file attached
                 if (this.ActiveControl.Name != "") strReadFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

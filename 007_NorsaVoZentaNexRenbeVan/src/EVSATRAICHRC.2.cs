@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string sConTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sConTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
 
             string sConTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sConTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strHelpTopic = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpTopic = Convert.ToString(ActiveControl.Tag).Trim();
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             string strHelpTopic = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpTopic = Convert.ToString(ActiveControl.Tag).Trim();

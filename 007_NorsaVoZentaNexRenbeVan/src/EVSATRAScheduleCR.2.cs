@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
    // When the active control has a name, its own Tag is used even if that Tag is null.
    // Convert.ToString turns null into "", so no help is shown. The parent's Tag is used only for a
    // control with an empty name.
-   if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+   if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
    {
     if (this.ActiveControl.Name != "")
      strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
   {
    string strHelp = "";
 
-   if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+   if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
    {
     if (this.ActiveControl.Name != "")
      strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();

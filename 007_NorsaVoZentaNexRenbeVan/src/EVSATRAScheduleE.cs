@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpFiles = "";
             // A control with a name takes its own Tag, even when that Tag is null, which gives an
             // empty string. The parent's Tag is used only for unnamed controls.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             //Frame Case for processing UltraMaskedEditBox, UltraTextEditor, TextBox, Button, RadioButton and CheckBox
             string strHelpFiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();

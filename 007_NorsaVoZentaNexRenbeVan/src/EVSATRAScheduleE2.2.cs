@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strFieldName = "";
             // Help uses the active control's tag when that control has a name. A nameless control
             // falls back to its parent's tag. No help is shown if both are empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFieldName = Convert.ToString(this.ActiveControl.Tag).Trim();

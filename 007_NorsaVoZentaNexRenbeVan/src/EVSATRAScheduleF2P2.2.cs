@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             // Either tag may be null here; when the control has a name its own Tag is used,
             // converted to an empty string if null; otherwise the parent's Tag, which may itself
             // be null and then throws.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (ActiveControl.Name != "")
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (ActiveControl.Name != "")

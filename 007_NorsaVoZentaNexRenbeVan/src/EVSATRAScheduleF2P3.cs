@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 		{
 			string strTagString = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strTagString = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 		{
 			string strTagString = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strTagString = Convert.ToString(this.ActiveControl.Tag).Trim();

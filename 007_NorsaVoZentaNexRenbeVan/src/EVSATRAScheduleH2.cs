@@ -870,7 +870,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             //Show Help on Index
             string strHelpOnIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name supplies its own Tag. The parent's Tag is used only for an
                 // unnamed control, such as an inner editor part.
@@ -891,7 +891,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpOnIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

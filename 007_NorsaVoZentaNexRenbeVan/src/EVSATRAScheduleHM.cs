@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 		{
 			string strEventShowHelp="";
 			
-			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strEventShowHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 		{
 			string strEventShowHelp="";
 
-			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strEventShowHelp=Convert.ToString(this.ActiveControl.Tag).Trim();

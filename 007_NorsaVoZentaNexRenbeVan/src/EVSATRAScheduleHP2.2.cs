@@ -531,7 +531,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string mstrFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     mstrFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string mstrFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     mstrFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpIndex = "";
             // A named control supplies its own Tag as the help index, even if that Tag is empty.
             // The parent's Tag is used only when the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -973,7 +973,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 string strHelpIndex = "";
                 if (this.ActiveControl.Name != "")

@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             // When the active control has no Name, it is taken as the inner part of a composite
             // editor, and the help key is read from its parent's Tag. A named control with a null
             // Tag gives "" through Convert.ToString, so no help is requested.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strControlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

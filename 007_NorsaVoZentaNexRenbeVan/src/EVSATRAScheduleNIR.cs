@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strHelpId = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpId = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();

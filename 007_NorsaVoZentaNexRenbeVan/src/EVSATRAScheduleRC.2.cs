@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string loc_strResurceID = "";
             // The first check only guards against a null tag on the control or its parent. A named
             // control with a null tag gives "" through Convert.ToString and shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     loc_strResurceID = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string loc_strResurceID = "";
-             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     loc_strResurceID = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             String strFileName = "";
             // The help file comes from the active control's Tag when that control has a name.
             // Otherwise it comes from the parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

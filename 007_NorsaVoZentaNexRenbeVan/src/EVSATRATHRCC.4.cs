@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             private void showHelpOnIndex()
             {
                 string strHelpFileForCorresFrm = "";
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
 
                     // A named control supplies its own Tag. The parent's Tag is read only when the
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
             {
                 string strHelpFileForCorresFrm = "";
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (ActiveControl.Name != "")
                         strHelpFileForCorresFrm = System.Convert.ToString(ActiveControl.Tag).Trim();

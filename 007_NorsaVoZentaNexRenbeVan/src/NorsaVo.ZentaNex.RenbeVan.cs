@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strHelpChapFNo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag. Only an unnamed control, such as the inner
                 // edit box of an UltraTextEditor, uses its parent's Tag. A null Tag becomes ""
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpChapFNo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpChapFNo != "")

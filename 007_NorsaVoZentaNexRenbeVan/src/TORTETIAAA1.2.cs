@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strHelpFiles = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses only its own Tag, even when that Tag is empty. The
                 // parent's Tag is consulted only for unnamed controls.

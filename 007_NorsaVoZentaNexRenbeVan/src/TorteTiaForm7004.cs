@@ -888,7 +888,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpIndexKey = "";
             // The help key comes from the active control's Tag. If the control has no name, the
             // key comes from its parent's Tag instead. A blank key shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndexKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -999,7 +999,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpIndexKey = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndexKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strIndexParameter = "";
             // A named active control uses its own Tag, which may be null and then yields an empty
             // string. Only an unnamed control falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexParameter = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strCheckSum = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strCheckSum = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strCheckSum = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

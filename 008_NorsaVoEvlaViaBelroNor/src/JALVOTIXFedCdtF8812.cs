@@ -462,7 +462,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 
             // The control's own Tag is read when it has a non-empty Name and a Tag. Otherwise the
             // parent's Tag is read. A Tag holding "a#b" opens help with two file rows, "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -267,7 +267,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 			string strTag = "";
 			// The tag comes from the active control when it has a name, otherwise from its parent.
 			// Several help files can be joined with '#', and each part becomes one row.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strTag = this.ActiveControl.Tag.ToString().Trim();

@@ -232,7 +232,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 		void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strHelpFileName="";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

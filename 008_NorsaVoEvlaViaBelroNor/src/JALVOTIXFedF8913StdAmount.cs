@@ -93,7 +93,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string strHelpFileName = "";
             // Help file names come from the Tag of the active control, or of its parent when the
             // control has no name or no Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -270,7 +270,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string hlpindex = String.Empty;
             // The active control's own Tag is used whenever it has a name and a Tag. Its parent's Tag
             // is used only for controls with no name or no Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -282,7 +282,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         {
             string strFileName = "";
             // Help files come from the Tag of the focused control or of its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -406,7 +406,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             System.String contextHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control with a Tag supplies it, otherwise the parent's Tag is used.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

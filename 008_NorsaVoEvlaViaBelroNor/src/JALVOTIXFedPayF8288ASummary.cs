@@ -492,7 +492,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string strHelpFile = "";
             // The active control's own Tag is preferred when the control has a name. Otherwise the
             // parent's non-blank Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {

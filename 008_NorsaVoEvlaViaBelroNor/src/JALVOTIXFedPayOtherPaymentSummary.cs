@@ -173,7 +173,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string strHelpFileNameToOpen = "";
             // The help file name comes from the focused control's Tag, or else from its parent's
             // Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileNameToOpen = this.ActiveControl.Tag.ToString().Trim();

@@ -193,7 +193,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string lstrErrFilename = "";
 
             // Help looks at the focused control's Tag first, then at its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

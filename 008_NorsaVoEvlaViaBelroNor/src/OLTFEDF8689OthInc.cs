@@ -188,7 +188,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string strHelpFileName = "";
             // The help file name comes from the active control's Tag, or from its parent's Tag
             // when the control has no name or no Tag. Names joined with '#' open as several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -160,7 +160,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strlsthelpdef = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

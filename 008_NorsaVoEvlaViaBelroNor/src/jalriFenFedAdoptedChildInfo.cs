@@ -746,7 +746,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             {
                 string strValue = "";
                 //If ActiveControl.Tag!=null Or ActiveControl.Parent.Tag!=null
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     //If ActiveControl.Name!=""
                     if (this.ActiveControl.Name != "")

@@ -459,7 +459,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 
             // For a control with a non-empty name and a Tag, help comes from the control's own Tag.
             // Only a control with no name or no Tag uses its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

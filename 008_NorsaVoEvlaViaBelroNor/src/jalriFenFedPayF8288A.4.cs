@@ -16,7 +16,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // First the active control is tested for Tag and then next the control's parent container is checked
             // this is because if the control's parent is a group box container label, take the tag of the containner
             // as the tag is usually set to parent
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // In case the sender is Splitter Control, the help tag will be in activecontrol itself otherwise it is set to splitter parent contrils's tag
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

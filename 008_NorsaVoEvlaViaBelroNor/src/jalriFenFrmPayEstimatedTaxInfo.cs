@@ -111,7 +111,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // Help topics come from the Tag of the focused control, or of its parent. Several
             // topics can be packed into one Tag separated by '#', and each becomes a row in the
             // help list.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A focused control with a name and a Tag uses its own Tag, otherwise its parent's.
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

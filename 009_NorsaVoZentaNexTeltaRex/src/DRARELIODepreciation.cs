@@ -811,7 +811,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpPath = "";
             // A control's Tag holds its help code. Several codes can be joined with '#' and each
             // becomes one row for the help window.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpPath = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -840,7 +840,7 @@ namespace NorsaVo.ZentaNex.OR
         public void showHelpOnIndex()
         {
             string strHelpPath = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpPath = System.Convert.ToString(this.ActiveControl.Tag).Trim();

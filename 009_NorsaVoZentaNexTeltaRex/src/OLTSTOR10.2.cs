@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.OR
         private void showHelpOnIndex()
         {
             string trigName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     trigName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
             string trigName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     trigName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.OR
             string sMessage = "";
             // Help text comes from the Tag of the focused control or, failing that, its parent;
             // nothing is shown when both are null.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     sMessage = Convert.ToString(ActiveControl.Tag).Trim();

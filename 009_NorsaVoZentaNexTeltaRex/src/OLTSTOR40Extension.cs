@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpCtl = "";
             // The Parent tag is dereferenced without a null check. If ActiveControl has an empty
             // Name, that Parent's Tag must not be null.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpCtl = Convert.ToString(ActiveControl.Tag).Trim();
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpCtl = "";
             if (gbxFormOverrideMsg.Visible != true)
             {
-                if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+                if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
                 {
                     if (ActiveControl.Name != "")
                         strHelpCtl = Convert.ToString(ActiveControl.Tag).Trim();

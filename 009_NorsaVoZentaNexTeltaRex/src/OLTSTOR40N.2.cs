@@ -118,7 +118,7 @@ namespace NorsaVo.ZentaNex.OR
 		{
 			string strDisplaytxt="";
 
-			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				// A control with a name shows only its own Tag. The parent's Tag is used only when
 				// the control has no name.

@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.OR
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string lstrAddIn = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 
 				if (ActiveControl.Name != "")

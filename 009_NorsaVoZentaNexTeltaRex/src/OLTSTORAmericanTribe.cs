@@ -934,7 +934,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpTag = "";
             // The inner edit box of an UltraTextEditor has an empty Name, so in that case the help
             // tag comes from its parent editor.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1242,7 +1242,7 @@ namespace NorsaVo.ZentaNex.OR
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

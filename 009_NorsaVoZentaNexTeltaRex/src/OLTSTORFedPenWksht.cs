@@ -1110,7 +1110,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag. An unnamed one, such as the inner
                 // editor of an Infragistics control, falls back to its parent's Tag.
@@ -1188,7 +1188,7 @@ namespace NorsaVo.ZentaNex.OR
         public void showHelpOnIndex()
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.OR
 
         private void showHelpOnIndex()
         {
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 string strHelpTag = GetActiveHelpTag();
                 if (strHelpTag != "")
@@ -791,7 +791,7 @@ namespace NorsaVo.ZentaNex.OR
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 string strHelpTag = GetActiveHelpTag();
                 if (strHelpTag != "")

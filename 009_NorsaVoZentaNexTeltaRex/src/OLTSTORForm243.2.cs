@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strToolHelpNums = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strToolHelpNums = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strToolHelpNums = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strToolHelpNums = System.Convert.ToString(this.ActiveControl.Tag).Trim();

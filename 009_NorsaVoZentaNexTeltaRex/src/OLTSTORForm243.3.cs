@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpFile = "";
             // The Tag is checked only when one of the two Tags is set. A control with a name but
             // no Tag gives an empty file, so no help opens.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(ActiveControl.Tag).Trim();

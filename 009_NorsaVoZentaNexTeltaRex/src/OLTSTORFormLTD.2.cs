@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.OR
             string strControlNameIndex="";
             // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
             // used. An empty result shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlNameIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

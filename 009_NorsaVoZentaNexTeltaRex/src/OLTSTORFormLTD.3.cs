@@ -109,7 +109,7 @@ namespace NorsaVo.ZentaNex.OR
             string strFileName = "";
             // Help comes from the Tag of the focused control or of its parent. The parent's Tag is
             // used only when the control has no Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control with a null Tag gives an empty string here, so no help window
                 // opens.

@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.OR
             string TagVal = "";
             // Goes on when either Tag is set. Where only the parent's Tag is set and the control
             // has a name, TagVal stays empty and no help opens.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // An unnamed focused control, such as the inner part of an editor, takes the
                 // parent's Tag, because the help names sit on the named outer control.

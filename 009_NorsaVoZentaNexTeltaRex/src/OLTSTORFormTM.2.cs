@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.OR
             string strLableText = "";
             // ActiveControl and its Parent must not be null here; with no focused control the
             // property access throws before any tag is read.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // If the active control has a name, only its own tag is used, even when that tag
                 // is null; Convert.ToString turns a null tag into an empty string, and then no

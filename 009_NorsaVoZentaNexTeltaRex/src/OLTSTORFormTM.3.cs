@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.OR
             // Help comes from the control's own Tag when the control has a name, and otherwise
             // from its parent's Tag. A named control whose Tag is null yields "", so no help
             // window opens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

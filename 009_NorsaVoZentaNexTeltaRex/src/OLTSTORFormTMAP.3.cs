@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.OR
             string helpList = "";
             // Help text lives in the Tag of the focused control or of its parent. Either one being
             // set is enough to continue.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control always uses its own Tag, even if that Tag is empty. The parent's
                 // Tag is used only for controls with an empty name.

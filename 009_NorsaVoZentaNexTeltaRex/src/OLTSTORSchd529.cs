@@ -741,7 +741,7 @@ namespace NorsaVo.ZentaNex.OR
         private void showHelpOnIndex()
         {
             string strTagKeys = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. An unnamed inner editor falls back to
                 // its parent's Tag.
@@ -1303,7 +1303,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagKeys = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagKeys = Convert.ToString(this.ActiveControl.Tag).Trim();

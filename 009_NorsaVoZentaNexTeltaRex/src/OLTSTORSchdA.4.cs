@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strHelpType = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 #region "To set the help file type"
 
@@ -673,7 +673,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strHelpType = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpType = Convert.ToString(ActiveControl.Tag).Trim();

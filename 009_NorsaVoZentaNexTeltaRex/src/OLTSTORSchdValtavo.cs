@@ -761,7 +761,7 @@ namespace NorsaVo.ZentaNex.OR
             string activeCntrlTag = "";
             // Either the control or its parent must carry a tag. An unnamed active control is
             // taken to be the inner edit part of an editor, so its parent's tag is used instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     activeCntrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -998,7 +998,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string activeCntrlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     activeCntrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -615,7 +615,7 @@ namespace NorsaVo.ZentaNex.OR {
         /// </summary>
         void OLTHelp_ContextMenu(object sender, EventArgs e) {
             string strURL = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") strURL = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strURL = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 

@@ -938,7 +938,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strQuestion = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strQuestion = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1110,7 +1110,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strQuestion = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strQuestion = Convert.ToString(this.ActiveControl.Tag).Trim();

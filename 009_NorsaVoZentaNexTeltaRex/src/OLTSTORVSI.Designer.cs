@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             #region control highlight
             string helpvalue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpvalue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -937,7 +937,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpvalue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpvalue = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -852,7 +852,7 @@ namespace NorsaVo.ZentaNex.OR
             string tagString = "";
             // It falls back to the parent's tag for embedded child controls, which have no Name.
             // ActiveControl must not be null here.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") tagString = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") tagString = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -1012,7 +1012,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagString = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // This builds the same tag lookup as showHelpOnIndex, but a tag with '#'
                 // separators opens several help topics at once.

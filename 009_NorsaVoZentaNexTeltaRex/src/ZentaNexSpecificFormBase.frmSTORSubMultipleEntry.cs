@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string mstrHelpIndex = "";
             // An unnamed active control takes its help key from its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     mstrHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -746,7 +746,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string mstrHelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     mstrHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -900,7 +900,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strTagName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -1008,7 +1008,7 @@ namespace NorsaVo.ZentaNex.OR
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name. A Tag holding several '#'-separated IDs opens every one of
             // them as its own help file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     b = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.OR
         private void showHelpOnIndex()
         {
             string strHelpControl = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // A named control uses its own tag. An unnamed inner box uses its parent editor's
@@ -907,7 +907,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strHelpControl = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

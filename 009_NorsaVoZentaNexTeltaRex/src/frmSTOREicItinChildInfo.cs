@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.OR
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strfocusFilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strfocusFilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();

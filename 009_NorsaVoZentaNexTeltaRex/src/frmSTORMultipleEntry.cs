@@ -1350,7 +1350,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpTagValue = "";
             // If the active control has a name, its own Tag is used as the help key. Otherwise the
             // parent's Tag is used. A '#'-separated Tag opens several help topics.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpFileCode = "";
             // The control's own Tag is used when it has a name; for an unnamed inner editor part,
             // the parent's Tag is used.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpFileCode = System.Convert.ToString(ActiveControl.Tag).Trim();
@@ -699,7 +699,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strVariable = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strVariable = System.Convert.ToString(ActiveControl.Tag).Trim();

@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpNumber = "";
             // A named active control takes its help number from its own Tag. An unnamed one takes
             // it from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpNumber = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -719,7 +719,7 @@ namespace NorsaVo.ZentaNex.OR
 
 
             string strHelpNumber = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpNumber = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string embedString = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     embedString = Convert.ToString(ActiveControl.Tag).Trim();
@@ -852,7 +852,7 @@ namespace NorsaVo.ZentaNex.OR
             string embedString = "";
 
             // A Tag holding several values separated by '#' opens one help entry for each part.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     embedString = Convert.ToString(ActiveControl.Tag).Trim();

@@ -924,7 +924,7 @@ namespace NorsaVo.ZentaNex.OR
             string ctrlTagName = "";
 
             //1. Check if Control Has Tag, else check for control's parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own tag. The parent's tag is used only when the
                 // active control has an empty name.

@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.JalriLio
       private void showHelpOnIndex()
       {
          string strSTPRONextUserControl = "";
-         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+         if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
          {
             if (this.ActiveControl.Name != "")
                strSTPRONextUserControl = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 		{
 			//try to get the control tag property value else get the parent tag property
 			string strCtrlName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				//Check whether the current active control tag property has some value
 				//in not assign the value of the parent tag property, as the tag property
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 					frmObjHelp = new frmHelpShow("NH", dtHelp);
 					frmObjHelp.ShowDialog();
 				}//if (strCtrlName != "")
-			}//if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			}//if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 		}
 
 		// Context menu items event handlers

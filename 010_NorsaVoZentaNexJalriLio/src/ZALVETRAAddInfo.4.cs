@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void showHelpOnIndex()
         {
             string strKey = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a Name uses its own Tag even when that Tag is null.
                 // Convert.ToString then gives an empty key and no help is requested.

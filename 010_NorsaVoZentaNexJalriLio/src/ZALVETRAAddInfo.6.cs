@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             // The help tag comes from the active control, or from its parent when the control has
             // no name. A '#' in the tag lists several help files, and each one becomes a row for
             // the help screen.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             string strControlTagName = "";
             // Help text comes from the Tag of the focused control, or from its parent's Tag when
             // the control's own Tag is used. If both Tags are null, nothing is shown.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty Name always takes its own Tag, even if that Tag is
                 // null. In that case the tag name is empty and no help opens.

@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void showHelpOnIndex()
         {
             string strUserCtrlName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strUserCtrlName = Convert.ToString(ActiveControl.Tag).Trim();

@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             string strHelpFileName = "";
             // ActiveControl and Parent are assumed non-null here. Only one of the two Tags has to
             // be set to enter this block.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control always uses its own Tag, even when that Tag is empty. The
                 // parent's Tag is used only for an unnamed control.

@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
             String strValue = "";
             // Proceeds if either the active control or its parent carries a Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control supplies its own Tag. Only an unnamed control falls back to its
                 // parent's Tag.

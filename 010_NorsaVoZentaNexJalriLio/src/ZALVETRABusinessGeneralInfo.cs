@@ -714,7 +714,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 			string strHelpTag = "";
 			// A control's own tag is used when it has a name. An unnamed inner control, such as
 			// the text box inside an Infragistics editor, falls back to its parent's tag.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name != "")
 					strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1140,7 +1140,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 			//Show context specific help based on which control has focus.
 			string strHelpTag = "";
 			
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
 			{
 				if(this.ActiveControl.Name != "")
 					strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

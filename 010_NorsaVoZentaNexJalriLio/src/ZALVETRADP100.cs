@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void showHelpOnIndex()
         {
             string strHelpFileOne = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileOne = Convert.ToString(ActiveControl.Tag).Trim();
@@ -828,7 +828,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void OLTHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strHelpFileOne = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileOne = Convert.ToString(ActiveControl.Tag).Trim();

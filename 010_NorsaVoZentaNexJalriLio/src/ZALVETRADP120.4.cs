@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             // The tag comes from the active control when that control has a name, otherwise from
             // its parent. If the control is named but has a null Tag, Convert.ToString gives ""
             // and no help opens, even when the parent has a tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -885,7 +885,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void showHelpOnIndex()
         {
             string tmpControlLoadIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control always uses its own Tag, even when that Tag is null. The parent
                 // Tag is used only for unnamed controls, and it throws if null.
@@ -954,7 +954,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string tmpControlLoadIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") tmpControlLoadIndex = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") tmpControlLoadIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tmpControlLoadIndex != "")

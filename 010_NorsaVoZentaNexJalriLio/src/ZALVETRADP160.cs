@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             string StrTag = "";
             // Runs if either the control or its parent has a tag. A named control uses its own
             // tag, even when that tag is null and the parent's is not.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     StrTag = Convert.ToString(this.ActiveControl.Tag).Trim();

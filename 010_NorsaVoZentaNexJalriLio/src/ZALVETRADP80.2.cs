@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         {
             string strValue = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strValue = Convert.ToString(ActiveControl.Tag).Trim();

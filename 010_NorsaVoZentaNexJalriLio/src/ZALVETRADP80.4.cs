@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             string strTag = "";
             // If the control has a name but a null Tag, Convert.ToString gives an empty string and
             // no help opens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

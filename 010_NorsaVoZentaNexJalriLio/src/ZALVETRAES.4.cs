@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         {
             string helpTag = "";
             // Help is looked up only when the focused control or its parent has a tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
 

@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 		{
 			//Show the help or FAQ screen
 			string strHelpFile = "";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null){
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)){
 				// A named control uses its own Tag; only an unnamed one falls back to its parent's
 				// Tag.
 				if(this.ActiveControl.Name != "")

@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFileNames = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strHelpFileNames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();

@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strBufferTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strBufferTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             string strHelpTag = "";
             // The help tag is taken from the focused control when it has a name, otherwise from
             // its parent. A '#'-separated tag opens several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

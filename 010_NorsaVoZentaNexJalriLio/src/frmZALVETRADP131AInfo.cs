@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             string tmpTagValue = "";
             // Help uses the active control's tag, or its parent's tag when the control has no
             // name. A tag containing '#' is split into several help file names, one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tmpTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

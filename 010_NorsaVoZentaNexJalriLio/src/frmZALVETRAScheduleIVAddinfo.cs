@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         {
 
             string strControlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();

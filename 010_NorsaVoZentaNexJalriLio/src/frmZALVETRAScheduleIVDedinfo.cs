@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             string strHelpFileName = "";
 
             // For Current Screen Help
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
         private void showHelpOnIndex()
         {
             string tagNameList = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

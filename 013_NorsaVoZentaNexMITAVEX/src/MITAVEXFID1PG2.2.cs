@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
             string strFilename = "";
             // The help file name comes from the active control's Tag when that control has a name,
             // and from its parent's Tag otherwise.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileCalled = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
 
 		// ActiveControl is dereferenced without a null check, so this handler assumes some control
 		// has focus when the menu opens.
-		if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+		if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 			// A named control uses its own Tag even when that Tag is null, which gives an empty
 			// string and shows no help; the parent's Tag is used only for unnamed controls.
 			if (this.ActiveControl.Name != "") {

@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
             // The help file comes from the field's Tag, which is read when the active control has
             // a name. If the control has no name, the parent's Tag is used. A '#' in the Tag lists
             // several help files, one per row. If the Tag is empty, no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             String FileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

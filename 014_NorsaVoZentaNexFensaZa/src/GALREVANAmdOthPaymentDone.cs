@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strHelpFileName = "";
             // A named active control gives its own Tag. Otherwise the parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -657,7 +657,7 @@ namespace NorsaVo.ZentaNex.NM
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

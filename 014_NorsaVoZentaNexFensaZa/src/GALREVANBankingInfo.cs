@@ -951,7 +951,7 @@ namespace NorsaVo.ZentaNex.NM
             string strHelpTagName = "";
             // A help tag comes from the focused control, or from its parent when the control has
             // no name, as with an editor's inner text box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1273,7 +1273,7 @@ namespace NorsaVo.ZentaNex.NM
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

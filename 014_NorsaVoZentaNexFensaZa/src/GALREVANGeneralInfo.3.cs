@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.NM
 
             // Either Tag may be set, so this test passes if at least one of them is non-null. The
             // branches below then pick which Tag to read.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

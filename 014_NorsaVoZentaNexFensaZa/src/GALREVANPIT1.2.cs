@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.NM
 			string strFind="";
 			// Controls whose Name is empty use the parent's tag; this covers the inner editor of
 			// an UltraTextEditor.
-			if(ActiveControl.Tag!= null || ActiveControl.Parent.Tag!=null)
+			if(ActiveControl != null && (ActiveControl.Tag!= null || ActiveControl.Parent.Tag!=null))
 			{
 				if(ActiveControl.Name != "") 
 				{

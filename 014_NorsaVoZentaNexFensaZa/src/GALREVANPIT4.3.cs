@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.NM
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpFilename = "";
-            if (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.NM
         private void showHelpOnIndex()
         {
             String helpFilename = "";
-            if (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

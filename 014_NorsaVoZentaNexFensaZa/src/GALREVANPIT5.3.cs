@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string FileReferenceName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string FileReferenceName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strControlName = "";
             //Any Control clicked while there is error in the app shows the error
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -1166,7 +1166,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             String strControlName = "";
             //Any Control clicked while there is error in the app shows the error
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.NM
             String strIndex;
             // The help key comes from the focused control's Tag, or from its parent's Tag when the
             // focused part is an unnamed inner editor element.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -728,7 +728,7 @@ namespace NorsaVo.ZentaNex.NM
         private void OLTProcess_ContextMenu(Object sender, EventArgs e)
         {
             String strIndex;
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1050,7 +1050,7 @@ namespace NorsaVo.ZentaNex.NM
         private void OLTHelp_ContextMenu(Object sender, EventArgs e)
         {
             String strIndex;
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

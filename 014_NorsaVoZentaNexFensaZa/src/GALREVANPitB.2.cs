@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string activeFileNm = "";
             // A help file name can come from the focused control's Tag or from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // This tests the control's Name, not its Tag. A named control with an empty Tag
                 // leaves activeFileNm empty, and then no help is shown.

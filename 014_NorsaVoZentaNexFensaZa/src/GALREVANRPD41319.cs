@@ -815,7 +815,7 @@ namespace NorsaVo.ZentaNex.NM
             string strFileName = "";
             // Tag null checks are done before reading Name. A control with no name falls back to
             // its parent's tag, and several help keys joined with '#' become separate help rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // A named control with a null tag gives an empty file name, because
@@ -912,7 +912,7 @@ namespace NorsaVo.ZentaNex.NM
         private void showHelpOnIndex()
         {
             string strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

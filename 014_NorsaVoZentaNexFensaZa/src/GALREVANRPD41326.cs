@@ -947,7 +947,7 @@ using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
         {
             string fileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -1032,7 +1032,7 @@ using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
         private void showHelpOnIndex()
         {
             string fileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

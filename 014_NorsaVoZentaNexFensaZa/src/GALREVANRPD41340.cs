@@ -1024,7 +1024,7 @@ namespace NorsaVo.ZentaNex.NM
             string sHelp = "";
             // The help key is the control's Tag. For the inner edit box of an editor, which has an
             // empty Name, the parent's Tag is used. A '#'-separated tag lists several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1092,7 +1092,7 @@ namespace NorsaVo.ZentaNex.NM
         private void showHelpOnIndex()
         {
             string sHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

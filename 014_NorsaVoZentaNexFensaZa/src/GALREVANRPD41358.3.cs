@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strFormId = "";
             // If the active control has no Tag, its parent's Tag is used instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // Any control with a name takes its own Tag, even when that Tag is null, and
                 // Convert.ToString turns a null Tag into an empty string.
@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.NM
         private void showHelpOnIndex()
         {
             string strFormId = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -1439,7 +1439,7 @@ namespace NorsaVo.ZentaNex.NM
             string strHelpIndex = "";
             // Help comes from the active control's Tag. A tag containing '#' holds several help
             // files, and each one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1487,7 +1487,7 @@ namespace NorsaVo.ZentaNex.NM
         private void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag. An unnamed control, such as an inner editor
                 // part, uses its parent's Tag.

@@ -810,7 +810,7 @@ namespace NorsaVo.ZentaNex.NM
             string strHelpText = "";
             // Help topics come from the Tag of the active control, or else its parent. A Tag
             // holding several topics separated by '#' adds one help row per topic.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -1080,7 +1080,7 @@ namespace NorsaVo.ZentaNex.NM
             // The help key comes from the active control's Tag when the control has a name,
             // otherwise from its parent's Tag. Several keys separated by '#' become one row each;
             // for example "A#B" yields rows "A" and "B".
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -1159,7 +1159,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strHelpValue = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

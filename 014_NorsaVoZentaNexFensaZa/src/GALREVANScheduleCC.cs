@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.NM
             // Reading Parent.Tag.ToString() throws if the active control has a tag and a name but
             // its parent's tag is null and that branch is reached. Help file names come from the
             // tag, '#'-separated, one per row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // For a control with a name, the help list comes from the control's own tag. With
                 // the scratchpad tag, this gives form code, label text, table, field and function

@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strHelpIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // if activecontrol has a name, its tag will be displayed in help
                 if (this.ActiveControl.Name != "")

@@ -690,7 +690,7 @@ namespace NorsaVo.ZentaNex.NM
 			string tempTag = "";
 			// The active control's own Tag is used when it has a name. Otherwise its parent's Tag
 			// is used, which covers editors whose inner child holds the focus.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.NM
 		private void OLTProcess_ContextMenu(object sender, System.EventArgs e)
 		{
 			string tempTag = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -794,7 +794,7 @@ namespace NorsaVo.ZentaNex.NM
 		private void OLTHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string tempTag = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{

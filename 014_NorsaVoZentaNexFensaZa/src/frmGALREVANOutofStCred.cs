@@ -746,7 +746,7 @@ namespace NorsaVo.ZentaNex.NM {
             String strHelpFileName = "";
             // A named active control uses its own tag. An unnamed one, such as the inner editor of
             // an Infragistics box, uses its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -768,7 +768,7 @@ namespace NorsaVo.ZentaNex.NM {
         private void OLTProcess_ContextMenu(object sender, EventArgs e) {
             string strHelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -1214,7 +1214,7 @@ namespace NorsaVo.ZentaNex.NM {
         #endregion
         private void OLTHelp_ContextMenu(object sender, EventArgs e) {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

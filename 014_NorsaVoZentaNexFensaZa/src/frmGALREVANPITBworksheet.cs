@@ -880,7 +880,7 @@ namespace NorsaVo.ZentaNex.NM
             // The control's own tag is used when the control has a name; otherwise the parent's
             // tag is used. A named control with a null Tag yields an empty string, and no help is
             // shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -946,7 +946,7 @@ namespace NorsaVo.ZentaNex.NM
             string strCtrlTag = "";
 
             // This uses the same tag selection as showHelpOnIndex.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.NM
             // The Tag checks use ||. When ActiveControl has a null Tag and a name, it yields an
             // empty string; when its Name is empty, the Parent's Tag is read, which must not be
             // null.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strHelpTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strHelpTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

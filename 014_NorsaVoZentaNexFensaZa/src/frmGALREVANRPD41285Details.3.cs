@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.NM
             string strHText = "";
 
             //Check if control property for control has the help text defined or if the container(form) control for control has been defined in the property and Uset wants to click on this container                 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.NM
             string strHText = "";
 
             //Check if control property for control has the help text defined or if the container(form) control for control has been defined in the property and Uset wants to click on this container 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

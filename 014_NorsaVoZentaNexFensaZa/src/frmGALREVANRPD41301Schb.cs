@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.NM
             string strHelp = "";
             // A Tag can contain several help file names separated by '#'. Each name becomes one
             // row in the help table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -723,7 +723,7 @@ namespace NorsaVo.ZentaNex.NM
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

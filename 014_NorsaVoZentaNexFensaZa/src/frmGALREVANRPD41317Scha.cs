@@ -841,7 +841,7 @@ namespace NorsaVo.ZentaNex.NM
 
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // control has no name, as with the inner box of an editor.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -908,7 +908,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string helpIndex = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -732,7 +732,7 @@ namespace NorsaVo.ZentaNex.NM
         private void showHelpOnIndex()
         {
             string strKeyPass = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strKeyPass = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -785,7 +785,7 @@ namespace NorsaVo.ZentaNex.NM
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

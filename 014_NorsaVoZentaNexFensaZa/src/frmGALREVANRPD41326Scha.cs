@@ -809,7 +809,7 @@ namespace NorsaVo.ZentaNex.NM
             string strTag = "";
             // A control's own tag is used when it has a name. Otherwise the parent's tag is used,
             // which covers the unnamed inner box of an editor.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -873,7 +873,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

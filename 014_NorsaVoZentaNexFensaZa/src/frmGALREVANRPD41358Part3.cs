@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.NM
 			string controlInfo = "";
 			// The help key comes from the active control's Tag when the control has a name,
 			// otherwise from its parent's Tag. This covers the inner box of an editor.
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 				{
@@ -738,7 +738,7 @@ namespace NorsaVo.ZentaNex.NM
 		{
 
 			string controlName = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 				{

@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strPageToOpen;
             strPageToOpen = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The active control's own Tag is used whenever it has a name, even if that Tag is
                 // null; Convert.ToString then gives an empty string and no help opens. The
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strPageToOpen;
             strPageToOpen = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

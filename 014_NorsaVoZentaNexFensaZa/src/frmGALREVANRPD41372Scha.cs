@@ -693,7 +693,7 @@ namespace NorsaVo.ZentaNex.NM
             // A control with a non-empty name uses its own Tag for help, even when that Tag is
             // null, which gives an empty string and shows no help. The parent's Tag is used only
             // for unnamed inner controls.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -750,7 +750,7 @@ namespace NorsaVo.ZentaNex.NM
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strctlname = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

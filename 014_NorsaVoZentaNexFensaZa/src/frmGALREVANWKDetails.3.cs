@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.NM
             String tag;
             // If the control has a name but no Tag of its own, Convert.ToString of the null Tag
             // gives "" and no help is requested, even when the parent has a Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //'// if the control has a name, take its own tag
                 if (this.ActiveControl.Name != "")

@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.NM
 
             // Help runs only when the focused control or its parent carries a Tag; with neither,
             // the menu item does nothing.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag even if that Tag is null, which yields an empty
                 // string and no help; the parent Tag is used only for a control with an empty

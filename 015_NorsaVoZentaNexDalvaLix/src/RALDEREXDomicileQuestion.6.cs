@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string strHelpFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // Only an unnamed active control, such as an editor's inner text box, falls back
                 // to its parent's Tag. A named control with a null Tag gives an empty name, and
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.WI
         {
 
             string strHelpFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             String strClientControlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strClientControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             String strClientControlName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strClientControlName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.WI
 			string mTagValue = "";
 			// The help key comes from the active control's Tag. If that control's Name is empty,
 			// the parent's Tag is used instead.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					mTagValue = Convert.ToString(Convert.ToString(this.ActiveControl.Tag)).Trim();

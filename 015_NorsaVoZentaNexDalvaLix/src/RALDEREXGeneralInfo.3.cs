@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.WI
             string strParm = "";
             // Either tag may hold the help key; a Tag holding several keys separates them with
             // '#', and each becomes one row of the help table.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag even when that Tag is null, in which
                 // case strParm stays empty and no dialog opens.

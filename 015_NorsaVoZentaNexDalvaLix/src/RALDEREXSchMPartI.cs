@@ -662,7 +662,7 @@ namespace NorsaVo.ZentaNex.WI
             // When the active control has a name, its own Tag is used even if that Tag is null;
             // Convert.ToString turns null into "", so no help is shown in that case. The parent's
             // Tag is used only for an unnamed control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -687,7 +687,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpText = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();

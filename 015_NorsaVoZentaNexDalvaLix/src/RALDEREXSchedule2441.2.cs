@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.WI
             string strRest = "";
             // A control with a Name uses its own Tag. An unnamed control falls back to its
             // parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strRest = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
             string strID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strID = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.WI
             String lstrHelpTag = "";
             // The help lookup needs a tag on either the active control or its parent. If both are
             // null, nothing happens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control supplies its own tag, even when that tag is empty. The parent
                 // tag is used only when the active control has no name.

@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string strtag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.WI
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strtag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();

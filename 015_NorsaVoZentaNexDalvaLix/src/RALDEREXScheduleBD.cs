@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.WI
             string strFileName = "";
             // The help file name comes from the control's Tag, or its parent's Tag for unnamed
             // inner controls. A null Tag converts to "", so nothing is shown.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();

@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string strQFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strQFile = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.WI
         {
 
             string strQFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strQFile = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -1213,7 +1213,7 @@ namespace NorsaVo.ZentaNex.WI
             // If the active control has a name, its own Tag is used, and a null Tag there gives an
             // empty string and no help. The parent's Tag is used only for an unnamed control, such
             // as the inner text box of an editor.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHtmlInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1244,7 +1244,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strHtmlInfo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHtmlInfo = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpFileNames = "";
             // Get the Help File names
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // try the ActiveControl
                 if (this.ActiveControl.Name != "")
@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)        {
             string strHelpFileNames = "";
             // Get the Help File names
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // try the ActiveControl
                 if (this.ActiveControl.Name != "")

@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.WI
     private void showHelpOnIndex()
     {
       string strTag = "";
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
           strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.WI
     private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
     {
       string strTag = "";
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
           strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

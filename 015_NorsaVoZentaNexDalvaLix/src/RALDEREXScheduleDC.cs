@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.WI
             // Uses the active control's Tag as the help key, such as "FAQWISCHDCLN11". The
             // parent's Tag is used only when the control has no name. If the key is empty, nothing
             // happens.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strfileName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.WI
 
             // Same key lookup as showHelpOnIndex. A key that contains '#' is split into several
             // help files.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strfileName = Convert.ToString(ActiveControl.Tag).Trim();

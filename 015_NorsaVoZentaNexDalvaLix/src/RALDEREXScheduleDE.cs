@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpNames = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strHelpNames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpNames = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strHelpNames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();

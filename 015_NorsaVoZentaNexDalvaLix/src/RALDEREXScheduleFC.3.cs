@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.WI
             string h = "";
             // A control with a non-empty Name always uses its own Tag, even when that Tag is null
             // and only the parent has one. In that case h stays "" and no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     h = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string h = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     h = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -784,7 +784,7 @@ namespace NorsaVo.ZentaNex.WI
             //if the control tag property has value then get the value and shows in the control
 
             String strCtrlHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCtrlHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -811,7 +811,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strCtrlHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCtrlHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

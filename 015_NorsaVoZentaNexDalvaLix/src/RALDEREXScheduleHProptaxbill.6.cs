@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.WI
 			// The parent's Tag is used only when the active control has an empty Name, as with an
 			// editor's inner text box. A named control with a null Tag gives an empty help name,
 			// so nothing is shown.
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="") strHelpName=Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strHelpName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.WI
 		{
 			string strHelpName="";
 			
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="") strHelpName=Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strHelpName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.WI
 
             // Help text comes from the active control's Tag when the control has a name, otherwise
             // from its parent's Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strToolTip = Convert.ToString(ActiveControl.Tag).Trim();
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strToolTip = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strToolTip = Convert.ToString(ActiveControl.Tag).Trim();

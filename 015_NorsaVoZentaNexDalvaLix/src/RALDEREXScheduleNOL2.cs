@@ -549,7 +549,7 @@ namespace NorsaVo.ZentaNex.WI
             string strFldText = "";
             // The field's own Tag is used whenever it has a Name, even if that Tag is null. In
             // that case Convert.ToString returns "", and no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFldText = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFldText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFldText = System.Convert.ToString(this.ActiveControl.Tag).Trim();

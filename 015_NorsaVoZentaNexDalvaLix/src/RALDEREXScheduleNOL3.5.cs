@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.WI
             // A named control supplies help from its own Tag. The parent's Tag is used only when
             // the focused control has no name. A named control with a null Tag converts to an
             // empty string and shows no help.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strRelevantHelp = Convert.ToString(ActiveControl.Tag).Trim();
@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strRelevantHelp = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strRelevantHelp = Convert.ToString(ActiveControl.Tag).Trim();

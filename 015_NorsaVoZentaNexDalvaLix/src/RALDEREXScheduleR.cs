@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpToken = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with an empty name takes its help token from its parent's Tag instead.
                 if (ActiveControl.Name != "")
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpToken = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpToken = Convert.ToString(ActiveControl.Tag).Trim();

@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.WI
             string strHelpFileName = "";
             // When the active control has no name, the parent's tag is used, for example the inner
             // box of an editor. A null parent tag with an unnamed control throws here.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

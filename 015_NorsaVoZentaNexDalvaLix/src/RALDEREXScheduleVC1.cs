@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.WI
             // When the active control has a Name, its own Tag is used even if it is null, which
             // gives an empty index and no help; the parent's Tag is used only for unnamed
             // controls.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTempHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

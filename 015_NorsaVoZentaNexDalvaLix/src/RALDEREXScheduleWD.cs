@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string strControlName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //Check whether the control tag set or parent control tag set if both not set then no abstract is shown
                 if (ActiveControl.Name != "")
@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strControlName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //Check whether the control tag set or parent control tag set if both not set then no abstract is shown
                 if (ActiveControl.Name != "")

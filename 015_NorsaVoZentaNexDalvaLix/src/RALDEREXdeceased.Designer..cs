@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.WI
             // ActiveControl must not be null. The control's own Tag is used when it has a name,
             // and the parent's Tag is used otherwise. A named control with a null Tag yields "",
             // so no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

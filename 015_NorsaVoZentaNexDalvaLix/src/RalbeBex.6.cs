@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string strIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag, even if that Tag is empty. The parent's Tag is
                 // used only when the active control has no name.
@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpFile = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpFile = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.WI
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string hlptxt = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     hlptxt = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string hlptxt = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     hlptxt = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.WI
         private void OLTProcess_ContextMenu(object sender, System.EventArgs e)
         {
             string hlptxt = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     hlptxt = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.WI
             string strCaption = "";
             // A control with a non-empty Name uses its own Tag, even if that Tag is null. The
             // parent Tag is used only for unnamed controls.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCaption = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // To get the tag control values and pass accordingly - to be shown in context menu
             string strfileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strfileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // To get the tag control values and pass accordingly - to be shown in context menu
             string strfileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strfileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
                 string strFileToOpenName = "";
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                         strFileToOpenName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileToOpenName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileToOpenName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
             string strFileToOpenName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileToOpenName = Convert.ToString(this.ActiveControl.Tag).Trim();

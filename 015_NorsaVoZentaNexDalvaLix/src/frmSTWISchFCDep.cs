@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strContext = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strContext = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strContext = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strContext = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strContext = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strContext = Convert.ToString(this.ActiveControl.Tag).Trim();

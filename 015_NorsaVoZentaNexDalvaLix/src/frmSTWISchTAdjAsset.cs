@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void showHelpOnIndex()
 		{
 			string strHelpCodes="";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strHelpCodes=System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strHelpCodes="";			
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{				
 				if(this.ActiveControl.Name!="")
 					strHelpCodes=System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strHelpCodes="";			
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{				
 				if(this.ActiveControl.Name!="")
 					strHelpCodes=System.Convert.ToString(this.ActiveControl.Tag).Trim();

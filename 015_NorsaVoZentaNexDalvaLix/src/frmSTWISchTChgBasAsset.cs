@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.WI
 		{
 			string strHelpTag="";
 
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="") strHelpTag=System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strHelpTag=System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.WI
 		{
 			string strHelpTag="";
 
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="") strHelpTag=System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strHelpTag=System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

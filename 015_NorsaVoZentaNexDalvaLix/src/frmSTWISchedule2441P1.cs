@@ -1080,7 +1080,7 @@ namespace NorsaVo.ZentaNex.WI
             // The control's own Tag is used when it has a name. Otherwise its parent's Tag is
             // used, which covers the inner edit box of an editor control. A '#'-separated Tag
             // opens several help topics.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strFileNames = Convert.ToString(ActiveControl.Tag).Trim();

@@ -853,7 +853,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strSS = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strSS = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.WI
 
 		private void showHelpOnIndex()
 		{
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				string text = "";
 				if (this.ActiveControl.Name != "")
@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.WI
 
 		private void OLTProcess_ContextMenu(object sender, EventArgs e)
 		{
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				string text = "";
 				if (this.ActiveControl.Name != "")

@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void showHelpOnIndex()
 		{
 			string strTipText = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 					strTipText = Convert.ToString(ActiveControl.Tag).Trim();
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strTipText = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 					strTipText = Convert.ToString(ActiveControl.Tag).Trim();

@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             //Can handle any user control with the current design
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             //For Non Keyboard Context menu clicks
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string strHelpfiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpfiles = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpfiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpfiles = Convert.ToString(this.ActiveControl.Tag).Trim();

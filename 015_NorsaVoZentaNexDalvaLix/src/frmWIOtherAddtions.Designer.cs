@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strControlName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -459,7 +459,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strControlName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             String strHlpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpFileName =
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
             string strHlpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpFileName =

@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string helpIndexName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string helpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

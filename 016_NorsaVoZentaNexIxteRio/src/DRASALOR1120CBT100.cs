@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             string strHelpTag = "";
             // A named control uses its own Tag, even when that Tag is empty. The parent's Tag is
             // used only for an unnamed inner control, such as an editor's text box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             string sHlpFilename;
 
             sHlpFilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sHlpFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -907,7 +907,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             // to fetch help for current control on current index for verification condition
             string sHlpFilename;
             sHlpFilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sHlpFilename = Convert.ToString(this.ActiveControl.Tag).Trim();

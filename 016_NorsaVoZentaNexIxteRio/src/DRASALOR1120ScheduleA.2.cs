@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             string tagValue = "";
             // The control's own Tag is used when it has a name; a nameless control, such as an
             // editor's inner box, falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

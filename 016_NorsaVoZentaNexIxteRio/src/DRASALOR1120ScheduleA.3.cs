@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.IxteRio
 			string strHelpFileName="";
 			// Nothing is shown when neither the control nor its parent has a Tag, or when the
 			// chosen Tag trims to empty text.
-			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strHelpFileName=Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -635,7 +635,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             // A control with a name reports its own Tag. An unnamed inner edit box falls back to
             // the Tag of its parent editor. Every field and grid here uses the help Tag
             // "302751047".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -818,7 +818,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         {
             string strLocation = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strLocation = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -627,7 +627,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             // The help file names come from the active control's Tag. If the control has no name,
             // they come from its parent's Tag instead. A tag with several names separated by '#'
             // becomes one row per name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         private void showHelpOnIndex()
         {
             string strMapData = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a name supplies its own Tag. An unnamed one, such as the inner
                 // box of a composite editor, falls back to its parent's Tag.
@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strMapData = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strMapData = Convert.ToString(this.ActiveControl.Tag).Trim();

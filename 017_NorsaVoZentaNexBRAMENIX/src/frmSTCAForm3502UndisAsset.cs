@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
             string strRgnName = "";
             // Help topics come from the active control's Tag, or from its parent's Tag when the
             // control has no name or no Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         public void showHelpOnIndex()
         {
             string strRgnName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -643,7 +643,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         {            
             string U_cntrlName = "";
 
-            if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             { 
                 if (this.ActiveControl.Name != "")
                 {
@@ -667,7 +667,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 
             if (this.ActiveControl != null)
             { 
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {

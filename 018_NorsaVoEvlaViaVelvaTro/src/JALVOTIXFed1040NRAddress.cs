@@ -603,7 +603,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
 
             string strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = this.ActiveControl.Tag.ToString().Trim();

@@ -300,7 +300,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string tagValue = "";
             // Help topics are read from the active control's Tag, or from its parent's Tag.
             // Several topics are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -143,7 +143,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
            string strContextTag = "";
            // Help looks at the focused control's tag, or failing that its parent's tag; a tag
            // holding '#' lists several help files, one row each.
-           if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+           if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
            {
                if (ActiveControl.Name != "")
                {

@@ -441,7 +441,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             // Uses the active control's tag when it has a name and a tag, and otherwise the parent's
             // tag. A tag containing '#' lists several help files, one row per file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -276,7 +276,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
       string strFileNames = "";
       // When the active control has a name, its own Tag is used. Otherwise the parent's Tag is
       // used. A Tag of "a#b" gives two help file rows.
-      if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+      if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
       {
         if (ActiveControl.Name != "")
           strFileNames = ActiveControl.Tag.ToString().Trim();

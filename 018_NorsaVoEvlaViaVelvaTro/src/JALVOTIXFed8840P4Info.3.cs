@@ -672,7 +672,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
             string gstrTagValue = "";
             // Either Tag may be set. The control's own Tag wins when the control has a name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -340,7 +340,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             // When a control has a non-empty name and a Tag, its own Tag is read; otherwise the
             // parent's Tag is read.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -277,7 +277,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             // The control's own Tag wins. The parent Tag is used only when the control's Tag is
             // null. A blank own Tag yields no help file and no dialog.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Tag != null)

@@ -322,7 +322,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strControlTag = "";
             // Help is shown only when the active control or its parent carries a Tag. A named
             // control with a Tag uses its own Tag; any other control falls back to the parent's.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -123,7 +123,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strActiveControlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

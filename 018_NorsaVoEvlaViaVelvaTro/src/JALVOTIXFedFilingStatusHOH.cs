@@ -426,7 +426,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name or no Tag. A '#' in the tag separates several help files, one
             // row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

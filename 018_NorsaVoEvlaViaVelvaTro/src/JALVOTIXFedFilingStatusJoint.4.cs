@@ -440,7 +440,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -418,7 +418,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strContent = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 { strContent = this.ActiveControl.Tag.ToString().Trim(); }

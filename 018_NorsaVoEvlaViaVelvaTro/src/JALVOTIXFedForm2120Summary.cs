@@ -346,7 +346,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strTagInfo = "";
             // The help tag comes from the active control when it has a name and a tag, otherwise from
             // its parent. A '#' separates several help file names, e.g. "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

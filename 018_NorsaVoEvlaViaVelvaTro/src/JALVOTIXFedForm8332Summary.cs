@@ -354,7 +354,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 			string strHelpControlTag = "";
 			// Help is taken from the active control's Tag, or from its parent's Tag when the
 			// control has no name or no Tag. A tag such as "a#b" opens two help files.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

@@ -834,7 +834,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 // If only the parent has a Tag but the active control has a name, the active
                 // control's null Tag is dereferenced. The branches choose the control's Tag first
                 // and fall back to the parent's.
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                         strNavigationHelpName = this.ActiveControl.Tag.ToString().Trim();

@@ -240,7 +240,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string fileNos = "";
             // Help file names come from the focused control's Tag, or else its parent's Tag.
             // Several names are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                     fileNos = this.ActiveControl.Tag.ToString().Trim();

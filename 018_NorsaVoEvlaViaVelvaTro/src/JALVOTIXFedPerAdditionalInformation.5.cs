@@ -15,7 +15,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
             String strHelpName = "";
             // The Tag or the parent's Tag names the help topic.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty Name is read from its own Tag only if that Tag is not
                 // null; otherwise the parent's Tag is read.

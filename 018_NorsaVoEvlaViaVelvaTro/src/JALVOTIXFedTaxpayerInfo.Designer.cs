@@ -115,7 +115,7 @@ namespace NorsaVo.EvlaVia.VelvaTro {
 		{
 			string strHelpNames=""; 
 
-			if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null))
 			{
 				if (this.ActiveControl.Tag !=null && this.ActiveControl.Name !="")
 				{

@@ -1070,7 +1070,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             // The control's own Tag wins; the parent's Tag is used only when the control has none
             // and it isn't blank.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                     helpname = this.ActiveControl.Tag.ToString().Trim();

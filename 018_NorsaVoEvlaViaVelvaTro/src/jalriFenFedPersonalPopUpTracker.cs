@@ -172,7 +172,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strHelpName = "";
             // The Tag is read from the active control when it has a name and a Tag, otherwise from
             // its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         private void showHelpOnIndex()
         {
             string strHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control supplies its own Tag, even when that Tag is null;
                 // Convert.ToString then gives "" and no help is shown. Only an unnamed control
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

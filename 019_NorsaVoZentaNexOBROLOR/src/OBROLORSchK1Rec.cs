@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 			// If the active control has a name, its own Tag is used even when that Tag is null.
 			// Convert.ToString then gives an empty string and no help is shown. The parent's Tag
 			// is used only for an unnamed control.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name!="")
 				{
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strHelpFile = "";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name!="")
 				{

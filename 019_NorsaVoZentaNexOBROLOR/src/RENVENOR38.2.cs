@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 			string strFileName = "";
 			// When the active control has a name, only its own Tag is used. A null Tag converts to
 			// "", so no help is shown. The parent's Tag is consulted only for an unnamed control.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name != "")
 				{
@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		private void JALVOTIXHelp_ContextMenu(object sender,System.EventArgs e)
 		{
 			string strFileName = "";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name != "")
 				{

@@ -584,7 +584,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 			// The help file comes from the active control's Tag, or from its parent's Tag when the
 			// control has no Name. A non-empty result is passed to the host through
 			// gstrPRONextUserCtrlName, with a label move as the signal.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFileName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{

@@ -803,7 +803,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
 
 			string strHelpName = "";
 
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) 
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) 
 			{
 				if (ActiveControl.Name != "") 
 				{
@@ -827,7 +827,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
 
 			string strHelpName = "";
 
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) 
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) 
 			{
 				if (ActiveControl.Name != "") 
 				{

@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
        private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
        {
            string strhelpstring = "";   
-           if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+           if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -956,7 +956,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
       private void showHelpOnIndex()
         {
             string strhelpstring = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

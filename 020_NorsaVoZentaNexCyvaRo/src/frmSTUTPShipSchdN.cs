@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
       string strContName = string.Empty;
       // The help key comes from the control's Tag. When the active control has no name, it is an
       // inner editor, so the parent's Tag is used instead.
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != string.Empty)
         {
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       string strContName = string.Empty;
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != string.Empty)
         {

@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void showHelpOnIndex()
         {
             string strOLTControlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // A named active control uses its own Tag, otherwise the parent's Tag is used. An
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strOLTControlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             string helpFileRegister;
             helpFileRegister = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own Tag as the help key. Otherwise the
                 // parent's Tag is used, which here throws if that Tag is null.
@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             string helpFileRegister;
             helpFileRegister = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

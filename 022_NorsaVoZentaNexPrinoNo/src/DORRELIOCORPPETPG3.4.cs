@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
     {
         // Function show the dynamic region help based on the focus
         string strTagName = "";
-        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
             if (this.ActiveControl.Name != "")
                 {
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
     private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
     {
         string strTagName = "";
-        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
             if (this.ActiveControl.Name != "")
                 {

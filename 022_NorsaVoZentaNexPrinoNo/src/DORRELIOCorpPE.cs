@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // The second Tag is dereferenced only when ActiveControl has no name. If it is null
             // there, the else-if still throws, because the outer check lets it through when the
             // first Tag is set.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFilesOnIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

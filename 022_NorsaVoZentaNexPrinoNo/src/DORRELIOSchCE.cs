@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             string strHelpFileName = "";
             // This method is used to show context help for the individual control and call help screen to be visible.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -678,7 +678,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             string strHelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // When the control itself has a Name, its own Tag is used even if that Tag is null, in
             // which case the result is an empty string. The parent's Tag is used only for unnamed
             // controls.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             string strHelpTag = "";
             int iinc = 0;
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -15,7 +15,7 @@ public partial class DallaTixGeneralInfo : System.Windows.Forms.UserControl {
     /// </summary>
     private void showHelpOnIndex() {
         string strHelpKey = "";
-        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
             // A control with a name supplies its own Tag. An unnamed control, such as the inner
             // box of an editor, falls back to its parent's Tag.
             if (this.ActiveControl.Name != "") {
@@ -39,7 +39,7 @@ public partial class DallaTixGeneralInfo : System.Windows.Forms.UserControl {
     /// </summary>
     private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
         string strHelpKey = "";
-        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
             if (this.ActiveControl.Name != "") {
                 strHelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
             } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {

@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             string strArrHelpIndex = "";
             // The help key comes from the focused control's Tag when the control has a name, and
             // from its parent's Tag otherwise.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strArrHelpIndex = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

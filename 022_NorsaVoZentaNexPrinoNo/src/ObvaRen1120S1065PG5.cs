@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             string strHelpTag = "";
             // A named control uses its own tag as the help key. An unnamed inner part, such as an
             // editor's text area, falls back to its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 		private void showHelpOnIndex()
 		{
 			string strCntrlName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 		private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strTagName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

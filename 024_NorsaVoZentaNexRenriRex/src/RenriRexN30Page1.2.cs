@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             string strTag = "";
             // The tag comes from the active control when it has a name, otherwise from its parent;
             // an empty tag from either source shows nothing.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         {
             String strFileName = "";
             
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         {
             String strFileName = "";
             
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control always uses its own Tag, even when that Tag is empty. The
                 // parent's Tag is used only for a control with an empty Name.

@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void showHelpOnIndex()
         {
             string siwIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") siwIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") siwIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string siwIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") siwIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") siwIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

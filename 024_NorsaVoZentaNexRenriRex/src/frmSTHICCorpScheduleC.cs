@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             string strProcessString = "";
             // When the active control has a Name its own Tag is used; otherwise the parent's Tag
             // is used. That covers the inner edit box of an editor, which may have no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strProcessString = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
             string strProcessString = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strProcessString = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -664,7 +664,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strProcessString = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strProcessString = this.ActiveControl.Tag.ToString().Trim();

@@ -390,7 +390,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strfilediRecordID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strfilediRecordID = this.ActiveControl.Tag.ToString().Trim();

@@ -121,7 +121,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
             // A tag may list several help files separated by '#'. Each piece becomes one FileName
             // row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -501,7 +501,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         {
             string strFileName = "";
             // A control with neither its own tag nor a parent tag opens no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The control's own tag wins over its parent's. The parent tag is only used when
                 // it is not blank after trimming.

@@ -190,7 +190,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // The help topics come from the active control's Tag, or from its parent's Tag when
             // the control has no name or no Tag. A Tag may list several topics separated by '#', and
             // each topic becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -110,7 +110,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 		    
 		 // Uses the focused control's Tag when that control has a name and a Tag, else its parent's
 		 // Tag. Either way, the result must be non-empty before help opens.
-		 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+		 if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 		   {		
 		        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 		          {

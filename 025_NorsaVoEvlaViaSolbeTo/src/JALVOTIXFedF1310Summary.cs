@@ -660,7 +660,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strTagName = "";
             // Help is shown from the active control's tag, or its parent's when the control has no
             // name or no tag; a tag holding several help files separates them with '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

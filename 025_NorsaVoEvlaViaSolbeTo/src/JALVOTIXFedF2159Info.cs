@@ -331,7 +331,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         {
             string strTag = "";
             //Get Help on current Back Out Label      
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -689,7 +689,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string filename = "";
             // Help uses the active control's Tag, or its parent's Tag when the control has no
             // name or no Tag. A Tag holding '#' lists several help files, one per row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             { 
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

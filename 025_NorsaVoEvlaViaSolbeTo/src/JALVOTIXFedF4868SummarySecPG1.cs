@@ -730,7 +730,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string helpFile = "";
             // A help tag may list several files separated by '#'. Each one becomes a row of the
             // table passed to the help dialog.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -901,7 +901,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // The control's own Tag is used when the control has a name and a Tag, otherwise the
             // parent's Tag. Several help files can be given in one Tag, separated by '#', each
             // becoming one row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -387,7 +387,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         {
             #region Contex Menu for field level help
             string strText = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -569,7 +569,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string result = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

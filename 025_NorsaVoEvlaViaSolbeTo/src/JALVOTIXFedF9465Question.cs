@@ -350,7 +350,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             //Get the current tag item
             string currTag = "";
             // Help is looked up from the focused control's tag or from its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Control Level Help
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

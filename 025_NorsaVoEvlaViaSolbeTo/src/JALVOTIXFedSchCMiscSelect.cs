@@ -773,7 +773,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strHelpFileName = "";
             // Help file names come from the focused control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

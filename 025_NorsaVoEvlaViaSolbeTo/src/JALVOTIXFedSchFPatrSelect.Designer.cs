@@ -464,7 +464,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
     {
         string strHelpId = "";
 
-        if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+        if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
         {
             if (ActiveControl.Name != "")
                 strHelpId = ActiveControl.Tag.ToString().Trim();

@@ -234,7 +234,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFilename = this.ActiveControl.Tag.ToString().Trim();

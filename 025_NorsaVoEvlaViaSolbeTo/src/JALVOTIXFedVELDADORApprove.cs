@@ -649,7 +649,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strHREF = "";
             // The help dialog opens only when a non-empty tag is found on the active control or
             // its parent.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

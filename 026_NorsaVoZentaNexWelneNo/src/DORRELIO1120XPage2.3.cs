@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             string FileNameInProgramConfigFile = "";
             // The control Tag is used when the control has a name; otherwise the parent Tag is
             // used. An empty result shows nothing.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // not define help file name in control tag
                 if (ActiveControl.Name != "")
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string FileNameInProgramConfigFile = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // not define help file name in control tag
                 if (ActiveControl.Name != "")

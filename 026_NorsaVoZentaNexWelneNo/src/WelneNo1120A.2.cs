@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		private void showHelpOnIndex()
 		{
 			string strTag="";
-			if(ActiveControl.Tag !=null || ActiveControl.Parent.Tag !=null)
+			if(ActiveControl != null && (ActiveControl.Tag !=null || ActiveControl.Parent.Tag !=null))
 			{
 				// A named control uses only its own Tag, even when that is empty. The parent's Tag
 				// is read only for unnamed controls, such as an editor's inner text box.
@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strTag="";
-			if(ActiveControl.Tag !=null || ActiveControl.Parent.Tag !=null)
+			if(ActiveControl != null && (ActiveControl.Tag !=null || ActiveControl.Parent.Tag !=null))
 			{
 				if(ActiveControl.Name!="")
 					strTag=Convert.ToString(ActiveControl.Tag).Trim();

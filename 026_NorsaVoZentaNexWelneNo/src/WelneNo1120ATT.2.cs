@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             string strTextName = "";
             // The help key is read from the active control's Tag, or from its parent's Tag when
             // the control has no name. Nothing happens when the key is empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTextName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTextName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTextName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTextName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTextName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 		
 		private void showHelpOnIndex() {
 			string strHelpTag = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
 				// A control with a non-empty Name always uses its own Tag, even a null one, since
 				// Convert.ToString(null) gives an empty string. The parent's Tag is tried only for
 				// unnamed controls.
@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 		
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
 			string strHelpTag = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
 				if (ActiveControl.Name != "") strHelpTag = System.Convert.ToString(ActiveControl.Tag).Trim();
 				else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTag = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				if (strHelpTag != "") {

@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void showHelpOnIndex()
         {
             string strTagArr = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Find Current Active Control
                 if (this.ActiveControl.Name != "")
@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTagArr = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Find Current Active Control
                 if (this.ActiveControl.Name != "")

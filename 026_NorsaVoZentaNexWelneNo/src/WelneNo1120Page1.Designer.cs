@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         {
             string strValue = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         {
             string strValue = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else

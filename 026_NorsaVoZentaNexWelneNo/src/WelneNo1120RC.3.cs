@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		{
 			string strTag = "";
 			
-			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag!=null)			
+			if(this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag!=null))			
 			{
 				
 				// A control with a name uses its own tag; an unnamed one, such as an inner part of
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		{
 			string strTag = "";
 			
-			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag!=null)			
+			if(this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag!=null))			
 			{
 				if(this.ActiveControl.Name != "")
 					strTag =  Convert.ToString(this.ActiveControl.Tag).Trim(); 

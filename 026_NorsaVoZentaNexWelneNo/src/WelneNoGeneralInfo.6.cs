@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		{
 			string strHelpKeyVal = "";
 		
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				// A named active control uses its own Tag. An unnamed one falls back to its
 				// parent's Tag. A null Tag converts to "" and shows no help.
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		{
 			string strHelpKeyVal = "";
 		
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpKeyVal = System.Convert.ToString(this.ActiveControl.Tag).Trim();

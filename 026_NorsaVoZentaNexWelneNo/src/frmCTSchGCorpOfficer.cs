@@ -1095,7 +1095,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		{
 			string strSHelpName = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 				if (this.ActiveControl.Name != "")
 					strSHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -1118,7 +1118,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 		{
 			string strSHelpName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 				if (this.ActiveControl.Name != "") {
 					strSHelpName = this.ActiveControl.Tag.ToString().Trim();

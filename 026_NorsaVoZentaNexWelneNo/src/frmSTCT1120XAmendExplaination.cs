@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void showHelpOnIndex()
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -727,7 +727,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             //the tag property of the ACTIVE CONTROL is used to get the help doc
             //and triggers the display of that particular doc.
             string strInputData = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strInputData = this.ActiveControl.Tag.ToString().Trim();

@@ -763,7 +763,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             string strFileNames = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -848,7 +848,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileNames = this.ActiveControl.Tag.ToString().Trim();

@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             string strKey = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //pls note this: the help file should be attached to the label and immediate parent, but not any further
                 if (ActiveControl.Name != "")
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             string strKeyWord = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strKeyWord = Convert.ToString(ActiveControl.Tag).Trim();

@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.ObviZo {
           string strHelpFileIDs = "";
           // Help topic IDs are read from the active control's Tag, or from its parent's Tag when
           // the control has no name. Several IDs can share one Tag, separated by '#'.
-          if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+          if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
           {
             if (this.ActiveControl.Name != "")
               strHelpFileIDs = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.ObviZo {
           string strHelpFileIDs = "";
           // This uses the same Tag lookup as the context menu, but here the IDs are handed on
           // instead of shown directly.
-          if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+          if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
           {
             if (this.ActiveControl.Name != "")
               strHelpFileIDs = Convert.ToString(this.ActiveControl.Tag).Trim();

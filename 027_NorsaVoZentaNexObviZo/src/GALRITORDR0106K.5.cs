@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
 
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses only its own tag, even when that tag is null and the
                 // parent's is set. The parent tag is read only for controls with an empty name.

@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.ObviZo
             string helppath = "";
             // Help uses the active control's own tag when that control has a name; the parent's
             // tag is used only for unnamed controls.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helppath = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string helppath = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helppath = Convert.ToString(this.ActiveControl.Tag).Trim();

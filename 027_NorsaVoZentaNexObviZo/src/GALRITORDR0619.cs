@@ -778,7 +778,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 		{
 			string strControlTag = "";
 
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 					strControlTag = Convert.ToString(ActiveControl.Tag).Trim();
@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strControlTag = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 					strControlTag = Convert.ToString(ActiveControl.Tag).Trim();

@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strControlName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private void OLTProcess_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strControlName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 		{
 			string strtagString = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{

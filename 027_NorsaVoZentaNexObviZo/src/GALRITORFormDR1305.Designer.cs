@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             string strControlIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.ObviZo
             // Show help related to this menu item
             string strControlIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.ObviZo
             // Show help related to this menu item
             string strControlIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

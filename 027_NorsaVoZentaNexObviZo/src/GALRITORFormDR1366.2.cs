@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void showHelpOnIndex()
         {
             string strHelpKey = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             {
                 string strHelpName = "";
-                if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+                if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
                 {
                     // A named control uses its own Tag; only an unnamed one falls back to its
                     // parent's Tag.

@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     helpTag = Convert.ToString(ActiveControl.Tag).Trim();

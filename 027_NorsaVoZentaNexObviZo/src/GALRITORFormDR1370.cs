@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void showHelpOnIndex()
         {
             string strHelpURL = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpURL = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void showHelpOnIndex()
         {
             string mStrProHlpcode = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") mStrProHlpcode = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") mStrProHlpcode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
             string mStrProHlpcode = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") mStrProHlpcode = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") mStrProHlpcode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.ObviZo
             // Tag is read only for an unnamed control. So a named control whose Tag is null gives
             // an empty link and shows no help, even when its parent has a Tag. Convert.ToString
             // turns a null Tag into an empty string.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if ((ActiveControl.Name != "")) tmpLink = System.Convert.ToString(ActiveControl.Tag).Trim();
                 else if ((ActiveControl.Parent.Tag.ToString().Trim() != "")) tmpLink = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();

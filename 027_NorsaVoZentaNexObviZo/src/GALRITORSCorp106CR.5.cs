@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFilename = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. Convert.ToString returns "" for a null
                 // Tag, and the check below treats that as no help topic. The parent's Tag is used

@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 
             // Help text comes from the Tag of the focused control, or of its parent when the
             // control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.ObviZo
             string strParentTag = "";
             // Help is looked up from the active control's Tag. When the control has no name, the
             // parent's Tag is used instead. When both Tags are null, nothing happens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strParentTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             string strTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = (Convert.ToString(this.ActiveControl.Tag)).Trim();
@@ -719,7 +719,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             string strTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = (Convert.ToString(this.ActiveControl.Tag)).Trim();

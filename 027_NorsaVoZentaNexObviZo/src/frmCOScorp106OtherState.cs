@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void JALVOTIXProcess_ContextMenu(Object sender, System.EventArgs e)
         {
             string tagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             string tagName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -652,7 +652,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
             string strTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag; an unnamed one, such as an editor's inner box,
                 // falls back to its parent's Tag.
@@ -759,7 +759,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();

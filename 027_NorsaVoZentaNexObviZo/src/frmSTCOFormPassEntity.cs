@@ -1014,7 +1014,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string currentTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     currentTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1054,7 +1054,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
             string currentTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     currentTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

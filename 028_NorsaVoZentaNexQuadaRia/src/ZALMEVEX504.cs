@@ -886,7 +886,7 @@ namespace NorsaVo.ZentaNex.OK
             // A control with a non-empty Name uses its own Tag, even when only the parent has one.
             // The parent's Tag is used only for an unnamed control, such as an editor's inner text
             // box. An empty result shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCode = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -930,7 +930,7 @@ namespace NorsaVo.ZentaNex.OK
             String strHelpCode = "";
             // This follows the same Tag rules as JALVOTIXHelp_ContextMenu. Here, though, help is
             // shown through the host rather than as a dialog.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCode = Convert.ToString(this.ActiveControl.Tag).Trim();

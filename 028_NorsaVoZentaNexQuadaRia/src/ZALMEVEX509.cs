@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             string strHelpKey = string.Empty;
             //Get Tag data and buuild the Help Menu
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             string strHelpKey = string.Empty;
             //Get Tag data and buuild the Help Menu
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

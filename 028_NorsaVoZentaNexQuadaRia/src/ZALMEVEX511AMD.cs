@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.OK
         private void showHelpOnIndex()
         {
             string strTagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.OK
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.OK
 		private void showHelpOnIndex()
 		{
 			string strIndexVal = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				 if (this.ActiveControl.Name != "")
 				{
@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             string strIndexVal = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.OK
         private void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -240,7 +240,7 @@ strStmtQry = strStmtQry + ",ok_fed_adj_grs_inc='" + txtOkFedAdjGrsInc.Text + "'"
         private void showHelpOnIndex()
         {
             string strHlpMsg = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHlpMsg = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -256,7 +256,7 @@ strStmtQry = strStmtQry + ",ok_fed_adj_grs_inc='" + txtOkFedAdjGrsInc.Text + "'"
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHlpMsg = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHlpMsg = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.OK
 
             // If the control has a non-empty name, only its own tag is used, even when that tag is
             // null and the parent's tag is set.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //if Tag is not empty in selected control
                 if (this.ActiveControl.Name != ""  )
@@ -614,7 +614,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             string strTagVal = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //if Tag is not empty in selected control
                 if (this.ActiveControl.Name != "") 

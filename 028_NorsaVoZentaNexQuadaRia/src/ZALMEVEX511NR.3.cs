@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.OK
 			// is used only for unnamed inner controls, such as the text box inside an editor. If
 			// the control is named but has a null Tag, Convert.ToString gives an empty string and
 			// nothing is shown.
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 				{
@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.OK
 		private void  JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
 		{
 			string strValue = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 				{

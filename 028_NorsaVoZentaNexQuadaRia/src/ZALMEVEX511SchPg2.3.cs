@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.OK
             // A control with a non-empty Name uses only its own Tag; a null Tag gives an empty
             // string and no help. The parent's Tag is used only when the active control has no
             // Name.
-            if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
             {
                 if (this.ActiveControl.Name != "")
                     omyStr = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -778,7 +778,7 @@ namespace NorsaVo.ZentaNex.OK
         private void showHelpOnIndex()
         {
             string HelpFilePath = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     HelpFilePath = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -796,7 +796,7 @@ namespace NorsaVo.ZentaNex.OK
         {
 
             string HelpFilePath = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     HelpFilePath = System.Convert.ToString(this.ActiveControl.Tag).Trim();

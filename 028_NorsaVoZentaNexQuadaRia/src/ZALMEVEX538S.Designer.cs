@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.OK
 		private void showHelpOnIndex()
 		{
 			string strToolTip = "";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
 			{
 				if(this.ActiveControl.Name != "")
 					strToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.OK
 		private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
 		{
 			string strToolTip = "";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
 			{
 				if(this.ActiveControl.Name != "")
 					strToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             string strHelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control supplies its own Tag. If that Tag is null, Convert.ToString
                 // gives "" and no help is shown, even when the parent has a Tag. The parent's Tag
@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             string strHelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

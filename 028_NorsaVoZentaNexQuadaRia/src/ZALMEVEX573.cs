@@ -644,7 +644,7 @@ namespace NorsaVo.ZentaNex.OK
             string strFileToLoad = "";
             // Help comes from the focused control's Tag or, for unnamed inner edit parts, from its
             // parent's Tag. Designer tags such as "1501177" are help file keys.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileToLoad = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -666,7 +666,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             string strFileToLoad = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileToLoad = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.OK
             string strHelpTag = "";
             // This needs a focused control; with no ActiveControl the property access throws. The
             // parent's Tag is read only when the control's Name is empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.OK
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -1327,7 +1327,7 @@ namespace NorsaVo.ZentaNex.OK
             // The help key comes from the active control's own Tag when that control has a name.
             // Otherwise it comes from its parent's Tag. Several keys may be joined with '#'. An
             // empty result shows nothing.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -1357,7 +1357,7 @@ namespace NorsaVo.ZentaNex.OK
         private void showHelpOnIndex()
         {
             string strHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // This resolves the key the same way as the help menu, but only records it for the
                 // host instead of opening a dialog.

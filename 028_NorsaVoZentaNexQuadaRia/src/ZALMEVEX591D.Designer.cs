@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.OK
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = string.Empty;
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != string.Empty)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.OK
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

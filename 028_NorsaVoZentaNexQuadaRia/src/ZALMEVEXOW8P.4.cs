@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.OK
 	{
 		private void showHelpOnIndex(){
 			string strFileName="";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null) {
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)) {
 				if(this.ActiveControl.Name!=""){
 					strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}else if(this.ActiveControl.Parent.Tag.ToString().Trim()!=""){
@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.OK
 		
 		
 			strFileName = "";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null) {				
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)) {				
 				if(this.ActiveControl.Name!=""){
 					strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}else if(this.ActiveControl.Parent.Tag.ToString().Trim()!=""){

@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.OK
         private void showHelpOnIndex()
         {
             string strURLHelpTopic = "" ;
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strURLHelpTopic = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strURLHelpTopic = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -662,7 +662,7 @@ namespace NorsaVo.ZentaNex.OK
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strURLHelpTopic = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strURLHelpTopic = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strURLHelpTopic = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.OK
             String lstrHelpType = "";
             // Help text comes from the active control's Tag, or its parent's Tag when the active
             // control is an inner part of an editor.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     lstrHelpType = ActiveControl.Tag.ToString().Trim();

@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.OK
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string mstrHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     mstrHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

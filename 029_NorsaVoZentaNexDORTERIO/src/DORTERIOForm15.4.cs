@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
             // The control's own Tag is used whenever it has a name, even if that Tag is null. The
             // parent's Tag is used only for an unnamed control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     lclstrHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             string lclstrHelpFile = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     lclstrHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             string strWindowDesc = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. Only an unnamed control falls back to
                 // its parent's Tag.
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
             string strWindowDesc = "";
             frmHelpShow fhshow;
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strWindowDesc = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void showHelpOnIndex()
         {
             string strIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // With a non-empty control Name, the control's own Tag is used, even when that Tag
                 // is null (Convert.ToString gives an empty string). The parent's Tag is used only
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpRef = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpRef = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
             //Screen Specific Code Starts
             String strCleanFilName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag, and a null Tag becomes "" through
                 // Convert.ToString. An unnamed active control falls back to its parent's Tag.
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             //Screen Specific Code Starts
             String strCleanFilName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCleanFilName = Convert.ToString(this.ActiveControl.Tag).Trim();

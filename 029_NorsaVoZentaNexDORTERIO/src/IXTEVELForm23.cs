@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void showHelpOnIndex()
         {
             string strHelpText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTags = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTags = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void showHelpOnIndex()
         {
             string strHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control with a null Tag yields "" here, so the parent's Tag is used only
                 // for controls with an empty Name.

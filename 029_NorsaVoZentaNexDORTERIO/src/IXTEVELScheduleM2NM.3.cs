@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
             string strIndex = "";
             // A named control takes its own Tag. An unnamed one, such as an inner part of a
             // composite editor, falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

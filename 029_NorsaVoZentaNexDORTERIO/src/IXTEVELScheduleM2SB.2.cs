@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
             string strTagname = "";
             // A named control uses its own Tag. An unnamed active control, such as an inner editor
             // part, falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagname = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strTagname = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagname = Convert.ToString(this.ActiveControl.Tag).Trim();

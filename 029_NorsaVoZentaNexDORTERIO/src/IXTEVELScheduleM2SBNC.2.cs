@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             //Issue 501969
             string strhlpfile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strhlpfile = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             //Issue 501969
             string strhlpfile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strhlpfile = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own Tag. An unnamed one falls back to its
                 // parent's Tag.
@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.IN
         {
             string strTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.IN
 			String strHelpFileName = "";
 			// A help topic comes from the active control's Tag, or from its parent's Tag when the
 			// control has no name. If both Tags are null, nothing is shown.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				// A named control always uses its own Tag. A null Tag becomes an empty string
 				// through Convert.ToString, so no help dialog opens.

@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.IN
 		private void showHelpOnIndex()
 		{
 			string strHelpPath="";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strHelpPath=Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.IN
         {
             string strCntrlHelpID = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own tag. An unnamed inner editor part falls back
                 // to its parent's tag.
@@ -1041,7 +1041,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             string strCntrlHelpID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCntrlHelpID = Convert.ToString(this.ActiveControl.Tag).Trim();

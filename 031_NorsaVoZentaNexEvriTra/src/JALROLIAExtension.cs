@@ -944,7 +944,7 @@ namespace NorsaVo.ZentaNex.IN
 
             // The control's own tag is used when it has a name. The parent's tag covers unnamed
             // inner parts, such as the text area inside an editor.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexOfHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1287,7 +1287,7 @@ namespace NorsaVo.ZentaNex.IN
             string strIndexOfHelpFile = "";
 
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexOfHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

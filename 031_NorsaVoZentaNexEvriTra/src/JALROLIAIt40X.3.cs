@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.IN
             string helpfilename = "";
 
             // Check box and Textboxes need to be excluded to retrive helpfile name specified inside Tag property of current control....
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The control's own Tag wins over the parent's. The parent Tag is used only when
                 // it is non-blank after trimming.

@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.IN
             // Help is looked up from the active control's Tag, or from its parent's Tag when the
             // control is unnamed. If the control has a name, its own Tag is used even when null,
             // and Convert.ToString turns null into "", so no help opens.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHlpFile = Convert.ToString(ActiveControl.Tag).Trim();

@@ -781,7 +781,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             String strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own tag. A nameless inner box falls back to its
                 // parent's tag.
@@ -1059,7 +1059,7 @@ namespace NorsaVo.ZentaNex.IN
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             string helpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own tag. A control without a name (an inner
                 // editor) falls back to its parent's tag.
@@ -947,7 +947,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -1113,7 +1113,7 @@ namespace NorsaVo.ZentaNex.IN
 
             // Help is keyed from the focused control's Tag, or from its parent's Tag when the
             // control has no name, such as an editor's inner box.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strtag = Convert.ToString(ActiveControl.Tag).Trim();
@@ -1486,7 +1486,7 @@ namespace NorsaVo.ZentaNex.IN
         {
             string strtag = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strtag = Convert.ToString(ActiveControl.Tag).Trim();

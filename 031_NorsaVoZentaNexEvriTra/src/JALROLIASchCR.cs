@@ -678,7 +678,7 @@ namespace NorsaVo.ZentaNex.IN
             string strTagValue = "";
             // The help key comes from the focused control's tag, or from its parent's tag when the
             // control has no name; a tag with '#' holds several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -870,7 +870,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -624,7 +624,7 @@ namespace NorsaVo.ZentaNex.IN
 
             // A named active control uses its own Tag; an unnamed one falls back to its parent's
             // Tag. A blank key shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpkey = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -771,7 +771,7 @@ namespace NorsaVo.ZentaNex.IN
         {
             String strHelpkey = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpkey = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -844,7 +844,7 @@ namespace NorsaVo.ZentaNex.IN
             // control has no name. A request goes through a shared SHOWHELP# field and is
             // signalled by moving a marker label on a form seven levels up. That is why the depth
             // of the parent chain matters.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //ControlTag Name
                 if (this.ActiveControl.Name != "")
@@ -974,7 +974,7 @@ namespace NorsaVo.ZentaNex.IN
         {
             //Intialize blank for no tag
             string tagname = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //ControlTag Name
                 if (this.ActiveControl.Name != "")

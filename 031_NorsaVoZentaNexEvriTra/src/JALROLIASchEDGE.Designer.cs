@@ -708,7 +708,7 @@ namespace NorsaVo.ZentaNex.IN
 			//For Index Help
 			string strHelpOnKey = "";
 			//If tag for active control is not blank show help
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpOnKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -879,7 +879,7 @@ namespace NorsaVo.ZentaNex.IN
 			//For Index Help
 			string strHelpOnKey = "";
 			//If tag for active control is not blank show help
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpOnKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();

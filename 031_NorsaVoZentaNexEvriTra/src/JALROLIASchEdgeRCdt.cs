@@ -753,7 +753,7 @@ namespace NorsaVo.ZentaNex.IN
 		private void showHelpOnIndex()
 		{
 			string strTaghelpTxt = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "") strTaghelpTxt = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTaghelpTxt = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -861,7 +861,7 @@ namespace NorsaVo.ZentaNex.IN
 		private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strTaghelpTxt = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "") strTaghelpTxt = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTaghelpTxt = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

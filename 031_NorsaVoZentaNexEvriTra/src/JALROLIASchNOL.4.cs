@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.IN
              //Functionality added Help
              string strFileName = "";
 
-             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
              {
                  // A named control uses its own tag. When its tag is null, Convert.ToString gives
                  // "" and no help is shown.
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.IN
       {
           string strFileName = "";
 
-          if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+          if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
           {
               if (this.ActiveControl.Name != "")
                   strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -896,7 +896,7 @@ namespace NorsaVo.ZentaNex.IN
             string strHelpTag = "";
             // An empty Name means focus is on an inner editor part, so its parent's Tag is used as
             // the help key.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1106,7 +1106,7 @@ namespace NorsaVo.ZentaNex.IN
 			string strHelpTag = "";
 			// Uses the same tag lookup as showHelpOnIndex. A '#' in the tag splits it into several
 			// help entries.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             string strIndexKey = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexKey = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -790,7 +790,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(System.Object sender, EventArgs e)
         {
             string strIndexKey = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexKey = Convert.ToString(this.ActiveControl.Tag).Trim();

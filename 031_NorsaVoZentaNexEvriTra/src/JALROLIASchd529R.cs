@@ -640,7 +640,7 @@ namespace NorsaVo.ZentaNex.IN
     private void showHelpOnIndex()
     {
         string strHelpIndex = "";
-        if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+        if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
         {
             if (ActiveControl.Name != "")
                 strHelpIndex = System.Convert.ToString(ActiveControl.Tag).Trim();
@@ -801,7 +801,7 @@ namespace NorsaVo.ZentaNex.IN
     {
 
         string strHelpIndex = "";
-        if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+        if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
         {
             if (ActiveControl.Name != "")
                 strHelpIndex = System.Convert.ToString(ActiveControl.Tag).Trim();

@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.IN
             string strIndexName = "";
             // Uses the active control's tag, or its parent's when the control has no name, as the
             // help index.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -679,7 +679,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             string strCtrl = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strCtrl = Convert.ToString(ActiveControl.Tag).Trim();
@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strCtrl = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strCtrl = Convert.ToString(ActiveControl.Tag).Trim();

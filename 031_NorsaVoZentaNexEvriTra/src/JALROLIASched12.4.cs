@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.IN
 
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name, as with editors hosted inside a container.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

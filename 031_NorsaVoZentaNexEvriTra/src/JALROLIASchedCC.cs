@@ -768,7 +768,7 @@ namespace NorsaVo.ZentaNex.IN
             string strTagName = "";
             // The help key is the active control's Tag. An unnamed inner edit control falls back
             // to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -906,7 +906,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();

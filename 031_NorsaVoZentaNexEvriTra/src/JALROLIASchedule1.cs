@@ -854,7 +854,7 @@ namespace NorsaVo.ZentaNex.IN
             string strControlName = "";
             // The control's Tag is the help key, such as "FAQINSCH1LN1" on the tax add-back field.
             // An unnamed inner control falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1097,7 +1097,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strControlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.IN
             string strhelpIndex = "";
             // A control without a name is treated as part of its parent editor, so the parent's
             // tag supplies the help index.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strhelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -709,7 +709,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strhelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -673,7 +673,7 @@ namespace NorsaVo.ZentaNex.IN
 			string strFileTagValue = "";
 			// A named active control supplies its own Tag. An unnamed inner editor falls back to
 			// its parent's Tag. Convert.ToString turns a null Tag into "", which shows no help.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strFileTagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1080,7 +1080,7 @@ namespace NorsaVo.ZentaNex.IN
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strFileTagValue = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strFileTagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -665,7 +665,7 @@ namespace NorsaVo.ZentaNex.IN
             string strHelpTag = "";
             // Either the active control or its parent must carry a Tag. The control's own Tag is
             // used whenever it has a name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXProcess_ContextMenu(Object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

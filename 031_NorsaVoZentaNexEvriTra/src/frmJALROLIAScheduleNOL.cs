@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.IN
             // The help page name comes from the active control's Tag, or from its parent's Tag
             // when the control is unnamed. A Tag can list several help files separated by '#';
             // each one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

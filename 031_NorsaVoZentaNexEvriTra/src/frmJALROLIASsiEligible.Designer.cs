@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             string strActiveSelection = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strActiveSelection = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXProcess_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strActiveSelection = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strActiveSelection = System.Convert.ToString(this.ActiveControl.Tag).Trim();

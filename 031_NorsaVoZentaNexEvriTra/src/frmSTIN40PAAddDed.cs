@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.IN
         {
             string strControlTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. An unnamed control, such as the inner
                 // editor of a composite, falls back to its parent's Tag.
@@ -760,7 +760,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strControlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

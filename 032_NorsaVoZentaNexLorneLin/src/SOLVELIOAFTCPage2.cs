@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             string Fileloc = "";
             //Help ToolTip Text Starts
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") Fileloc = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") Fileloc = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

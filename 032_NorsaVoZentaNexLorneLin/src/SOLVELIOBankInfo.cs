@@ -757,7 +757,7 @@ namespace NorsaVo.ZentaNex.WV
         private void showHelpOnIndex()
         {
             string strScrTblIndex = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a Name uses its own Tag, even an empty one. The parent's Tag is
                 // used only for unnamed controls.
@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             string strScrTblIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strScrTblIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.WV
          private void showHelpOnIndex()
          {
              string strTmpHelpFilename = "";
-             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
              {
                  if (this.ActiveControl.Name != "")
                      strTmpHelpFilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.WV
          private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
          {
              string strTmpHelpFilename = "";
-             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
              {
                  if (this.ActiveControl.Name != "")
                      strTmpHelpFilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();

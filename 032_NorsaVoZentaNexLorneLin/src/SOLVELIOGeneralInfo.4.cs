@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.WV
             string strHelpFileToBeShown = "";
             // The control's own Tag is used whenever the control has a name. In that case a null
             // Tag becomes "" through Convert.ToString, and no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")//for help on control
                     strHelpFileToBeShown = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.WV
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFileToBeShown = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")//for help on control
                     strHelpFileToBeShown = Convert.ToString(this.ActiveControl.Tag).Trim();

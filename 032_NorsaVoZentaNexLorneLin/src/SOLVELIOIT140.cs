@@ -373,7 +373,7 @@ public partial class SOLVELIOIT140 : UserControl
             string stTagValue = "";
             // A named active control uses its own Tag, even if that Tag is null, in which case the
             // result is empty. Only an unnamed one falls back to the parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     stTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -393,7 +393,7 @@ public partial class SOLVELIOIT140 : UserControl
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string stTagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     stTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             string strHelpVal = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpVal = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             string strSTHelp = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strSTHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -965,7 +965,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             #region RightClick_help
             string strControlHelpInfo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlHelpInfo = Convert.ToString(this.ActiveControl.Tag).Trim();

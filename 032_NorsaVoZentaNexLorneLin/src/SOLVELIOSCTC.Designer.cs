@@ -724,7 +724,7 @@ namespace NorsaVo.ZentaNex.WV
         private void showHelpOnIndex()
         {
             string strFLDNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strFLDNames = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFLDNames = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -739,7 +739,7 @@ namespace NorsaVo.ZentaNex.WV
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFLDNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strFLDNames = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFLDNames = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             //Help Shows the respecitve help for each fields
             String lstrHelpFiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty Name supplies its own Tag. Otherwise the parent's Tag
                 // is used. The amount fields carry "8001074".

@@ -738,7 +738,7 @@ namespace NorsaVo.ZentaNex.WV
         {
 
             string strTagvalue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTagvalue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTagvalue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.WV
         /// </summary>
         {
             string strTmpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTmpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.WV
 			// A control's own Tag is used when the control has a name; otherwise the parent's Tag
 			// is used. A Tag that holds several help files separated by '#' becomes one row per
 			// file.
-			if(ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(ActiveControl != null && (ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if ((ActiveControl.Name!=""))
 					lstrFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

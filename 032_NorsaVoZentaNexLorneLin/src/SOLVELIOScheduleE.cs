@@ -1454,7 +1454,7 @@ namespace NorsaVo.ZentaNex.WV
 
             // A control with a Name gives its own Tag. A control without one falls back to its
             // parent's Tag. Nothing is shown when the resulting tag is empty.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (ActiveControl.Name != "")
@@ -1475,7 +1475,7 @@ namespace NorsaVo.ZentaNex.WV
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String Tagfile = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (ActiveControl.Name != "")

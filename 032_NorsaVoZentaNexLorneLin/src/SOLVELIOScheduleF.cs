@@ -837,7 +837,7 @@ namespace NorsaVo.ZentaNex.WV
         private void showHelpOnIndex()
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -855,7 +855,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             //Show help
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

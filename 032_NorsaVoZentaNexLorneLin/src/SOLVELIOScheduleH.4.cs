@@ -118,7 +118,7 @@ namespace NorsaVo.ZentaNex.WV
         private void showHelpOnIndex()
         {
             string strHelpText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag; an unnamed one, such as an editor's
                 // inner box, uses its parent's Tag.
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.WV
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.WV
 		{
 			string strhelptopicname = "";
 
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if ((ActiveControl.Name != ""))
 				{
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.WV
 			//SHOWS THE HELP BASED ON THE CURRENT POSITION AND PRESSING KEYBOARD F1
 			string strhelptopicname = "";
 
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if ((ActiveControl.Name != ""))
 				{

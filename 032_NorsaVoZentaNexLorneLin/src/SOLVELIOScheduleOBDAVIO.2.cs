@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.WV
             string strtag = "";
             // A control without its own tag falls back to the tag of its parent, such as the inner
             // text box of an editor.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.WV
             //control name is appended at the end so need to chk for that acc user focus placed on the screen
             //if the user focus is on a control that do not hve a tag assigned then pass the parent control tag(which hve tag)
             string strtag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.WV
             /// Calling the Help Function file when the focus change in enter
             /// </summary>
             string helpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.WV
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string helpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

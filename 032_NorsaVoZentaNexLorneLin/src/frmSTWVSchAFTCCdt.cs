@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             string strHelpTag = "";
             // The control's own tag wins over its parent's, and an empty tag shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null) strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();

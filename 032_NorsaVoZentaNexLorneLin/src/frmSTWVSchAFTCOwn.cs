@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.WV
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpPage = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpPage = this.ActiveControl.Tag.ToString().Trim();

@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             string mHelpFile = "";
             /*If any Control has TAG property set, Form level called here.*/
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     mHelpFile = this.ActiveControl.Tag.ToString().Trim();

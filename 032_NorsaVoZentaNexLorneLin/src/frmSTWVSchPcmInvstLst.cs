@@ -713,7 +713,7 @@ namespace NorsaVo.ZentaNex.WV
             string ToolTip = "";
             // At least one of the active control's tag or its parent's tag must be set before any
             // help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") ToolTip = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ToolTip = this.ActiveControl.Parent.Tag.ToString().Trim();

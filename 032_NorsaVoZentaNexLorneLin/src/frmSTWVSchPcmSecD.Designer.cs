@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.WV
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string jalvotixHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     jalvotixHelpTag = this.ActiveControl.Tag.ToString().Trim();

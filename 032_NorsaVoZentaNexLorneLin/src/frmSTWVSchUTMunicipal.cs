@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.WV
             // Help uses the control's own tag, or its parent's when the focused control has no
             // name, such as an editor's inner box; a tag may list several help files separated by
             // '#'.
-            if (this.ActiveControl.Tag != null ||this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTmpTag = this.ActiveControl.Tag.ToString().Trim();

@@ -597,7 +597,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strHelpContent = "";
             // Help text comes from the focused control's Tag, or from its parent's Tag; a Tag may
             // list several topics separated by '#', one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

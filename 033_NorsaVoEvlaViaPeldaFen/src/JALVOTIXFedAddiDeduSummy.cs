@@ -1082,7 +1082,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             // Help topics come from the Tag of the focused control, or from its parent's Tag.
             // Several topics can be joined with '#', and each part becomes one FileName row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -177,7 +177,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strHelpFileName = "";
             // Either tag may be null here. A named control's own tag is read only when it exists;
             // otherwise the parent's tag is read.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

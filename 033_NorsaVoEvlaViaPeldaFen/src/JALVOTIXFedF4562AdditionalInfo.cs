@@ -287,7 +287,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // The help topic comes from the active control's tag, or from its parent's tag when
             // the control has no name or no tag. A tag holding '#' lists several help files, one table
             // row per part.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -335,7 +335,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             String Helptxt = "";
             // The first branch reads ActiveControl.Tag when the control has a name and a Tag. The
             // parent's Tag is used only for a control with no name or no Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

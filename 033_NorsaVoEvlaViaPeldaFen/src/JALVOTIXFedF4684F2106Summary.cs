@@ -600,7 +600,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string ofrmHelpstrPath = "";
             // The help path comes from the active control's Tag, or from its parent's Tag when the
             // control has none.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Tag != null && ActiveControl.Name != "")
                 {

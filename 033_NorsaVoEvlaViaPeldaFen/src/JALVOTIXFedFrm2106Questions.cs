@@ -461,7 +461,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strFAQFile = "";
             // The help file names come from the focused control's Tag, or from its parent's Tag.
             // Several names are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // If the control has a name and a Tag, its own Tag is read; otherwise the parent's Tag
                 // is read.

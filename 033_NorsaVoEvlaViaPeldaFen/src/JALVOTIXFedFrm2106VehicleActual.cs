@@ -400,7 +400,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             var strHelp = "";
             // When context menu is used to get help then the 'Control Help File Name' associated
             // with the control is shown in a window
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                     strHelp = this.ActiveControl.Tag.ToString().Trim();

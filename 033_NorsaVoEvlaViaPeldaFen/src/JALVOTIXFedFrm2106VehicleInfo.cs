@@ -440,7 +440,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strHelpKey = "";
             // The help key comes from the active control's Tag or its parent's Tag. A '#'
             // separates several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

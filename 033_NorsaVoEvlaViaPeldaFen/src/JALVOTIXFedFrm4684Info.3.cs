@@ -359,7 +359,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
 			// The help topic comes from the active control's Tag. The parent's Tag is used when
 			// the control has no name or no Tag of its own.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

@@ -209,7 +209,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name or no Tag. A Tag holding several topics separated by '#' becomes
             // one row per topic. For example, "a#b" yields the rows "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

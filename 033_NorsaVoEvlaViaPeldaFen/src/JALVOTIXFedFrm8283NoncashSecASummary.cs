@@ -662,7 +662,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             string strResFileName = "";
             //Show Help on ContextMen
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -1879,7 +1879,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

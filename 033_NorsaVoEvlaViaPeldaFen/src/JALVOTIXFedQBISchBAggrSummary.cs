@@ -218,7 +218,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             // If the active control has no name or no tag, its parent's tag is used as the help file
             // name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -771,7 +771,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     //Variable to hold tag
                     string strTag = "";
                     //Set the strTag based on ht ActiveControl current selection
-                    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                     {
                         if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         {

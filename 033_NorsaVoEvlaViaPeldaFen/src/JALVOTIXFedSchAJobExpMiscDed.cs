@@ -635,7 +635,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strTag = "";
             // Help topics come from the active control's Tag, or from its parent's Tag when the
             // control has no name or no Tag. Several topics are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -684,7 +684,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             String strCtrTag = "";
             // A control with a name and a Tag uses its own Tag and otherwise its parent's Tag. Several
             // help topics in one tag are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

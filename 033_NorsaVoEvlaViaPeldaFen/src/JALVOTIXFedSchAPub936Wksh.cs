@@ -677,7 +677,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagtohelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagtohelp = this.ActiveControl.Tag.ToString().Trim();

@@ -412,7 +412,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strArgs = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

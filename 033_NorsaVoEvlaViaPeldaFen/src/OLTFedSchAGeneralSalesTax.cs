@@ -304,7 +304,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strText = "";
             // A Tag on either the active control or its parent allows help. A named control with a
             // Tag uses its own Tag, and any other control uses its parent's.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -336,7 +336,7 @@ namespace NorsaVo.EvlaVia.PeldaFen {
 		/// </summary>
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
 			string calledFrom="";
-			if (ActiveControl.Tag!=null || ActiveControl.Parent.Tag != null) 
+			if (ActiveControl != null && (ActiveControl.Tag!=null || ActiveControl.Parent.Tag != null)) 
 			{
 				if(ActiveControl.Name!="")
 					calledFrom=ActiveControl.Tag.ToString().Trim();

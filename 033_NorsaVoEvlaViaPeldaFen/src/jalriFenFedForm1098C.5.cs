@@ -15,7 +15,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // Help topics come from the focused control's Tag, or from its parent's Tag when the
             // control has none. If the control has a Tag, the parent is never consulted, even when
             // that Tag is blank.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Tag != null)
                 {

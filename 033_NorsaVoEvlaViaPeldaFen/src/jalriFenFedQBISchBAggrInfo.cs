@@ -574,7 +574,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 			// The help page comes from the focused control's Tag, or from its parent's Tag when
 			// the control has no name or no Tag. A Tag may list several help files separated by '#'.
 			// Each file becomes one row of the table passed to the help window.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

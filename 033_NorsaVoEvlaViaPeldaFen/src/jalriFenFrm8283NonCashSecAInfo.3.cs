@@ -530,7 +530,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             // ActiveControl and its Parent are dereferenced directly, so this assumes a focused
             // control that has a parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -116,7 +116,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string strHelpref = string.Empty;
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named active control with a Tag takes help references from its own Tag. Any other
                 // falls back to its parent's Tag.

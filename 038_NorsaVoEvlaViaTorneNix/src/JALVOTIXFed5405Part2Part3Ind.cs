@@ -270,7 +270,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             // The help lookup uses the focused control's Tag first, then its parent's. A Tag
             // holding several names separated by '#' opens one help entry per name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Tag != null)
                 {

@@ -975,7 +975,7 @@ intf1042sincometypecd == 31 || intf1042sincometypecd == 36)
             string strHelpFile = "";
             // Help file names come from the active control's Tag, or its parent's. A '#'-separated
             // tag opens several files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name!= "" && this.ActiveControl.Tag != null)
                 {

@@ -426,7 +426,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string lStrHelpName = "";
             // Help comes from the active control's Tag, or failing that its parent's Tag. A Tag
             // holding several names separated by '#' opens one help file per name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -95,7 +95,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strControlName = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				//Ignore the control name
 				strControlName = "";

@@ -132,7 +132,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
             string strHelpLinks = "";
             // Help comes from the Tag of the focused control, which is a help key such as
             // "41301061". A Tag holding several keys joined by '#' becomes one help row per key.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 // When the focused control has a Name, its own Tag is read, even if only the
                 // parent's Tag was non-null.
                 if (this.ActiveControl.Name != "") {

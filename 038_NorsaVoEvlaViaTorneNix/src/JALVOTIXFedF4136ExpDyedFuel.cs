@@ -91,7 +91,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // Help file names come from the Tag of the focused control or of its parent. A Tag
             // holding several names separated by '#' becomes one row per name, so "x#y" gives two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

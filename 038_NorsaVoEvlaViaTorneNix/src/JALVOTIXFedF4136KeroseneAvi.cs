@@ -92,7 +92,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// A control with a nonempty name and a Tag takes its help key from its own Tag, otherwise
 			// from its parent's Tag. A '#' in the tag separates several help file names, one row for
 			// each.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 				{

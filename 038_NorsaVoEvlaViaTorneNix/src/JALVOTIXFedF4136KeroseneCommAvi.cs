@@ -190,7 +190,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // The help file comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name or no Tag. Several files can be given separated by '#', and each
             // becomes one row for the help form.
-            if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

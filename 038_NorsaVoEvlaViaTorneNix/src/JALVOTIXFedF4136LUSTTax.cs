@@ -87,7 +87,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			string sFaqShortDesc = "";
 			// The help topic comes from the focused control's Tag, or from its parent's Tag when
 			// the control's own Tag is blank. A '#' separates several help file names.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
 				{

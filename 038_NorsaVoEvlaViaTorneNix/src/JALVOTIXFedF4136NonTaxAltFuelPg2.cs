@@ -333,7 +333,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// The help topic comes from the active control's Tag, or from its parent's Tag. A Tag
 			// may list several topics separated by '#', giving one row per topic. For example,
 			// "a#b" gives two rows, "a" and "b".
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 				if (this.ActiveControl.Name != "") {
 					lstrHelpVal = this.ActiveControl.Tag.ToString().Trim();
 				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {

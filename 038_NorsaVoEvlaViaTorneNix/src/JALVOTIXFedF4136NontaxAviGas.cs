@@ -193,7 +193,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // The help id comes from the focused control's Tag, or from its parent's Tag when the
             // control has no name or no Tag. Several help files can be given in one Tag, separated
             // by '#'.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -161,7 +161,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string enclosed_forms = "";
             // A named active control with a Tag uses its own Tag, otherwise its parent's; the Tag may
             // list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

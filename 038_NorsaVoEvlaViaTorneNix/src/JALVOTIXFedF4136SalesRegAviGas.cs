@@ -73,7 +73,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             // The Tag holds help file names. Several names are separated by '#', and each one
             // becomes a row passed to the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 string strHelpIds = "";
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

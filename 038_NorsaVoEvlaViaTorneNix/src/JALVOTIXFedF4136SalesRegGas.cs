@@ -160,7 +160,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // Help file names come from the Tag of the focused control, or of its parent when the
             // control has no name. Several names may be joined with '#'; each one becomes a row of
             // the help table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQ = this.ActiveControl.Tag.ToString().Trim();

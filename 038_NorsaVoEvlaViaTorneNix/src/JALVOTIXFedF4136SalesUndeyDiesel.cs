@@ -100,7 +100,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string tag = "";
             // The control's own Tag is used when it has a name and a Tag. Otherwise the parent's Tag
             // is used. A tag holding '#' lists several help files, one per row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -155,7 +155,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

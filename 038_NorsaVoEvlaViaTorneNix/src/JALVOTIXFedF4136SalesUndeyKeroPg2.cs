@@ -115,7 +115,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             String strHelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();

@@ -132,7 +132,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             // Help uses the active control's Tag first. A control with no name or no Tag falls back to
             // its parent's Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

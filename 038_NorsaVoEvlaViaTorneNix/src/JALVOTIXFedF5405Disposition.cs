@@ -351,7 +351,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string Xstr = "";
             // The help topic comes from the focused control's Tag, or if that control has no name,
             // from its parent's Tag. A Tag may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     Xstr = this.ActiveControl.Tag.ToString().Trim();

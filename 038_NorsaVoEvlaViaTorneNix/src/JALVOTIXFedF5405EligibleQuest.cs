@@ -221,7 +221,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             // The help Tag may hold several help file names separated by '#'; each one becomes a
             // row in the FileName column passed to the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // A named active control with a Tag uses its own Tag. The parent's Tag is used only when

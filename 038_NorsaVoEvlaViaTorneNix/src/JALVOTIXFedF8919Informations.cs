@@ -439,7 +439,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             // A control's Tag may hold several help file names separated by '#'. Each becomes one
             // row for frmHelpShow.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

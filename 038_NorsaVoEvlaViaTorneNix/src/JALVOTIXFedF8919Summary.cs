@@ -278,7 +278,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelp = "";
             // Either Tag may be the non-null one, and the branches below read ActiveControl.Tag
             // when the name is non-empty and that Tag is set, and Parent.Tag otherwise.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

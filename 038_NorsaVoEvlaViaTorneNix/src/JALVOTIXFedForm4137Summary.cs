@@ -208,7 +208,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string fileNameIndex = "";
             // Help topics come from the Tag of the active control or its parent. Several topics
             // may be joined by '#' and are shown as separate rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // An active control with no name or no Tag falls back to its parent's Tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -185,7 +185,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strActiveControlTagTxt = "";
             // The active control's Tag, or its parent's Tag, names the help files. A Tag holding
             // '#' is split into several names, so "a#b" opens two entries.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -241,7 +241,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
 		{
 			string strHelpFN = "";
 			//chking if active control has tag
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				//help file name will be in the tag property of controls
 				if (this.ActiveControl.Name != "")

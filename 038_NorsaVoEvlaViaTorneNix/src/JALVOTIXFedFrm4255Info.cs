@@ -115,7 +115,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)        
         {
             string fileName="";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -216,7 +216,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             string l_strHelpFileNames = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

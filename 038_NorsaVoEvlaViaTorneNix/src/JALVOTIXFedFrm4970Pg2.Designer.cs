@@ -121,7 +121,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string contName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -347,7 +347,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			string str_FormFAQName = "";          
 			// Either the active control or its parent must carry a Tag. A '#'-separated Tag opens
 			// several help files, one row per part.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

@@ -216,7 +216,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFile = "";
             // A help file is taken from the active control's Tag or, failing that, from its
             // parent's Tag. A value with '#' holds several file names, and each one becomes a row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 { strHelpFile = ActiveControl.Tag.ToString().Trim(); }

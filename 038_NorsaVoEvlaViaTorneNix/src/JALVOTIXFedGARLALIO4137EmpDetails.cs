@@ -220,7 +220,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string[] strTagharr;
             string strHelpFileToLaunch = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != string.Empty)
                     strHelpFileToLaunch = this.ActiveControl.Tag.ToString().Trim();

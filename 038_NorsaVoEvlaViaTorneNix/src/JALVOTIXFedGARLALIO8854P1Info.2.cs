@@ -173,7 +173,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			string strFileName = "";
 			// The check passes when either Tag is set. The branch below reads the control's own Tag
 			// when the control has a name and a Tag, and otherwise the parent's Tag.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

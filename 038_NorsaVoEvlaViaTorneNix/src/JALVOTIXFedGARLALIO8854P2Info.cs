@@ -345,7 +345,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strFAQID = "";
             // When the active control has a non-empty Name and a Tag, its own Tag is used; otherwise
             // the parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

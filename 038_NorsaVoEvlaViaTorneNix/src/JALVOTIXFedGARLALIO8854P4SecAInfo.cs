@@ -220,7 +220,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string strContextHelpFileName = "";
             //Check whether the active control tag property or active control parent tag property is set to get context help file name
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //If active control has valid context help file name
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -730,7 +730,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strhelpname = "";
             // Help file names come from the focused control's Tag or its parent's Tag. Several
             // names can be packed into one Tag, separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") { strhelpname = this.ActiveControl.Tag.ToString().Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -272,7 +272,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             // Either Tag being set passes the check, and the branch is chosen by whether the
             // active control has both a Name and a Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

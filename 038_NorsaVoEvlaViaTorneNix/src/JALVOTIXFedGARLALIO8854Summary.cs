@@ -227,7 +227,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
 			// Help topic names come from the Tag of the active control or of its parent. A '#'
 			// separates several topics.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

@@ -238,7 +238,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strToSearch = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strToSearch = this.ActiveControl.Tag.ToString().Trim();

@@ -101,7 +101,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String strMappings = String.Empty;
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {    
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {    

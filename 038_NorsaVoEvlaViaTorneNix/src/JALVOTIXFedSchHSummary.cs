@@ -424,7 +424,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strhelpFileName = "";
             // Help uses the Tag of the focused control, or failing that its parent's Tag. A Tag
             // containing '#' is split into several help file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strhelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "") strhelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();

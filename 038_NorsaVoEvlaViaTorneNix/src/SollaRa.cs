@@ -365,7 +365,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFileName = "";
             // The help topic comes from the active control's Tag, or else its parent's Tag. A '#'
             // separates several topics, and each one becomes its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

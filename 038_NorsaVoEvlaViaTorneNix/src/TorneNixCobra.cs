@@ -144,7 +144,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             String strTag = "";
             // Either tag may be null; a control with a name but no tag of its own uses its
             // parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -241,7 +241,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFile = "";
             // This passes when either the control or its parent has a tag, and the branch below
             // chooses by whether the control has a name and a tag of its own.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

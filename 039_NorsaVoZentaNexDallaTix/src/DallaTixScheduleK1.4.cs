@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.DallaTix
         private void showHelpOnIndex()
         {
             string strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.DallaTix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             // A named control always uses its own Tag; Convert.ToString turns a null Tag into "",
             // which then shows nothing. The parent's Tag is used only for an unnamed control, such
             // as an editor's inner text box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String strPath = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

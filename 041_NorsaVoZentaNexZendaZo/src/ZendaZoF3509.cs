@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void showHelpOnIndex()
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -1254,7 +1254,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
              {
                  string strcntrlName;
                  strcntrlName = "";
-                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                 if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                  {
                      if (this.ActiveControl.Name != "")
                      {

@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void JALVOTIXProcess_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string tagName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

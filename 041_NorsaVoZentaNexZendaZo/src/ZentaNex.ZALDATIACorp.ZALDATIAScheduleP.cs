@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         {
             string strCtrlTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own tag. Only an unnamed inner child falls back
                 // to its parent's tag.
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 
             // If the active control's tag is null but its parent's is set, a named control still
             // yields an empty tag, and no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
         public void showHelpOnIndex()
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The control's own tag is used whenever the control has a name. The parent's tag
                 // is used only for unnamed controls.

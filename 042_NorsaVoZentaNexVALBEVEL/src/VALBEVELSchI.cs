@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             string strFaqRefVal = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFaqRefVal = this.ActiveControl.Tag.ToString().Trim();
@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
         public void showHelpOnIndex()
         {
             string strFaqRefVal = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFaqRefVal = this.ActiveControl.Tag.ToString().Trim();

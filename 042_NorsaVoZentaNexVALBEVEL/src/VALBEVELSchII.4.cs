@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             //show help
             string strHelpTag = "";
             //if the Eventraised Control contains tag value then Show teh Help Screen.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own tag; an unnamed one uses its parent's tag.
                 if (this.ActiveControl.Name != "")
@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
         public void showHelpOnIndex()
         {
             string strShowHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strShowHelp = this.ActiveControl.Tag.ToString().Trim();

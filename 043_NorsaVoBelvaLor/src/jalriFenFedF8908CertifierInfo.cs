@@ -192,7 +192,7 @@ namespace NorsaVo.BelvaLor
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strFileName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                 string strHelpMemory = "";
                 // A named control supplies its own Tag. An unnamed one, such as an inner editor
                 // part, uses its parent's Tag.
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     {
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
             {
                 string strHelpMemory = "";
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     {

@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void showHelpOnIndex()
         {
             string strActiveControl = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strActiveControl = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void showHelpOnIndex()
         {
             string strControlIdentificationTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -644,7 +644,7 @@ namespace NorsaVo.ZentaNex.LA
         {
             // Help is looked up from the Tag of the active control or its parent. A Tag holding
             // several topics separated by '#' becomes one row per topic.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 string strID = "";
                 if (this.ActiveControl.Name != "")

@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.LA
             string strTag = "";
             // Checks the focused control's Tag first. When its Name is empty, the Parent's Tag is
             // used instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

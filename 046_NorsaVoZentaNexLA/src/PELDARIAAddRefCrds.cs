@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.LA
             // The active control's Tag is used when it has a name, otherwise its parent's Tag. A
             // Tag may list several help file names separated by '#'; for example "a#b" adds two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sFAQStr = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.LA
             string topicToSend = "";
             // A topic comes from the active control's Tag, or from its parent's Tag. When a Tag
             // holds several topics separated by '#', each one becomes a separate help file row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     topicToSend = Convert.ToString(this.ActiveControl.Tag).Trim();

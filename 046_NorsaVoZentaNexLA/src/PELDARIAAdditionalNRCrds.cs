@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.LA
 		{
 			string strControlTag="";
 			// to fetch the currently active Control
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strControlTag=Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.LA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

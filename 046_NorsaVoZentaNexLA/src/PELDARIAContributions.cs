@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.LA
             string strHelpTag = "";
             // Help uses the active control's own tag when it has a name, otherwise its parent's
             // tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

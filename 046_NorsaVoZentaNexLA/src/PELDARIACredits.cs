@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.LA
             // The help topic comes from the active control's tag, or from its parent's tag when
             // the control has no name. A '#' separates several topics, for example "A#B" gives two
             // file rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.LA
 			string strHelpFile = "";
 			// A Tag holding several help files separates them with '#', and each part becomes one
 			// row for the help window.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				// A named active control uses its own Tag even when that Tag is null, and only an
 				// unnamed control falls back to its parent's Tag.

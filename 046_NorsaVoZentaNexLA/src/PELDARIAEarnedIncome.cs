@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.LA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpValues = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpValues = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.LA
 		{
 			string strHelp = "";
 
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name != "")
 					strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

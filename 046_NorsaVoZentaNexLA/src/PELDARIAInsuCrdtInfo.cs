@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.LA
         void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();

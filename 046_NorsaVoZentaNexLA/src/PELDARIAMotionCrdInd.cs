@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.LA
         {
             string helpTag = "";
             //Condition added to identify the appropriate active control
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

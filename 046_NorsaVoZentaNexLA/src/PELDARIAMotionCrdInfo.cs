@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.LA
             string strTemp = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag. A Tag
             // holding several topics separated by '#' gives one row per topic in the help table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTemp = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.LA
 
             // A named active control supplies its own help tag. Otherwise the parent's tag is
             // used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.LA
             string strHelpFileNames = "";
             // The help topics come from the active control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();

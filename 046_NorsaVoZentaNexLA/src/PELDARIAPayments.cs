@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.LA
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strFAQVal = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQVal = (Convert.ToString(this.ActiveControl.Tag)).Trim();

@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.LA
             string strTag = "";
             // Help files come from the Tag of the focused control, or its parent's Tag when the
             // control has no name; several files are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = (Convert.ToString(this.ActiveControl.Tag)).Trim();

@@ -869,7 +869,7 @@ namespace NorsaVo.ZentaNex.LA
             string strTagProper = "";
             // The active control's Tag is used whenever the control has a name. The parent's Tag
             // is used only for unnamed controls.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strTagProper = Convert.ToString(ActiveControl.Tag).Trim();

@@ -802,7 +802,7 @@ namespace NorsaVo.ZentaNex.LA
 				string strTag = "";
 				// Uses the active control's Tag, falling back to its parent's Tag when the control
 				// has no name. A Tag with '#' lists several help files, one row each.
-				if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+				if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 				{
 					if (this.ActiveControl.Name != "")
 						strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.LA
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name. A Tag holding several topics separates them with '#', and
             // each topic becomes its own row.
-            if (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.LA
 			string strHelpTag = "";
 			// A named active control uses its own tag; otherwise the parent's tag is used. A tag
 			// may list several help files separated by '#'.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.LA
             string helpTags = "";
             // The control's own tag is used when the active control has a name. The parent's tag
             // is used otherwise. A tag holding '#' lists several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpTags = Convert.ToString(this.ActiveControl.Tag).Trim();

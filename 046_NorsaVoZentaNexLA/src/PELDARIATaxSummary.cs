@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.LA
 
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name. Several topics are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCaption = Convert.ToString(ActiveControl.Tag).Trim();

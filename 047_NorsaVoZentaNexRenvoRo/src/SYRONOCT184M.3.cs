@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string helpTag = "";
             // The help tag comes from the active control's own Tag when the control has a name,
             // and from the parent's Tag otherwise. A null Tag converts to "", so no help is shown.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strHelpName = "";
             // Help is looked up only when the active control or its parent has a tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty name always uses its own tag, even if that tag is
                 // empty. In that case no help is shown and the parent's tag is not tried.
@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strHelpName = "";
             // The same tag rules as showHelpOnIndex decide which help name is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

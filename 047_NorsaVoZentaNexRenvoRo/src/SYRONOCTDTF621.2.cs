@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strCtrlName = "";
             // The active control's own Tag is used when it has a Name; otherwise the parent's Tag
             // is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -605,7 +605,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strCtrlName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

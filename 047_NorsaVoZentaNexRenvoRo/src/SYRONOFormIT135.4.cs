@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             string HelpMessage = "";
             // A named active control supplies its own Tag. Convert.ToString turns a null Tag into
             // "", so no help is shown. The parent's Tag is used only when the control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (ActiveControl.Name != "") {
                     HelpMessage = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
         }
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string HelpMessage = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (ActiveControl.Name != "") {
                     HelpMessage = Convert.ToString(ActiveControl.Tag).Trim();
                 }

@@ -667,7 +667,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpFileName = "";
             // Help uses the active control's Tag, or its parent's Tag when the control has no
             // name. A Tag with several names split by '#' opens each one as a help file.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

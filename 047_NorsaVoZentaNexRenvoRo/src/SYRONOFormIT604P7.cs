@@ -764,7 +764,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTag = "";
             // The help tag comes from the focused control, or from its parent when the control has
             // no name or no tag. A tag may list several help files joined by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strHelpFileNo = "";
             // Show the Help... of the Active Control
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

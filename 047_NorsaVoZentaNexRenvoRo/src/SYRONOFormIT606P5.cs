@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHtml = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The active control's own Tag wins when the control has a name. Otherwise the
                 // parent's Tag is used, if it is not blank.

@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string tagStr = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named control's own tag takes priority. If that tag is blank after trimming,
                 // no help is shown and the parent's tag is not tried.

@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTagVal = "";
             // An unnamed active control, such as an inner edit box, takes its help key from its
             // parent's tag. Named controls use their own tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -851,7 +851,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strTagVal = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

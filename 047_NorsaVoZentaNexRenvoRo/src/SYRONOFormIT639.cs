@@ -1431,7 +1431,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // When the active control has a name, its own Tag is used even if that Tag is null.
             // Convert.ToString then gives an empty string, and no help is shown. The parent's Tag
             // is used only for unnamed controls, such as an editor's inner text box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1593,7 +1593,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             string strHelpField = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // Here the active control's Tag is called directly with ToString. A named control
                 // with a null Tag whose parent has a Tag throws a NullReferenceException.

@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpFiles = "";
             // Either this control or its parent must carry a tag. A named active control uses its
             // own tag when it has one.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

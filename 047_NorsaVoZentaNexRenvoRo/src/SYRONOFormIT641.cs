@@ -1199,7 +1199,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelp = "";
 
             //This is to check whether the active control is a masked edit or text editor
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //THis block is for all UltraMaskedEdit and UltraTextEdotr
                 if (this.ActiveControl.Name != "")
@@ -1366,7 +1366,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelp = "";
 
             //This is to check whether the active control is a masked edit or text editor
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //THis block is for all UltraMaskedEdit and UltraTextEdotr
                 if (this.ActiveControl.Name != "")

@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strTag = ""; 
             //Showing the Help form with corresponding index (objControl.Tag) or if exception from group box show the help based on group box name property
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTag = "";
             // The help tag comes from the active control, or from its parent when the active
             // control has no name, as for controls inside a group box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

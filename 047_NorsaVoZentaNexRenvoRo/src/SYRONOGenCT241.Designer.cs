@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void showHelpOnIndex()
 		{
 			string text = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void OLTHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

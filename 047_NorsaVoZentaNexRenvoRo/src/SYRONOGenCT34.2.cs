@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string activeControlName = "";
             // A help key is taken from the active control's Tag, or from its parent's Tag when the
             // control has none.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

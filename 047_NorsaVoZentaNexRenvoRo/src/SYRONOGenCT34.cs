@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void showHelpOnIndex()
 		{
 			string strLineNumber="";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 				{

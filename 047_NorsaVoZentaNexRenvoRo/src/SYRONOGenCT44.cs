@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                 // A named control supplies its own Tag. A control without a name takes its
                 // parent's Tag, which covers editor child controls.
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     {
@@ -642,7 +642,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strGivHelpID = "";
 
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     {

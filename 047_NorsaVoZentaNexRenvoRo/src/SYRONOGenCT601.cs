@@ -798,7 +798,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTag = "";
             // ActiveControl can be an editor's inner control with no Name. In that case the
             // parent's Tag is used.
-            if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             { 
             if(this.ActiveControl.Name != "")
             {
@@ -993,7 +993,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strClickedCtlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -833,7 +833,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpInfo = "";
             // A named control supplies its own Tag. An unnamed one, such as an editor's inner text
             // box, supplies its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -863,7 +863,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void SolviVo_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpInfo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // Uses the control's own Tag when it has a name, otherwise the parent's Tag, which
             // covers the unnamed inner editor of an UltraTextEditor. An empty Tag produces no
             // help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

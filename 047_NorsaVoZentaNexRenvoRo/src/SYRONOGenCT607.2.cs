@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		{
 			string strGetTagValue = "";
 			// Help is offered if either the active control or its parent has a Tag.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				// A named control uses its own Tag even when that Tag is empty, and then no help
 				// is shown.
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strGetTagValue = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "") { strGetTagValue = Convert.ToString(this.ActiveControl.Tag).Trim(); }
 				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") { strGetTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }

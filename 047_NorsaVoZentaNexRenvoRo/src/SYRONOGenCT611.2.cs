@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
     private void showHelpOnIndex()
     {
         string strHelpIndex = "";
-        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
         {
             if (this.ActiveControl.Name != "")
             {

@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 			// The help tag is taken from the focused control, or from its parent when the control
 			// has no tag or no name.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					strUserCtrlTag = this.ActiveControl.Tag.ToString().Trim();
 				} else {

@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
         private void showHelpOnIndex() {
             string sTarget = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (!(ActiveControl.Name == "")) {
                     sTarget = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -721,7 +721,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
 
             string sTarget = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (!(ActiveControl.Name == "") && ActiveControl.Tag != null) {
                     sTarget = ActiveControl.Tag.ToString().Trim();
                 }

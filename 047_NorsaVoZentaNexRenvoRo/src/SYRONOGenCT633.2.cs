@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpID = "";
             // A control with an empty Name is taken to be the inner edit box of an
             // UltraTextEditor, so its help id comes from the parent's Tag instead.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

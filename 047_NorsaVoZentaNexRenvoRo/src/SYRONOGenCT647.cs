@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // The help tag comes from the focused control when it has a name, otherwise from its
             // parent, which covers the inner box of an UltraTextEditor. A tag with '#' lists
             // several help files.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -730,7 +730,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strFormList = "";
-            if(ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if(ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
             if (ActiveControl.Name != "")
             {

@@ -869,7 +869,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
         private void showHelpOnIndex() {
             string strHLTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 // A named active control uses its own tag. Unnamed inner edit parts fall back to
                 // the parent's tag.
                 if (this.ActiveControl.Name != "") {
@@ -1048,7 +1048,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string HLTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     HLTag = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {

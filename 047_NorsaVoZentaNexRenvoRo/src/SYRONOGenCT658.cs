@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // When the active control has a name, its own Tag is used, even if that Tag is null.
             // The parent's Tag is used only for unnamed controls, such as an editor's inner text
             // box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             string gstrClickedControl = "";
             string strFileToShow = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -614,7 +614,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		{
 			string strParentForm;
 			strParentForm = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -787,7 +787,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		{
 			string strParentForm;
 			strParentForm = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

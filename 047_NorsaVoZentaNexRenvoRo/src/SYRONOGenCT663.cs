@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             String strImagePath = "";
             // A named control supplies its own Tag. An unnamed inner edit child falls back to its
             // parent's Tag. Several help keys can be packed into one Tag, separated by '#'.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null) {
                     strImagePath = ActiveControl.Tag.ToString().Trim();
                 }
@@ -821,7 +821,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
         private void showHelpOnIndex() {
             String strImagePath = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (ActiveControl.Name != "") {
                     strImagePath = Convert.ToString(ActiveControl.Tag).Trim();
                 }

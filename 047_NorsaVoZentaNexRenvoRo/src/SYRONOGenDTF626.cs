@@ -517,7 +517,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string lstrHelpTag = "";
             // Each control's Tag holds a help key, for example "FAQNYFRMIT626LN01". If the control
             // has no name, the key is taken from its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (!this.ActiveControl.Name.Equals("") && this.ActiveControl.Tag != null)
                 {
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string lstrHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (!this.ActiveControl.Name.Equals(""))
                 {

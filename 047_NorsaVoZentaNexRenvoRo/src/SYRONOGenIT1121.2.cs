@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             //This is for bringing up the HelpFiles
             string strToolTipName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag. The parent's Tag is used only when the
                 // active control has an empty name.

@@ -11,7 +11,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string activeControlTag = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				// The control's own tag is used only when the control has a name; otherwise the
 				// parent's non-blank tag is used. If both tags are null, no help is shown.

@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTag = "";
             // An inner edit part has no name, so its parent's tag is used instead. The tag is
             // passed on as the help key for the host.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -656,7 +656,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string tagstr = "";
             // Convert.ToString tolerates a null tag on the active control. Its parent tag is still
             // read with ToString, which throws if it is null while the control is unnamed.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -716,7 +716,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             //getting tag value for help file name
             string tagstr = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own tag here unless that tag is null. Unlike
                 // showHelpOnIndex, this path then falls back to the parent's tag.

@@ -589,7 +589,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             String strTagNameOfField = "";
             // The tag of the focused control is used when it has a name. Otherwise the parent's
             // tag is used, which covers the unnamed inner edit box of an editor.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -846,7 +846,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void OLTHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strTagNameOfField = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // Help is looked up from the active control's Tag, or from its parent's Tag for inner
             // editor parts. The own Tag is used when the control has a name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

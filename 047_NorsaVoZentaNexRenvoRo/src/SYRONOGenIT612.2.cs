@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		{
 			string strTag = "";
 
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name !="")
 				{

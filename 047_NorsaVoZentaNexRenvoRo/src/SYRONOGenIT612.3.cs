@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string text = "";
             // A help tag can sit on the focused control or on its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control with a tag reads its own tag. Otherwise the control falls back to
                 // its parent's tag.

@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             strHelpTopicToDisplay = "";
             // Only the control's own Tag or its parent's Tag is checked, so a Tag set higher up is
             // never used for help.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag, even if that Tag is null, which gives an
                 // empty topic and no help.
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             String strShowHelpForControl;
             strShowHelpForControl = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void showHelpOnIndex()
 		{
 			string strHelpIndex = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 				
 				// get the name of the activecontrol
 				if (this.ActiveControl.Name != "") {
@@ -856,7 +856,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strHelpIndex = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 				
 				// get the name of the activecontrol
 				if (this.ActiveControl.Name != "") {

@@ -689,7 +689,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
         /// </summary>
         private void showHelpOnIndex() {
             string ctrlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     ctrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -833,7 +833,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             string ctrlTag = "";
             // Same tag lookup as showHelpOnIndex. A tag holding '#' is split, and each part
             // becomes one file row for the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     ctrlTag = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {

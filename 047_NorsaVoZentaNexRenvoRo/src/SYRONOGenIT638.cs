@@ -860,7 +860,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string l_strTagIndexno = "";
             // A control with a name uses its own Tag. A nameless inner control, such as an
             // editor's text box, uses its parent's Tag. If neither has a Tag, no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)//if not null then get the tag value of the active control
                 {
@@ -943,7 +943,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()//sets the gstrPRONextUserCtrlName to call help info
         {
             string l_strTagIndexno = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -1018,7 +1018,7 @@ using NorsaVo.TalviRel;
         {
             string strHelpFile = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Show Help on Index Here
                 if (this.ActiveControl.Name != "")
@@ -1187,7 +1187,7 @@ using NorsaVo.TalviRel;
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strContHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Show Help on Index Here
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string helpfileName = "";
             // Passes when either Tag is set. If the control has a name, its own Tag is used even
             // when that Tag is null, and Convert.ToString then gives an empty help name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpfileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -335,7 +335,7 @@ Fail to retrieve data
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string helpfileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // Unlike showHelpOnIndex, a named control with a null Tag falls back to its
                 // parent's Tag.

@@ -774,7 +774,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void showHelpOnIndex()
 		{
 			string strElementID = "";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 				{
@@ -910,7 +910,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			// The Tag may hold several help ids separated by '#', and each becomes one row for the
 			// help window. The Tag of ActiveControl is used when its Name is non-empty and the Tag is
 			// not null; otherwise the parent's Tag is used.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

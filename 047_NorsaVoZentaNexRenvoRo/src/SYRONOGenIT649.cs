@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strTagHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -867,7 +867,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

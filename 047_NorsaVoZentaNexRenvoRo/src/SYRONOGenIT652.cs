@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpTagValue = "";
             // The same tag is used for help topics. A '#'-separated tag becomes one help file row
             // per part; for example "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
 
@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpTagValue = "";
             // Either Tag may be non-null here, but the branch below still calls ToString on
             // Parent.Tag, so a null parent tag throws when the control itself has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
 

@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // The help file name comes from the focused control's Tag, or from its parent's Tag
             // for inner editor parts. Several names can be joined with '#'. Example: "a#b" gives
             // two rows, "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") { stFileName = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { stFileName = this.ActiveControl.Parent.Tag.ToString().Trim(); }
@@ -897,7 +897,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string stFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") { stFileName = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { stFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }

@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             String strHelpFilePath = "";
             // Help requires a Tag on the active control or its parent. A Tag holding several names
             // separated by '#' becomes one help file row per name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -876,7 +876,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // The Tag is read from the active control when it has a name, otherwise from its
             // parent. An unnamed control whose parent has a null Tag reaches Parent.Tag.ToString()
             // and throws.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

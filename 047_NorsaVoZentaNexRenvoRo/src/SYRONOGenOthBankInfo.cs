@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string tagValue = "";
             // Help uses the active control's tag. When the active control has no name, the
             // parent's tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string tagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagValue = Convert.ToString(ActiveControl.Tag).Trim();

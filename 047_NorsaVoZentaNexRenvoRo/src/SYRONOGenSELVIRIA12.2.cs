@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // A control with a non-empty Name uses its own Tag. Convert.ToString turns a null Tag
             // into "", so no help is requested in that case. The parent Tag is used only when the
             // control has an empty Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

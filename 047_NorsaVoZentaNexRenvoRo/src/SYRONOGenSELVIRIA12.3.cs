@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // The control's own tag wins over its parent's; a tag that is blank after trimming
             // falls through to the parent, and if both are blank no help window opens.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Tag != null && ActiveControl.Tag.ToString().Trim() != "")
                 {

@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string lstrControlTag = "";
             // When the focused control has a name, its own Tag is used; otherwise the parent's Tag
             // is used. Nothing happens if the resulting tag is empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string lstrControlTag = "";
             // This uses the same tag lookup as showHelpOnIndex, and then opens the help files
             // named by the tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string lstrControlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strControlName = "";
             // A help topic can come from the focused control's own Tag or from its parent's Tag.
             // The control's own Tag wins when the control has a name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

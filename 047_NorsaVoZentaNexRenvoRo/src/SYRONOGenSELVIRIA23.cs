@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strIndextext = "";
             // Only one of the two tags needs to be set to enter this block.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // An unnamed active control is taken as an editor's inner part, and the tag is
                 // then read from its parent.

@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             String strHelpName = "";
 
             // Either the active control or its parent must carry a Tag to look up help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // Help topics come from the Tag of the focused control or, when that control has no
             // name, from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

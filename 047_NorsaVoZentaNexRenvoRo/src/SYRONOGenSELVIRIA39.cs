@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string ToolTipValue = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own tag. An unnamed one, such as an inner
                 // editor part, falls back to its parent's non-blank tag.
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string ToolTipValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -1012,7 +1012,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             String strHelpTag = "";
             // Help uses the focused control's own tag when the control has a name. Otherwise, for
             // unnamed inner parts of an editor, it falls back to the parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1184,7 +1184,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // This follows the same tag choice as showHelpOnIndex, but a named control with no tag
             // uses its parent's tag. Here a tag with several '#'-separated names opens help with one
             // file per name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpName = "";
             // The control's own Tag is used when it has a Name; otherwise the parent's Tag is
             // used, which must then be non-null.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)// check tag property of control is null or not
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))// check tag property of control is null or not
             {
                 if (ActiveControl.Name != "")
                 {

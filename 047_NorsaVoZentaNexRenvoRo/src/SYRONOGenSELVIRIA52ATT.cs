@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 string strControlName = "";
                 // The help key comes from the active control's Tag. If that control has no name,
                 // such as an inner editor, the key comes from its parent's Tag instead.
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     { strControlName = Convert.ToString(this.ActiveControl.Tag).Trim(); }
@@ -702,7 +702,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
             {
                 string strControlName = "";
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     { strControlName = this.ActiveControl.Tag.ToString().Trim(); }

@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

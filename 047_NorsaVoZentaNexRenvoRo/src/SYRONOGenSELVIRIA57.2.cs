@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strFileName = "";
 
             // Help is looked up only when the focused control or its parent carries a tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control's own tag wins whenever the control has a name, even if that tag trims
                 // to empty. In that case no help opens, and the parent tag is not consulted.

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // A control's Tag may list several help topics separated by '#', and each topic
             // becomes one row of the FileName table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     str = this.ActiveControl.Tag.ToString().Trim();

@@ -615,7 +615,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string STR_INDEX = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag. A null Tag becomes an empty string
                 // here, so no help is shown. The parent's Tag is used only when the active control

@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             string tagName = "";
             // The help key comes from the focused control's Tag. If that control has no name, the
             // parent's Tag is used instead, for editors whose inner child holds focus.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     tagName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string strText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strText = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {

@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strHelpInfo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. An unnamed inner element, such as an
                 // editor's embedded text box, falls back to its parent's Tag.
@@ -674,7 +674,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpInfo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpInfo = this.ActiveControl.Tag.ToString().Trim();

@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             //To Get The Tag Value of The Control
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own tag. Otherwise the parent's tag is used.
                 if (this.ActiveControl.Name != "")
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             //To Get The Tag Value of The Control
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -774,7 +774,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
                 string strHelpFilename = "";
 
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {

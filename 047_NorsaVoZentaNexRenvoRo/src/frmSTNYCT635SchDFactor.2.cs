@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpName = "";
             // The help key comes from the active control's Tag or its parent's Tag. A '#'
             // separates several help ids, and each id becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && ActiveControl.Name != "")
                 {

@@ -792,7 +792,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strTagItem = "";
             // Check onlypossible context tags before getting the common data
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strTag = "";
             //has tag set for the parent or the control??
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //check if help is there for the control
                 if (this.ActiveControl.Tag != null)

@@ -678,7 +678,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strHelpTag = "";
             // If both Tags are null, no help opens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // Tags may sit on the parent when the focused control is an inner edit box. An empty
             // name marks that case.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strLocalHelpIndexName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

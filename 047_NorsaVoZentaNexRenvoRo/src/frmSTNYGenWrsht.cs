@@ -808,7 +808,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strTag = "";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{				
 				if(this.ActiveControl.Name != "")
 				{								

@@ -930,7 +930,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // Help uses the focused control's Tag. A control with no name or no Tag falls back to its
             // parent's Tag, which covers the inner edit box of an editor. A Tag containing '#'
             // lists several help entries, one per part.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -1403,7 +1403,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpFileName = "";
             // Help uses the focused control's Tag, or its parent's Tag for an inner editor. A Tag
             // with '#' lists several help files, one per part.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control with a Tag reads its own Tag. An inner control with no name, or a
                 // control with no Tag, falls back to its parent's Tag.

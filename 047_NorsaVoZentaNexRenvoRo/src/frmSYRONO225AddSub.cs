@@ -1145,7 +1145,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			// The help Tag may hold several help file names separated by '#', and each one becomes
 			// a row for the help viewer. A control with an empty Name falls back to its parent's
 			// Tag.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null))
 			{
                 if(this.ActiveControl.Name!="")
 				{

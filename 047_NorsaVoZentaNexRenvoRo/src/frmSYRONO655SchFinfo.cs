@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string fileLink = "";
             // The help topic comes from the active control's tag, or from its parent's tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     fileLink = ActiveControl.Tag.ToString().Trim();

@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strArgs = "";
             // When the active control has a name, only its own Tag is used. Otherwise the parent's
             // Tag is used, which covers the inner box of an editor.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -666,7 +666,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             //Get the control tag		
             string strArgs = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -844,7 +844,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // Help uses the control's own tag when it has a name, otherwise its parent's. Tags may
             // list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -887,7 +887,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strCtlName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

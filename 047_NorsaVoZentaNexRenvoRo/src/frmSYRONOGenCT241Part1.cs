@@ -482,7 +482,7 @@ public class frmSYRONOGenCT241Part1 : Form
 	private void showHelpOnIndex()
 	{
 		string text = "";
-		if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+		if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 		{
 			if (ActiveControl.Name != "")
 			{
@@ -513,7 +513,7 @@ public class frmSYRONOGenCT241Part1 : Form
 	private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 	{
 		string text = "";
-		if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+		if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 		{
 			if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 			{

@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
     private void showHelpOnIndex()
     {
       String helpIndex = "";
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
         {
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
     void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       String helpIndex = "";
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
         {

@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strFileName = "";
             // The help tag may hold several help file names joined by '#'. Each name becomes one
             // row of the table passed to the help viewer.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -675,7 +675,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			string strFilename ="";
 			// Help topics come from the focused control's Tag. If the control has no name (the
 			// inner box of an editor), the parent's Tag is used instead.
-			if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null))
 			{
 				//When Infra keypad (Masked edit) and Infra text editor control check user control before text box
 				if (this.ActiveControl.Name !="") 
@@ -702,7 +702,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFilename ="";
-			if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null))
 			{
 				//When Infra keypad (Masked edit) and Infra text editor control check user control before text box
 				if (this.ActiveControl.Name !="") 

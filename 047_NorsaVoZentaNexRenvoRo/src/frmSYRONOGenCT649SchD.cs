@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
       string strHelpFileName = "";
       // The help name comes from the active control's tag, or from its parent's tag when the
       // active control has no name.
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
         {
@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
     {
       string strHelpFileName = "";
 
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
         {

@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpnSearch = "";
             // ActiveControl and its Parent are used without a null check. This assumes some
             // control inside the form has focus when the menu is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                 {

@@ -623,7 +623,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string tagvalue = "";
             // A help tag is taken from the control itself, or from its parent when the active
             // control is an unnamed inner editor box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagvalue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // Help files come from the focused control's Tag, or from its parent's Tag for controls
             // with no name or no Tag. A '#'-separated Tag lists several help files, and each one
             // becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -1046,7 +1046,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strHelpInfo = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag. An unnamed one, such as the inner editor of a
                 // composite control, falls back to its parent's Tag.

@@ -258,7 +258,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 			string helpFromContextMenu = "";
 			// A control with a non-empty Name uses its own Tag when it is set, and otherwise the
 			// parent's Tag.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

@@ -185,7 +185,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             // FAQ names come from the focused control's Tag or its parent's Tag. Several names are
             // separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQs = this.ActiveControl.Tag.ToString().Trim();

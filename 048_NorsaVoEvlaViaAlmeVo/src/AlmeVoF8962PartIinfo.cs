@@ -582,7 +582,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             String strHelp = "";
             // A control name is treated as the sign that the control's own Tag is to be used. Tags
             // containing '#' are split into one help file per piece.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -481,7 +481,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string strHelpFiles = "";
             // Reads the help file names from the Tag of the active control, or from its parent's
             // Tag. Several names are separated by '#', and each one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The control's own Tag is used when it has a non-empty Name and a Tag; otherwise
                 // the parent's Tag.

@@ -1124,7 +1124,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             // If the active control has a non-empty name and a Tag, its own Tag is used; otherwise
             // the parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -217,7 +217,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string strHelpTag = "";
             // The outer test passes if either tag is set, but the inner branches may still
             // dereference the one that is null. A named active control uses its own Tag when set.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -189,7 +189,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string strHelpName = string.Empty;
             // Help comes from the active control's tag, or from its parent's tag when the control
             // has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != string.Empty)
                 {

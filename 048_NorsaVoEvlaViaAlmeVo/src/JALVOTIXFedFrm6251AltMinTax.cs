@@ -194,7 +194,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             // Uses the Tag of the focused control, or the Tag of its parent when the control has
             // no name or no Tag. A '#' separates several help file names. For example, "a#b"
             // becomes two rows, "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -168,7 +168,7 @@ namespace NorsaVo.EvlaVia.AlmeVo  {
             String strnextcontrolhelptag = "";
             // The focused control's own Tag is used when it has a name; otherwise its parent's Tag
             // is used.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null) {
                     strnextcontrolhelptag = ActiveControl.Tag.ToString().Trim();
                 }

@@ -127,7 +127,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             // The help page id comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name or no Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

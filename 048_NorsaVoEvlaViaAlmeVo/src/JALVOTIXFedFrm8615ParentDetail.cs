@@ -315,7 +315,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             string tagname = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

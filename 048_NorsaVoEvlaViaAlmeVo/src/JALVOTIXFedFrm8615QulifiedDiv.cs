@@ -201,7 +201,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string tagvalue = "";
             // The help tag is taken from the focused control when that control has a name,
             // otherwise from its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -225,7 +225,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             // The control's own Tag is read when its Name is non-empty and it has a Tag. Otherwise
             // the parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

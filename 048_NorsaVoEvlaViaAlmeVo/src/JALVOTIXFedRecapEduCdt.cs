@@ -138,7 +138,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 		    String strHelpFiles = "";
-		    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+		    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 		    {
 		        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 		        {

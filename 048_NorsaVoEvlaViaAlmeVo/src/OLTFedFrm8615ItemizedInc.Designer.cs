@@ -162,7 +162,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             String strHelpData = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

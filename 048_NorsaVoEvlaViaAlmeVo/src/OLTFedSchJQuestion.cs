@@ -248,7 +248,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             // The tooltip text comes from the active control's Tag, or from its parent's Tag when
             // the control has no name or no Tag. A Tag holding '#' lists several help files, one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -333,7 +333,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

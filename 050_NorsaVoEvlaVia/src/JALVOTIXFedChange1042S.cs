@@ -709,7 +709,7 @@ namespace NorsaVo.EvlaVia
             // The help file name is taken from the active control's Tag, or from its parent's Tag
             // when the control has no name or no Tag. A '#' separates several file names; "a#b" gives
             // two rows for the help dialog.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {                   

@@ -52,7 +52,7 @@ namespace NorsaVo.EvlaVia
             string strTokenId = "";
 
             // Either the control or its parent must carry a Tag holding help tokens.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a name reads its own Tag when it has one; otherwise the parent's
                 // Tag is used.
@@ -92,7 +92,7 @@ namespace NorsaVo.EvlaVia
         public void showHelpOnIndex()
         {
             string strTokenId = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

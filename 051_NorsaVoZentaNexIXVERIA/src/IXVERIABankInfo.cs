@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string sHelpSAHipdateIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sHelpSAHipdateIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string sHelpSAHipdateIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sHelpSAHipdateIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
             string strIndexValue = "";
             // When the active control is unnamed, the help index comes from its parent's Tag. The
             // amount fields carry "642001120". txtOhFein has an empty Tag, so it shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string strIndexValue = "";
             string strFilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

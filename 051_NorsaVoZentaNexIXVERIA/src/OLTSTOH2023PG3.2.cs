@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
             // The tag comes from the focused control, or from its parent only when the focused
             // control has an empty name. A named control with a null tag yields "", so no help is
             // shown.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
             // If the control has a name but a null or blank Tag, strHelpTag stays empty and no
             // help is shown, even when the parent has a Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // If the current control has a name, get help tag from present control.
                 if (this.ActiveControl.Name != "")

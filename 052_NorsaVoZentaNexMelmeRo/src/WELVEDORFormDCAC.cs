@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strHelpFile = "";
             // A named control uses its own Tag as the help id. An unnamed one, such as the inner
             // edit box of an editor, falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

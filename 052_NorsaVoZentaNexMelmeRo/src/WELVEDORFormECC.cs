@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void showHelpOnIndex()
         {
             string strhelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 { 
@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

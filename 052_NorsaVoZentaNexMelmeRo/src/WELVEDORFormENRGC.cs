@@ -685,7 +685,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strFileName = "";
             // The control's own Tag is used when it has a name. Unnamed inner editor parts fall
             // back to the parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -709,7 +709,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFilesName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

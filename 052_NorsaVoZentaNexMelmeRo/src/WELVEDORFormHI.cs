@@ -725,7 +725,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strTagDetails = "";
             // Help uses the focused control's own Tag when it has a name. A nameless inner editor
             // falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

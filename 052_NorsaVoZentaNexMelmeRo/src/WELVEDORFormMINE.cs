@@ -719,7 +719,7 @@ namespace NorsaVo.ZentaNex.MelmeRo//Last Updated on 3/7
             string strControlTag = "";
             // A named active control uses its own Tag. The parent's Tag is used only when the
             // active control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

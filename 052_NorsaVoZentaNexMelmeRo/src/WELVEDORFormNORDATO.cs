@@ -887,7 +887,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void showHelpOnIndex()
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -912,7 +912,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -874,7 +874,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void showHelpOnIndex()
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -894,7 +894,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strTagValue = "";
             // A named control supplies its own Tag. An unnamed one, such as an editor's inner box,
             // supplies its parent's Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         {
             string strTagValue = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

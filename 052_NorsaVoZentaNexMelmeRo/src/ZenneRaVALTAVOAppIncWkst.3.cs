@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
          *********************************************************/
         private void showHelpOnIndex()
         {
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 string strLinks = "";
                 if (ActiveControl.Name != "")
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
          * ******************************************************/
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 string strLinks = "";
                 if (ActiveControl.Name != "")

@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void showHelpOnIndex()
         {
             string strTaggedValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
            string strTaggedValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

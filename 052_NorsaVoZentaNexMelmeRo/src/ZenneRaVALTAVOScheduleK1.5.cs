@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         {
             string vstrControlTag = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         {
             string vstrControlTag = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

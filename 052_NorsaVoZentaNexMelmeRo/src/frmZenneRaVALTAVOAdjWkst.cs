@@ -701,7 +701,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void showHelpOnIndex()
         {
             string Value = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -723,7 +723,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string Value = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

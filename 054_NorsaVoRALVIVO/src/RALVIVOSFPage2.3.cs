@@ -210,7 +210,7 @@ namespace NorsaVo.RALVIVO
             string Tagtxt = "";
             // The help key comes from the active control's tag, or its parent's tag when the
             // control has no name or no tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

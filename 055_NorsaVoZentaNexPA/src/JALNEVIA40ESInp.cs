@@ -858,7 +858,7 @@ namespace NorsaVo.ZentaNex.PA
             String strHelpMessage = "";
             System.Data.DataTable dt;
            
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

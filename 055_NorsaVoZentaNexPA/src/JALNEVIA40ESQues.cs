@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string strSegName;
             strSegName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // Help uses the focused control's Tag, or its parent's Tag when the control has no
             // name. Several help files can be listed with '#': "A#B" gives the two rows A and B.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

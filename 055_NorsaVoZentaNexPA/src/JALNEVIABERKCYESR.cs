@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string myTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with an empty name uses its parent's tag, so help still resolves for
                 // inner parts of composite editors.

@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.PA
             string strFileNames = "";
             // assumes child controls have to Help file associated with it
             //if not check whether this has any value
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

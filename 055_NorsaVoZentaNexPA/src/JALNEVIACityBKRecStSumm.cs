@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // Help text comes from the focused control's Tag, or from its parent's Tag when the
             // control has an empty name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.PA
             //Check whether control click or menu item click, set string variablw
             string strName = "";
             //Check if Active Control is bind to PDF help file & call Help Screen
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own tag. An unnamed control, such as an option
                 // inside a radio set, falls back to its parent's tag.

@@ -1038,7 +1038,7 @@ namespace NorsaVo.ZentaNex.PA
             string strControlTag = "";
             // A help topic comes from the active control's Tag or, failing that, its parent's Tag.
             // A tag holding '#' lists several help files.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

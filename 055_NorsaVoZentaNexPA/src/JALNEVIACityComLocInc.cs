@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string fastreflst = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.PA
             string rControlName = "";
             // The help topic comes from the active control's Tag, or its parent's when the control
             // has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.PA
 
                 // Help looks at the focused control's tag, then its parent's tag; a '#' in the tag
                 // lists several help files, one row each.
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "") { tempstrControl = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { tempstrControl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }

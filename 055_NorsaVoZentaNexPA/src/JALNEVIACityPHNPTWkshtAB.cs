@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.PA
             // When the active control has a name, its own tag is used even if that tag is null,
             // which gives an empty string and no help. The parent's tag is only used for unnamed
             // controls.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // Help is shown only when the focused control or its parent carries a Tag. A control
             // with a name uses its own Tag. A control without one falls back to its parent's Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string fileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The active control's own Tag is used when it has a name. Otherwise its parent's
                 // Tag is used, if that is not blank.

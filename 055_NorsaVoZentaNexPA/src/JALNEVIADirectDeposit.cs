@@ -847,7 +847,7 @@ namespace NorsaVo.ZentaNex.PA
             // When the active control has an empty Name, the help file falls back to the parent's
             // Tag. A '#'-separated Tag lists several help files, and each becomes one row in the
             // table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.PA
          {
              string strComputedHelpFileArray = ""; // Variable used to store computed Help file for the focused control
              //This will allow the user to get Help only on Textboxes and ComboBox, any other type selects the all Help files for the Screen.
-             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
              {
                  if (this.ActiveControl.Name != "")
                  {

@@ -642,7 +642,7 @@ namespace NorsaVo.ZentaNex.PA
             String tempHelpControlName = "";
             // The help key is the Tag of the active control, or of its parent when the active
             // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

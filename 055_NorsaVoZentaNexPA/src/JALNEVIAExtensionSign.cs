@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string stActiveControlTag = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.PA
             string strHlpFileName = "";
             // The help file comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name. Several file names may be joined with '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

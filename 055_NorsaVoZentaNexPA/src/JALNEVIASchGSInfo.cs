@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strToolTipVal = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

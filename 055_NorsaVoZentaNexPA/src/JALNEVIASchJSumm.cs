@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.PA
             string strControlTagName = "";
             // Help topics come from the focused control's tag, or its parent's when the control
             // has no name; several topics are joined with '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

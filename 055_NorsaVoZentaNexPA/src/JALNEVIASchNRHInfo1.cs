@@ -797,7 +797,7 @@ public class JALNEVIASchNRHInfo1 : System.Windows.Forms.UserControl
   {
     string strHelpFileName = "";
     //Case Insensitive
-    if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+    if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
     {
       //Get the Current Screen GroupBox (User Control name) TabInformation
       if (ActiveControl.Name != "")

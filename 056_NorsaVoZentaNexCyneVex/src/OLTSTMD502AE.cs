@@ -938,7 +938,7 @@ namespace NorsaVo.ZentaNex.MD
              */
 
             string strIndexNameForHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own Tag. An unnamed one, such as an editor's
                 // inner box, uses its parent's Tag.
@@ -962,7 +962,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             string strIndexNameForHelp = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexNameForHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             string strTagWithHelpFile = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //Taking the Tag from control level
                 if (ActiveControl.Name != "")
@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             string strTagWithHelpFile = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //Taking the Tag from control level
                 if (ActiveControl.Name != "")

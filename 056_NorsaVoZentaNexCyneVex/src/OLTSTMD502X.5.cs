@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.MD
 		private void showHelpOnIndex()
 		{
 		    string str = "";
-		    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+		    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 		    {
 		        // A control with an empty name is taken to be the inner part of a composite
 		        // editor, so the help key is read from its parent's Tag.
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.MD
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 		    string str = "";
-		    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+		    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 		    {
 		        if (this.ActiveControl.Name != "")
 		            str = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.MD
         private void showHelpOnIndex()
         {
             string strTags = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTags = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strTags = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTags = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -409,7 +409,7 @@ private void showHelpOnIndex()
     // Help text comes from the active control's Tag. The parent's Tag is used only when the active
     // control has an empty Name, which covers inner parts of composite editors. If the control has
     // a Name but a null Tag, no help is shown.
-    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
     {
         if (this.ActiveControl.Name != "")
             strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -430,7 +430,7 @@ private void showHelpOnIndex()
 private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 {
     string strHelp = "";
-    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
     {
         if (this.ActiveControl.Name != "")
             strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

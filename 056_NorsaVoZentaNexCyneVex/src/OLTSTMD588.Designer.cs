@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();

@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.MD
         private void showHelpOnIndex()
         {
             string strHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();

@@ -763,7 +763,7 @@ namespace NorsaVo.ZentaNex.AZ
             String _helpValue = "";
             // Uses the active control's own Tag when it has a name, otherwise its parent's Tag. A
             // Tag containing '#' lists several help files, one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     _helpValue = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             string strINDXPath = "";
             // An unnamed active control is taken to be an editor's inner child, so the parent's
             // Tag is used instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

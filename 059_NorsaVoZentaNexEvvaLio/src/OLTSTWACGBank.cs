@@ -686,7 +686,7 @@ namespace NorsaVo.ZentaNex.WA
             string strHelpIndex = "";
             // Uses the active control's Tag, or its parent's Tag when the active control has no
             // name, as the help key. Every Tag here is empty, so no help is requested.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.WA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

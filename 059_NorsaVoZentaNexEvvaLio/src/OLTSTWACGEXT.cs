@@ -756,7 +756,7 @@ namespace NorsaVo.ZentaNex.WA {
         /// </summary>
         private void showHelpOnIndex() {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 // A named active control uses its own tag. Its parent's tag is read only when the
                 // active control's name is empty.
                 if (this.ActiveControl.Name != "")
@@ -779,7 +779,7 @@ namespace NorsaVo.ZentaNex.WA {
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

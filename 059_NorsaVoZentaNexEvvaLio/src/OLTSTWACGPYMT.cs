@@ -632,7 +632,7 @@ namespace NorsaVo.ZentaNex.WA
             string tempString = "";
             // Help text comes from the active control's Tag. It falls back to the parent's Tag
             // only when the control has no Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tempString = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.WA
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string tempString = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tempString = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -844,7 +844,7 @@ namespace NorsaVo.ZentaNex.WA
             string strKeyName = "";
             // The help key comes from the focused control's Tag, or from its parent's Tag when the
             // control has no name, as with an editor's inner box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strKeyName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -865,7 +865,7 @@ namespace NorsaVo.ZentaNex.WA
         private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
         {
             string strKeyName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strKeyName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
         private void showHelpOnIndex()
         {
             string helpargs = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") helpargs = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") helpargs = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpargs = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") helpargs = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") helpargs = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
         {
             string strTag = "";
             // Getting TAG of the active control to cntriubute to active help
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
         {
             string strTag = "";
             // Getting TAG of the active control to cntriubute to active help
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

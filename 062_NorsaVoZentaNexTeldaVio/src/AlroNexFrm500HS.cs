@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strCtrltag = "";            
             // Help is looked up only when the active control or its parent has a tag. The fields'
             // tags are help keys such as "5002018001".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Get from Active control if the tag is blank then get from parent
                 if (this.ActiveControl.Name != "")
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             //Set HelpName from tag property of the active control            
             string strCtrltag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Get from Active control if the tag is blank then get from parent
                 if (this.ActiveControl.Name != "")

@@ -929,7 +929,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             String TagName = "";
             // The control's own tag is used when the control has a name. The parent's tag is used
             // only for unnamed inner controls such as an editor's text box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     TagName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1474,7 +1474,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String TagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     TagName = Convert.ToString(this.ActiveControl.Tag).Trim();

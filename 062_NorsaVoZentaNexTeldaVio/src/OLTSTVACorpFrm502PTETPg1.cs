@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strCtrlTagValue = "";
             // The help key comes from the active control's Tag when the control has a name, and
             // otherwise from its parent's Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strCtrlTagValue = ActiveControl.Tag.ToString().Trim();
@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         public void showHelpOnIndex()
         {
             string strCtrlTagValue = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strCtrlTagValue = ActiveControl.Tag.ToString().Trim();

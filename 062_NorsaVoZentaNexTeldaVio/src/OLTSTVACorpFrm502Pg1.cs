@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             string cmnuText = "";
             // Help is offered when either the active control or its parent carries a tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control always reads its own Tag, even when only its parent's Tag is
                 // set.
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         public void showHelpOnIndex()
         {
             string cmnuText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     cmnuText = this.ActiveControl.Tag.ToString().Trim();

@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string L_strKeyStroke = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. A Tag holding '#' is split into several help file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     L_strKeyStroke = this.ActiveControl.Tag.ToString().Trim();
@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         public void showHelpOnIndex()
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();

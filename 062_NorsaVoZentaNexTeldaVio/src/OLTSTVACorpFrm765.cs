@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strHelpId = "";
             // The check passes when only one of the two tags is set, but the branch below reads
             // ActiveControl.Tag whenever the control has a name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpId = this.ActiveControl.Tag.ToString().Trim();
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         public void showHelpOnIndex()
         {
             string strHelpId = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpId = this.ActiveControl.Tag.ToString().Trim();

@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             //Call help event and display text here
             string strHelpValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpValue = this.ActiveControl.Tag.ToString().Trim();

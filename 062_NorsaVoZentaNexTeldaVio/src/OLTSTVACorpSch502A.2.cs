@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             // If ActiveControl is null this throws, and if the control has no Tag but a named
             // control is active, Tag.ToString() throws; the Name check picks the control's own Tag
             // over the parent's.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             String strLinkMesg = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strLinkMesg = this.ActiveControl.Tag.ToString().Trim();

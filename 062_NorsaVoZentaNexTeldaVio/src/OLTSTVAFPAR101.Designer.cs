@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Tag != null)
                     strHelpFileName = ActiveControl.Tag.ToString().Trim();

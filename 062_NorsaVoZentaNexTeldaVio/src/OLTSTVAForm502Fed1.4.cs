@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.TeldaVio {
 
 			// The whole lookup is skipped when neither the focused control nor its parent carries
 			// a Tag.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 
 				// The Tag of the focused control is used whenever its Name is non-empty, even when
 				// that Tag is null, which gives an empty pointer. The parent's Tag is read only

@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             // Help is looked up only when the focused control or its parent carries a Tag. The
             // inner branch chooses which Tag to read, so a control with a name but no Tag gives an
             // empty string and no help window opens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //take the control tag if the control is named, else the parent control tag if it is not empty
                 if (this.ActiveControl.Name != "")

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             //Tag Property of the Form should be of the format "FolderName|KeywordTitle" only.
 
             //To Get Control's name/Form's name
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // When the active control has a name, its own Tag is used even if it is null.
                 // Convert.ToString(null) returns "", so in that case no help opens and the

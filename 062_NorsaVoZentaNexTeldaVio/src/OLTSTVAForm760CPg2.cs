@@ -149,7 +149,7 @@ dtHelpMapping.Rows.Add(new Object[] { "1501074" });
         private void showHelpOnIndex()
         {
             string strHelpKey = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
@@ -332,7 +332,7 @@ dtHelpMapping.Rows.Add(new Object[] { "1501074" });
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpKey = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpKey = Convert.ToString(ActiveControl.Tag).Trim();

@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         public void showHelpOnIndex()
         {
             string strPassThrough = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a Tag and a non-empty name supplies its own help key. Otherwise
                 // the parent's Tag is used.

@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             string strHelpFileName = "";
             //Set Help Filename as empty if no control focus found: use Help Index contents instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // When the focused control has a name, its own Tag is used even if it is null.
@@ -1152,7 +1152,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
 
             //Set Help Filename as empty if no control focus found: use Help Index contents instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

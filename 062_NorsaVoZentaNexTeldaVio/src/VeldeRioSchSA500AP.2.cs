@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             string strResearchIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name!= "")
                     strResearchIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

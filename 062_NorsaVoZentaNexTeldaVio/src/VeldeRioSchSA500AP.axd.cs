@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string vstrHelpString = "";
             // Help comes from the focused control's Tag, or from its parent's Tag when the
             // control's own Tag is not used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     vstrHelpString = Convert.ToString(this.ActiveControl.Tag).Trim();

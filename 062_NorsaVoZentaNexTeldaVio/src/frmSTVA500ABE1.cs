@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 		private void SolviVo_ContextMenu(object sender, EventArgs e)
 		{
 			string strHelpTag = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -584,7 +584,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
             // Help context comes from the control's Tag, or from its parent's Tag; a Tag
             // containing '#' lists several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCtx = Convert.ToString(this.ActiveControl.Tag).Trim();

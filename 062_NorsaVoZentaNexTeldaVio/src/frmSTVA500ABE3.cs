@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strHelpFilePath = "";
             // The help tag lists document names separated by '#'. Each name becomes one row of the
             // table passed to the help viewer. A tag without '#' becomes a single row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own tag. The parent's tag is used only when the
                 // active control has no name.

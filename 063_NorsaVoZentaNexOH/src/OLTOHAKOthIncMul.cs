@@ -204,7 +204,7 @@ namespace NorsaVo.ZentaNex.OH
             string tag = "";
             //The JALVOTIXFedTxtBox type of the controls have the tag. So getting the tag by checking its the ControlName 
             //if the ControlName is null then the control type might be other than JALVOTIXFedTxtBox. So checking its parent to get the tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // An empty control name or a null tag means the tag is read from the parent.
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

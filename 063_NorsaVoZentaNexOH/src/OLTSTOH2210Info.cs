@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.OH
             string HelpFile = "";
             // The help topic comes from the Tag of the active control, or from its parent's Tag
             // when the control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     HelpFile = Convert.ToString(ActiveControl.Tag).Trim();

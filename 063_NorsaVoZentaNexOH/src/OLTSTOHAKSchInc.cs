@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string strTagValue = "";
             //Validate if we have valid tag value available in the selected control
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.OH
 
             // ActiveControl must not be null here, and Parent is read when the control has no Tag,
             // so this is reached with focus inside the page.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Passing FAQ Tag based on the selected Control. 
                 if (this.ActiveControl.Name != "")

@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             String ActiveControlTag = "";
             //To Check What is the active control and assign Tag Value accordingly. 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     ActiveControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

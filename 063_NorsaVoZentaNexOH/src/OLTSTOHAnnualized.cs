@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.OH
             string strTags = "";
             // Help text is looked up from the Tag of the focused control, or from its parent's
             // Tag. A Tag can list several help files separated by '#', and each one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTags = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.OH
             // Either the active control or its parent must carry a Tag. If the active control has
             // a name, its own Tag is used even when that Tag is null, which gives an empty file
             // name and shows no help.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     fileName = Convert.ToString(ActiveControl.Tag).Trim();

@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string stHelpFiles = "";
             //select active control and parent tag to get help files
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //get control tag and parent tag
                 if (this.ActiveControl.Name != "")

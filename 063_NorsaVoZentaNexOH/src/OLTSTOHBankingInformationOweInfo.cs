@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.OH
             string strVal = "";
             // Help topic ids come from the active control's Tag, or its parent's Tag; several ids
             // in one tag are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string CtrlVal = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     CtrlVal = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

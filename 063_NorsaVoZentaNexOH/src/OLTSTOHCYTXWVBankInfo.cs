@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.OH
             string stag = "";
             // A named active control supplies its own Tag; otherwise the parent's Tag is used. A
             // '#' separates several help file names, so "a#b" produces two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     stag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.OH
             
             // Help files come from the Tag of the active control or of its parent. A Tag such as
             // "a#b" gives one row for each name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strVals = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

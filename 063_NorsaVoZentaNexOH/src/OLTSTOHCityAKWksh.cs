@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.OH {
 
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             String strhelpfile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "")
                     strhelpfile = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.OH
             string strFileToShow = "";
             // Help comes from the focused control's Tag or, failing that, its parent's Tag;
             // several files can be listed, separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // Any control with a non-empty name takes this branch and reads its own Tag.

@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpValue = "";
             // A control's Tag holds help file names, and several are separated by '#'. Each name
             // becomes a row of the FileName table passed to the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control with a Tag uses its own Tag; any other uses its parent's Tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.OH
             string strControl = "";
             // Help is taken from the focused control's Tag, or from its parent's Tag when the
             // focused control has none.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null))
             {
                 //Help button is clicked when the focus is on current form and tag value is not null
                 if (this.ActiveControl.Name != "")

@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string curControlTag = "";
            
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     curControlTag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

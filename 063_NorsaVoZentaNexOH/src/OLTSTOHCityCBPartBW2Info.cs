@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.OH
             string tagvalue = "";
             // Help files come from the Tag of the focused control. A Tag such as "a#b" yields two
             // rows, "a" and "b", each opened as a separate help file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagvalue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string tag = "";
             // The active control's own tag is used when it has a name, else its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tag = System.Convert.ToString(ActiveControl.Tag.ToString()).Trim();

@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.OH
         // Help comes from the Tag of the focused control, or from its parent's Tag when the
         // control has none. A Tag holding several help files separates them with '#', and each
         // file becomes one row.
-        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
         {
         if(this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
         controlTagValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();                

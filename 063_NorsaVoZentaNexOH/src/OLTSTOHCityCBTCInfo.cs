@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.OH
 
             // Help names come from the focused control's Tag, or else from its parent's Tag.
             // Several names can be joined with '#', and each one becomes a row for the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFN = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

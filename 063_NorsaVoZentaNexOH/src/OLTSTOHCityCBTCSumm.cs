@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.OH
             // Tag comes from the focused control, or from its parent when the control has no Tag or no
             // name, which is the case for inner parts of composite inputs. Several help file names can
             // be joined with '#', and each becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -768,7 +768,7 @@ namespace NorsaVo.ZentaNex.OH
 			string strHelpIDs = "";
 			// A help ID comes from the active control's Tag or, when the control has no name, from
 			// its parent's Tag. Several IDs are separated by '#'.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpIDs = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name or no Tag. A Tag with several topics separated by '#' becomes one
             // help file per part.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

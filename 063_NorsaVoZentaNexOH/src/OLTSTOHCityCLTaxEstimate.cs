@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.OH
             string s = "";
             // If ActiveControl is null, this throws. The first branch also dereferences
             // ActiveControl.Tag when only the parent's Tag was non-null.
-            if (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     s = Convert.ToString((ActiveControl.Tag.ToString()).Trim());

@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.OH //CZ-CityCaseLUp
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // When the active control has a name, its own Tag is used; otherwise the parent's
                 // Tag is used. A Tag may list several help files separated by '#', and each one

@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string tmpHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tmpHelpFile = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.OH
                     objFrmHelpShow = new frmHelpShow("OH", dtbTemp);
                     objFrmHelpShow.ShowDialog();
                 }//if (tmpHelpFile != "")
-            }//if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            }//if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
         }
         private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
         {

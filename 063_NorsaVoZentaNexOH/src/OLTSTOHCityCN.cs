@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.OH
             string strtag = "";
             // The Parent.Tag test guards the branch below, but it still reads Parent.Tag even when
             // ActiveControl.Tag is set.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                     strtag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.OH
 			string strHelpFileName= "";
 			// The help file name comes from the active control's Tag or from its parent's Tag.
 			// Names separated by '#' open several help files.
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help file list comes from the active control's Tag, or from its parent's Tag
             // when the control has no name. A '#' separates several file names, and each becomes
             // one row in the table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                    sFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

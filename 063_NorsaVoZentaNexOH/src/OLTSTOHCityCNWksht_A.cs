@@ -887,7 +887,7 @@ namespace NorsaVo.ZentaNex.OH
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             String HelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     HelpTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.OH
             // The active control's Tag is used whenever its Name is non-empty; otherwise the
             // parent's Tag is used. A Tag holding several help files separated by '#' yields one
             // row per file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

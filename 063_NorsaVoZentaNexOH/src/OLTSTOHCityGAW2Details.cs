@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string[] gstrHelp = null;
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") { strTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim(); }

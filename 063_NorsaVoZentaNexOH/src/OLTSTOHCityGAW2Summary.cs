@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.OH
             string strCurrentActiveControlTag = "";
             // Help is looked up from the focused control's Tag, or from its parent's Tag when the
             // control has no Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCurrentActiveControlTag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.OH
             String controlName = "";
             // Help topics come from the active control's Tag, or from its parent's Tag. Several
             // topics are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     controlName = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

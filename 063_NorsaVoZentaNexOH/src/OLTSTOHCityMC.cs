@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.OH
             String helpPath = "";
             // Only the active control's Tag is read when that control has a name and a Tag. The parent's
             // Tag is used for other controls. A '#' in the Tag splits it into several help file rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -509,7 +509,7 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpFileName = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has none.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             //L2P Help Screen
             string strC1Tag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strC1Tag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpFile = "";
             // Help text comes from the Tag of the focused control or its parent; a Tag may list
             // several help files joined by '#', and each becomes one row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strHelpFile = System.Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFile = System.Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();

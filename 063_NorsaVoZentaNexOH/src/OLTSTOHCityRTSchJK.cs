@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string hf = "";
             //If the Focus is on the Controls
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     hf = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

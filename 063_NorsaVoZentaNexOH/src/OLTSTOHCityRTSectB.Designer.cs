@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.OH
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string ctrltag="";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					ctrltag =System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.OH
 
             // The help file comes from the Tag of the active control or of its parent. The Tag may
             // hold several names separated by '#', for example "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

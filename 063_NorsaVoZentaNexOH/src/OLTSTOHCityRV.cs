@@ -295,7 +295,7 @@ private void ResetAllErrProMsgs()
 private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
 {
 	string controlTag = "";
-	if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+	if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 	{
 		if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 		{

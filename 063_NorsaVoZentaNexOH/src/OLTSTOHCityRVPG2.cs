@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.OH
             string _helpTxt = "";
             // Help text comes from the active control's Tag, or else its parent's Tag. A '#'
             // separates several help file names, and each becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                     _helpTxt = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             //if the controltag is not null
             String gstrControlHelpText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //get the tag text
 

@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.OH
             string strCtrlTag = "";
             // This passes if either the control or its parent has a Tag. The branch below reads
             // ActiveControl.Tag when the control has a name and a Tag, and the parent's Tag otherwise.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

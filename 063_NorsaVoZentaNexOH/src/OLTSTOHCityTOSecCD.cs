@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.OH
             string helpFileName = "";
             // Help is looked up from the active control's Tag, or from its parent's Tag when the
             // control has no name. A Tag holding "#" lists several help files, one per table row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     helpFileName = Convert.ToString(ActiveControl.Tag.ToString()).Trim();

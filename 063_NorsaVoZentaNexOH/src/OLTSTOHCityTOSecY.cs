@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.OH
             string strControlHelpID = "";
             // The help ID comes from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlHelpID = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

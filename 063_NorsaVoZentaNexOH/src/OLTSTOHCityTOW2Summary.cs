@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.OH
             string strFAQNames = "";
             // A control's Tag may hold several help names separated by '#'. Each name becomes one
             // row in the help table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strFAQNames = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQNames = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             String strFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.OH
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFileName="";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
 			{
 				if(this.ActiveControl.Tag != null)
 					strFileName=System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

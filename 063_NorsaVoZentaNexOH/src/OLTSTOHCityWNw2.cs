@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpDefn = "";
 
             // ActiveControl can be null when nothing has focus, which would throw here.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag even when that Tag is null; the parent's Tag is
                 // used only for an unnamed inner control.

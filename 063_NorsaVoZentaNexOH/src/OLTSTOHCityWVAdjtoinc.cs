@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.OH
             String strTag = "";//Control can only show one help for each control
             // Help is shown only when the active control or its parent carries a Tag. An unnamed
             // active control falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

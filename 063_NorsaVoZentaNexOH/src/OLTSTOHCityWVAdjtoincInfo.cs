@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.OH
             String strTopic = "";
             // Reads ActiveControl and its Parent without a null check, so a control must have
             // focus for this menu to work.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag; an unnamed one, such as the inner box
                 // of a custom text control, falls back to its parent's Tag.

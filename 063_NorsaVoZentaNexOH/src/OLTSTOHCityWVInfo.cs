@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.OH
             string helpCnt = "";
             // Help uses the active control's Tag, or its parent's Tag when the control has no
             // name. A Tag such as "a#b" gives two help file rows.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     helpCnt = Convert.ToString(ActiveControl.Tag.ToString()).Trim();

@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help topics come from the focused control's Tag, or from its parent's Tag when
             // the control has no name. A Tag holding several topic IDs separated by '#' becomes
             // one row per ID.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

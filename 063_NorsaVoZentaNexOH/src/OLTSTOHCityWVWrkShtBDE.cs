@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.OH
             string helpFileNames = "";
             // Help is shown only when the focused control or its parent has a Tag. When the
             // control has a non-empty Name, its own Tag is used even if that Tag is null.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpFileNames = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.OH
             string strCurCntrlTag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name. A tag separated by '#' opens several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCurCntrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

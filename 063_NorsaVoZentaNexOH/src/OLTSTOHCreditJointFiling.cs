@@ -540,7 +540,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name. Several topics can be listed in one Tag, separated by '#',
             // and each one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

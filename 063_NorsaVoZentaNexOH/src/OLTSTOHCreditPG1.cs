@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.OH
 			string strTag = "";
 			// A help tag may list several help files separated by '#'. Each piece becomes one
 			// FileName row for frmHelpShow.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				// An empty control Name falls back to the parent's tag.
 				if(this.ActiveControl.Name!="")

@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.OH
             // The focused control's Tag names help files; several names are joined with '#' and
             // each becomes one row. When the control has a name its own Tag is used, otherwise the
             // parent's.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

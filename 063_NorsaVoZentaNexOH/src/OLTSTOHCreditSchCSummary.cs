@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.OH
             string strFNameShortCut = "";
             // The help file list comes from the Tag of the active control, or of its parent.
             // Several names are separated by '#', so a Tag of "a#b" gives two rows, "a" and "b".
-            if (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (ActiveControl != null && (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (ActiveControl.Name != "") strFNameShortCut = System.Convert.ToString(ActiveControl.Tag).Trim(); else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strFNameShortCut = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strFNameShortCut != "") {
                     DataTable dt = new DataTable();

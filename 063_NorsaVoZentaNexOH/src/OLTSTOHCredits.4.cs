@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             String strTagValue = "";
             // Help comes from the active control's Tag, or else from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty Name always uses its own Tag, even when that Tag is
                 // empty. The parent Tag is used only for controls that have no name.

@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.OH
             string strActId = "";
             // A help tag may list several file names separated by '#'. For example, "a#b" gives
             // two rows, "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strActId = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.OH
             // Help file names come from the focused control's Tag, or from its parent's Tag when
             // the control has no name. A '#' separates several names; for example, "a#b" gives two
             // rows, "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();

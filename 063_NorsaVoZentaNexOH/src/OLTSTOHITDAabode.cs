@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string strHelpFiles = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpFiles = Convert.ToString(ActiveControl.Tag).Trim();

@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tag_value = "";
-            if (this.ActiveControl.Tag != null|| this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null|| this.ActiveControl.Parent.Tag != null))
             {
                 if(this.ActiveControl.Name != "")
                     tag_value = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.OH
             string fileName = "";
             // The help file comes from the active control's Tag, or from its parent's Tag when the
             // active control has an empty Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     fileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help key comes from the focused control's Tag, or from its parent's Tag if the
             // control has no name. Several keys in one Tag are separated by '#'. For example,
             // "A#B" gives two help rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strToolTip = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.OH
             string sHelpValue = "";
             // The help tag comes from the focused control, or else from its parent. A Tag holding
             // several help files separated by '#' becomes one row per file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // If the control has a Tag but an empty Name, the parent's Tag is read instead,
                 // and that throws when the parent has no Tag.

@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.OH
             string G_HelpFileKey = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     G_HelpFileKey = Convert.ToString(ActiveControl.Tag).Trim();

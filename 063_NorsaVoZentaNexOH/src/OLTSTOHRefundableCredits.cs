@@ -745,7 +745,7 @@ namespace NorsaVo.ZentaNex.OH
 
             // Help is shown only if the control or its parent has a Tag. If neither does, nothing
             // is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -800,7 +800,7 @@ namespace NorsaVo.ZentaNex.OH
             String sflname = "";
             // Help topics come from the Tag of the focused control, or of its parent; several
             // topics are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sflname = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.OH
             string strTag = "";
             // ActiveControl is assumed non-null here, and its Parent is read whenever the control
             // has no Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty Name uses its own Tag even when that Tag is null,
                 // which gives an empty string and shows no help; the parent's Tag is tried only

@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.OH
             // If the active control has a non-empty Name, the control's own Tag is used even when
             // only the parent's Tag is set. In that case strHelpFile stays empty and no help is
             // shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.OH
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string fileId = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     fileId = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help file list comes from the active control's Tag, or from its parent's Tag
             // when the control has no name. Several files are separated by '#', and each piece
             // becomes one row. For example, "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     filePath = System.Convert.ToString(this.ActiveControl.Tag).Trim();

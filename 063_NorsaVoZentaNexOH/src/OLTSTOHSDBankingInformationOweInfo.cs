@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name. Several topics can be packed into one Tag separated by '#',
             // and each becomes its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpLink = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.OH
 				// The active control's tag is used first. If that is empty, the help falls back to
 				// its parent's tag. Several help files can be named in one tag by separating them
 				// with '#'.
-				if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+				if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 				{
 					if (this.ActiveControl.Name != "")
 						strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpFile = "";
             // A control with an empty Name uses its parent's Tag. A '#' in the Tag lists several
             // help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

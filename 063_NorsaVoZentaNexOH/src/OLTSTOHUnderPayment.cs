@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.OH
             string strControlHelpText = "";
             // Help text comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. Several help files may be listed, separated by '#'.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strControlHelpText = Convert.ToString(ActiveControl.Tag).Trim();

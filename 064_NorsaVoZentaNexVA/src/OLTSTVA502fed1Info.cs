@@ -1127,7 +1127,7 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
     private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
     {
         string strHelp = "";
-        if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+        if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
         {
             if (ActiveControl.Name != "")
                 strHelp = Convert.ToString(ActiveControl.Tag).Trim();

@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.VA{
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string helpString="";
-			if(ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if(ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if(ActiveControl.Name != "")
 					helpString = Convert.ToString(ActiveControl.Tag).Trim();

@@ -811,7 +811,7 @@ namespace NorsaVo.ZentaNex.VA
 
             // Either tag may be null, and the parent check runs only when ActiveControl has an
             // empty Name. Help opens only when an id remains after trimming.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) //show help only for controls that have some help file
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) //show help only for controls that have some help file
             {
                 if (this.ActiveControl.Name != "") // to take ActiveControl.tag
                     helpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

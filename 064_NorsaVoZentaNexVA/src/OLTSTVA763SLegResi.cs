@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.VA
             string strHelpInfo = "";
             // Help uses the active control's Tag. If the control has no name, the parent's Tag is
             // used. A Tag holding '#' gives one help file per part, so "A#B" shows two entries.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpInfo = Convert.ToString(this.ActiveControl.Tag).Trim();

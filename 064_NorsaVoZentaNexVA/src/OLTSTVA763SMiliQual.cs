@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.VA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string fileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     fileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

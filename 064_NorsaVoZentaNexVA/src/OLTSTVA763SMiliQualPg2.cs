@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.VA
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strActiveControl = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strActiveControl = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.VA
         {
             String strTag = "";
             //get active control(title)
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //get active control(title)
                 if (this.ActiveControl.Name != "")

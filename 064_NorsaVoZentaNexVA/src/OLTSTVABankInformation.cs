@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.VA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.VA
         {
             string strFileName = "";
             // Find the file name of the Selected Control
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -831,7 +831,7 @@ namespace NorsaVo.ZentaNex.VA
 			String strFileName = "";
 			// Help file names come from the Tag of the active control or its parent. Several names
 			// in one Tag are separated by '#'.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.VA
             // The control's own tag is used when it has a name; otherwise the parent's tag is
             // used. A tag such as "a#b" becomes one help row per part, and an empty result shows
             // nothing.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strhelptag = Convert.ToString(ActiveControl.Tag).Trim();

@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.VA
             gObjHelpTable.Columns.Add("FileName");
             // Help files come from the focused control's Tag, or its parent's Tag. A Tag holding
             // several names separated by '#' opens all of them.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag, even if that Tag is empty, in which case no
                 // help opens.

@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.VA
             string strHelpFile = "";
             // The help tag is taken from the focused control. If that control has no Name, the tag
             // comes from its parent instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

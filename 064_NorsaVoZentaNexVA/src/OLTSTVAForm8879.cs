@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.VA
             string strHDescp = "";
             // Help text comes from the Tag of the active control, or from its parent's Tag when
             // the control has no name. Several help ids in a Tag are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHDescp = System.Convert.ToString(this.ActiveControl.Tag).Trim();

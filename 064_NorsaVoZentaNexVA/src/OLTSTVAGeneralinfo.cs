@@ -1035,7 +1035,7 @@ namespace NorsaVo.ZentaNex.VA
         {
 
             string sHelpDtl = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sHelpDtl = Convert.ToString(this.ActiveControl.Tag).Trim();

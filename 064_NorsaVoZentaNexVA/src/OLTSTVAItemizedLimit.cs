@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.VA
 
             // The active control's Tag is used when it has a name; otherwise the parent's Tag is
             // used. A value with '#' in it lists several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

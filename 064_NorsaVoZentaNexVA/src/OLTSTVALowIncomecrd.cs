@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.VA
             string helpId = "";
             // The help id comes from the focused control's Tag, or its parent's Tag when the
             // control has no name. Ids joined by '#' become one FAQ row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpId = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.VA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string HelpLink = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     HelpLink = Convert.ToString(this.ActiveControl.Tag).Trim();

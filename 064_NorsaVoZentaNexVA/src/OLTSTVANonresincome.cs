@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.VA
             string strErrMsg = "";
             // Help topics come from the Tag of the focused control or of its parent. A Tag of
             // "a#b" becomes two rows, one per topic id.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strErrMsg = Convert.ToString(this.ActiveControl.Tag).Trim();

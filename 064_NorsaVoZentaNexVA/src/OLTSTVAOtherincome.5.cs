@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.VA
             string pstrFileName = "";
             // Help topics come from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     pstrFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

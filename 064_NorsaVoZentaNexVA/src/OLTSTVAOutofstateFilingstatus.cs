@@ -529,7 +529,7 @@ namespace NorsaVo.ZentaNex.VA
             string activeScreenName = "";
             // The help topic comes from the focused control's Tag, or else its parent's Tag. A '#'
             // separates several topic IDs, and each becomes one row for the help list.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     activeScreenName = Convert.ToString(this.ActiveControl.Tag).Trim();

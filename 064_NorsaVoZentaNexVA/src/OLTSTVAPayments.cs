@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.VA
             string strTag = "";
             // Tag values may hold several help file names separated by '#'; each one becomes a row
             // for the help viewer.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The control's own Tag is used whenever it has a name, even when that Tag is null
                 // and the parent's is set; the result is then empty and no help opens.

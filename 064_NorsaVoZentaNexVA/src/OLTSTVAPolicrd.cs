@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.VA
 			string strTag = "";
 			// Help uses the focused control's Tag, or its parent's Tag when the focused control
 			// has no name. A Tag holding '#' lists several help topics, one row per part.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 				{
 				if (this.ActiveControl.Name != "")
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.VA
             // Help topic ids come from the Tag of the focused control, or its parent's Tag.
             // Several ids may be joined with '#', and each one becomes a row of the table passed
             // to the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A focused control with a non-empty Name always uses its own Tag, even when that
                 // Tag is null and only the parent has one; the result is then an empty string and

@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.VA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string ID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     ID = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.VA
             string strHelpControl = "";
             // The help topic comes from the active control's Tag, or its parent's; a Tag holding
             // several names separated by '#' opens each as its own help file row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpControl = System.Convert.ToString(this.ActiveControl.Tag).Trim();

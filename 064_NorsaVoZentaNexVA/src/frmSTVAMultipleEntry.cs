@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.VA
             //If the control has a tag and doesnot have parent, then use the tag
             //If the control has a tag and also has parent, then use the parent tag
             //Other than the above conditions dont attempt to open a help
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpLine = Convert.ToString(ActiveControl.Tag).Trim();

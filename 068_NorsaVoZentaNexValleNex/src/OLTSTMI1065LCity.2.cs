@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string tag = "";
             // Help needs a Tag on the focused control or on its parent. A Tag of several help
             // files is '#'-separated, giving one row per file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag, even if that Tag is empty. The parent's Tag is
                 // used only when the control has no name.

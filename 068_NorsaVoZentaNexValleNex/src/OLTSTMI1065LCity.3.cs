@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         public void showHelpOnIndex()
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

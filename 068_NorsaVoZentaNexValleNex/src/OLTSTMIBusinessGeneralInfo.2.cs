@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void showHelpOnIndex()
         {
             string strControlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();

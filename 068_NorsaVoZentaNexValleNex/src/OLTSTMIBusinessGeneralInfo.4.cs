@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strPdf = "";
             // A help tag on either the focused control or its parent is enough to show help, which
             // covers inner edit controls that have no tag of their own.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own tag. A control with no name, such as an
                 // editor's inner box, falls back to the parent's tag.

@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void showHelpOnIndex()
         {
             string strHelpTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(ActiveControl.Tag).Trim();

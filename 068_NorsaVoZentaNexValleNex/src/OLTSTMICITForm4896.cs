@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if ((this.ActiveControl.Name != ""))
                 {

@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Either tag being present is enough to enter. A named active control uses its own
             // tag, even when empty, so the parent's tag is consulted only for an unnamed active
             // control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     CtrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         public void showHelpOnIndex()
         {
             string CtrlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     CtrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

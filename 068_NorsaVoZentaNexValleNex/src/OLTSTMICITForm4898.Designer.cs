@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
         {
             string TheTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     TheTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -675,7 +675,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strHelpInput = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag as the help key. Only an unnamed inner
                 // control falls back to its parent's Tag, as with the editor part of an
@@ -819,7 +819,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         void showHelpOnIndex()
         {
             string strHelpInput = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpInput = Convert.ToString(this.ActiveControl.Tag).Trim();

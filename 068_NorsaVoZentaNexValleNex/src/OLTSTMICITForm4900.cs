@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string sMsg = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag. An unnamed one falls back to its
                 // parent's Tag.

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strOHelp = "";
             string strPHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strOHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             String strTAbName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTAbName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strHelpFileNo = "";
             // Help comes from the active control's Tag or, failing that, from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileNo = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
 			// The Tag values of a control or its parent are used as help file keys. Keys joined
 			// with '#' are split into several help entries.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -667,7 +667,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void showHelpOnIndex()
 		{
 			string strHelpFileName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strHelpTag = "";   
             // The inner branches dereference ActiveControl and its Parent. A focused control with
             // no parent would throw here.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strHelpTag = "";
             DataTable RecHelpFile;
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

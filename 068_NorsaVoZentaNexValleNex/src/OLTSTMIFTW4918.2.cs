@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strHelpIndex;
             strHelpIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -159,7 +159,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strHelpFileName = "";
             // Help is shown only when the focused control or its parent carries a tag naming the
             // help file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // The parent's tag is used only when the active control has an empty name;
                 // otherwise the control's own tag is used even if it is null, which yields an

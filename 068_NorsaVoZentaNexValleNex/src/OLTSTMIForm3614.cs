@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			string strControlName="";
 			// Reads the Tag of the active control, or of its parent when the active control has no
 			// name. A '#'-separated Tag lists several help files, one row each.
-			if (this.ActiveControl.Tag!=null ||this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null ||this.ActiveControl.Parent.Tag!=null))
 			{
 				// An unnamed control whose own Tag is set but whose parent Tag is null throws here
 				// when the parent Tag is read.
@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void showHelpOnIndex()
 		{
 			String strControlName="";
-			if (this.ActiveControl.Tag!=null ||this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null ||this.ActiveControl.Parent.Tag!=null))
 			{
 				if (this.ActiveControl.Name !="")
 					strControlName=Convert.ToString(this.ActiveControl.Tag).Trim();

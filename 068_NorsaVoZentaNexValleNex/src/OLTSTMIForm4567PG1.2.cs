@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string HelpStrign = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strFileName = "";
             // Runs only when at least one of the two Tags is set; otherwise the menu item does
             // nothing.
-            if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null){
+            if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)){
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

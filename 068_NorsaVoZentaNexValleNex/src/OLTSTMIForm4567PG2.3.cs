@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // The help file names come from the focused control's Tag. If that control has no
             // name, they come from its parent's Tag instead. Several file names may be joined with
             // '#', and each one becomes a row in the help list.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // This test checks the control's Name, not its Tag. A named control with a null
                 // Tag gives an empty string, so no help is shown.

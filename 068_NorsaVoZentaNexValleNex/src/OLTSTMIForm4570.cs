@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
             // The else branch reads the parent tag with ToString, so it throws if a nameless
             // control's parent has no tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strTagval = Convert.ToString(ActiveControl.Tag).Trim();
@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strTagval = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strTagval = Convert.ToString(ActiveControl.Tag).Trim();

@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			string fldtag = ""; 
 			// When the focused control has a non-empty Name, its own Tag is used even if null.
 			// Convert.ToString then yields an empty string, and no help opens.
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 					fldtag = Convert.ToString(ActiveControl.Tag).Trim();

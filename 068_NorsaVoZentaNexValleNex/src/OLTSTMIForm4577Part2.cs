@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(ActiveControl.Tag).Trim();
@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strHelpIndex = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(ActiveControl.Tag).Trim();

@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // A control with a non-empty Name uses only its own Tag. A null Tag becomes "" through
             // Convert.ToString, so no help is shown. The parent's Tag is used only for an unnamed
             // control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         public void showHelpOnIndex()
         {
             string strHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();

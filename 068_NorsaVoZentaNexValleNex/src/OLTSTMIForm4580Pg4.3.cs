@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string span = "";
             // Either the active control or its parent must carry a tag; a named control uses its
             // own tag, an unnamed inner control falls back to its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string span = "";
             // Same tag lookup as the help-on-index path, but here the help window is opened
             // directly.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

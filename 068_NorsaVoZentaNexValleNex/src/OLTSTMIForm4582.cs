@@ -836,7 +836,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             String strHelpIndex = "";
             // The first branch is taken whenever the active control has a name, even if its Tag is
             // null. That yields an empty index and shows no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -987,7 +987,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             String strHelpIndex = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

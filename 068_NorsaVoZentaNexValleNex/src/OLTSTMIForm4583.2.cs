@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void showHelpOnIndex()
         {
             string tagVal = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     tagVal = Convert.ToString(ActiveControl.Tag).Trim();
@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagVal = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     tagVal = Convert.ToString(ActiveControl.Tag).Trim();

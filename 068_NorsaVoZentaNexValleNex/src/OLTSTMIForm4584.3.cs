@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void showHelpOnIndex()
         {
             string tagvalue = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                     tagvalue = Convert.ToString(ActiveControl.Tag).Trim();

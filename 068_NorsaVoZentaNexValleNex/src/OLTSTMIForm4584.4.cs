@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strFileName = "";
             // Nothing is shown when neither the control nor its parent has a Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();

@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
             // Each editor's Tag is its help key. An inner element with no name falls back to the
             // Tag of its parent editor. Empty keys show no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -834,7 +834,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strControlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

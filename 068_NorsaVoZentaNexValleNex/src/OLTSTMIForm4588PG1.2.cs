@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string fileNameString = string.Empty;
             // Either Tag being non-null lets the block run, so an unnamed control whose parent has
             // a null Tag would fail on the ToString call below.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != string.Empty)
                 {
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string fileNameString = string.Empty;
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != string.Empty)
                 {

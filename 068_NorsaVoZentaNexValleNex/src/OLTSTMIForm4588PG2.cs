@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             // To Show help content on focus
             string strControlNameForHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlNameForHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

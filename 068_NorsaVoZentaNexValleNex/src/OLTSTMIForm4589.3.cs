@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strFileNames = "";
             // Help file names come from the Tag of the active control or of its parent. Several
             // names are separated by '#', so "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag, even when that Tag is empty.
                 if (this.ActiveControl.Name != "")

@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
             // Proceeds when either the active control or its parent carries a Tag. The branch
             // below then picks which Tag to use.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
 

@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             // Show a certain tab of the JALVOTIX Help
             string tabName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tabName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strTagName = "";
             //Select Single Tag control name if its a standlone control or nested control name 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();

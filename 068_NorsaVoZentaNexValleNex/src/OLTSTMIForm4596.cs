@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strTag = "";
             // The Tag is checked on the control and on its parent, because focus can sit on an
             // inner element of the editor.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name is treated as the field itself. An unnamed control is
                 // taken as the editor's inner element, and the parent's Tag is used.
@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

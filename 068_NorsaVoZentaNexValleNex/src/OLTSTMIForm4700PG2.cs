@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void showHelpOnIndex()
         {
             string strFlag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // An unnamed ActiveControl, such as an editor's inner box, falls back to its
                 // parent's Tag. All editors here have Tag "", so no help is requested from them.
@@ -607,7 +607,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFlag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFlag = Convert.ToString(this.ActiveControl.Tag).Trim();

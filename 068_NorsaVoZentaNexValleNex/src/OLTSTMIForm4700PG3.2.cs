@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // The control's own tag is used when it has a name. Its parent's tag is used only when
             // the control's name is empty. If that parent tag is null while the control's tag is
             // set, ToString throws NullReferenceException.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strTagValue = "";
             // Tag selection follows the same rules as showHelpOnIndex.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

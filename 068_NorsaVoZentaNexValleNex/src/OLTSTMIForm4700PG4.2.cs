@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void showHelpOnIndex()
 		{
 			string strToolTipInfo="";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strToolTipInfo=Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strToolTipInfo="";
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strToolTipInfo=Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
       string str1 = "";
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
         if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
           str1 = Convert.ToString(this.ActiveControl.Tag).Trim();
         else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void  JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFileName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		public  void  showHelpOnIndex()
 		{
 			string strFileName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             //---Function to show help based on Index of Controls---
             string strHelpTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // An empty Name marks the inner part of a composite editor, so the parent's Tag
                 // supplies the help key instead.
@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             //--Show Help Window from Right Click--
             string strHelpTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(ActiveControl.Tag).Trim();

@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strContent = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strContent = (Convert.ToString(this.ActiveControl.Tag)).Trim();

@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // ActiveControl.Parent.Tag is null while the control has a non-empty Name, the Tag
             // converts to "" and no help is shown. The else branch dereferences Parent.Tag, so it
             // would throw if that tag were null.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // Any named control uses its own Tag, even when that Tag is empty. The parent's
                 // Tag is only reached for controls with an empty Name.
@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strIndexText = "";
             // Editors keep their help key in Tag ("208251397" here). A named control uses its own
             // Tag; an unnamed inner edit box falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexText = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strIndexText = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexText = Convert.ToString(this.ActiveControl.Tag).Trim();

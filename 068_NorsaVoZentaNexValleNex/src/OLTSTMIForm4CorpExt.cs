@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string currHelpTextName1 = "";
             // Help comes from the active control's Tag, or from its parent's Tag when the control
             // has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     currHelpTextName1 = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         public void showHelpOnIndex()
         {
             string currHelpTextName1 = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     currHelpTextName1 = System.Convert.ToString(this.ActiveControl.Tag).Trim();

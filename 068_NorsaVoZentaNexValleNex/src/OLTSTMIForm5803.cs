@@ -634,7 +634,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             #region Query on the variable control
 
             string strHelpData = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpData = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         public void showHelpOnIndex()
         {
             string strHelpData = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpData = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Help opens from either the active control's tag or its parent's tag. A named control
             // always uses its own tag, even when that tag is null; Convert then yields empty text
             // and no help is shown.
-            if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if(this.ActiveControl.Name != "")
                     strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();

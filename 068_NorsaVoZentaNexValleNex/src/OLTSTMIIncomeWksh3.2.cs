@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.ValleNex
     		string tagValue = "";
     		// The control's own Tag is used whenever the control has a name, even if only its
     		// parent carries a Tag; the parent's Tag is used only for an unnamed control.
-    		if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+    		if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
     		{
     			if (this.ActiveControl.Name != "")
     				tagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.ValleNex
     	private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
     	{
     		string tagValue = "";
-    		if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+    		if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
     		{
     			if (this.ActiveControl.Name != "")
     				tagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			#region Code for Show Help
 			string sControlTag = "";
 			// When the active control has no name, the help tag is taken from its parent.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					sControlTag = this.ActiveControl.Tag.ToString().Trim();
@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void showHelpOnIndex()
 		{
 			string sControlTag = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					sControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

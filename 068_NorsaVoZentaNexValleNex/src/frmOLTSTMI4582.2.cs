@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
             String strTag = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 					strTag = Convert.ToString(ActiveControl.Tag).Trim();

@@ -807,7 +807,7 @@ public class frmOLTSTMICITF4895LossInfo : Form
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strName = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				// Help names come from the active control's Tag, or from its parent's Tag when the
 				// control has no name. A '#' in the tag lists several help files, and each one

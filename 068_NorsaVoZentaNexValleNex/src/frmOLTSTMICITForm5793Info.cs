@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.ValleNex {
 
       // Help text is taken from the active control's Tag, or from its parent's Tag when the
       // control has an empty name.
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
         if (this.ActiveControl.Name != "")
           strHelpDisplayName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
         else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string stringValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     stringValue = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -670,7 +670,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strContext = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
 

@@ -857,7 +857,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             HelpTag = "";
             // When the active control has no name, its parent's Tag is used. Every input here
             // carries a Tag in the designer.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Check active Control Tag  for Help File Name
                 if (this.ActiveControl.Name != "")

@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
 			// Tags hold help IDs; a tag with '#' lists several, and each becomes one row in the
 			// table handed to the help window.
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				// A named active control uses its own tag, which may be empty even when the
 				// parent's tag is set; the parent's tag is used only for an unnamed control.

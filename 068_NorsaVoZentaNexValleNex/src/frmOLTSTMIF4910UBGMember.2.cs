@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			string strTagValue = "";
 			// Help is looked up from the focused control's Tag, or from its parent's Tag. Nothing
 			// happens if both are null.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				// A control with a name always supplies its own Tag, even when that Tag is null.
 				// Convert.ToString turns a null Tag into an empty string, so no help opens in that

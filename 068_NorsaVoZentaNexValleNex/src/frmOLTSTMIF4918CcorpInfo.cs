@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strHelpList = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpList = Convert.ToString(this.ActiveControl.Tag).Trim();

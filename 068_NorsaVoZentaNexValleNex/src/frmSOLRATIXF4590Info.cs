@@ -628,7 +628,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			// The help path is read from the active control's Tag. If the control has no name, the
 			// parent's Tag is used instead. Several help files may be listed, separated by '#',
 			// and each one becomes a row.
-			if(ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if(ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if(ActiveControl.Name != "")
 					strPath=Convert.ToString(ActiveControl.Tag).Trim();

@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     string strTag;
                     strTag = "";
                     DataTable dtHelpLINK = new DataTable();
-                    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                     {
                         if (this.ActiveControl.Name != "")
                             strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             String strHelpFileName = "";
             // The control's own Tag is used when the control has a name, otherwise the parent's
             // Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

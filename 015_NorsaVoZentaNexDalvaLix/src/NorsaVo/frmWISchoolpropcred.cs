@@ -242,7 +242,7 @@ namespace NorsaVo
                 {
                     string strHelpCaption = "";
                     
-		            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+		            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                     {
                         if (this.ActiveControl.Name != "")
                             strHelpCaption = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -264,7 +264,7 @@ namespace NorsaVo
                 {
                     string strHelpCaption = "";
                     
-					if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+					if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                     {
                         if (this.ActiveControl.Name != "")
                             strHelpCaption = Convert.ToString(this.ActiveControl.Tag).Trim();

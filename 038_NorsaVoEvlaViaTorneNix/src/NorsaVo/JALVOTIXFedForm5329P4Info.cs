@@ -141,7 +141,7 @@ namespace NorsaVo
                     string strFaqFileName = "";
 
                     // Acquiring FAQs from the controls
-                    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                     {
                         if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         {

@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.RendaNia
         private void showHelpOnIndex()
         {
             string strFindInHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFindInHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -991,7 +991,7 @@ namespace NorsaVo.ZentaNex.RendaNia
         {
 
             string strFindInHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFindInHelp = this.ActiveControl.Tag.ToString().Trim();
