@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.MN
         private void OLTHelp_ContextMenu(Object sender, EventArgs e)
         {
             String strFilename = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

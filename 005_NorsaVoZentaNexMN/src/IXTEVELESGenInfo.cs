@@ -1046,7 +1046,7 @@ namespace NorsaVo.ZentaNex.MN
             string strTagValue = string.Empty;
             // The help topics come from the active control's Tag, or from its parent's Tag when
             // the control has no name. Several topics are separated by "#".
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != string.Empty)
                 {

@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.MN
             string strCtrlTag = "";
             // If the active control has a name, its own Tag is used. Otherwise the parent's Tag is
             // used.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

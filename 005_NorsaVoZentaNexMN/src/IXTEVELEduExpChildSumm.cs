@@ -430,7 +430,7 @@ private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String strHelpFileName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
 

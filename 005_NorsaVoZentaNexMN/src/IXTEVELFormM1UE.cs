@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.MN
             String strInput = "";
             // Help file names come from the Tag of the focused control or, failing that, of its
             // parent. With neither Tag set, no help is shown.
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 return;
             }

@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             string strHelpText = "";
             // No help is shown when neither the focused control nor its parent has a Tag.
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 return;
             }

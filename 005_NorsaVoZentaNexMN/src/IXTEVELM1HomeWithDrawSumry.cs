@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.MN
             string strFAQFilName = "";
             // Either the active control or its parent must carry a Tag; a named active control
             // uses its own Tag even when that Tag is null, which yields an empty name and no help.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

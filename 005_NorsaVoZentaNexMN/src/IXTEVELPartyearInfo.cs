@@ -1043,7 +1043,7 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpID = "";
-            if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {

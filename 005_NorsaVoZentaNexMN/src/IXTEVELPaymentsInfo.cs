@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.MN
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagname = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     tagname = Convert.ToString(this.ActiveControl.Tag).Trim();

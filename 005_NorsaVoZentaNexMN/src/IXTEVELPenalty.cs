@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.MN
             string hlpFileName = "";
             // The active control's tag is used first and its parent's tag second. When neither is
             // set, no help is shown.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     hlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

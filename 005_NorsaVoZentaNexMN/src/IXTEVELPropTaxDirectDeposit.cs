@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.MN
             string strFAQ = "";
             // The FAQ key comes from the focused control's Tag, or from its parent's Tag. The bank
             // controls carry "32001277" and several keys can be joined with '#'.
-            if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

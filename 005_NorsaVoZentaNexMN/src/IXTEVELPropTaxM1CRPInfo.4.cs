@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.MN
             // A control without a name takes its help topics from its parent's tag. This reads the
             // parent's tag without a null check, so a nameless control whose parent has no tag
             // throws here.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null ))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null )))
             {
                 //Call a new screen and pass the parameter
                 if (this.ActiveControl.Name != "")

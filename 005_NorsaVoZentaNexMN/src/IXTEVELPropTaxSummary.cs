@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.MN
             string helpFileName = "";
             // Help text comes from the focused control's Tag, or its parent's Tag. Several help
             // files can be listed in one Tag, separated by '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with no name falls back to its parent's Tag.
                 if (this.ActiveControl.Name != "")

@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.MN
             string strHelpValue = "";
             // If the control itself has no Name, help falls back to the parent's Tag. A '#' in the
             // Tag splits it into several help files, one row each.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpValue = Convert.ToString(this.ActiveControl.Tag).Trim();

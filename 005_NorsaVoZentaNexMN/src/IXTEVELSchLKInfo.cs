@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.MN
             string tagFileNames = "";
             // The help keys come from the focused control's Tag, or from its parent's Tag when the
             // control has no name. Several keys separated by '#' each become a row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

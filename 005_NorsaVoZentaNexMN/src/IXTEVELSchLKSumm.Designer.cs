@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string Help = "";
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
             {
             }
             else

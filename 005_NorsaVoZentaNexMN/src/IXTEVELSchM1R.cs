@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.MN
             String strHelp = "";
             // Help is looked up only when the focused control or its parent has a Tag. A control
             // with a non-empty name always uses its own Tag, even when that Tag is empty.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

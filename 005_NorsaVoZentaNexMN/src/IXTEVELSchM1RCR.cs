@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.MN
             String strXMLFileName = "";
             // The help file list comes from the active control's Tag or, failing that, its
             // parent's Tag. A Tag holding '#' lists several files, one per row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

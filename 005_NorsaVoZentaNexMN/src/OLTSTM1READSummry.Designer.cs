@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.MN
 		{
 			string fileNames = "";
 			//Identifying active control's tag attribute - for access help file name
-			if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
 				{

@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             String strHelpFile = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             DataTable dtHelpFile = new DataTable();
             dtHelpFile.Columns.Add("FileName");
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -785,7 +785,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strTagVal = "";
             // Help uses the active control's Tag, or its parent's Tag when the control has no
             // Name.
-            if ((((Control)ActiveControl).Tag != null) || ((ActiveControl.Parent).Tag != null))
+            if (ActiveControl != null && ((((Control)ActiveControl).Tag != null) || ((ActiveControl.Parent).Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -808,7 +808,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagVal = "";
-            if ((((Control)ActiveControl).Tag != null) || ((ActiveControl.Parent).Tag != null))
+            if (ActiveControl != null && ((((Control)ActiveControl).Tag != null) || ((ActiveControl.Parent).Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();

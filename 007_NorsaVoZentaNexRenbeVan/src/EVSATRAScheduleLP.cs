@@ -1638,7 +1638,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strPageTag = "";
             // Help uses the focused control's own Tag when it has a name; otherwise it uses its
             // parent's Tag. A tag holding '#' yields one help file per segment.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1825,7 +1825,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpPageID = "";
             // Same tag lookup as the Help menu, run on every editor entry so the help pane follows
             // focus.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         /// </summary>
         private void showHelpOnIndex() {
             string strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))) {
                 // A control with a non-empty name always uses its own Tag, even a null one, which
                 // converts to "" and shows no help. The parent's Tag is read only when the active
                 // control's name is empty.
@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))) {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -412,7 +412,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 			string strHelpFileList = "";
 			// If only Parent.Tag is set but the active control has a name, Tag.ToString() is
 			// called on a null Tag.
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
 				if (this.ActiveControl.Name != "")
 					strHelpFileList = this.ActiveControl.Tag.ToString().Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -158,7 +158,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String sTagValue = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")

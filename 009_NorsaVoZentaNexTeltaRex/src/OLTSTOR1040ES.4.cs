@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpFile = "";
             // If neither the active control nor its parent has a Tag, there is no help topic to
             // show, so nothing happens.
-            if (((this.ActiveControl.Tag == null)) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || (((this.ActiveControl.Tag == null)) && (this.ActiveControl.Parent.Tag == null)))
                 return;
             else
             {

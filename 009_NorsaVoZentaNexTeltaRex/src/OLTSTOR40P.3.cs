@@ -595,7 +595,7 @@ namespace NorsaVo.ZentaNex.OR
 		{
 			string strIndex = "";
 
-			if ((this.ActiveControl.Tag != null) ||(this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) ||(this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
 					strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

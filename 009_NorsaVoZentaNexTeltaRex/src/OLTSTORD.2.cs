@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.OR
 
 			String tmpVal = "";
 
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 
 				// A control with a non-empty Name always uses its own Tag, even when that Tag is
@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.OR
 
 			String tmpVal = "";
 
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 
 				if (!Convert.ToString(this.ActiveControl.Name).Equals(""))

@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.OR
             string lFileNum = "";
             // Tries the control's own Tag first. The parent's Tag is used only when the active
             // control has an empty Name.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named control uses its own Tag even when that Tag is null. Convert.ToString
                 // then yields an empty string and no help is requested.

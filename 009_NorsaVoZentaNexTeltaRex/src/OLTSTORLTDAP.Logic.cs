@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpFileName = "";
             // A control with a non-empty Name always uses its own Tag, even when only its parent
             // has one. In that case the tag converts to an empty string and no help is shown.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "") strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();

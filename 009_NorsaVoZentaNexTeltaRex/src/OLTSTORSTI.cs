@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.OR
         void showHelpOnIndex()
         {
             string tagname = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 // A named active control supplies its own Tag. An unnamed one, such as an editor's
                 // inner box, falls back to its parent's Tag.
@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.OR
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagname = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     tagname = Convert.ToString(ActiveControl.Tag).Trim();

@@ -1240,7 +1240,7 @@ namespace NorsaVo.ZentaNex.OR
         private void showHelpOnIndex()
         {
             string text = "";
-            if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+            if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
             {
                 if (base.ActiveControl.Name != "")
                     text = Convert.ToString(base.ActiveControl.Tag).Trim();
@@ -1450,7 +1450,7 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string text = "";
-            if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+            if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
             {
                 if (base.ActiveControl.Name != "")
                     text = Convert.ToString(base.ActiveControl.Tag).Trim();

@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.OR
 		private void showHelpOnIndex()
 		{
 			string strHelpTag = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.OR
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strHelpTag = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{

@@ -811,7 +811,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             // The help id comes from the active control's Tag if that control has a name,
             // otherwise from its parent's Tag. A named control with a null Tag converts to "", so
             // no help is shown.
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))))
             {
                 if (this.ActiveControl.Name != "")
                     tmpStrHelpId = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1022,7 +1022,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tmpStrHelpId = "";
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))))
             {
                 if (this.ActiveControl.Name != "")
                     tmpStrHelpId = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -1716,7 +1716,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 		{
 			string helpFile = "";
 			
-			if (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)) {
 				if (this.ActiveControl.Name != "")
 					helpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -1858,7 +1858,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 		{
 			string helpFile = "";
 			
-			if (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null) {
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)) {
 				if (this.ActiveControl.Name != "")
 					helpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

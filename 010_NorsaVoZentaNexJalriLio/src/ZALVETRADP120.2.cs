@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void showHelpOnIndex()
         {
             string strControlTag = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();

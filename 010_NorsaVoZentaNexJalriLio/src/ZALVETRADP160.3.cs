@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
             // Help comes from the active control's tag, or from its parent's tag when the control
             // has no name.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -546,7 +546,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
             string tagHelp = "";
             // A control with a name supplies its own Tag. An unnamed control, such as the inner
             // editor of a composite control, falls back to its parent's Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagHelp = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.NM
     private void showHelpOnIndex()
     {
       string str = "";
-      if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+      if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
         return;
       // A named control supplies its own Tag. An unnamed one, such as an editor's inner text box,
       // uses its parent's Tag instead.
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.NM
     private void OLTHelp_ContextMenu(object sender, EventArgs e)
     {
       string strHeaderName = "";
-      if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+      if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
         return;
       if (this.ActiveControl.Name != "")
         strHeaderName = this.ActiveControl.Tag.ToString().Trim();

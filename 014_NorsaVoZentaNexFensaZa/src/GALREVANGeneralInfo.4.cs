@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.NM
 			string strControlName = "";
 			// The help file names come from the Tag of the active control or, failing that, of its
 			// parent.
-			if((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+			if(ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
 			{
 				if(ActiveControl.Name != "")
 				{

@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.NM
             // The control's own tag is used whenever its name is non-empty, even if that tag is
             // null, in which case the help string is empty. The parent's tag is tried only for an
             // unnamed control.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name.ToString() != "")
                 {

@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.NM
             string sTagvalue = "";
             // The control's own Tag is used when the control has a name. Otherwise the parent's
             // Tag is used, which covers the inner edit control of an editor.
-            if ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -654,7 +654,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strTagInfo = "";
             // Assigning the Tag value from active control to string variable.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named control uses its own Tag even when that Tag is null, which gives an
                 // empty string. The parent's Tag is used only for unnamed controls such as inner
@@ -849,7 +849,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strTagInfo = "";
             // Assigning the Tag value from active control to string variable.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strTagInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();

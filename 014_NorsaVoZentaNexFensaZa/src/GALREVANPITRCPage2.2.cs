@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.NM
 		private void showHelpOnIndex()
 		{
 			string strIndexKeyToPass = "";
-			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))) {
 				if (this.ActiveControl.Name != "") {
 					strIndexKeyToPass = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				} else if (!string.IsNullOrEmpty(this.ActiveControl.Parent.Tag.ToString().Trim())) {

@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string strFilePath = "";
             // Help opens only when the active control or its parent has a tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named control always uses its own tag, even when that tag is null.
                 // Convert.ToString then gives an empty path and no help form opens.

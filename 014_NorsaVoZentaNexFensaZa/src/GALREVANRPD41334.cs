@@ -1051,7 +1051,7 @@ namespace NorsaVo.ZentaNex.NM
 
             // The key comes from the active control's Tag, or from its parent's Tag for an unnamed
             // inner editor. A '#'-separated key such as "A#B" becomes one help-file row per part.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1139,7 +1139,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             string ToolTipKey = "";
 
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -977,7 +977,7 @@ namespace NorsaVo.ZentaNex.NM
             // Help files come from the control's Tag, or from its parent's Tag for inner edit
             // boxes. A Tag holding several files separates them with '#', and each part becomes
             // one row.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != ""))
                 {
@@ -1062,7 +1062,7 @@ namespace NorsaVo.ZentaNex.NM
             private void showHelpOnIndex()
             {
                 string strHelptext = "";
-                if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+                if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
                 {
                     if ((this.ActiveControl.Name != ""))
                     {

@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.NM
     private void showHelpOnIndex()
     {
       string strHlpFileName = "";
-      if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+      if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
         return;
       if (this.ActiveControl.Name != "")
         strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.NM
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       string str = "";
-      if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+      if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
         return;
       if (this.ActiveControl.Name != "")
         str = Convert.ToString(this.ActiveControl.Tag).Trim();

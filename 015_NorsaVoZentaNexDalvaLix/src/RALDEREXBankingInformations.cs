@@ -1206,7 +1206,7 @@ namespace NorsaVo.ZentaNex.WI
             string strcontext = "";
             // The control's own Tag is used whenever it has a name. The parent's Tag is used only
             // for unnamed controls.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strcontext = System.Convert.ToString(ActiveControl.Tag).Trim();
@@ -1227,7 +1227,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strcontext = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strcontext = System.Convert.ToString(ActiveControl.Tag).Trim();

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strFileName = "";
 
-            if (this.ActiveControl.Tag != (object)"" || this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != (object)"" || this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.WI
             // Non-short-circuit OR. A control with a Name takes its own Tag even if that is null,
             // which Convert.ToString turns into an empty string, so no help is shown. The Parent
             // Tag is read only for an unnamed control.
-            if (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagValues = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String tagValues = "";
-            if (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagValues = Convert.ToString(this.ActiveControl.Tag).Trim();

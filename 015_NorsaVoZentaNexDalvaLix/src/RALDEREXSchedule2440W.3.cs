@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.WI
         private void showHelpOnIndex()
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null))
             {
                 // Named controls supply their own Tag. An unnamed control is taken to be the inner
                 // part of an editor, so the parent's Tag is used instead.
@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

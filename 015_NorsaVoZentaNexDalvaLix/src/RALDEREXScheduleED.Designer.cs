@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpText = "";
 
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelpText = System.Convert.ToString(ActiveControl.Tag).Trim();
@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpText = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelpText = Convert.ToString(ActiveControl.Tag).Trim();

@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelp = "";
 
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelp = System.Convert.ToString(ActiveControl.Tag).Trim();
@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelp = "";
 
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelp = System.Convert.ToString(ActiveControl.Tag).Trim();

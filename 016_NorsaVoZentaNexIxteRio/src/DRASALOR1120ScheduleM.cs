@@ -735,7 +735,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         private void showHelpOnIndex()
         {
             string strTags = "";
-            if ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null))))
             {
                 // A named control uses its own Tag. An unnamed one, such as an editor's inner text
                 // box, uses the parent's Tag. Here the option sets carry a help key, while the
@@ -763,7 +763,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTags = "";
-            if ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null))))
             {
                 if (this.ActiveControl.Name != "")
                     strTags = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             string strHelpFormNameList = "";
             // The help topic comes from the active control's Tag, or from its parent's when the
             // control has no name, as with the inner box of an UltraTextEditor.
-            if (this.ActiveControl.Tag != null || ((Control)this.ActiveControl.Parent).Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || ((Control)this.ActiveControl.Parent).Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHelpFormNameList = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (((Control)this.ActiveControl.Parent).Tag.ToString().Trim() != "") strHelpFormNameList = Convert.ToString(((Control)this.ActiveControl.Parent).Tag).Trim();

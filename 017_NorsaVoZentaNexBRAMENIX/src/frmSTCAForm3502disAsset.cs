@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 			string str = "";
 			// A control's Tag holds help topic IDs. Several IDs can be separated by '#', and each
 			// becomes one row passed to the help window.
-			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 
 		public void showHelpOnIndex()
 		{
-			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

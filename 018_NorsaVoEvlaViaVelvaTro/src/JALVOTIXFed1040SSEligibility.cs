@@ -317,7 +317,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string tag = "";
             // Help topics come from the active control's Tag, or from its parent's Tag. A Tag may
             // list several help files separated by '#', giving one row each.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

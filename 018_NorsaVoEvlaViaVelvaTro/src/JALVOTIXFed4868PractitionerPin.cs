@@ -975,7 +975,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
             string strTag = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -332,7 +332,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             // Help file names come from the focused control's Tag, falling back to its parent's
             // Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {

@@ -327,7 +327,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 			string strHelp = "";
 			DataTable dtResults = new DataTable();
 			// Help text comes from the focused control's Tag, falling back to its parent's Tag.
-			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

@@ -769,7 +769,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string FAQTag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name or no Tag. Several topics are separated by '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

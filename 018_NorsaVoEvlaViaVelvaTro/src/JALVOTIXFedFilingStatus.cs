@@ -1532,7 +1532,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strControlName = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name or no Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

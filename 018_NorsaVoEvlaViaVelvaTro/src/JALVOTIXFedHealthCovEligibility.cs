@@ -269,7 +269,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strHelpFileName = "";
             // Help file names come from the Tag of the active control, or else from its parent's
             // Tag. A '#' separates several names, each of which becomes one row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

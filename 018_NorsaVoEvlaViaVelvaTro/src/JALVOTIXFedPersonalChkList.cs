@@ -1870,7 +1870,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             //Show Help Page
             string strHelpTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (!Equals(this.ActiveControl.Name, ""))
                 {

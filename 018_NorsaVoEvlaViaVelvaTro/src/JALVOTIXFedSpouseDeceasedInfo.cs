@@ -399,7 +399,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFaqFileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

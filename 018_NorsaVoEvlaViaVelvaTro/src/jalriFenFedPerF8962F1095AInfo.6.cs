@@ -18,7 +18,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             // Help topics come from the active control's Tag, falling back to its parent's Tag for
             // controls nested inside a container.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         {
             string strContextHelpLinkValue = "";
 
-            if ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         {
             string strContextHelpLinkValue = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -1970,7 +1970,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 
             // With a non-empty control Name the control's own Tag is used, even if it is null,
             // which then gives an empty key and shows no help.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -1997,7 +1997,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
            
             string strHelpKey = "";
 
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Name != "")

@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.OBROLOR {
         private void showHelpOnIndex() {
             string strTag = "";
             // If the control's tag is filled, then get it and pass that as part of string
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))) {
                 // A control with a Name always uses its own Tag, even when that Tag is null.
                 // Convert.ToString then gives an empty string, and no help is shown. The parent's
                 // Tag is read only for controls with an empty Name.
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.OBROLOR {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string strTag = "";
             // If the control's tag is filled, then get it and pass that as part of string
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))) {
                 if (this.ActiveControl.Name != "") {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void showHelpOnIndex()
         {
             string str = "";
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
             {
                 return;
             }
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string str = "";
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
             {
                 return;
             }

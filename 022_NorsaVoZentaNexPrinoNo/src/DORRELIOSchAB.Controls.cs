@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             String strControlValue = "";
             // Help comes from the focused control's tag, or from its parent's tag when the control
             // has no name.
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))))
             {
                 if ((this.ActiveControl.Name != ""))
                 {
@@ -673,7 +673,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String strControlValue = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strInFocusTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void showHelpOnIndex()
         {
             String strToolTipName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -898,7 +898,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String strToolTipName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             string strIndex = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strIndex = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

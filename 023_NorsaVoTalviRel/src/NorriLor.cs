@@ -721,7 +721,7 @@ namespace NorsaVo.TalviRel
 
             // Here the parent's non-blank tag, when present, replaces the control's own tag, the
             // reverse of the context-menu order above.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

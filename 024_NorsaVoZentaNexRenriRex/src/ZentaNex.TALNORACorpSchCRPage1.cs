@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void showHelpOnIndex()
         {
             string strTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // Named controls supply their own Tag. An unnamed inner editor falls back to its
                 // parent's Tag.
@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

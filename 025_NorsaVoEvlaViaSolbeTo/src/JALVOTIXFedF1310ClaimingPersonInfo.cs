@@ -198,7 +198,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String strFilename = "";
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
                 return;
             
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -213,7 +213,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strFAQIds = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -586,7 +586,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{

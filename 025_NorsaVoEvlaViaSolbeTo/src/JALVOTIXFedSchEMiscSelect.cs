@@ -964,7 +964,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strFilename = "";
             // Uses the Tag of the focused control, or of its parent, as help file names. A '#' in
             // the Tag separates several names, one per row.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

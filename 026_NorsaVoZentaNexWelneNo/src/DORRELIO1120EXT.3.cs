@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void showHelpOnIndex()
         {
             string strfilenames = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 // The choice depends on Name, not on which Tag is set. A named control with a null
                 // Tag yields "" from Convert.ToString, so no help is shown.
@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strfilenames = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strfilenames = Convert.ToString(ActiveControl.Tag).Trim();

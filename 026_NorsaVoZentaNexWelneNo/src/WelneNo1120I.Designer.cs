@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void showHelpOnIndex()
         {
             string strIndexName = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strIndexName = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();

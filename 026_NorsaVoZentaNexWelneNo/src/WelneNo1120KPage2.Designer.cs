@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             //Write the pdf file names here
             string strHelpFileName = "";
             //First check
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 //If there is no help file present then write it in the filename with pdf as the prefix
                 if (this.ActiveControl.Name != "")
@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             //Write the pdf file names here
             string strHelpFileName = "";
             //First check
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 //If there is no help file present then write it in the filename with pdf as the prefix
                 if (this.ActiveControl.Name != "")

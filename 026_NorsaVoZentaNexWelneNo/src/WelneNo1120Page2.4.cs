@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void showHelpOnIndex()
         {
             string strFileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a name uses its own Tag, even when that Tag is null, in which
                 // case Convert.ToString gives an empty string and no help is shown.
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

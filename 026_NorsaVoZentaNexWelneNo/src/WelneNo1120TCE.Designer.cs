@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 		private void showHelpOnIndex()
 		{
 			string strHelpInd = "";
-			if ((!(ActiveControl.Tag == null)) || (!(ActiveControl.Parent.Tag == null))) {
+			if (ActiveControl != null && ((!(ActiveControl.Tag == null)) || (!(ActiveControl.Parent.Tag == null)))) {
 				if (ActiveControl.Name != "")
 					strHelpInd = Convert.ToString(ActiveControl.Tag).Trim();
 				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 			// if control doesnt have any help creator writes "xx" in the tag property
 			// Example : Label tag property => PROPOSALXX 
 			// Example : Button tag property => HELPPROSLAVIDSALE#PROPOSALXX 
-			if ((!(ActiveControl.Tag == null)) || (!(ActiveControl.Parent.Tag == null))) {
+			if (ActiveControl != null && ((!(ActiveControl.Tag == null)) || (!(ActiveControl.Parent.Tag == null)))) {
 				if (ActiveControl.Name != "")
 					strHelpInd = Convert.ToString(ActiveControl.Tag).Trim();
 				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 			string strTmp="";
 			// Either the active control or its parent must carry a help tag. The active control's
 			// own tag is used whenever the control has a name, even if that tag is empty.
-			if((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null))
+			if(this.ActiveControl != null && ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null)))
 			{
 				// A control with an empty name falls back to its parent's tag. If the parent's tag
 				// is null in that case, calling ToString on it throws.

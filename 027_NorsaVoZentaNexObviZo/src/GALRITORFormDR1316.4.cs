@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 			String strHelpText = "";
 			// A control with a name uses its own Tag. Only an unnamed control falls back to its
 			// parent's Tag.
-			if (((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
+			if (ActiveControl != null && (((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))))
 			{
 				if (ActiveControl.Name != "")
 					strHelpText = Convert.ToString(ActiveControl.Tag).Trim();

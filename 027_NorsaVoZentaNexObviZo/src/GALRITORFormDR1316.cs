@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 			string strControlTag = "";
 
 			// If both tags are null, or both hold only whitespace, no dialog is shown.
-			if(this.ActiveControl.Tag != null  ||  this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null  ||  this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
 					strControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

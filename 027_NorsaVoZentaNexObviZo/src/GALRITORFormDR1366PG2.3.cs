@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void showHelpOnIndex()
         {
             string strHelpLine = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpLine = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.ObviZo
             string strArry = "";
             // A help topic can come from the active control's tag or, failing that, from its
             // parent's tag. Several help files can be listed in one tag, separated by '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named control always takes its own tag, even when that tag is null.
                 // Convert.ToString turns a null tag into an empty string, so no help is shown in

@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.OK
         private void showHelpOnIndex()
         {
             string strHelpFile = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.OK
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFile = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();

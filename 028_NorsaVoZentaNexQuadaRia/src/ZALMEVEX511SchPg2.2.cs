@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.OK {
         private void showHelpOnIndex()
         {
             String topicName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     topicName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -788,7 +788,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             string strHelpForm = "";
             // Help is looked up on the focused control's tag first, then on its parent's tag.
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
             {
                 return;
             }
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpForm = "";
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
             {
                 return;
             }

@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.IN
             string str = "";
             // Help comes from the active control's tag, or from its parent's tag when the control
             // has no name. An empty key leaves the help request unraised.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.IN
 			string strFileName = "";
 			// Help topics come from the active control's Tag, or from its parent's Tag when the
 			// control has no name. If the parent Tag is null on that path, ToString throws.
-			if((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if(this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{					
 				if(this.ActiveControl.Name!="")
 					strFileName=Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -767,7 +767,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             String strInputFieldIndex = "";
-            if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strInputFieldIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1123,7 +1123,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strInputFieldIndex = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strInputFieldIndex = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.IN
             string strCtrlTag = "";
             // When the active control has a non-empty Name, only its own Tag is used, even if that
             // Tag is null. In that case strCtrlTag stays empty and nothing happens.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strCtrlTag = Convert.ToString(ActiveControl.Tag).Trim();

@@ -497,7 +497,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -907,7 +907,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             string tag = "";
-            if ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null))
+            if (base.ActiveControl != null && ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null)))
             {
                 if (base.ActiveControl.Name != "")
                 {

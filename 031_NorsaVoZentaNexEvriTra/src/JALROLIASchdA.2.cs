@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.IN
             string strHind = "";
             // The active control's own tag is used whenever it has a name, otherwise the parent's
             // tag; a '#'-separated tag opens several help files, for example "a#b" adds two rows.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != ""))
                     strHind = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             string strTag = "";
-            if (!(ActiveControl.Tag is null) || !(ActiveControl.Parent.Tag is null))
+            if (ActiveControl != null && (!(ActiveControl.Tag is null) || !(ActiveControl.Parent.Tag is null)))
             {
                 if (ActiveControl.Name != "")
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();

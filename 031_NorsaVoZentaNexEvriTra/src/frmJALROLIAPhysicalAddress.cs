@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.IN
         private void showHelpOnIndex()
         {
             String pstrHelpFileNames = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     pstrHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -993,7 +993,7 @@ namespace NorsaVo.ZentaNex.IN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String pstrHelpFileNames = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     pstrHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();

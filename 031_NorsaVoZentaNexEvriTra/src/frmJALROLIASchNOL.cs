@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.IN
         void showHelpOnIndex()
         {
             String strFileName = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 // A named active control uses its own Tag. An unnamed one, such as the inner part
                 // of an editor, uses its parent's Tag.

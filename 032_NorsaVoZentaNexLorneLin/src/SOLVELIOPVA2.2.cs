@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.WV {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             String help_Name = "";
             // Help is looked up only if the control or its parent has a tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
                 // The control's own tag is chosen whenever its name is non-empty. A null tag then
                 // converts to "" and no help is shown.
                 if (this.ActiveControl.Name != "") help_Name = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.WV
         private void showHelpOnIndex()
         {
             String strCtrlName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a non-empty Name uses only its own Tag. A null Tag becomes ""
                 // through Convert.ToString, so no help is shown even if the parent is tagged. The
@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.WV
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String strCtrlName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "") strCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strCtrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

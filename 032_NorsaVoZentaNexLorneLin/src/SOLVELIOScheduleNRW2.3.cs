@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.WV
         //Shows the Index Value for Help
         private void showHelpOnIndex()
 		{
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				string strHelpValue = "";
 				
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.WV
         //Click event for Help context menu
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
-				if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+				if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 				{
 					string strHelpValue = "";
 					DataTable dt = new DataTable();

@@ -451,7 +451,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string ToolID = "";
             // At least one of the two Tags must be non-null to go on. The branches below then read
             // whichever Tag the name and Tag checks select.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -293,7 +293,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strText = "";
             // The help text comes from the active control's Tag, or from its parent's Tag when the
             // control has no name or no Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

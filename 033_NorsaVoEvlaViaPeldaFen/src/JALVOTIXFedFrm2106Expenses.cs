@@ -302,7 +302,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             // Help topics come from the active control's Tag, or its parent's Tag. A Tag holding
             // '#' lists several topics, one per row.
-            if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null))
             {
                 // When the active control has a name and a Tag, its own Tag is read; otherwise the
                 // parent's Tag is read.

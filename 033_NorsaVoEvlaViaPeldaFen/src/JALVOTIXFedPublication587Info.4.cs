@@ -186,7 +186,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 				{

@@ -464,7 +464,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 			string strHelpName = "";
 			// The help key comes from the focused control's Tag, or from its parent's Tag when the
 			// control's Name is empty or it has no Tag.
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

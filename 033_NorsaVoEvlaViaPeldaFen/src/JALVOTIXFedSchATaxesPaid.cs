@@ -727,7 +727,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             // Help uses the active control's tag, falling back to its parent's tag when the
             // control has no name or no tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 		private void showHelpOnIndex()
 		{
 			string strTag = "";
-			if(Convert.ToString(this.ActiveControl.Tag) != null ||  Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+			if(this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null ||  Convert.ToString(this.ActiveControl.Parent.Tag) != null))
 			{
 				// A control with a name supplies its own Tag. The unnamed inner edit box of an
 				// editor falls back to its parent's Tag.

@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.BelroNor
         {
             string strCtlTag = "";
 
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                     strCtlTag = Convert.ToString(ActiveControl.Tag).Trim();

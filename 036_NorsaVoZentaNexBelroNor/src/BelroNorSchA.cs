@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.BelroNor
         private void showHelpOnIndex()
         {
             string strFileName = "";
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 // Named controls supply their own Tag. An unnamed inner edit control falls back to
                 // its parent's Tag.

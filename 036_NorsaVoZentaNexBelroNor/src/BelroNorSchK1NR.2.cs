@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.BelroNor
         private void showHelpOnIndex()
         {
             string s = "";
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
                 return;
             s = this.ActiveControl.Name != "" ? Convert.ToString(this.ActiveControl.Tag).Trim() : (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "" ? Convert.ToString(this.ActiveControl.Parent.Tag).Trim() : "");
             if (s == "")

@@ -122,7 +122,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strCntrlName = "";
             // The help text comes from the Tag of the focused control, or of its parent. A '#' in
             // the tag separates several help file names, and each becomes its own row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // This branch checks Name and Tag, then reads Tag. A control with a Name and a null Tag
                 // uses the parent's Tag instead.

@@ -152,7 +152,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFileName = "";
             // Only one of the two tags has to be set to enter this block. If the active control
             // has a name but no tag, its parent's tag is used.
-            if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

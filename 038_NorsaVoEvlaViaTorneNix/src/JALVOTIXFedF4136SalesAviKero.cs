@@ -178,7 +178,7 @@ namespace NorsaVo.EvlaVia.TorneNix
          String _strFAQ = "";
          // Nothing is shown when neither the control nor its parent has a Tag or when the text
          // found is blank.
-         if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+         if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
          {
             if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
             {

@@ -128,7 +128,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpId = "";
             // A Tag holds help ids. A '#' inside it separates several ids, and each becomes one
             // row for the help form.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // The focused control's own Tag is used when the control has a name and a Tag. Otherwise
                 // the parent's Tag is used.

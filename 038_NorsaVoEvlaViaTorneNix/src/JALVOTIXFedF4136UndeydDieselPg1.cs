@@ -191,7 +191,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has none. A Tag may list several topics separated by '#', and each
             // becomes one row.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -1479,7 +1479,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string strRegHelp;
             strRegHelp = "";
-            if ((ActiveControl.Tag == null && ActiveControl.Parent.Tag == null) == false)
+            if (ActiveControl != null && ((ActiveControl.Tag == null && ActiveControl.Parent.Tag == null) == false))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -113,7 +113,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strFile = "";
             // The branch is entered when either the active control or its parent has a tag, but
             // the control's own tag is read only when its name is non-empty and the tag is set.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

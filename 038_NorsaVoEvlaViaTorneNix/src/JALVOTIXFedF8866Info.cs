@@ -369,7 +369,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strControlHelpOptions = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -236,7 +236,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // When the active control has a non-empty Name and a Tag, its own Tag is used. Otherwise
             // the parent's Tag is used. A path containing '#' lists several help files: for example
             // "a#b" adds the two rows "a" and "b".
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -212,7 +212,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             // A control with a non-empty Name uses its own Tag. If that Tag is null, the parent's Tag
             // is used.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -255,7 +255,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string fileName = "";
             string[] arrSplit;
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

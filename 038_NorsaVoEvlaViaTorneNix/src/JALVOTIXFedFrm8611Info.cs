@@ -142,7 +142,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 		{
 			string strCtrlTag = "";
 
-			if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+			if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
 			{ return; }
 
 			if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -127,7 +127,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             //ITR7 - SP2-4
             string strHelpFileName = "";         
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Tag != null && ActiveControl.Name != "")
                 {

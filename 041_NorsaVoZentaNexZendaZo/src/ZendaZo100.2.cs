@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void showHelpOnIndex()
         {
             string strHelpInfo="";
-            if((Convert.ToString(this.ActiveControl.Tag)!=null) || (Convert.ToString(this.ActiveControl.Parent.Tag)!=null))
+            if(this.ActiveControl != null && ((Convert.ToString(this.ActiveControl.Tag)!=null) || (Convert.ToString(this.ActiveControl.Parent.Tag)!=null)))
             {
                     if(this.ActiveControl.Name!="")
                         strHelpInfo = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void showHelpOnIndex()
         {
             string strCurrControlHelpId = "";
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         {
             string strHelpIndexID = "";
 
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpIndexID = Convert.ToString(ActiveControl.Tag).Trim();

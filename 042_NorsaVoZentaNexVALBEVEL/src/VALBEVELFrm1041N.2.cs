@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
 		{
 			
 			string strActiveProperty="";
-			if(this.ActiveControl.Tag!=null  || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null  || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 					strActiveProperty = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             string strCtrlName = "";
             // A control counts only if it or its parent carries a tag. A named control uses its
             // own tag even when empty, so the parent tag is read only for unnamed controls.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strCtrlName = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -247,11 +247,11 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void showHelpOnIndex()
         {
             string text1 = "";
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) && (this.ActiveControl.Name != ""))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) && (this.ActiveControl.Name != "")))
             {
                 text1 = Convert.ToString(this.ActiveControl.Tag).Trim();
             }
-            else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
+            else if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
             {
                 text1 = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
@@ -265,11 +265,11 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string text1 = "";
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) && (this.ActiveControl.Name != ""))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) && (this.ActiveControl.Name != "")))
             {
                 text1 = Convert.ToString(this.ActiveControl.Tag).Trim();
             }
-            else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
+            else if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
             {
                 text1 = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }

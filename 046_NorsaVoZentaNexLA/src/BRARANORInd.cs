@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.LA
         {
             string strTagValue = "";            
 
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))))
             {
                 // A named active control supplies its own tag; otherwise the parent's tag is used,
                 // if it is not blank.

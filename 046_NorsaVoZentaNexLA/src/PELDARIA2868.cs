@@ -660,7 +660,7 @@ namespace NorsaVo.ZentaNex.LA
             string htmlfilename = "";
             // The active control's Tag names the help file. Several files can be joined with '#',
             // giving one row per file.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     htmlfilename = Convert.ToString(this.ActiveControl.Tag).Trim();

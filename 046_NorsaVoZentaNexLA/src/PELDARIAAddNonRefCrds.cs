@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.LA
             string strHelpInfo = "";
             // Help file names come from the Tag of the focused control or of its parent. Several
             // names in one Tag are separated by '#', and each becomes its own row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpInfo = Convert.ToString(this.ActiveControl.Tag).Trim();

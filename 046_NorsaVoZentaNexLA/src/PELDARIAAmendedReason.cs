@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.LA
         {
             String strBxLocation = "";
             // The help topic comes from the Tag of the focused control or of its parent.
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strBxLocation = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.LA
             string strFileNames = "";
             // An active control with a non-empty Name uses its own Tag, and otherwise its parent's
             // Tag. A Tag may list several help files separated by '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();

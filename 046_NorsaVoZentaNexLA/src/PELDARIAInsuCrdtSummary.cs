@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.LA
 			string tagHelp="";
 			// Uses the active control's tag when it has a name, else its parent's; a tag may list
 			// several help files separated by '#'.
-			if((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null))
+			if(this.ActiveControl != null && ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null)))
 			{
 				// Reached when either tag is non-null; the parent branch calls ToString on the
 				// parent's tag, which throws if only the control's own tag was set.

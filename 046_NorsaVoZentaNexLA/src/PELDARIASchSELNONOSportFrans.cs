@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.LA
             string screenName = "";
             // A help tag may list several help files separated by '#'. Each part becomes one row
             // for the help dialog.
-            if ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null))))
             {
                 if (this.ActiveControl.Name != "")
                     screenName = Convert.ToString(this.ActiveControl.Tag).Trim();

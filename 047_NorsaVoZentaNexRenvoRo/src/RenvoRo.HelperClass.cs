@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void showHelpOnIndex()
 		{
 			string text = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{
@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{

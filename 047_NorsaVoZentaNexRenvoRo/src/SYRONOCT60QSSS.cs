@@ -732,7 +732,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strControlTag = "";
             // A named control supplies its own Tag. An unnamed one, such as an inner edit box,
             // uses its parent's Tag instead.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -943,7 +943,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strControlTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Name != "")

@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strHelpFileIntVal = "";
             #region Get the help index number
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -404,7 +404,7 @@ private Label lblMainHead;
             string strData = "";
             // Help comes from the active control's Tag, or from its parent's Tag when the active
             // control has no name, as with the inner part of an editor.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -578,7 +578,7 @@ private Label lblMainHead;
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strData = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

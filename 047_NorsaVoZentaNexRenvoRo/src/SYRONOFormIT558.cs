@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // A control with a name reads its own Tag, and only an unnamed one (such as the inner
             // part of an editor) falls back to the parent's Tag; the outer check lets either
             // source start the lookup.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

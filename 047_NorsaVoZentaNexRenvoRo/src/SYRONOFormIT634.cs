@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // If the active control has a name, its own Tag is the help key. Otherwise the control
             // is taken to be the unnamed inner box of an editor and the parent's Tag is used. If
             // both Tags are null, nothing happens.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpKeys = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 // Same rule for choosing the Tag as showHelpOnIndex. Here a '#' in the key splits
                 // it into several help entries, one row per part.

@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strCWF = "";
-            if (((this.ActiveControl.Tag) != null) || ((this.ActiveControl.Parent.Tag) != null)) {
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag) != null) || ((this.ActiveControl.Parent.Tag) != null))) {
 
                 if ((this.ActiveControl.Name != "")) {
                     strCWF = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			string strHelpFiles ="";
 			// Convert.ToString turns a null Tag into "", so a named control without a tag shows no
 			// help even if its parent has one.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null )
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null ))
 			{
 				if(this.ActiveControl.Name != "")
 				{

@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strHelpFileName = "";
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString((this.ActiveControl.Parent).Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString((this.ActiveControl.Parent).Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpID = "";
             // Convert.ToString turns a null Tag into an empty string, not null, so this test
             // always passes. The real filter is the empty-string check on strHelpID below.
-            if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
+            if (this.ActiveControl != null && ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

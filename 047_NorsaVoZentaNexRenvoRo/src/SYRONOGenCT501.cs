@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             string strControlText = "";
             // A control's Tag holds help ids. If the control has no name, its parent's Tag is used
             // instead.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
                 if (this.ActiveControl.Name != "") {
                     strControlText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -529,7 +529,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string strControlText = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strControlText = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {

@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             String strHelpIndex = "";
 
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

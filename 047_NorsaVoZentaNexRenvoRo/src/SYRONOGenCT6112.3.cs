@@ -497,7 +497,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strHelpTag = "";
             {
-                if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag) != null)
+                if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag) != null))
                 {
                     if (this.ActiveControl.Name != "")
                     {

@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHlpScreen = "";
             // The active control's Tag takes precedence over its parent's Tag. Only one of them is
             // used.
-            if ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Tag != null && ActiveControl.Name != "")
                 {

@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string HelpIndex = "";
             // The control's own tag is used when it has a name, otherwise its parent's tag.
             // Convert.ToString turns a null tag into "", which then means no help is shown.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -607,7 +607,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpIndex = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             #region Description in toolTip
             // The block runs when either the active control or its parent has a tag. The branch
             // below assumes the chosen tag is not null.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a name uses its own tag. An unnamed control, or a named one
                 // without a tag, falls back to the parent's tag.

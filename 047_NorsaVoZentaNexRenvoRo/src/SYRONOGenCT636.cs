@@ -905,7 +905,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void showHelpOnIndex()
 		{
 			String strVal = "";
-			if ((!(this.ActiveControl.Tag == null)) | (!(this.ActiveControl.Parent.Tag == null)))
+			if (this.ActiveControl != null && ((!(this.ActiveControl.Tag == null)) | (!(this.ActiveControl.Parent.Tag == null))))
 			{
 				// A named control uses its own Tag. An unnamed one, such as an editor's inner box,
 				// falls back to its parent's Tag.
@@ -1070,7 +1070,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strVal = "";
-			if ((!(this.ActiveControl.Tag == null)) | (!(this.ActiveControl.Parent.Tag == null)))
+			if (this.ActiveControl != null && ((!(this.ActiveControl.Tag == null)) | (!(this.ActiveControl.Parent.Tag == null))))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

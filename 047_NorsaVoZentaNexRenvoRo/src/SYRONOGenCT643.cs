@@ -924,7 +924,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strTag = "";
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 return;
             }
@@ -1061,7 +1061,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 return;
             }

@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string helpindex = "";
             // The help index comes from the active control's Tag, or from its parent's Tag when
             // the control has no Name.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string varPropDescription = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -605,7 +605,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 		private void showHelpOnIndex()
 		{
-			if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+			if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
 			{
 				return;
 			}
@@ -797,7 +797,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
-			if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+			if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
 			{
 				return;
 			}

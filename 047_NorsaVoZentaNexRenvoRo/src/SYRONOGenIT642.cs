@@ -758,7 +758,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpQns = "";
             // A control with a name uses its own Tag, which may be null and then yields "". An
             // unnamed inner control uses its parent editor's Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -889,7 +889,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpQns = "";
             // The same Tag lookup as showHelpOnIndex, except that here a named control with a null
             // Tag uses its parent's Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

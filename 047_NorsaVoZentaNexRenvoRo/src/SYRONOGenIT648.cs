@@ -990,7 +990,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // Same tag lookup as showHelpOnIndex, but it opens the help dialog directly. Here
             // a named control with a null Tag uses its parent's Tag instead.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

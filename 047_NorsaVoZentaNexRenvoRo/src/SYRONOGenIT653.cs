@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             // First time when help is clicked to start help on index, then at that 
             // time active control will not be usercontrol so it will generate 
             // exception to avoid that i have written if condn
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -819,7 +819,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             // First time when help is clicked to start help on index, then at that 
             // time active control will not be usercontrol so it will generate 
             // exception to avoid that i have written if condn
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

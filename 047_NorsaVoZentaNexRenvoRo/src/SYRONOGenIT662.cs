@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 
             string strResourceId = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 //GetControl
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
@@ -1516,7 +1516,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strResourceId = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 //Get Control name
                 if (this.ActiveControl.Name != "")

@@ -959,7 +959,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1104,7 +1104,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpIndex = "";
             // A help key may list several files separated by '#'. Each one becomes a row for the
             // help viewer.
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

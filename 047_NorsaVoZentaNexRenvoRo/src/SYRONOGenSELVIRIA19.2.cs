@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strIndex = "";
             // Help is looked up only if the active control or its parent has a tag. A named
             // control with a null Tag gives "" through Convert.ToString, so no help is shown.
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 //do nothing
             }
@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strControlTag = "";
 
             // Check whether the control tag is not null.
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 // Do nothing
             }

@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		{
 			string text = "";
 			// Help is shown only when the active control or its parent has a Tag.
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				// A named control uses its own Tag; an unnamed one falls back to its parent's Tag.
 				if (base.ActiveControl.Name != "")

@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpPath = "";
-            if ((!(this.ActiveControl.Tag == null)) | (!(this.ActiveControl.Parent.Tag == null)))
+            if (this.ActiveControl != null && ((!(this.ActiveControl.Tag == null)) | (!(this.ActiveControl.Parent.Tag == null))))
             {
                 if (this.ActiveControl.Name != "")
                 {

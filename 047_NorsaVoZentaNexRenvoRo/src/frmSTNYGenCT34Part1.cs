@@ -655,7 +655,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // Help is shown only when the active control or its parent has a Tag. A named control
             // uses its own Tag, and an unnamed one, such as an inner editor, uses its parent's
             // Tag.
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
             {
                 return;
 
@@ -705,7 +705,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string sHelpTxt = "";
 
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null)))
             {
                 return;
             }

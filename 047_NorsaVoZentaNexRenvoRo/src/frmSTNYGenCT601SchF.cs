@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			string HelpFileName = "";
 			// One non-null Tag is enough to enter; the inner branches then call ToString on a Tag
 			// that may be null.
-			if (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{

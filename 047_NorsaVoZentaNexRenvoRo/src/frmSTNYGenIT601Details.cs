@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strText = "";
             // A control's Tag may list several help file names separated by '#'. Each name becomes
             // one row passed to the help dialog.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a name uses its own Tag; an unnamed one, such as an inner editor
                 // part, falls back to its parent's Tag.

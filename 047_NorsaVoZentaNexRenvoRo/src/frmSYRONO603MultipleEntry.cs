@@ -1849,7 +1849,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string helpFileName = "";
 
-            if ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -1871,7 +1871,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string helpFileName = "";
 
-            if ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strTag = "";
             //Help Menu - Begin
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

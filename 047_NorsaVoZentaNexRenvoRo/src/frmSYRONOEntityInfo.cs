@@ -1111,7 +1111,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strActiveForm = "";
             // A help key comes from the focused control's Tag, or from its parent's Tag for an
             // inner edit box. A '#'-separated tag opens several help files at once.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

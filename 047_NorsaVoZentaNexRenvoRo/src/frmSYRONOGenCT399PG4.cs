@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strIndexName = "";
             // Convert.ToString of a null Tag gives an empty string, not null, so this test always
             // passes; the real filter is the empty-name check below.
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                 {

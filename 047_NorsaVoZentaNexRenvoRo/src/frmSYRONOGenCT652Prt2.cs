@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             String strCtrlName = "";
 
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 // The control's own Tag is used whenever it has a name; the parent's Tag is used
                 // only for unnamed inner controls.

@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string tag = "";
             //getting tag value
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

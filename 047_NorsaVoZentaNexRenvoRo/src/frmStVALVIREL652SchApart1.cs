@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpValue = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

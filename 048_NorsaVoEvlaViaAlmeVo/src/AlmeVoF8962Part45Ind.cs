@@ -394,7 +394,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
          string strHelpCode = "";
          // Help codes come from the Tag of the focused control or of its parent. A "#" in the tag
          // lists several help files.
-         if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+         if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
          {
             // A focused control with a non-empty Name takes its own Tag when that Tag is set;
             // otherwise the parent's Tag is used.

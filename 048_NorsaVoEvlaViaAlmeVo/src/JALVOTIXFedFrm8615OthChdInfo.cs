@@ -158,7 +158,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strtag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -304,7 +304,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string strPopupHelp = "";
             // Help text comes from the Tag of the active control or its parent. '#' separates
             // several help file names.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

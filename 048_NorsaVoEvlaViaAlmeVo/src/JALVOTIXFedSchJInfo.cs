@@ -439,7 +439,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             string strControlTag = "";
             //context menu with ControlTag
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 // A named control uses its own Tag when it has one; otherwise the parent's Tag is
                 // used.

@@ -860,7 +860,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             String strHelpFileName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                 {

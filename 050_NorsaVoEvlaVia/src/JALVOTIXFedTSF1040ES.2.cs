@@ -175,7 +175,7 @@ namespace NorsaVo.EvlaVia
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strltrim = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // The active control's own Tag is preferred only when the control has a name;
                 // otherwise the parent's Tag is used as the help key.

@@ -764,7 +764,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
             String strHelpFileBaseName = "";
             // The help key comes from the control's Tag. A focused control with no Name uses its
             // parent's Tag instead.
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -828,7 +828,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             String strHelpFileBaseName = ""; ;
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

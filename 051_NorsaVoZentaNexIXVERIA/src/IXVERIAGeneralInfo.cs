@@ -718,7 +718,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
 
             // A named active control supplies its own Tag, which may be empty. Only an unnamed
             // control, such as the inner edit part of an editor, falls back to its parent's Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -745,7 +745,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string helpTag = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string strModuleRefNo = "";
 
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string strModuleRefNo = "";
 
-            if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
             // Convert.ToString turns a null Tag into an empty string. So a field without a tag is
             // screened out by the empty-string test below, not by this null test.
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 // A named active control always uses its own Tag. Only an unnamed one, such as a
                 // child hosted inside an editor, falls back to its parent's Tag.

@@ -686,7 +686,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void showHelpOnIndex()
         {
             string strHelpFile = "";
-            if ((this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != ""))
                 {
@@ -710,7 +710,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFile = "";
-            if ((this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != ""))
                 {

@@ -817,7 +817,7 @@ namespace NorsaVo.ZentaNex.MelmeRo//Last Updated on 3/7
         private void showHelpOnIndex()
         {
             string strControlTag = "";
-            if ((Convert.ToString(this.ActiveControl.Tag)) != null || (Convert.ToString(this.ActiveControl.Parent.Tag)) != null)
+            if (this.ActiveControl != null && ((Convert.ToString(this.ActiveControl.Tag)) != null || (Convert.ToString(this.ActiveControl.Parent.Tag)) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

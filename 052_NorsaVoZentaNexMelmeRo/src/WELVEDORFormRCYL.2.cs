@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 			// A control with a non-empty Name uses only its own Tag. If that Tag is null,
 			// Convert.ToString gives "" and no help is shown, with no fallback to the parent. The
 			// parent Tag is read only for controls without a Name.
-			if((this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
+			if(this.ActiveControl != null && ((this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)))
 			{
 				if(this.ActiveControl.Name != "")
 				{
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 			{
 				string strHelp ="";
-				if((this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
+				if(this.ActiveControl != null && ((this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)))
 			{
 				if(this.ActiveControl.Name != "")
 				{

@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         {
             string strFilename = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a non-empty name uses its own Tag even when that Tag is empty.
                 if (this.ActiveControl.Name != "")

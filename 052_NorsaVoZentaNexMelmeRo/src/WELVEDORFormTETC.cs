@@ -890,7 +890,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strCurrentTag = "";
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
 				{

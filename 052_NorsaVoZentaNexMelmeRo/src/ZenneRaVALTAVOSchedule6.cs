@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strHelpName = "";
             // The control's own Tag is used when it has a name. Unnamed inner editor parts fall
             // back to their parent's Tag.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelpName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpName = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelpName = Convert.ToString(ActiveControl.Tag).Trim();

@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // active control has an empty Name. If the Name is set but the Tag is null,
             // Convert.ToString gives "" and no help is shown.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string helpIndex = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -370,7 +370,7 @@ namespace NorsaVo.RALVIVO
             string strHelpName = "";
             // The help key comes from the active control's Tag when the control is named.
             // Otherwise it comes from its parent's Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {

@@ -329,7 +329,7 @@ namespace NorsaVo.RALVIVO
         public override void showHelpOnIndex()
         {
             string strCntName = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if ((ActiveControl.Name != "") && (ActiveControl.Tag != null))
                 {

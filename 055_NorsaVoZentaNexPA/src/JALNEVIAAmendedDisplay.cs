@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.PA
             string helpFilePath = "";
             // The help path comes from the focused control's Tag or, failing that, its parent's
             // Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

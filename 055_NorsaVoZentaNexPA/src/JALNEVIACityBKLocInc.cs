@@ -1219,7 +1219,7 @@ namespace NorsaVo.ZentaNex.PA
             string str = "";
             // The help file list comes from the focused control's Tag, or from its parent's Tag.
             // Several files can be given in one Tag, separated by '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

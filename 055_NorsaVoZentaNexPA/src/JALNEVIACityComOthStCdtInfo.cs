@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.PA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpName = "";
-            if (((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
+            if (ActiveControl != null && (((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.PA
             string strSMailFile = "";
             // Help file names come from the Tag of the focused control, or of its parent. A named
             // control uses its own Tag even when that Tag is empty.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.PA
             string helpAppender = "";
 
             // Returns when neither the active control nor its parent has a help tag.
-            if ((ActiveControl.Tag == null) && (ActiveControl.Parent.Tag == null))
+            if (ActiveControl == null || ((ActiveControl.Tag == null) && (ActiveControl.Parent.Tag == null)))
             {
                 return;
             }

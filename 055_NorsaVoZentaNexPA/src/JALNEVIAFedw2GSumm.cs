@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.PA
 			string text = "";
 			// Help text comes from the active control's Tag, or from its parent's Tag when the
 			// control has no name; several help files are separated by '#'.
-			if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
+			if (ActiveControl == null || (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
 			{
 				return;
 			}

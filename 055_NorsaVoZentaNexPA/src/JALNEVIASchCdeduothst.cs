@@ -1710,7 +1710,7 @@ namespace NorsaVo.ZentaNex.PA {
             string TagValue = "";
             // The help lookup uses the focused control's Tag, or its parent's Tag, as a list of
             // help file names separated by '#'. Every amount box here carries the same Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
                 if (ActiveControl.Name != "") {
                     TagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

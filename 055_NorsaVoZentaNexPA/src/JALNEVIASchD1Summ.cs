@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             string controlTag = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named active control gives its own Tag. Otherwise the parent's Tag is used.
                 if (this.ActiveControl.Name != "")

@@ -725,7 +725,7 @@ namespace NorsaVo.ZentaNex.PA
             string sTag = "";
             // Help uses the active control's tag, or its parent's when the control has no name. A
             // tag may list several help files separated by '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

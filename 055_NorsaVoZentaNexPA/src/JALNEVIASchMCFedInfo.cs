@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.PA
             string strTempName = "";
             // Help comes from the focused control's tag, or from its parent's tag when the control
             // has no name.
-            if ((this.ActiveControl).Tag != null || (this.ActiveControl.Parent).Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl).Tag != null || (this.ActiveControl.Parent).Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -255,7 +255,7 @@ using System.Drawing;
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagstr = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

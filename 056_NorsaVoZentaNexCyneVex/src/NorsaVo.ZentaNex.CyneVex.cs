@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.MD
         private void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 // A named control supplies its own Tag as help index; an unnamed one falls back to
                 // its parent's Tag. Convert.ToString turns a null Tag into an empty string, which
@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpIndex = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if ((ActiveControl.Name != ""))
                 {

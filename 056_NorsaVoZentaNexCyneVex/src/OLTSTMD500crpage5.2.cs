@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.MD
 		private void showHelpOnIndex()
 		{
 			string strHelpFileName = "";
-			if ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null))
 			{
 				if(ActiveControl.Name != "")
 					strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.MD
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strHelpFileName = "";
-			if ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null))
 			{
 				if(ActiveControl.Name != "")
 					strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();

@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.MD
 
             // The control's own Tag is used whenever it has a name. The parent Tag is read only
             // for unnamed controls, which covers inner editors hosted inside another control.
-            if ( (this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null) )
+            if (this.ActiveControl != null && ( (this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null) ))
             {
                 if ( this.ActiveControl.Name != "" )
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             string strHelpFile = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();

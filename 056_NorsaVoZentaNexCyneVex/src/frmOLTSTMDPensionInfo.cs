@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.MD
 			string gstrHelpName="";
 			// Help names come from the active control's Tag, or from its parent's Tag. A '#'
 			// separates several help files; for example, "a#b" adds the rows "a" and "b".
-			if((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null)) 
+			if(this.ActiveControl != null && ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null))) 
 			{
 				if (this.ActiveControl.Name!="")
 					gstrHelpName=System.Convert.ToString(this.ActiveControl.Tag).Trim() ;

@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.MD
 		private void showHelpOnIndex()
 		{
 			string strControlValue = "";
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				// A control with a name uses its own Tag. An unnamed inner part of an editor uses
 				// its parent's Tag.
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.MD
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strIndexValue = "";
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
 					strIndexValue = this.ActiveControl.Tag.ToString().Trim();

@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.AZ
             string lstrHelpFileNdx;
 
             lstrHelpFileNdx = ""; //default
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 // The field's own Tag takes priority over its group's Tag. Convert.ToString turns
                 // a null Tag into an empty string, so a field without one falls through to its

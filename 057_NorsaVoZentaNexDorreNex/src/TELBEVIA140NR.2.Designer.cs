@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.AZ
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpNames = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "") strHelpNames = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (((this.ActiveControl.Parent.Tag).ToString()).Trim() != "") strHelpNames = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

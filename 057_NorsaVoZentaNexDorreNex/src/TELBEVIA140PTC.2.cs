@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.AZ
         {
             string strControlName = "";
 
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                     strControlName = Convert.ToString(ActiveControl.Tag).Trim();

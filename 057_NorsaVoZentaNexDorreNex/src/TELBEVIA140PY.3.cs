@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.AZ
       
       // Help names come from the active control's tag, or from its parent's tag when the control
       // has an empty name.
-      if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+      if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
       {
         if (ActiveControl.Name != "")
           st_form_name = Convert.ToString(ActiveControl.Tag).Trim();

@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.AZ
         private void showHelpOnIndex()
         {
             string strFncCalled = "";
-            if ((Convert.ToString(ActiveControl.Tag) != null) || (Convert.ToString(ActiveControl.Parent.Tag) != null))
+            if (ActiveControl != null && ((Convert.ToString(ActiveControl.Tag) != null) || (Convert.ToString(ActiveControl.Parent.Tag) != null)))
             {
                 if (ActiveControl.Name != "")
                 {

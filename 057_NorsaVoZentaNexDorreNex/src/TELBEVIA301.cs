@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.AZ
         private void showHelpOnIndex()
         {
             string Tag = "";
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 // A named active control uses only its own Tag, even when that Tag is blank. The
                 // parent's Tag is consulted only when the active control has an empty Name.

@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.AZ {
 			string strHelpFileName			= "";
 			// Convert.ToString on an object returns an empty string rather than null for a null
 			// argument, so this outer test is always true.
-			if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null) {
+			if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)) {
 				// A named active control uses its own Tag even when that tag is empty. The
 				// parent's Tag is only used when the control has no name.
 				if (this.ActiveControl.Name != "")

@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.AZ
             string gridTag = "";
             // The tag of the focused control is used first. A nameless control falls back to its
             // parent's tag.
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                     gridTag = Convert.ToString(ActiveControl.Tag).Trim();

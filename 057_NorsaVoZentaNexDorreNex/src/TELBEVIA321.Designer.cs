@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.AZ
         {
             String strParentControlsHelpId = "";
 
-            if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
+            if (this.ActiveControl != null && ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

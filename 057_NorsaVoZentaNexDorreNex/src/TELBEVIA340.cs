@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.AZ
         {
             string strHlpInfoPdfFileName = "";
             //Checking whether the Tag is added for active Control 
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 //if the Tag value has added for active Control 
                 if (this.ActiveControl.Name != "") strHlpInfoPdfFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

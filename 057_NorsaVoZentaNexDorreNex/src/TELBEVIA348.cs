@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.AZ
 			string strCtrlName = "";
 			// The Tag of the active control is used when the control has a name. Otherwise the Tag
 			// of its parent is used.
-			if ( Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null )
+			if (this.ActiveControl != null && ( Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null ))
 				{
 				if ( this.ActiveControl.Name != "" )
 					strCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();

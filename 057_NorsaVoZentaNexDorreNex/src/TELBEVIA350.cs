@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.AZ
 
             // The help key comes from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

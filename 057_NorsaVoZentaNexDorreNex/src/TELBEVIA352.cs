@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.AZ
         {
             string WidCtrlName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     WidCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.AZ
             string st1 = "";
             // A named active control supplies its own Tag. The parent's Tag is used only when the
             // active control has no name.
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                     st1 = Convert.ToString(ActiveControl.Tag).Trim();

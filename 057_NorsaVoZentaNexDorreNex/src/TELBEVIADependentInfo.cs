@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.AZ
             // Trims the tag of the focused control, or of its parent when the control has no name,
             // and sends it as "SHOWHELP#" plus that tag in the shared next-control name; if both
             // tags are empty, nothing is sent.
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                     strCtrlName = Convert.ToString(ActiveControl.Tag).Trim();

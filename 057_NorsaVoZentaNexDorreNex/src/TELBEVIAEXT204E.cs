@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.AZ
       string strTag = "";
       // The control's own tag is used when it has a name; otherwise the parent's tag is used. A
       // tag containing '#' becomes one help file per part.
-      if ((this.ActiveControl.Tag) != null || (this.ActiveControl.Parent.Tag) != null)
+      if (this.ActiveControl != null && ((this.ActiveControl.Tag) != null || (this.ActiveControl.Parent.Tag) != null))
       {
         if (this.ActiveControl.Name != "")
           strTag = (this.ActiveControl.Tag).ToString().Trim();
@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.AZ
     private void showHelpOnIndex()
     {
       string strTag = "";
-      if ((System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null))
+      if (this.ActiveControl != null && ((System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)))
       {
         if (this.ActiveControl.Name != "")
           strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -463,7 +463,7 @@ private System.Windows.Forms.CheckBox chkAzSpQualMsrraInd;
         private void showHelpOnIndex()
         {
             string l_strName = "";
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 // When the active control has a name, its own Tag is used even if that Tag is
                 // empty. In that case l_strName stays "" and no help is requested.

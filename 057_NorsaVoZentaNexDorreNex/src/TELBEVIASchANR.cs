@@ -431,7 +431,7 @@ using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 		{
 			string strTagName = "";
 
-			if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString((ActiveControl.Parent).Tag) != null)
+			if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString((ActiveControl.Parent).Tag) != null))
 			{
 				if (ActiveControl.Name != "")
 					strTagName = Convert.ToString(ActiveControl.Tag).Trim();

@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.AZ
         {
             string strHelpResult = "";
 
-            if ( Convert.ToString(this.ActiveControl.Tag) !=null || Convert.ToString(this.ActiveControl.Parent.Tag) != null )
+            if (this.ActiveControl != null && ( Convert.ToString(this.ActiveControl.Tag) !=null || Convert.ToString(this.ActiveControl.Parent.Tag) != null ))
             {
                 if ( this.ActiveControl.Name != "" ) 
                     strHelpResult = Convert.ToString(this.ActiveControl.Tag).Trim(); 

@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.AZ
         private void showHelpOnIndex()
         {
             string strHelpControlName = "";
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 // A control with a non-empty Name supplies its own Tag as the help key. The
                 // parent's Tag is used only when the Name is empty.

@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.AZ
         void showHelpOnIndex()
         {
             string strIndex = "";
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
 
                 // The active control's own Tag is used when it has a name. The parent's Tag is

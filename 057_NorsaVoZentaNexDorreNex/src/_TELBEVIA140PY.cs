@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.AZ
             // Convert.ToString on an object returns an empty string for null, not null, so this
             // test passes for nearly every control. Emptiness is checked again below before the
             // tag is used.
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
 
                 // A control with a non-empty Name supplies its own Tag, even when that Tag is

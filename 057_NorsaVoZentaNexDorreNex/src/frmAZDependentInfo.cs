@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.AZ
         private void showHelpOnIndex()
         {
             string strIndexName = "";
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 if (ActiveControl.Name != "")
                     strIndexName = Convert.ToString(ActiveControl.Tag).Trim();

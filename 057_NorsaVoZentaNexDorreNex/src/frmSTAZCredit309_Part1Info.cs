@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.AZ
 			string text = "";
 			// The control's own Tag is used when the control has a name. Otherwise the parent's
 			// Tag is used, which covers the inner edit control of an editor.
-			if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+			if (this.ActiveControl != null && (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{

@@ -3009,7 +3009,7 @@ namespace NorsaVo.ZentaNex.AZ
         private void showHelpOnIndex()
         {
             string strPROIndexField = "";
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 // A named control uses its own Tag. Otherwise the parent's Tag is used, which
                 // covers the inner part of an editor.

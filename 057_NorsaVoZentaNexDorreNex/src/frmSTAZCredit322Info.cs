@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.AZ
             string strLocalDocTagDetails;
             strLocalDocTagDetails = "";
 
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                     strLocalDocTagDetails = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.AZ
 		private void showHelpOnIndex()
 		{
 			string strTag="";
-			if ((Convert.ToString(this.ActiveControl.Tag)!=null) || (Convert.ToString(this.ActiveControl.Parent.Tag)!=null))
+			if (this.ActiveControl != null && ((Convert.ToString(this.ActiveControl.Tag)!=null) || (Convert.ToString(this.ActiveControl.Parent.Tag)!=null)))
 			{
 				if (this.ActiveControl.Name!="")
 					strTag=Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.AZ
             string Param = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag. A
             // non-empty topic is passed on through a global string of the form "SHOWHELP#topic".
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                     Param = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.AZ
         void showHelpOnIndex()
         {
             string strIndexTag = "";
-            if ((System.Convert.ToString(this.ActiveControl.Tag) != null) || (System.Convert.ToString(this.ActiveControl.Parent.Tag) != null))
+            if (this.ActiveControl != null && ((System.Convert.ToString(this.ActiveControl.Tag) != null) || (System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strIndexTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();

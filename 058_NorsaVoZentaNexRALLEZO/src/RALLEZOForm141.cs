@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             // Convert.ToString returns an empty string rather than null for a null Tag. The help
             // name is taken from the focused control's own Tag when the control has a name, and
             // from its parent's Tag otherwise.
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

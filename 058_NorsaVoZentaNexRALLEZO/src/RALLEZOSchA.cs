@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         private void showHelpOnIndex()
         {
             String strHelpTag="";
-            if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
+            if (this.ActiveControl != null && ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

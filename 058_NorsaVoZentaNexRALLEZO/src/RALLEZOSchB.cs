@@ -509,7 +509,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         private void showHelpOnIndex()
         {
             string strFileName = "";
-            if ((Convert.ToString(ActiveControl.Tag) != null) || (Convert.ToString(ActiveControl.Parent.Tag) != null))
+            if (ActiveControl != null && ((Convert.ToString(ActiveControl.Tag) != null) || (Convert.ToString(ActiveControl.Parent.Tag) != null)))
             {
                 // A named active control supplies its own Tag. An unnamed one, such as an editor's
                 // inner box, uses its parent's Tag.

@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
             // Convert.ToString returns empty rather than null for a null Tag, so this check lets
             // every control through. The empty-name and empty-tag tests below decide what happens.
-            if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
+            if (this.ActiveControl != null && ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         void showHelpOnIndex()
         {
             string strIndexFilePath = "";
-            if (((this.ActiveControl.Tag) != null) || ((this.ActiveControl.Parent.Tag) != null))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag) != null) || ((this.ActiveControl.Parent.Tag) != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

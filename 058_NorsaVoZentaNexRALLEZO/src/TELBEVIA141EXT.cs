@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         {
             string gstrFileName = "";
             // Show Help
-            if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
+            if (ActiveControl != null && (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null))
             {
                 // A named control supplies its own Tag. Only an unnamed control, such as an inner
                 // edit part, falls back to its parent's Tag.

@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.WA
             string _str_tag = "";
             // A named active control supplies its own Tag. An unnamed one, such as an editor's
             // inner box, uses its parent's Tag instead.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     _str_tag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.WA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string _str_tag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     _str_tag = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 			string helpFiles = string.Empty;
 			// Help topics come from the focused control's Tag, falling back to its parent's Tag. A
 			// non-empty Tag on the control wins even if the parent's Tag differs.
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Tag != null)
 				{

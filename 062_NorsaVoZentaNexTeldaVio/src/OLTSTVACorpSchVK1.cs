@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFieldTagName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag!=null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag!=null)))
             {
                 if (this.ActiveControl.Name != "")
                     strFieldTagName = this.ActiveControl.Tag.ToString().Trim();
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         public void showHelpOnIndex()
         {
             string strFieldTagName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a name supplies its own tag. An unnamed control, such as the
                 // inner edit box of a composite editor, falls back to its parent's tag.

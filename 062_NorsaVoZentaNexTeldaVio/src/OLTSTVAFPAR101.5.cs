@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 		public void showHelpOnIndex()
 		{
 			string strTag_Name = "";
-			if ((((ContainerControl)this).ActiveControl.Tag != null || ((ContainerControl)this).ActiveControl.Parent.Tag != null))
+			if (ActiveControl != null && ((((ContainerControl)this).ActiveControl.Tag != null || ((ContainerControl)this).ActiveControl.Parent.Tag != null)))
 			{
 				// The active control's own Tag is used when the control has a name, and its
 				// parent's Tag otherwise.

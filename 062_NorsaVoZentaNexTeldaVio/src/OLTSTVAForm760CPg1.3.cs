@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             // Help is looked up only when the active control or its parent has a Tag. A control
             // with a non-empty Name uses only its own Tag. Convert.ToString turns a null Tag into
             // an empty string, so no help shows even when the parent has one.
-            if (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl != null && (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
             {
                 if (this.ActiveControl.Name != "")
                     strFile = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.TeldaVio {
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string tag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
                 if (this.ActiveControl.Tag != null) {
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpTag = "";
             // The active control's own Tag is used when it has a name. Otherwise the parent's Tag
             // is used.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelpTag = System.Convert.ToString(ActiveControl.Tag).Trim();

@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpLink = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpLink = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.OH
             string strToolTip = "";
             // Help text comes from the focused control's Tag, or its parent's Tag when the focused
             // control has no name.
-            if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")

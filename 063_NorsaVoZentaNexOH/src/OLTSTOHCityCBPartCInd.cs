@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpTag = "";
             // The control's own Tag is used when it has a name, otherwise the parent's Tag;
             // several help topics may be joined with '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != string.Empty)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

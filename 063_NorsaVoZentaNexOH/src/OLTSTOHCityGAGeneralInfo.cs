@@ -264,7 +264,7 @@ public class OLTSTOHCityGAGeneralInfo : System.Windows.Forms.UserControl
         string strFAQName = "";
         // The FAQ key comes from the active control's Tag, or from its parent's Tag when the
         // control has no name. A Tag holding '#' lists several help files, one row each.
-        if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+        if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
         {
             if (this.ActiveControl.Name != "")
                 strFAQName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.OH
 			string strMessage = "";
 			// Help text comes from the Tag of the active control, or of its parent when the
 			// control has no usable Tag; several help files may be joined with '#'.
-			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strMessage = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strMessage = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

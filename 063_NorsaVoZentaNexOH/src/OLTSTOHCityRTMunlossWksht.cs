@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.OH
 
             // When the control's own Tag is null but its parent's is set, a non-empty control Name
             // still takes the first branch and calls Tag.ToString().
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.OH
             string helpText = "";
 
             //Just for Queries Display Help File
-            if ((!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
+            if (this.ActiveControl != null && ((!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null))))
             {
                 //Check this ActiveControl
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string strFileName = "";
 
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strFileName = System.Convert.ToString(ActiveControl.Tag).Trim();

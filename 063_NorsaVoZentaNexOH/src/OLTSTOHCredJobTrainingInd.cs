@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.OH
             // Help file names come from the Tag of the focused control, or from its parent's Tag
             // when the focused control has no name. Several names are separated by '#', and each
             // becomes one row of the table.
-            if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+            if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
             {
                 if (base.ActiveControl.Name != "")
                 {

@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.OH
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				// A control with a name uses its own Tag as the help key. An unnamed inner control
 				// uses its parent's Tag. A Tag such as "A#B" holds several help keys separated by

@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.OH
             // The help key comes from the focused control's Tag, with the parent's Tag used when
             // the control has no name. A key holding '#' lists several help files, one table row
             // each. For example, "A#B" becomes the rows "A" and "B".
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     FAQRef = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

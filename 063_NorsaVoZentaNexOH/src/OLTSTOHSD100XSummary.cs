@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.OH
             string strCntrl = "";
             // Help is taken from the active control's Tag, or from its parent's Tag when the
             // control has no Name. A Tag with '#' names several help files, one row each.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strCntrl = System.Convert.ToString(this.ActiveControl.Tag).Trim();

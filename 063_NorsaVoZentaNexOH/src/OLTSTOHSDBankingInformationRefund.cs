@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.OH
             string strFileName = "";
             // Help comes from the focused control's Tag, or from its parent's Tag. A Tag with '#'
             // lists several help files, and each becomes one row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

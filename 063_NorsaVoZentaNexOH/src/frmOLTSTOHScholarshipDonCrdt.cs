@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFAQID = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strFAQID = Convert.ToString(ActiveControl.Tag).Trim();

@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.VA
         {
             string strHelpFileList = "";
 
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     strHelpFileList = Convert.ToString(ActiveControl.Tag).Trim();

@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.VA
             string strHelpFileName = "";
             // The help id comes from the focused control's Tag. A control with no name uses its
             // parent's Tag instead.
-            if (((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))))
             {
                 if (this.ActiveControl.Name != "")
                 {

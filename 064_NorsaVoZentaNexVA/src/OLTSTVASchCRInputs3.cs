@@ -874,7 +874,7 @@ namespace NorsaVo.ZentaNex.VA
             // Help follows the focused control's Tag, falling back to its parent's Tag when the
             // control has no name. The tag values match the file names used by the help table
             // below.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -927,7 +927,7 @@ namespace NorsaVo.ZentaNex.VA
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, EventArgs e)
 		{
 			string gstrHlpFileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     gstrHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string formName = "";
             // Check if Tag is set since some of the component receive a focus and it may not have tag button set like third party user control.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     formName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // This only continues when the focused control or its parent has a Tag. The Tag holds
             // help entries separated by '#', and each entry becomes one row handed to the help
             // window.
-            if (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl != null && (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)))
             {
                 // A named control uses its own Tag, even if that Tag is empty. The parent's Tag is
                 // only used for an unnamed control.
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void showHelpOnIndex()
         {
             string strhelpfiles = "";
-            if (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl != null && (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)))
             {
                 if (this.ActiveControl.Name != "") strhelpfiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strhelpfiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

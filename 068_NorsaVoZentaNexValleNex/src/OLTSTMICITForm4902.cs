@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strControlName = "";
             dt.Columns.Add("FileName");
             // A null Tag on the control, with a Tag on its parent, still passes this test.
-            if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty Name always uses its own Tag. A null Tag converts to
                 // "", and then no help is shown. The parent Tag is used only for unnamed controls.

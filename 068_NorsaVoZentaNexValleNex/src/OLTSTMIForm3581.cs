@@ -748,7 +748,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strHelpCtrlName = "";
             //checking parent tag value if child controls dont have any values
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -836,7 +836,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strHelpCtrlName = "";
             //checking parent tag value if child controls dont have any values
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();

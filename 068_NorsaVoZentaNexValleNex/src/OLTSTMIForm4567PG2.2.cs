@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             //Append the PRO-NEXT Event if complete tag
             string strHelpKeyNumber = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpKeyNumber = Convert.ToString(this.ActiveControl.Tag).Trim();

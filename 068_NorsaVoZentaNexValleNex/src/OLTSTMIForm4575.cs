@@ -791,7 +791,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strShowHelp = "";
             // A control that has a name uses its own Tag even when that Tag is null. That gives an
             // empty string, and then no help opens.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strShowHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -983,7 +983,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string strShowHelp = "";
             // Finds the help id the same way JALVOTIXHelp_ContextMenu does, but passes it to the
             // host instead of opening a dialog.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strShowHelp = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strHelpName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -914,7 +914,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strHelpName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // The block runs when either the active control or its parent has a tag. A named
             // control always supplies its own tag, even a null one, which becomes an empty string
             // and shows no help.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 //WHEN CONTROL ACTIVE CONTROL IS HAVING TAG VALUES THEN THIS ROUTINE WILL BE EXECUTED ONLY THERE
                 if (ActiveControl.Name != "")
@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string mstrTagValue = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 //WHEN CONTROL ACTIVE CONTROL IS HAVING TAG VALUES THEN THIS ROUTINE WILL BE EXECUTED ONLY THERE
                 if (ActiveControl.Name != "")

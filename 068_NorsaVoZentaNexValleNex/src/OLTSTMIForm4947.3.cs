@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strHelpName = "";
             // Help is skipped only when both the control's tag and its parent's tag are null.
-            if (!((Control.ReferenceEquals(ActiveControl.Tag, null)) && (Control.ReferenceEquals(ActiveControl.Parent.Tag, null))))
+            if (ActiveControl != null && (!((Control.ReferenceEquals(ActiveControl.Tag, null)) && (Control.ReferenceEquals(ActiveControl.Parent.Tag, null)))))
             {
                 if (ActiveControl.Name != "")
                     strHelpName = Convert.ToString(ActiveControl.Tag).Trim();

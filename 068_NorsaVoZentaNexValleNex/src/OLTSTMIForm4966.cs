@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strContextIDs = "";
 
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strContextIDs = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string lstrHelepFileName="";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
                 if (this.ActiveControl.Name != "")
                     lstrHelepFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         public void showHelpOnIndex()
         {
             string strHelpFileNames = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named control uses its own Tag. An unnamed one falls back to its parent's Tag.
                 // Convert.ToString turns a null Tag into "", and then no help is requested.
@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFileNames = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
