@@ -446,5 +446,14 @@ namespace NorsaVo.Tests
             SaveAndContinue(objExtension);
             Assert.Equal("0", Value("select line6 from ind_4868", "line6"));
         }
+
+        [Fact]
+        public void HelpFromTheMenuOfTheCheckListWithNoControlActiveThrowsNothing()
+        {
+            JALVOTIXFedPersonalChkList objScreen = new JALVOTIXFedPersonalChkList();
+            pnlHost.Controls.Add(objScreen);
+            Assert.Null(objScreen.ActiveControl);
+            Assert.Null(Record.Exception(() => objScreen.ContextMenuStrip.Items["helpToolStripMenuItem"].PerformClick()));
+        }
     }
 }
