@@ -459,8 +459,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpKey = "";
             // This throws if no control is focused. If the active control has a name, only its own
             // Tag is used, even when that Tag is null and the parent's is set.
-            if (this.ActiveControl.Tag != null ||
-                this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||
+                this.ActiveControl.Parent.Tag != null))
             {
                 // An unnamed control falls back to its parent's Tag. That call to ToString throws
                 // if the control's own Tag was the non-null one and the parent's Tag is null.
@@ -488,8 +488,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
             string strHelpKey = "";
 
-            if (this.ActiveControl.Tag != null ||
-                this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||
+                this.ActiveControl.Parent.Tag != null))
             {
                 // This uses the same key choice as showHelpOnIndex, with the same null-Tag edge
                 // cases.

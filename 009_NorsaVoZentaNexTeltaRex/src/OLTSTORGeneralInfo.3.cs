@@ -469,8 +469,8 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string lstrHelpFileName = "";
-            if ((this.ActiveControl.Tag != null) ||
-                (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) ||
+                (this.ActiveControl.Parent.Tag != null)))
             {
                 // Whenever the control has a name, its own Tag is used, even if that Tag is null,
                 // in which case Convert.ToString gives an empty string. The parent's Tag is read

@@ -444,8 +444,8 @@ namespace NorsaVo.ZentaNex.OR
         private void showHelpOnIndex()
         {
             string strHelpCodeList = "";
-            if (this.ActiveControl.Tag != null ||
-              this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||
+              this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCodeList = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -576,8 +576,8 @@ namespace NorsaVo.ZentaNex.OR
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpCodeList = "";
-            if (this.ActiveControl.Tag != null ||
-              this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||
+              this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCodeList = Convert.ToString(this.ActiveControl.Tag).Trim();

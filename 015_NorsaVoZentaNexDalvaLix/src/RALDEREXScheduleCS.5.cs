@@ -104,8 +104,8 @@ namespace NorsaVo.ZentaNex.WI {
             /// </summary>
             private void showHelpOnIndex() {
                 string strFileNames = "";
-                if (((this.ActiveControl.Tag != null) 
-                            || (this.ActiveControl.Parent.Tag != null))) {
+                if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) 
+                            || (this.ActiveControl.Parent.Tag != null)))) {
                     if ((this.ActiveControl.Name != "")) {
                         // Convert.ToString turns a null Tag into an empty string, so a named
                         // control without a Tag shows no help.
@@ -128,8 +128,8 @@ namespace NorsaVo.ZentaNex.WI {
             
             private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
                 string strFileNames = "";
-                if (((this.ActiveControl.Tag != null) 
-                            || (this.ActiveControl.Parent.Tag != null))) {
+                if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) 
+                            || (this.ActiveControl.Parent.Tag != null)))) {
                     if ((this.ActiveControl.Name != "")) {
                         strFileNames = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                     }

@@ -326,8 +326,8 @@ namespace NorsaVo.TalviRel
             string strTag = "";
             // Help topics come from the Tag of the focused control, or else from its parent's Tag.
             // ActiveControl and its Parent must be non-null when the menu is used.
-            if (this.ActiveControl.Tag != null
-                || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null
+                || this.ActiveControl.Parent.Tag != null))
             {
                 // The control's own Tag wins only when the control has a name. Otherwise the
                 // parent's Tag is used.

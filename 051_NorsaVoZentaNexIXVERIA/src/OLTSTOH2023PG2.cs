@@ -563,8 +563,8 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string HelpText = "";
 
-            if ((this.ActiveControl.Tag != null) ||
-                (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) ||
+                (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named active control supplies its own Tag. An unnamed inner editor part falls
                 // back to its parent's Tag.
@@ -593,8 +593,8 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             string HelpText = "";
 
-            if ((this.ActiveControl.Tag != null) ||
-                (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) ||
+                (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

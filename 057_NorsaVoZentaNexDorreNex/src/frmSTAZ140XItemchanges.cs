@@ -380,8 +380,8 @@ namespace NorsaVo.ZentaNex.AZ
         private void showHelpOnIndex()
         {
             string varHelp = "";
-            if ((System.Convert.ToString(this.ActiveControl.Tag) != null)
-                || (System.Convert.ToString(this.ActiveControl.Parent.Tag) != null))
+            if (this.ActiveControl != null && ((System.Convert.ToString(this.ActiveControl.Tag) != null)
+                || (System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)))
             {
                 // A named control supplies its own Tag. The parent's Tag is used only when the
                 // control has no name.

@@ -239,8 +239,8 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string strCurActiveCntrlName = "";
 
-            if (this.ActiveControl.Tag != null ||
-                this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||
+                this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCurActiveCntrlName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -207,8 +207,8 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             string rptKey = "";
             // If both Tags are null there is no key, and nothing happens.
-            if ((this.ActiveControl.Tag != null) ||
-                (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) ||
+                (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named control always uses its own Tag, even when that Tag is null. In that
                 // case Convert.ToString gives an empty string and no help is shown. The parent's
@@ -451,8 +451,8 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string rptKey = "";
-            if ((this.ActiveControl.Tag != null) ||
-                (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) ||
+                (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     rptKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -699,8 +699,8 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileNames = "";
-            if (((this.ActiveControl.Tag != null) 
-                        || (this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null) 
+                        || (this.ActiveControl.Parent.Tag != null))))
             {
                 if ((this.ActiveControl.Name != ""))
                 {
