@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.OR
             string strTagData = "";
             //this.ActiveControl gets the control which has focus in this case it may be a component that doesn't have tag associated with it
             //so we check whether prent of control has other wise we check Parent of control
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A non-empty Name selects the control's own Tag even if only the parent's Tag is
                 // set. In that case the Tag converts to "" and no help is shown.

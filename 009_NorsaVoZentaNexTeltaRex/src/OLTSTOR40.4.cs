@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.OR
             string strFileNames = "";
             // Either tag may hold the help names. The control's own tag wins, and the parent's is
             // used only when the control's is blank. An ActiveControl with no parent throws here.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {

@@ -614,7 +614,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string text = "";
-            if (((Control)ActiveControl).Tag != null || ((Control)ActiveControl).Parent.Tag != null)
+            if (ActiveControl != null && (((Control)ActiveControl).Tag != null || ((Control)ActiveControl).Parent.Tag != null))
             {
                 if (((Control)ActiveControl).Name != "")
                 {

@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void showHelpOnIndex()
 		{
 			string strFuncArgument="";
-			if  (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
+			if  (this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null))
 			{
 				// A named control uses its own Tag. The parent's Tag is used only for unnamed
 				// inner controls.
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFuncArgument="";
-			if  (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag!=null)
+			if  (this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if (this.ActiveControl.Name!="") strFuncArgument=System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if ( this.ActiveControl.Parent.Tag.ToString().Trim()!="") strFuncArgument=System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             string oErrDetail = "";
 
-            if ((this.ActiveControl).Tag != null || ((this.ActiveControl).Parent).Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl).Tag != null || ((this.ActiveControl).Parent).Tag != null))
             {
                 // A control with a name supplies its own Tag; otherwise the parent's Tag is used.
                 // A Tag holding '#' is split into several help file names.

@@ -90,7 +90,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// The outer test passes if either Tag is set. The branch below then reads
 			// ActiveControl.Tag whenever the control has a name, so it relies on the tag being
 			// non-null. All input boxes here carry a Tag.
-			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))) {
 				//Checking whether activecontrol is null or parent control is null
 				if ((this.ActiveControl.Name != string.Empty)) {
 					strControlName = this.ActiveControl.Tag.ToString().Trim();

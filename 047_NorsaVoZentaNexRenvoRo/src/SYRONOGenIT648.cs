@@ -835,7 +835,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // For a control with no Name, this passes when only ActiveControl.Tag is set. The
             // parent's Tag is then read even if it is null.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -865,7 +865,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 			string strCurrentTag = "";
 			// ActiveControl may be the inner box of an editor that has no Name. In that case the
 			// parent's Tag supplies the help id.
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
 				{

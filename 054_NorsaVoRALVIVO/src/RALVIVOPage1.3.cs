@@ -179,7 +179,7 @@ namespace NorsaVo.RALVIVO
 			string strHelpIndex = "";
 			// The control's own Tag wins over its parent's Tag. The page's ActiveControl must not
 			// be null when help is requested.
-			if ((this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)) {
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null))) {
 				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 					strHelpIndex = ActiveControl.Tag.ToString().Trim();
 				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.AZ
             string strControl = "";
             // The help key is the active control's Tag, or its parent's Tag when the control has
             // no name. Controls with an empty Tag set no help request.
-            if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)//Getting the Tag name of the selected control, which is used to specify the field name in the index
+            if (this.ActiveControl != null && (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null))//Getting the Tag name of the selected control, which is used to specify the field name in the index
             {/* IF NOT EMPTY_BEGINS */
                 if (this.ActiveControl.Name != "")
                 {/* IF INSIDE IF OF NOT EMPTY_BEGINS*/

@@ -204,7 +204,7 @@ namespace NorsaVo.ZentaNex.OH
 
             // When ActiveControl has a name its own Tag is read; if that Tag is null while only
             // the parent's Tag is set, the ToString call throws NullReferenceException.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     anc = Convert.ToString(ActiveControl.Tag.ToString()).Trim();

@@ -738,7 +738,7 @@ namespace NorsaVo.ZentaNex.VA
             String strTag = "";
 
             // Assumes a control has focus. A null ActiveControl would throw here.
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();

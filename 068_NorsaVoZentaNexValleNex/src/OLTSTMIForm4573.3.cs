@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             string ctrName = "";
             // Help is looked up only when the active control or its parent carries a Tag.
             // ActiveControl.Parent must not be null here.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 // A named control uses its own Tag, and Convert.ToString turns a null Tag into "",
                 // which means no help is shown. An unnamed control falls back to its parent's Tag.

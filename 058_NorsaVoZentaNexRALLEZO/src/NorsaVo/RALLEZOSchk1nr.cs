@@ -237,7 +237,7 @@ namespace NorsaVo
                 // ActiveControl must not be null here. A control with a non-empty Name always uses
                 // its own Tag, even a null one, which converts to "" and shows no help. Only a
                 // control with an empty Name falls back to its parent's Tag.
-                if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)))
                 {
                     if (this.ActiveControl.Name != "")
                     {
