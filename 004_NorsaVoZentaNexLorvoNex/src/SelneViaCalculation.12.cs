@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
         }
         private void ApplicationStatusCheck()
         {
-            System.Windows.Forms.Form frmBusy = new NorsaVo.TalviRel.jalriFenApplicationBusyDesign();
+            NorsaVo.TalviRel.jalriFenApplicationBusyDesign frmBusy = new NorsaVo.TalviRel.jalriFenApplicationBusyDesign();
             frmBusy.ShowDialog();
             ApplicationBusyThread.Abort();
         }

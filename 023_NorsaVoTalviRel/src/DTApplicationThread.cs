@@ -46,7 +46,7 @@ namespace NorsaVo.TalviRel
 
         private void ApplicationStatusCheck()
         {
-            jalriFenThreadBusyDesign Thread = new jalriFenThreadBusyDesign();
+            jalriFenApplicationBusyDesign Thread = new jalriFenApplicationBusyDesign();
             Thread.ShowDialog();
 
             // This check runs on the busy thread itself, so it only reaches this point after the

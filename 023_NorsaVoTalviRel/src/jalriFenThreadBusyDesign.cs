@@ -40,29 +40,6 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// Shows the dialog modally until the application is no longer busy. The callers show it on
-        /// a second thread while their own thread works. Under Mono a dialog looping on a second
-        /// thread takes the X events of the program's windows, so there it is shown only on a
-        /// thread that runs a message loop; on any other thread it waits, without a window, for
-        /// the same end.
-        /// </summary>
-        public new DialogResult ShowDialog()
-        {
-            if (Type.GetType("Mono.Runtime") != null && !Application.MessageLoop)
-            {
-                tmrApplicationBusy.Enabled = false;
-                // Waiting keeps no window open, so it does not keep the program running either.
-                System.Threading.Thread.CurrentThread.IsBackground = true;
-                while (BraneNo.gblnIsApplicationBusy)
-                {
-                    System.Threading.Thread.Sleep(100);
-                }
-                return this.DialogResult = DialogResult.Cancel;
-            }
-            return base.ShowDialog();
-        }
-
-        /// <summary>
         /// Copies each row's status colour into its selection colour, so a clicked status cell
         /// keeps its G/Y/R colour instead of the default black.
         /// </summary>
