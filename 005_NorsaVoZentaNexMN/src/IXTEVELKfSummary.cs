@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpTag = "";
-            // ActiveControl and its Parent must both be non-null here.
+            // The active control's Parent must be non-null here.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own Tag. Otherwise the parent's Tag is used.

@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             String strFileName = "";
             Control ctrl = this.ActiveControl;
-            if (ctrl.Tag != null || ctrl.Parent.Tag != null)
+            if (ctrl != null && (ctrl.Tag != null || ctrl.Parent.Tag != null))
             {
                 if (ctrl.Name != "")
                 {

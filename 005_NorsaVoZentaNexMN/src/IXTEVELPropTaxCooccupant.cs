@@ -344,9 +344,8 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            // If ActiveControl is null, this line throws. If only the parent has a tag, the branch
-            // below still uses the control's own Tag whenever its Name is non-empty, which can
-            // give an empty file name and show no help.
+            // If only the parent has a tag, the branch below still uses the control's own Tag
+            // whenever its Name is non-empty, which can give an empty file name and show no help.
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))//case#2014030500005
             {
                 if (this.ActiveControl.Name != "")

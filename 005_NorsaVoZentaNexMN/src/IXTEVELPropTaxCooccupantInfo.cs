@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             //Context Menu Help Control
             String strTag = "";
-            // With no control focused, ActiveControl is null and this line throws.
+            // With no control focused, ActiveControl is null and no help is shown.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control supplies its own Tag; unnamed inner parts fall back to the

@@ -165,8 +165,7 @@ namespace NorsaVo.ZentaNex.MN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagData = "";
-            // If ActiveControl is null, this throws. When the control has a Name, only its own Tag
-            // is used, even if that Tag is empty.
+            // When the control has a Name, only its own Tag is used, even if that Tag is empty.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")

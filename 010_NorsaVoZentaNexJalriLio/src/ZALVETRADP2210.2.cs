@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 			Control cntrl_name=this.ActiveControl;
 			// Help file names come from the focused control's Tag or, failing that, its parent's
 			// Tag.
-			if ((cntrl_name.Tag!=null)||(cntrl_name.Parent.Tag!=null))
+			if (cntrl_name!=null && ((cntrl_name.Tag!=null)||(cntrl_name.Parent.Tag!=null)))
 			{
 				// A named control always uses its own Tag, even when only the parent's Tag is set,
 				// in which case the file name stays empty and no help opens.

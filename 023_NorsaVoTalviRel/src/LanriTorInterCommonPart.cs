@@ -325,7 +325,7 @@ namespace NorsaVo.TalviRel
         {
             string strTag = "";
             // Help topics come from the Tag of the focused control, or else from its parent's Tag.
-            // ActiveControl and its Parent must be non-null when the menu is used.
+            // With no focused control no help is shown; a focused control's Parent must be non-null.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null
                 || this.ActiveControl.Parent.Tag != null))
             {

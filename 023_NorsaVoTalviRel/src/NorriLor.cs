@@ -656,9 +656,9 @@ namespace NorsaVo.TalviRel
         {
             string strToolTip = "";
 
-            if (this.ActiveControl.GetType().ToString() != "System.Windows.Forms.LinkLabel")
+            if (this.ActiveControl != null && this.ActiveControl.GetType().ToString() != "System.Windows.Forms.LinkLabel")
             {
-                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
                     // The control's own tag is used only when the control has a name; otherwise
                     // the parent's non-blank tag is used.

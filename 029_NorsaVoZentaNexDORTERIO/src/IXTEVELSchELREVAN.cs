@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
             string strHelpFile = "";
             // If ctrl.Tag is null but the parent's is set, a named control still takes its own
             // (empty) Tag and opens no help.
-            if (ctrl.Tag != null || ctrl.Parent.Tag != null)
+            if (ctrl != null && (ctrl.Tag != null || ctrl.Parent.Tag != null))
             {
                 if (ctrl.Name != "")
                     strHelpFile = Convert.ToString(ctrl.Tag).Trim();

@@ -528,8 +528,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             string strCtrlTagArry = "";
 
-            // ActiveControl and its Parent are dereferenced directly, so this assumes a focused
-            // control that has a parent.
+            // The focused control's Parent is dereferenced directly, so this assumes that it has
+            // a parent.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

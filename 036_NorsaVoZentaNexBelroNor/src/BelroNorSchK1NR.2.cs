@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.BelroNor
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             int index;
-            if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null || ((this.ActiveControl.Name != "" ? Convert.ToString(this.ActiveControl.Tag).Trim() : (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "" ? Convert.ToString(this.ActiveControl.Parent.Tag).Trim() : "")) == ""))
+            if (this.ActiveControl == null || this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null || ((this.ActiveControl.Name != "" ? Convert.ToString(this.ActiveControl.Tag).Trim() : (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "" ? Convert.ToString(this.ActiveControl.Parent.Tag).Trim() : "")) == ""))
                 return;
             DataTable HelpInfo = new DataTable();
             HelpInfo.Columns.Add("FileName");

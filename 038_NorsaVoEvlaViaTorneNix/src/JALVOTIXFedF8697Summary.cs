@@ -185,7 +185,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             Control objCtrl = ActiveControl;
             // The control's own Tag is used when it has a name, and otherwise the parent's Tag. A
             // '#' separates several help file names.
-            if (objCtrl.Tag != null || objCtrl.Parent.Tag != null)
+            if (objCtrl != null && (objCtrl.Tag != null || objCtrl.Parent.Tag != null))
             {
                 if (objCtrl.Name != "")
                 {

@@ -313,8 +313,8 @@ namespace NorsaVo.ZentaNex.PA
             // its parent. A '#' in the tag separates several help file names.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A null ActiveControl throws here. The parent's tag is reached with ToString, so
-                // a null parent tag throws when the control has no name.
+                // The parent's tag is reached with ToString, so a null parent tag throws when the
+                // control has no name.
                 if (this.ActiveControl.Name != "")
                 {
                     strActCtrlTagDis2User = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.MD
 			// The check passes when only the parent has a Tag. In that case a named active control
 			// still takes its own Tag, which Convert.ToString turns into "" when it is null, so no
 			// help is shown.
-			bool flag = ActiveControl.Tag != null || ActiveControl.Parent.Tag != null;
+			bool flag = ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null);
 			if (flag)
 			{
 				bool flag2 = ActiveControl.Name != "";

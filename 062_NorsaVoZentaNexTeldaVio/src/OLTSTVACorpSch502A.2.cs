@@ -173,9 +173,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
             String strLinkMesg = "";
 
-            // If ActiveControl is null this throws, and if the control has no Tag but a named
-            // control is active, Tag.ToString() throws; the Name check picks the control's own Tag
-            // over the parent's.
+            // If the control has no Tag but a named control is active, Tag.ToString() throws; the
+            // Name check picks the control's own Tag over the parent's.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 

@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
             Control oCtrl = this.ActiveControl;
 
-            if ((oCtrl.Tag != null) || (oCtrl.Parent.Tag != null))
+            if (oCtrl != null && ((oCtrl.Tag != null) || (oCtrl.Parent.Tag != null)))
             {
                 // A control with a name uses its own Tag, even when that Tag is null, which gives
                 // "". The parent's Tag is used only for an unnamed control.

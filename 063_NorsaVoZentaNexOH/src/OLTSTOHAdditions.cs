@@ -205,8 +205,8 @@ namespace NorsaVo.ZentaNex.OH
         {
             string strLink = "";
 
-            // ActiveControl must not be null here, and Parent is read when the control has no Tag,
-            // so this is reached with focus inside the page.
+            // With no focused control no help is shown. Parent is read when the control has no
+            // Tag, so the focused control must be inside the page.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Passing FAQ Tag based on the selected Control. 

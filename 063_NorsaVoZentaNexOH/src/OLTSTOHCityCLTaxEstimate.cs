@@ -320,8 +320,8 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string s = "";
-            // If ActiveControl is null, this throws. The first branch also dereferences
-            // ActiveControl.Tag when only the parent's Tag was non-null.
+            // The first branch dereferences ActiveControl.Tag when only the parent's Tag was
+            // non-null.
             if (ActiveControl != null && (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")

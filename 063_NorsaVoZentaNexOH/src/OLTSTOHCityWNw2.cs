@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             string strHelpDefn = "";
 
-            // ActiveControl can be null when nothing has focus, which would throw here.
+            // ActiveControl is null when nothing has focus, and then no help is shown.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag even when that Tag is null; the parent's Tag is

@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.VA
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			bool flag = this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null;
+			bool flag = this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null);
 			if (flag)
 			{
 				bool flag2 = this.ActiveControl.Name != "";

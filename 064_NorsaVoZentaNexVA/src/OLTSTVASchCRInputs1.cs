@@ -737,7 +737,7 @@ namespace NorsaVo.ZentaNex.VA
             // row each.
             String strTag = "";
 
-            // Assumes a control has focus. A null ActiveControl would throw here.
+            // With no control focused, no help is shown.
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
