@@ -454,5 +454,14 @@ namespace NorsaVo.Tests
             ErrorProvider errAccount = (ErrorProvider)typeof(jalriFenFedTDF90221PartInfo).GetField("errFTD90221msg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmAccount);
             Assert.Equal(BraneNo.getErrorMessage("ZipErr"), errAccount.GetError(txtZip));
         }
+
+        [Fact]
+        public void HelpFromTheMenuOfTheVersionScreenWithNoControlActiveThrowsNothing()
+        {
+            JALVOTIXFedChangeF1040Version objScreen = new JALVOTIXFedChangeF1040Version();
+            frmHost.Controls.Add(objScreen);
+            Assert.Null(objScreen.ActiveControl);
+            Assert.Null(Record.Exception(() => objScreen.ContextMenuStrip.Items["helpToolStripMenuItem"].PerformClick()));
+        }
     }
 }
