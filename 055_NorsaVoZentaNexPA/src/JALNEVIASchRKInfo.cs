@@ -70,9 +70,9 @@ namespace NorsaVo.ZentaNex.PA
                 }
             }
 
-            // The three reloads run in a fixed order and each one clears the list first. Only the
-            // last one (1041 trusts) leaves its rows, its column caption and, when there are no
-            // trusts, its note text on screen.
+            // The three reloads run in a fixed order and each one clears the list first, so the rows
+            // of each are kept and shown together afterwards. Only the last one (1041 trusts) leaves
+            // its column caption and, when there are no trusts, its note text on screen.
             rdoSharePartType_ValueChanged(new object(), new EventArgs());
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             cmdSchRK1Edit.Click += new System.EventHandler(this.cmdSchRK1Edit_Click);
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             if (lvwSchRK1Summ.SelectedItems.Count == 1)
             {
-                string delQuery = "";
+                string delQuery = "delete from pa_schrk1 where k1_f1120_f1065_id='" + EscapeSqlValue(lvwSchRK1Summ.SelectedItems[0].SubItems[0].Text) + "'";
 
                 talsaNorNew objFrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 objFrm.ShowDialog();
@@ -213,7 +213,6 @@ namespace NorsaVo.ZentaNex.PA
             objSTSchRKPartnershipInfo = new JALNEVIASchRKPartnershipInfo(pa_schrk1ID,"R");
             objSTSchRKPartnershipInfo.Location = new System.Drawing.Point(168, 2);
             this.Parent.Controls.Add(objSTSchRKPartnershipInfo);
-            this.Parent.Controls[this.Name].Dispose();
 
             DataTable dtRes2 = XMLConnect.XMLQuery("select pa_schrk1ID from pa_schrk1 where k1_f1120_f1065_id='" + EscapeSqlValue(lvwSchRK1Summ.SelectedItems[0].SubItems[0].Text) + "' and share_part_type='S'");
             if (dtRes2.Rows.Count == 0)
@@ -242,7 +241,6 @@ namespace NorsaVo.ZentaNex.PA
             objSTSchRKCorpInfo = new JALNEVIASchRKCorpInfo(pa_schrk1ID,"R");
             objSTSchRKCorpInfo.Location = new System.Drawing.Point(168, 2);
             this.Parent.Controls.Add(objSTSchRKCorpInfo);
-            this.Parent.Controls[this.Name].Dispose();
 
             DataTable dtRes3 = XMLConnect.XMLQuery("select pa_schrk1ID from pa_schrk1 where k1_f1120_f1065_id='" + EscapeSqlValue(lvwSchRK1Summ.SelectedItems[0].SubItems[0].Text) + "' and share_part_type='T'");
             if (dtRes3.Rows.Count == 0)
@@ -279,8 +277,15 @@ namespace NorsaVo.ZentaNex.PA
         private void rdoSharePartType_ValueChanged(object sender, System.EventArgs e)
         {
             Reload1065();
+            ListViewItem[] arr1065Items = lvwSchRK1Summ.Items.Cast<ListViewItem>().ToArray();
             Reload1120();
+            ListViewItem[] arr1120Items = lvwSchRK1Summ.Items.Cast<ListViewItem>().ToArray();
             Reload1041();            
+            ListViewItem[] arr1041Items = lvwSchRK1Summ.Items.Cast<ListViewItem>().ToArray();
+            lvwSchRK1Summ.Items.Clear();
+            lvwSchRK1Summ.Items.AddRange(arr1065Items);
+            lvwSchRK1Summ.Items.AddRange(arr1120Items);
+            lvwSchRK1Summ.Items.AddRange(arr1041Items);
         }
 
 
@@ -521,7 +526,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 string strQuery = "update pa_schrk1 set ";
                 strQuery = strQuery + "pa_rk1_nrk1_type_ind='1'";
-                strQuery = strQuery + "pa_rk1_nrk1_type_ind='2'";
+                strQuery = strQuery + ",pa_rk1_nrk1_type_ind='2'";
                 XMLConnect.XMLQuery(strQuery + " where pa_schrk1ID='" + EscapeSqlValue(pa_schrk1_id) + "'");
             }
             CalculateRefundMeter();
@@ -591,7 +596,7 @@ namespace NorsaVo.ZentaNex.PA
                 dtPickRecForDel.Rows.Add(new object[] {lblSchRK1Desc.Text, "", "" });
                 for (int liRecCnt = 0; liRecCnt < lvwSchRK1Summ.Items.Count; liRecCnt++)
                 {
-                    dtPickRecForDel.Rows.Add(new object[] { lvwSchRK1Summ.Items[liRecCnt].SubItems[1].Text.Trim(), lvwSchRK1Summ.Items[liRecCnt].SubItems[2].Text.Trim(), lvwSchRK1Summ.Items[liRecCnt].SubItems[0].Text.Trim() });
+                    dtPickRecForDel.Rows.Add(new object[] { lvwSchRK1Summ.Items[liRecCnt].SubItems[1].Text.Trim(), "", lvwSchRK1Summ.Items[liRecCnt].SubItems[0].Text.Trim() });
                 }
 
                 frmMultiEntryDelete pickRecToDel = new frmMultiEntryDelete("PA", "PA Shareholder details summary",false, dtPickRecForDel);
