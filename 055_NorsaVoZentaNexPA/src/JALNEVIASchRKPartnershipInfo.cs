@@ -317,6 +317,8 @@ namespace NorsaVo.ZentaNex.PA
                     draveLia sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     sendError.ShowDialog();
                     this.Dispose();
+                    blnErrFlag = true;
+                    return;
                 }
                 CalculateRefundMeter();
             }
