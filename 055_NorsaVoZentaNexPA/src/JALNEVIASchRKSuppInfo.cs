@@ -509,8 +509,8 @@ namespace NorsaVo.ZentaNex.PA
             // T-1 and so on.
             for (int i = BraneNo.TaxYear + 1; i >= 1900; i--)
             {
-                cboFisDateYyyy1.Items.Add(i);
-                cboFisDateYyyy2.Items.Add(i);
+                cboFisDateYyyy1.Items.Add(i.ToString());
+                cboFisDateYyyy2.Items.Add(i.ToString());
             }
             // A key of "0" means a new entry, so nothing is loaded and the defaults stay: "No",
             // with all dates blank.
