@@ -143,8 +143,8 @@ namespace NorsaVo.ZentaNex.PA
             // therefore always means "no year chosen".
             for (int iYr = BraneNo.TaxYear + 1; iYr >= 1900; iYr--)
             {
-                this.cboFisDateYyyy1.Items.Add(iYr);
-                this.cboFisDateYyyy2.Items.Add(iYr);
+                this.cboFisDateYyyy1.Items.Add(iYr.ToString());
+                this.cboFisDateYyyy2.Items.Add(iYr.ToString());
             }
 
             // If 'R' default is Resident Entity Information.
