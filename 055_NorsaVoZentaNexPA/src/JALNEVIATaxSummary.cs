@@ -116,10 +116,10 @@ namespace NorsaVo.ZentaNex.PA
                 }
 
 
-                // This comparison reads pa_40's first row outside the try block, so it assumes the
+                // This comparison reads pa_40's first row outside the try block, only when the
                 // query above returned a row. More payments than liability means a refund. Less
-                // means tax is owed. Equal is the third case.
-                if (BraneNo.FormatAmount(table.Rows[0]["tot_pay_cdt"].ToString()) > BraneNo.FormatAmount(table.Rows[0]["pa_tax_liab"].ToString()))
+                // means tax is owed. Equal, or no row, is the third case.
+                if (table != null && table.Rows.Count > 0 && BraneNo.FormatAmount(table.Rows[0]["tot_pay_cdt"].ToString()) > BraneNo.FormatAmount(table.Rows[0]["pa_tax_liab"].ToString()))
                 {
                     lblRetStatusInfo.Text = "That means you are  due a refund.";
                     lblOverPaidVal.Visible = true;
@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.PA
 
                     lblNote1.Visible = false;
                 }
-                else if (BraneNo.FormatAmount(table.Rows[0]["tot_pay_cdt"].ToString()) < BraneNo.FormatAmount(table.Rows[0]["pa_tax_liab"].ToString()))
+                else if (table != null && table.Rows.Count > 0 && BraneNo.FormatAmount(table.Rows[0]["tot_pay_cdt"].ToString()) < BraneNo.FormatAmount(table.Rows[0]["pa_tax_liab"].ToString()))
                 {
                     lblRetStatusInfo.Text = "That means you owe Tax.";
                     lblOverPaidVal.Visible = false;
