@@ -37,15 +37,15 @@ namespace NorsaVo.ZentaNex.PA
                     lblTaxableIncVal.Text = "$" + l_dt_TaxSummary.Rows[0]["taxable_inc"].ToString();
                     lblTaxVal.Text = "$" + l_dt_TaxSummary.Rows[0]["pa_tax_liab"].ToString();
 
-                    // Net credits are the resident credit minus tax_back_cdt; for example 300 - 50
-                    // gives 250.
-                    pa_tot_cdt = BraneNo.FormatAmount(l_dt_TaxSummary.Rows[0]["pa_resi_tax_cdt"].ToString()) -
+                    // Total credits are the resident credit plus tax_back_cdt; for example 300 + 50
+                    // gives 350.
+                    pa_tot_cdt = BraneNo.FormatAmount(l_dt_TaxSummary.Rows[0]["pa_resi_tax_cdt"].ToString()) +
                         BraneNo.FormatAmount(l_dt_TaxSummary.Rows[0]["tax_back_cdt"].ToString());
 
                      lblTaxCdtsVal.Text = "$" + pa_tot_cdt.ToString();
 
-                     // Total tax before payments is the liability less the net credits above; for
-                     // example 1200 - 250 gives 950.
+                     // Total tax before payments is the liability less the total credits above; for
+                     // example 1200 - 350 gives 850.
                      pa_tot_tax_wo_pay =
                          BraneNo.FormatAmount(l_dt_TaxSummary.Rows[0]["pa_tax_liab"].ToString()) - pa_tot_cdt;
 
