@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.PA
 
                 if (rdoPAMethod.Value.ToString() == "OTHER") method_use = txtPAMethod.Text;
 
-                if (method_use == "OTHER" && BraneNo.FormatAmount(txtPAPercentage.Text) != 0)
+                if (rdoPAMethod.Value.ToString() == "OTHER" && BraneNo.FormatAmount(txtPAPercentage.Text) != 0)
                 {
                     rate_table = BraneNo.FormatAmount(txtPAPercentage.Text);
                 }
@@ -345,6 +345,7 @@ namespace NorsaVo.ZentaNex.PA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
