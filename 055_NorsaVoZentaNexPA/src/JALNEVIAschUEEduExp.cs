@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.PA
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
             // VerifyAndSaveCustomerInfo sets blnErrFlag. The page changes only when validation
-            // passed.
+            // and the save passed.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -199,9 +199,10 @@ namespace NorsaVo.ZentaNex.PA
                 catch (System.Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // This runs even if the update threw, because the exception is logged and
-                // swallowed above.
+                // caught above.
                 CalculateRefundMeter();
             }
         }
@@ -636,7 +637,7 @@ namespace NorsaVo.ZentaNex.PA
             // 
             // pnlPAEducexp
             // 
-            this.pnlPAEducexp.Controls.Add(this.pnlPAwarning);
+            this.Controls.Add(this.pnlPAwarning);
             this.pnlPAEducexp.Controls.Add(this.label8);
             this.pnlPAEducexp.Controls.Add(this.txtPAtravelexpense);
             this.pnlPAEducexp.Controls.Add(this.label9);
@@ -659,7 +660,7 @@ namespace NorsaVo.ZentaNex.PA
             // pnlPAwarning
             // 
             this.pnlPAwarning.Controls.Add(this.label18);
-            this.pnlPAwarning.Location = new System.Drawing.Point(10, 40);
+            this.pnlPAwarning.Location = new System.Drawing.Point(13, 265);
             this.pnlPAwarning.Name = "pnlPAwarning";
             this.pnlPAwarning.Size = new System.Drawing.Size(548, 34);
             this.pnlPAwarning.TabIndex = 732;
