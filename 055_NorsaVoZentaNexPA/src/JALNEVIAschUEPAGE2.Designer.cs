@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     if (txtPAbusinesspercent.JALVOTIXText.Length == 6 && txtPAbusinesspercent.JALVOTIXText.Substring(0, 3) != "100")
                         txtPAbusinesspercent.JALVOTIXText = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtPAbusinesspercent.JALVOTIXText), 2).ToString();
-                    if (rdoPAdutiesind.Value.ToString() == "0" && rdoPAemppremiseind.Value.ToString() == "0" && rdoPAuseworkind.Value.ToString() == "0")
+                    if (!(rdoPAdutiesind.Value.ToString() == "1" && rdoPAemppremiseind.Value.ToString() == "1" && rdoPAuseworkind.Value.ToString() == "1"))
                     {
                         txtPADepreciation.JALVOTIXText = "0";
                         txtPArealestate.JALVOTIXText = "0";
@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.PA
                 }
                 catch (System.Exception err)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
                 }
 
