@@ -371,19 +371,22 @@ namespace NorsaVo.ZentaNex.PA
             }
             else
             {
-                txtPAEmployeeName.JALVOTIXText = "";
-                txtPAEmployeeEin.JALVOTIXText = "";
-                txtPAEmpAdress.JALVOTIXText = "";
-                txtPAEmpcity.JALVOTIXText = "";
-                cboPAEmpstate.Value = "";
-                txtPAEmpzipcode.JALVOTIXText = "";
+                if (txtPAEmployeeName.JALVOTIXReadOnly)
+                {
+                    txtPAEmployeeName.JALVOTIXText = "";
+                    txtPAEmployeeEin.JALVOTIXText = "";
+                    txtPAEmpAdress.JALVOTIXText = "";
+                    txtPAEmpcity.JALVOTIXText = "";
+                    cboPAEmpstate.Value = "";
+                    txtPAEmpzipcode.JALVOTIXText = "";
+                    chkPaUeEmpFrgnaddrInd.Checked = false;
+                    txtPaUeEmpFrgnaddr.JALVOTIXText = "";
+                    txtPaUeEmpFrgncity.JALVOTIXText = "";
+                    txtPaUeEmpFrgnst.JALVOTIXText = "";
+                    cboPaUeEmpFrgncntry.Value = "";
+                    txtPaUeEmpFrgnzip.JALVOTIXText = "";
+                }
                 chkPaUeEmpFrgnaddrInd.Enabled = true;
-                chkPaUeEmpFrgnaddrInd.Checked = false;
-                txtPaUeEmpFrgnaddr.JALVOTIXText = "";
-                txtPaUeEmpFrgncity.JALVOTIXText = "";
-                txtPaUeEmpFrgnst.JALVOTIXText = "";
-                cboPaUeEmpFrgncntry.Value = "";
-                txtPaUeEmpFrgnzip.JALVOTIXText = "";
                 txtPAEmployeeName.JALVOTIXReadOnly = false;
                 txtPAEmpAdress.JALVOTIXReadOnly = false;
                 txtPAEmployeeEin.JALVOTIXReadOnly = false;
@@ -556,7 +559,7 @@ namespace NorsaVo.ZentaNex.PA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
-
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
 
