@@ -372,12 +372,10 @@ namespace NorsaVo.ZentaNex.MD
             txtMDTheatrProdTaxCdt.DoubleClick += new System.EventHandler(fnScratchPadValue);
             txtMd500CrXPrePotTotCon.DoubleClick += new System.EventHandler(fnScratchPadValue);
             txtMd500CrXElrevanPayment.DoubleClick += new System.EventHandler(fnScratchPadValue);
-            txtMd500CrYTotElgApp.DoubleClick += new System.EventHandler(fnScratchPadValue);
             txtMd500CrZQualFarmCdt.DoubleClick += new System.EventHandler(fnScratchPadValue);
             txtMd500CrBBEndowCdt.DoubleClick += new System.EventHandler(fnScratchPadValue);
             txtMd500CrRExcdt.DoubleClick += new System.EventHandler(fnScratchPadValue);
             txtMd500CrRCdtrecap.DoubleClick +=new System.EventHandler(fnScratchPadValue);
-            txtMd500CrExtDefibCdt.DoubleClick +=new System.EventHandler(fnScratchPadValue);
             txtMd500CrSExcdt.DoubleClick +=new System.EventHandler(fnScratchPadValue);
 
             // The caption embeds the current tax year. It must be set before the audit tag and
