@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.MD
                 strJob += ",md_500cr_x_pre_pot_tot_con='0'";
                 strJob += ",md_500cr_x_elrevan_payment='0'";
                 strJob += ",md_500cr_y_tot_elig_app='0'";
+                strJob += ",md_500cr_y_appr_emp_cdt='0'";
                 strJob += ",md_500cr_z_qual_farm_cdt='0'";
                 strJob += ",md_500cr_bb_endow_cdt='0'";
                 XMLFormConnect.XMLQuery(strJob);
@@ -298,6 +299,7 @@ namespace NorsaVo.ZentaNex.MD
                 BraneNo.DelWordPadFieldOnDelScreen("md", "md_500cr_summ", "md_500cr_aa_qual_vet_cdt", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("md", "md_500cr_summ", "md_500cr_ext_defib_cdt", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("md", "md_500cr_summ", "md_500cr_y_tot_elig_app", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("md", "md_500cr_summ", "md_500cr_y_appr_emp_cdt", "1001");
                 //********************* WORD PAD ON DELETE SCREEN : END *********************
 
                 CalculateRefundMeter();//To calculate the meter
