@@ -473,6 +473,11 @@ namespace NorsaVo.ZentaNex.MD
 		{
 			 mblnErrFlag = false;
 			 mblnIsBlockValidation = true;
+			 errproSTMD.Clear();
+			 txtMd502AeAddRealZip.Appearance.BackColor = Color.White;
+			 cboMd502AeAddRealState.Appearance.BackColor = Color.White;
+			 txtMd502AeTradeBusZip.Appearance.BackColor = Color.White;
+			 cboMd502AeTradeBusState.Appearance.BackColor = Color.White;
 		}
 		private void LoadStoredValues()
 		{
@@ -867,6 +872,10 @@ namespace NorsaVo.ZentaNex.MD
                     }
                 }
             }
+
+            // A failed full check lets the leave checks run from then on, as on the other screens.
+            if (mblnErrFlag && strCheckName == "ALL")
+                mblnIsBlockValidation = false;
 		}
 
         //Scratchpad
