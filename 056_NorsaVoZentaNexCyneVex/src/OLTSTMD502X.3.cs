@@ -197,6 +197,8 @@ namespace NorsaVo.ZentaNex.MD
 					this.Dispose();
 				}
 
+				try
+				{
 				// Medical/Dental Expenses
 				// Read from item_det table, which = 6
 				strAmdReturn = "select item_amount from item_det where which = '6'";
@@ -267,9 +269,13 @@ namespace NorsaVo.ZentaNex.MD
 					txtMdTotalAdditionOld.Text = dtOrgReturn.Rows[0]["md_total_addition"].ToString();
 				}
 
+				}
+				finally
+				{
 				// Set the resource back to the current one
 				XMLConnect.gstrFileName = strCurrentXMLFileName;			
 				XMLFormConnect.LoadFileContentToMemory();
+				}
 				#endregion
 			}
 
