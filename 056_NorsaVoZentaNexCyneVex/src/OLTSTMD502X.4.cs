@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.MD
 			md_taxable_netincome_old = md_net_income_old - BraneNo.FormatDouble(txtMdElrevanExemptionOld.Text);
 			if (md_taxable_netincome_old < 0)
 				md_taxable_netincome_old = 0;
-			md_tax_credit_old = BraneNo.FormatDouble(txtMdTaxOld.Text) - BraneNo.FormatDouble(txtMdTotalCreditOld.Text);
+			md_tax_credit_old = BraneNo.FormatDouble(txtMdTaxOld.Text) - BraneNo.FormatDouble(txtMdTotCreditOld.Text);
 			if (md_tax_credit_old < 0)
 				md_tax_credit_old = 0;
 			md_local_taxcredit_old = BraneNo.FormatDouble(txtMdLocalInctxOld.Text) - BraneNo.FormatDouble(txtMdTotalCreditOld.Text);
