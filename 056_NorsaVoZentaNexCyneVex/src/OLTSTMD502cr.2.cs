@@ -283,8 +283,8 @@ namespace NorsaVo.ZentaNex.MD {
                 // The refund meter is recalculated after the deletions and before the reload, so
                 // it reflects the emptied form.
                 CalculateRefundMeter();
-                // With no rows left, the load finds nothing and the controls keep their current
-                // text.
+                // With no rows left, the load finds nothing, so the controls are cleared first.
+                ClearInputScreen();
                 LoadStoredValues();
             }
         }
