@@ -48,6 +48,7 @@ namespace NorsaVo.ZentaNex.MD
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             try
