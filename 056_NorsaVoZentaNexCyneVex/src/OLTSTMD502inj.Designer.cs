@@ -208,8 +208,8 @@ namespace NorsaVo.ZentaNex.MD
 				injsp_business_inc = pri_business_inc;
 				othsp_business_inc = sp_business_inc;
 			} else if (injsp_who == "S") {
-				sp_business_inc = taxable_wages;
-				pri_business_inc = sp_taxable_wages;
+				sp_business_inc = sp_taxable_wages;
+				pri_business_inc = taxable_wages;
 				injsp_business_inc = sp_business_inc;
 				othsp_business_inc = pri_business_inc;
 			}
