@@ -324,9 +324,9 @@ namespace NorsaVo.ZentaNex.MD
 					lblIntupaidNew.Text= "$ " + BraneNo.FormatAmount(dtAmdReturn.Rows[0]["intUPaid"].ToString()).ToString();
 					lblGiftstocharNew.Text= "$ " + BraneNo.FormatAmount(dtAmdReturn.Rows[0]["giftsToChar"].ToString()).ToString();
 					lblCasualTheftLossNew.Text= "$ " + BraneNo.FormatAmount(dtAmdReturn.Rows[0]["casual_theft_loss"].ToString()).ToString();
-					// The "other deductions" label reads other_gambling_loss, not otherdedamt,
-					// even though both columns are selected.
-					lblOtherdedamtNew.Text= "$ " + BraneNo.FormatAmount(dtAmdReturn.Rows[0]["other_gambling_loss"].ToString()).ToString();
+					// The "other deductions" label reads otherdedamt, even though
+					// other_gambling_loss is also selected.
+					lblOtherdedamtNew.Text= "$ " + BraneNo.FormatAmount(dtAmdReturn.Rows[0]["otherdedamt"].ToString()).ToString();
 					lblTotitemdedNew.Text= "$ "	+ BraneNo.FormatAmount(dtAmdReturn.Rows[0]["totItemDed"].ToString()).ToString();
 					lblStlocinctaxNew.Text= "$ " + BraneNo.FormatAmount(dtAmdReturn.Rows[0]["stLocIncTax"].ToString()).ToString();
 					lblMedExpNew.Text= "$ " + BraneNo.FormatAmount(dtAmdReturn.Rows[0]["calmed_exp_4"].ToString()).ToString();
