@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.MD
                                BraneNo.FormatDouble(lblCapitalGainsOldnew.Text.Replace("$ ", "").Trim()) + BraneNo.FormatDouble(lblOtherGainsOldnew.Text.Replace("$ ", "").Trim()) +
                                BraneNo.FormatDouble(lblTaxTotIraPenOldnew.Text.Replace("$ ", "").Trim()) + BraneNo.FormatDouble(lblSuppIncomeOldnew.Text.Replace("$ ", "").Trim()) +
                                BraneNo.FormatDouble(lblFarmLossOldnew.Text.Replace("$ ", "").Trim()) + BraneNo.FormatDouble(lblUnempCompOldnew.Text.Replace("$ ", "").Trim()) +
-                               BraneNo.FormatDouble(lblTaxSsBenefitsOldnew.Text.Replace("$ ", "").Trim()) + BraneNo.FormatDouble(lblTaxSsBenefitsOldnew.Text.Replace("$ ", "").Trim())
+                               BraneNo.FormatDouble(lblTaxSsBenefitsOldnew.Text.Replace("$ ", "").Trim()) + BraneNo.FormatDouble(lblOtherIncOldnew.Text.Replace("$ ", "").Trim())
                                + BraneNo.FormatDouble(lblTotAdjOldnew.Text.Replace("$ ", "").Trim());
             }
             else
@@ -74,10 +74,6 @@ namespace NorsaVo.ZentaNex.MD
             md_tot_pay = md_line17_old + md_line20_old;
             md_tax_oldnew = md_tax + md_special_nonres_tax;
 
-            md_tot_localtax_old = md_tax_credit_old + md_local_taxcredit_old;
-
-            md_tot_taxlccontribution_old = md_tot_localtax_old + BraneNo.FormatDouble(txtTotalContriOld.Text);
-
             md_tot_payment_old = BraneNo.FormatDouble(txtMdTaxWithheldOld.Text) + BraneNo.FormatDouble(txtMdEstimatedPay2003Old.Text) +
                 BraneNo.FormatDouble(txtMdRefundableEarnedincOld.Text)
                 + BraneNo.FormatDouble(txtMdRefundPerintxOld.Text);
@@ -86,6 +82,10 @@ namespace NorsaVo.ZentaNex.MD
 
             if (md_tax_credit_old < 0)
                 md_tax_credit_old = 0;
+
+            md_tot_localtax_old = md_tax_credit_old + md_local_taxcredit_old;
+
+            md_tot_taxlccontribution_old = md_tot_localtax_old + BraneNo.FormatDouble(txtTotalContriOld.Text);
 
             md_tax_credit = md_tax_oldnew - md_tot_credit;
             if (md_tax_credit < 0)
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.MD
                         strSqlQuery = strSqlQuery + ",farm_loss_old='" + lblFarmLossOldnew.Text.Replace("$ ", "").Trim() + "'";
                         strSqlQuery = strSqlQuery + ",unemp_comp_old='" + lblUnempCompOldnew.Text.Replace("$ ", "").Trim() + "'";
                         strSqlQuery = strSqlQuery + ",tax_ss_benefits_old='" + lblTaxSsBenefitsOldnew.Text.Replace("$ ", "").Trim() + "'";
-                        strSqlQuery = strSqlQuery + ",other_inc_old='" + lblTaxSsBenefitsOldnew.Text.Replace("$ ", "").Trim() + "'";
+                        strSqlQuery = strSqlQuery + ",other_inc_old='" + lblOtherIncOldnew.Text.Replace("$ ", "").Trim() + "'";
                         strSqlQuery = strSqlQuery + ",tot_adj_old='" + lblTotAdjOldnew.Text.Replace("$ ", "").Trim() + "'";
                     }
                     else
