@@ -38,20 +38,20 @@ namespace NorsaVo.ZentaNex.MD
         }
 
         /// <summary>
-        /// This runs on both ticking and unticking, and it does not check its own box's state.
+        /// This runs on both ticking and unticking, and it acts only when its own box is ticked.
         /// Changing the other box here raises that box's CheckedChanged in turn.
         /// </summary>
         private void chkMdCarryBackInd_CheckedChanged(object sender, System.EventArgs e)
         {
             // Carryback and ForWard are not used together
-            if (chkMdCarryFwdInd.Checked == true)
+            if (chkMdCarryBackInd.Checked == true && chkMdCarryFwdInd.Checked == true)
                 chkMdCarryFwdInd.Checked = false;
         }
 
         private void chkMdCarryFwdInd_CheckedChanged(object sender, System.EventArgs e)
         {
             // Carryback and ForWard are not used together
-            if (chkMdCarryBackInd.Checked == true)
+            if (chkMdCarryFwdInd.Checked == true && chkMdCarryBackInd.Checked == true)
                 chkMdCarryBackInd.Checked = false;
         }
 
