@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 catch (Exception ErrMsg)
                 {
-                    mblnIsExceptionThrown = false;
+                    mblnIsExceptionThrown = true;
                     draveLia objErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrMsg.Message.ToString());
                     objErrForm.ShowDialog();
                     this.Dispose();
