@@ -270,11 +270,11 @@ namespace NorsaVo.ZentaNex.MD
             cboMdFiscalBeginDate.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp); //Common Event for closing the dropdown
             cboMdFiscalBeginDate.AfterDropDown += new EventHandler(this.ComboAfterDropDown); //Common Event  for opening the dropdown
 
-            cboMdFiscalEndDate.Enter += new EventHandler(this.AfterInfraComboEnter); //Common Enter Event which will set select all
-            cboMdFiscalEndDate.Leave += new EventHandler(this.AfterInfraComboLeaveVerify); //Common Leave Event which will  reset Select All
-            cboMdFiscalEndDate.MouseWheel += new MouseEventHandler(this.ComboMouseWheel); //To overcome mouse wheel of combo list
-            cboMdFiscalEndDate.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp); //Common Event for closing the dropdown
-            cboMdFiscalEndDate.AfterDropDown += new EventHandler(this.ComboAfterDropDown); //Common Event  for opening the dropdown
+            cboMdFiscalEndYear.Enter += new EventHandler(this.AfterInfraComboEnter); //Common Enter Event which will set select all
+            cboMdFiscalEndYear.Leave += new EventHandler(this.AfterInfraComboLeaveVerify); //Common Leave Event which will  reset Select All
+            cboMdFiscalEndYear.MouseWheel += new MouseEventHandler(this.ComboMouseWheel); //To overcome mouse wheel of combo list
+            cboMdFiscalEndYear.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp); //Common Event for closing the dropdown
+            cboMdFiscalEndYear.AfterDropDown += new EventHandler(this.ComboAfterDropDown); //Common Event  for opening the dropdown
 
             cboMdFiscalEndMonth.Enter += new EventHandler(this.AfterInfraComboEnter); //Common Enter Event which will set select all
             cboMdFiscalEndMonth.Leave += new EventHandler(this.AfterInfraComboLeaveVerify); //Common Leave Event which will  reset Select All
