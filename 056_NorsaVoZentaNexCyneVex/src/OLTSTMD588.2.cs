@@ -216,11 +216,10 @@ namespace NorsaVo.ZentaNex.MD
                         this.cbowithyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
-                    // Only the month and day are checked here, not the year. A chosen date of
-                    // April 16-30 still passes, even though the message says "on or before
-                    // April-15". For example, month 4 with day 30 passes and day 31 fails; month 5
-                    // with any day fails.
-                    if (theMonth > 4 || (theMonth == 4 && theDay > 30))
+                    // Only the month and day are checked here, not the year. A chosen date after
+                    // April 15 fails, matching the message "on or before April-15". For example,
+                    // month 4 with day 15 passes and day 16 fails; month 5 with any day fails.
+                    if (theMonth > 4 || (theMonth == 4 && theDay > 15))
                     {
                         dtErrorTable.Rows.Add("Please select a date on or before  April-15-" + (TalviRel.BraneNo.TaxYear + 1), "C");
                         this.errproSTMD.SetError(cbowithday, dtErrorTable.Rows[dtErrorTable.Rows.Count - 1]["ErrMessage"].ToString());
