@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.MD
 		{
 			// April gets 30 days and every other month gets 31. The list is rebuilt each time, so
 			// the day chosen before is dropped from the items.
-			if(cbowithmonth.SelectedItem.ToString()=="04")
+			if(cbowithmonth.SelectedItem!=null && cbowithmonth.SelectedItem.ToString()=="04")
 			{
 				cbowithday.Items.Clear();
 				for(int i=1;i<31;i++)
