@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.MD
 			strQueryClause += ",othsp_other_adj,injsp_addition,othsp_addition,injsp_subtraction,othsp_subtraction,injsp_deduction,othsp_deduction,injsp_exemption";
 			strQueryClause += ",othsp_exemption,injsp_eic_poverty_cdt,othsp_eic_poverty_cdt,injsp_withheld_tax,othsp_withheld_tax,injsp_refundable_eic";
 			strQueryClause += ",othsp_refundable_eic,injsp_est_tax,othsp_est_tax,injsp_other_cdt,othsp_other_cdt,injsp_who,injsp_inc_total,othsp_inc_total";
-			strQueryClause += ",injsp_adj_total,othsp_adj_total,injsp_income,othsp_income,injsp_dom_prod_act_deduction md_Sp_change_add,md_Sp_change_city,md_Sp_change_state,md_Sp_change_zip,md_Sp_change_daytimeno";
+			strQueryClause += ",injsp_adj_total,othsp_adj_total,injsp_income,othsp_income,injsp_dom_prod_act_deduction,md_Sp_change_add,md_Sp_change_city,md_Sp_change_state,md_Sp_change_zip,md_Sp_change_daytimeno";
 			strQueryClause += ",other_income,injsp_other_income,othsp_other_income,Adjustments_to_income,injsp_Adjustments_to_income,othsp_Adjustments_to_income from md_502inj";
 			dtresDataInj = XMLFormConnect.XMLQuery(strQueryClause);
 			// Stored values load last, after all handlers are attached and both tables are filled.
