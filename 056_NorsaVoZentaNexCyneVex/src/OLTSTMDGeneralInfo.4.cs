@@ -20,8 +20,7 @@ namespace NorsaVo.ZentaNex.MD
 
         /// <summary>
         /// Saves every section only when validation passes. Each section has its own try block, so
-        /// a failure reports the error and disposes the control, but the sections after it still
-        /// run and can write to the store.
+        /// a failure reports the error, disposes the control and skips the sections after it.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -65,6 +64,7 @@ namespace NorsaVo.ZentaNex.MD
 					draveLia  ErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc1.Message.ToString());
 					ErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				#endregion "Update Ungrouped Info"
 				
@@ -115,6 +115,7 @@ namespace NorsaVo.ZentaNex.MD
 					draveLia  ErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc2.Message.ToString());
 					ErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				#endregion "Update InState Part year Resident Info"
 				
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.MD
 					draveLia  ErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc3.Message.ToString());
 					ErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				#endregion "Update Maryland Individual Info on state distinctive screen"
 
@@ -281,6 +283,7 @@ namespace NorsaVo.ZentaNex.MD
 					draveLia  ErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc15.Message.ToString());
 					ErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				#endregion "Update Maryland State Amount"
 
@@ -312,6 +315,7 @@ namespace NorsaVo.ZentaNex.MD
 					draveLia  ErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc17.Message.ToString());
 					ErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				#endregion "Update Updation to the HealthCare Coverage Grid"
 				#region "Calcuate Tax"
