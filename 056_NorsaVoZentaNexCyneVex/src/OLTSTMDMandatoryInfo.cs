@@ -312,9 +312,9 @@ namespace NorsaVo.ZentaNex.MD
                     // combo value.
                     if (this.cboTaxingArea.Text != "" && this.cboTaxingArea.Enabled == true) strQueryClause = strQueryClause + ",md_taxarea_ne='" + EscapeQuotes(this.cboTaxingArea.Value.ToString()) + "'"; else strQueryClause += ",md_taxarea_ne=''";
                     strQueryClause = strQueryClause + ",md_physical_st_addr1='" + EscapeQuotes(this.txtMdPhysicalStAddr1.Text) + "'";
-                    // Line 2 is written only when it is not blank. When it is blank, the stored
-                    // md_physical_st_addr2 is left as it was.
-                    if (this.txtMdPhysicalStAddr2.Text.Trim() != "") strQueryClause = strQueryClause + ",md_physical_st_addr2='" + EscapeQuotes(this.txtMdPhysicalStAddr2.Text) + "'";
+                    // Line 2 is written when it is not blank. When it is blank, the stored
+                    // md_physical_st_addr2 is saved as an empty string.
+                    if (this.txtMdPhysicalStAddr2.Text.Trim() != "") strQueryClause = strQueryClause + ",md_physical_st_addr2='" + EscapeQuotes(this.txtMdPhysicalStAddr2.Text) + "'"; else strQueryClause += ",md_physical_st_addr2=''";
                     strQueryClause = strQueryClause + ",md_physical_city='" + EscapeQuotes(this.txtMdPhysicalCity.Text) + "'";
                     strQueryClause = strQueryClause + ",md_physical_zip_code='" + EscapeQuotes(this.txtMdPhysicalZipCode.Text) + "'";
                     strQueryClause = strQueryClause + ",md_physical_zip_code_ext='" + EscapeQuotes(this.txtMdPhysicalZipCodeExt.Text) + "'";
