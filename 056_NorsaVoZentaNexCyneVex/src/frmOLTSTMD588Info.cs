@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.MD
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
-                    strHelpFile = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelpFile != "")
