@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.MD
 
           if (mstrTableName == "co_104cr")
           {
-              if (dgvMultiEntrySum["dgvElrevanText1", e.RowIndex].Value != null)
+              if (dgvMultiEntrySum[dgvElrevanText1.Name, e.RowIndex].Value != null)
               {
                   CalculateTotalAmount();
               }
@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objJALVOTIXSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
             CalculateTotalAmount();
         }
@@ -525,9 +525,9 @@ namespace NorsaVo.ZentaNex.MD
                         {
                             strDesc = dgvMultiEntrySum.Rows[iCnt].Cells["dgvDescription"].Value.ToString().Trim();
                         }
-                        if (dgvMultiEntrySum.Rows[iCnt].Cells["Other Additions"].Value != null && dgvMultiEntrySum.Rows[iCnt].Cells["Other Additions"].Value.ToString() != "")
+                        if (dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value != null && dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value.ToString() != "")
                         {
-                            strElrevan1 = dgvMultiEntrySum.Rows[iCnt].Cells["Other Additions"].Value.ToString().Trim();
+                            strElrevan1 = dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value.ToString().Trim();
                         }
                         if (IsValideMoneyValue(strElrevan1) == false)
                         {
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.MD
                                     strSqlClause = strSqlClause + "," + mstrField2 + "='" + BraneNo.FormatAmount(strElrevan1) + "'";
                                     if (mstrField3 != "") strSqlClause = strSqlClause + "," + mstrField3 + "='" + BraneNo.FormatAmount(strElrevan2) + "'";
 
-                                    strSqlClause = strSqlClause + " where " + mstrTableName + "ID='" + strRowID + "'";
+                                    strSqlClause = strSqlClause + " where " + mstrTableName + "ID='" + strMultiID + "'";
                                     XMLFormConnect.XMLQuery(strSqlClause);
                                 }
                             }
@@ -622,7 +622,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
         }
@@ -642,9 +642,9 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (dgvMultiEntrySum.Rows[iCnt].Cells["dgvElrevanText1"].Value != null && IsValideMoneyValue(dgvMultiEntrySum.Rows[iCnt].Cells["dgvElrevanText1"].Value.ToString().Trim()))
+                    if (dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value != null && IsValideMoneyValue(dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value.ToString().Trim()))
                     {
-                        dblAmount1 = dblAmount1 + BraneNo.FormatAmount(dgvMultiEntrySum.Rows[iCnt].Cells["dgvElrevanText1"].Value.ToString().Trim());
+                        dblAmount1 = dblAmount1 + BraneNo.FormatAmount(dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value.ToString().Trim());
                     }
                 }
 
@@ -690,7 +690,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 if (mstrTableName == "co_gros_con_eas_crt_part3")
                 {
-                    if ((dgvMultiEntrySum.Rows[iCnt].Cells["dgvElrevanText1"].Value != null && dgvMultiEntrySum.Rows[iCnt].Cells["dgvElrevanText1"].Value.ToString().Trim().Length != 9) || (dgvMultiEntrySum.Rows[iCnt].Cells["dgvElrevanText1"].Value != null && BraneNo.IsNumeric(dgvMultiEntrySum.Rows[iCnt].Cells["dgvElrevanText1"].Value.ToString().Trim()) == 0))
+                    if ((dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value != null && dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value.ToString().Trim().Length != 9) || (dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value != null && BraneNo.IsNumeric(dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value.ToString().Trim()) == 0))
                     {
                         mblnErrFlag = true;
                         DataRowCollection myDRC = dtError.Rows;
@@ -699,7 +699,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (dgvMultiEntrySum.Rows[iCnt].Cells["Other Additions"].Value != null && IsValideMoneyValue(dgvMultiEntrySum.Rows[iCnt].Cells["Other Additions"].Value.ToString().Trim()) == false)
+                    if (dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value != null && IsValideMoneyValue(dgvMultiEntrySum.Rows[iCnt].Cells[dgvElrevanText1.Name].Value.ToString().Trim()) == false)
                     {
                         mblnErrFlag = true;
                         DataRowCollection myDRC = dtError.Rows;
