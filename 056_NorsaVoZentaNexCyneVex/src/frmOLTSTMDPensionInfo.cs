@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.MD
         /// </summary>
         private void ClearInputScreen()
         {
-            rdoPenTypeInd.CheckedIndex = 2;
+            rdoPenTypeInd.CheckedIndex = -1;
         }
        
 		#endregion
@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.MD
 				mblnIsExceptionThrown=true;
 				draveLia ferr= new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString()) ;
 				ferr.ShowDialog(); 
-				this.ParentForm.Dispose();
+				this.Dispose();
 			}
 		}
 		
