@@ -102,6 +102,7 @@ namespace NorsaVo.ZentaNex.MD
 				{
 					string strMdSpouseName = "";
 					strMDrelation = DtCustomers.Rows[iCount]["relation"].ToString().Trim().ToUpper();
+					strMDdetRelation = "";
 					if (strMDrelation == "D")
 						strMDdetRelation = DtCustomers.Rows[iCount]["det_relation"].ToString().Trim();
 					if ((strMDrelation != "X") && (strMDdetRelation != "SI") && (strMDdetRelation != "B") && (strMDdetRelation != "SS") && (strMDdetRelation != "SB") && (strMDdetRelation != "HB") && (strMDdetRelation != "HS"))
@@ -443,7 +444,7 @@ namespace NorsaVo.ZentaNex.MD
 				}
 				catch (Exception ex)
 				{
-					mblnIsExceptionThrown = false;
+					mblnIsExceptionThrown = true;
 					draveLia tempfrmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					tempfrmErrorReport.ShowDialog();
 					Dispose();
@@ -476,7 +477,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 // A zero amount is not reported as an error while the scratch pad is opening,
                 // because the amount may come from the scratch pad.
-                if ((strCheckName == "ALL" || strCheckName == "txtMdElrevanPaide") && cboMdSsn.SelectedIndex == 0 && BraneNo.FormatAmount(txtMdElrevanPaide.Text) == 0 && !mblnisScratchPad)
+                if ((strCheckName == "ALL" || strCheckName == "txtMdElrevanPaide") && cboMdSsn.SelectedIndex >= 0 && BraneNo.FormatAmount(txtMdElrevanPaide.Text) == 0 && !mblnisScratchPad)
                 {
                     errproSTMD.SetError(txtMdElrevanPaide, "Please Enter an U.S Amount");
                     txtMdElrevanPaide.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -507,7 +508,7 @@ namespace NorsaVo.ZentaNex.MD
                     // The record is saved first so that a record ID exists to pass as the key to
                     // the scratch pad.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strParentTable = "";
                         string strParentCol = "";
