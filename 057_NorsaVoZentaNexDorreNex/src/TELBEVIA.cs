@@ -546,7 +546,12 @@ namespace NorsaVo.ZentaNex.AZ
                             if (strPrevNodeIndex != tvwAllForms.Nodes[introotNode].Name)
                             {
                                 //Deselect Previous Selected node
-                                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                if (!string.IsNullOrEmpty(strPrevNodeRootIndex) && tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
+                                else if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
                                 {
                                     tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
                                     tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
@@ -556,6 +561,7 @@ namespace NorsaVo.ZentaNex.AZ
                                 tvwAllForms.Nodes[introotNode].BackColor = PribeNia.FromArgb_88_18_80;
                                 tvwAllForms.Nodes[introotNode].ForeColor = Color.White;
                                 strPrevNodeIndex = tvwAllForms.Nodes[introotNode].Name;
+                                strPrevNodeRootIndex = "";
 
                                 tvwAllForms.SelectedNode = tvwAllForms.Nodes[introotNode];
                                 LoadUserControlOnSelection(tvwAllForms.SelectedNode.Tag.ToString());
