@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.AZ
          	this.label77.Name = "label77";
          	this.label77.Size = new System.Drawing.Size(438, 15);
          	this.label77.TabIndex = 311;
-         	this.label77.Text = "Exploration expenses deferred before January 1, 1990 ........................" +
+         	this.label77.Text = "Previously Deferred Discharge of Indebtedness (DOI) Income Adjustment ......" +
              "...............................................";
          	this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
          	ultraToolTipInfo2.ToolTipText = "Previously Deferred Discharge of Indebtedness (DOI) Income Adjustment";
