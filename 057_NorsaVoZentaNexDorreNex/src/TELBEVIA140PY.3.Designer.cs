@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.AZ
             this.txtAzOthAddMotionCost.Size = new System.Drawing.Size(106, 15);
             this.txtAzOthAddMotionCost.TabIndex = 19;
             this.txtAzOthAddMotionCost.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
-            this.txtAzOthAddMotionCost.Tag = "FAQAZFRMOTHADDLNO";
+            this.txtAzOthAddMotionCost.Tag = "FAQAZFRMOTHADDLNN";
             this.txtAzOthAddMotionCost.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
             // txtAzOthaddAdjnetLoss
