@@ -41,7 +41,9 @@ namespace NorsaVo.ZentaNex.AZ
 				+ BraneNo.FormatAmount(txtAzPayEnoughFunds.Text)
 				+ BraneNo.FormatAmount(txtAzSSParkRoadFund.Text)
 				+ BraneNo.FormatAmount(txtAZPolFunds.Text)
-				+ BraneNo.FormatAmount(txtAZNeiHelpNeibsfunds.Text);
+				+ BraneNo.FormatAmount(txtAZNeiHelpNeibsfunds.Text)
+				+ BraneNo.FormatAmount(txtAZAidEduFunds.Text)
+				+ BraneNo.FormatAmount(txtAZSpayAnimalFunds.Text);
             az_tot_cont_529_elrevan = BraneNo.FormatAmount(txtAZCont529SavPlan.Text) + BraneNo.FormatAmount(txtAZCont529aSavPlan.Text);
 			if(!blnErrFlag)
 			{
