@@ -46,15 +46,14 @@ namespace NorsaVo.ZentaNex.AZ
             String StrDep = "";
             strSql = "select det_relation from customer where relation='D'";
             waztx_cust = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSql);
-            if (waztx_cust.Rows.Count > 0)
+            for (int i = 0; i < waztx_cust.Rows.Count; i++)
             {
-                StrDep = waztx_cust.Rows[0]["det_relation"].ToString();
+                StrDep = waztx_cust.Rows[i]["det_relation"].ToString();
                 if (StrDep != "P" && StrDep != "GP")
                 {
                     d_cnt++;
                 }
             }
-            d_cnt = waztx_cust.Rows.Count; ;
             txtaz_dependent.Text = d_cnt.ToString();
 
             strSql = "select az_income,az_multiply_lineb20,az_tye_residente from az_party_nonre";
