@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.AZ
                     chkaz_type_resdident_NonRes.Checked = true;
                     chkaz_type_composite.Checked = true;
                 }
-                else if (st_partyear_res_ind == "1" && state_filing_ind != "0" && az_tye_residente != "1")
+                else if (st_partyear_res_ind == "1" && state_filing_ind != "0" && az_tye_residente == "1")
                     chkaz_type_resdident_PrtYrResActMilt.Checked = true;
                 else if (st_partyear_res_ind == "1" && state_filing_ind != "0")
                     chkaz_type_resdident_PrtYrRes.Checked = true;
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.AZ
                 lblNonResiActMil_ind.Visible = true;
             else if (st_partyear_res_ind != "1" && state_filing_ind != "0")
                 lblNonResi_ind.Visible = true;
-            else if (st_partyear_res_ind == "1" && state_filing_ind != "0" && az_tye_residente != "1")
+            else if (st_partyear_res_ind == "1" && state_filing_ind != "0" && az_tye_residente == "1")
                 lblPartYrResiActMil_ind.Visible = true;
             else if (st_partyear_res_ind == "1" && state_filing_ind != "0")
                 lblPartYrResi_ind.Visible = true;
