@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.AZ
 
                 // These two deletes do not set a region name, so an error report would show the
                 // previous region.
-                XMLFormConnect.XMLQuery("delete from az_carryover_tx");
+                XMLFormConnect.XMLQuery("delete from az_carryover_tx where az_formn = '" + strAZFormn + "'");
                 XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_carryover_tx' & form_name='AZ 308'");
                 ReloadCdtCryover_308Summary();
 
@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.AZ
                     // The certification amount is kept only when the refund answer is "1",
                     // otherwise it is forced to '0'. The same rule is applied again to the second
                     // table further down.
-                    if (rdoAzCr308CredtRefndInd.Value.ToString() == "1")
+                    if (Convert.ToString(rdoAzCr308CredtRefndInd.Value) == "1")
                         strQry = strQry + ",az_cr308_certific_amount='" + txtAZCr308CertificAmount.Text + "'";
                     else
                         strQry += ",az_cr308_certific_amount='0'";
@@ -286,7 +286,8 @@ namespace NorsaVo.ZentaNex.AZ
 
                     // This update never starts with a comma, so one of the two certification
                     // branches must add the first assignment. If CheckedIndex is neither 0 nor 1,
-                    // the text continues straight into ",az_cr308_asc_wage_elrevan" after "set".
+                    // the text continues straight into ",az_cr308_asc_wage_elrevan" after "set", and
+                    // that leading comma is removed before the update runs.
                     updTblQuery = "update az_credit308_partIndII set";
                     if (rdoAZCr308CertificInd.CheckedIndex == 0)
                     {
@@ -362,6 +363,7 @@ namespace NorsaVo.ZentaNex.AZ
                     }
                     updTblQuery = updTblQuery + ",az_credit308_psref_cdt='" + txtAzCredit308PsrefCdt.Text + "'";
                     updTblQuery = updTblQuery + ",az_cr308_totquali_exp='" + txtAzCr308TotqualiExp.Text + "'";
+                    updTblQuery = updTblQuery.Replace("partIndII set,", "partIndII set ");
                     BraneNo.gstrRegionName = "TELBEVIAForm 62038342";
                     XMLFormConnect.XMLQuery(updTblQuery);
 
