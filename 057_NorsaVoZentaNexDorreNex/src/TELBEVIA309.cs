@@ -303,6 +303,9 @@ namespace NorsaVo.ZentaNex.AZ
                         groupControl.EditorButtonClick -= new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
                         groupControl.DoubleClick -= new EventHandler(fnScratchPadValue);
                         groupControl.DoubleClick += new EventHandler(fnScratchPadValue);
+                        groupControl.Enter -= new EventHandler(AfterMaskedTextBoxEnter);
+                        groupControl.Leave -= new EventHandler(AfterMaskedTextBoxLeave);
+                        groupControl.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                         groupControl.Enter +=new EventHandler(AfterMaskedTextBoxEnter);
                         groupControl.Leave += new EventHandler(AfterMaskedTextBoxLeave);
                         groupControl.KeyDown +=new KeyEventHandler(ChangeTabNavOnKeyUpDown);
@@ -321,6 +324,9 @@ namespace NorsaVo.ZentaNex.AZ
                         // Override fields are read-only. A value can only be entered through the
                         // override button.
                         groupControl.ReadOnly = true;
+                        groupControl.Enter -= new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                        groupControl.Leave -= new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                        groupControl.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                         groupControl.Enter +=new EventHandler(AfterMaskedOverRideTextBoxEnter);
                         groupControl.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
                         groupControl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
