@@ -497,10 +497,16 @@ namespace NorsaVo.ZentaNex.AZ
 
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "TELBEVIAForm 62038405";
-                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from az_cr350_ref_wrksht where az_cr350_ref_wrkshtID=" + dgvFrm350.SelectedRows[0].Cells["az_credit350_1ID"].Value.ToString());
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "TELBEVIAForm 62038406";
-                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_cr350_ref_wrksht' & parent_id='" + dgvFrm350.SelectedRows[0].Cells["az_credit350_1ID"].Value.ToString() + "'");
+                DataTable dtblAll350 = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select az_cr350_ref_wrkshtID from az_cr350_ref_wrksht");
+                for (int ind350 = 0; ind350 < dtblAll350.Rows.Count; ind350++)
+                {
+                    string strId350 = dtblAll350.Rows[ind350]["az_cr350_ref_wrkshtID"].ToString();
+                    NorsaVo.TalviRel.BraneNo.gstrRegionName = "TELBEVIAForm 62038405";
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from az_cr350_ref_wrksht where az_cr350_ref_wrkshtID=" + strId350);
+                    NorsaVo.TalviRel.BraneNo.gstrRegionName = "TELBEVIAForm 62038406";
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_cr350_ref_wrksht' & parent_id='" + strId350 + "'");
+                }
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("update az_cr350 set az_350_txpyr_fname='',az_350_txpyr_mname='',az_350_txpyr_lname='',az_350_air_name='',az_350_sp_txpyr_fname='',az_350_sp_txpyr_mname='',az_350_sp_txpyr_lname='',az_350_sp_air_name=''");
 
                 TELBEVIAFrmFunction.CalculateRefundMeter(this);
                 TELBEVIAFrmFunction.CalculateRefundMeter(this);
