@@ -564,9 +564,11 @@ namespace NorsaVo.ZentaNex.AZ
         private void VerifyAndSaveCustomerInfo()
         {
             // Validation runs only when "No" (index 1) is selected. For "Yes" or no selection,
-            // mblnErrFlag keeps the value from the last validation.
+            // errors from the last validation are cleared.
             if (rdooutsideus.CheckedIndex == 1)
                 ValidateInputs("ALL");
+            else
+                ClearAllErrorFlags();
 
             if (!mblnErrFlag)
 			{
@@ -955,8 +957,11 @@ namespace NorsaVo.ZentaNex.AZ
                     strFedBankIndicatir = dtResData.Rows[0]["az_fed_bank_ind"].ToString().Trim();
                     strBankIndicatir = dtResData.Rows[0]["az_bank_info_ind"].ToString().Trim();
                     llblRemoveBandDet.Visible = true;
-                    az_elrevan_owed = BraneNo.FormatAmount(dtResData.Rows[0]["az_elrevan_owed"].ToString());
-                    az_refund = BraneNo.FormatAmount(dtResData.Rows[0]["az_refund"].ToString());
+                    if (amended_ind != 1)
+                    {
+                        az_elrevan_owed = BraneNo.FormatAmount(dtResData.Rows[0]["az_elrevan_owed"].ToString());
+                        az_refund = BraneNo.FormatAmount(dtResData.Rows[0]["az_refund"].ToString());
+                    }
                     txtRoutingNumber.Text = dtResData.Rows[0]["az_routing_nbr"].ToString().Trim();
                     txtRoutingNumberRetype.Text = txtRoutingNumber.Text;
                     // The account number is shown only alongside a full 9-character routing
