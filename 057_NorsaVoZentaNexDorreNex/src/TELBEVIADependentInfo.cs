@@ -453,6 +453,7 @@ namespace NorsaVo.ZentaNex.AZ
                 }
                 //OIH
 
+                ReloadDepInfoSummary();
                 loadESFormAvailableOrNot();
             }
             catch (Exception error)
