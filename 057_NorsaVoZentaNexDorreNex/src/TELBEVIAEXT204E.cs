@@ -301,8 +301,8 @@ namespace NorsaVo.ZentaNex.AZ
       // The common-part dialog sets this flag when a recalculation is needed, and it is cleared
       // again afterwards either way.
       TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-      // Characters 5 and 6 of the control name "TELBEVIAEXT204E" give "AZ".
-      TalviRel.frmZentaNexCommonPart stCommPart = new TalviRel.frmZentaNexCommonPart(this.Name.Substring(5, 2));
+      // The common-part dialog is opened for the state "AZ".
+      TalviRel.frmZentaNexCommonPart stCommPart = new TalviRel.frmZentaNexCommonPart("AZ");
       stCommPart.Dock = System.Windows.Forms.DockStyle.Fill;
       stCommPart.ShowDialog();
       if (TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -578,13 +578,13 @@ namespace NorsaVo.ZentaNex.AZ
             az_ext_est_pay = az_est_payment;
             az_ext_credits = az_crd_az_forms;
           }
-          // Each line is then replaced by GetOverRideAmount, which starts from the amount
-          // currently in the matching text box and returns the stored override when one exists.
-          // The az_140 values picked above are therefore not the ones written below.
-          az_ext_tax_lia = GetOverRideAmount("az_extension", "az_ext_tax_lia", "1001", TalviRel.BraneNo.FormatDouble(txtAZtaxlia.Text));
-          az_ext_inc_with = GetOverRideAmount("az_extension", "az_ext_inc_with", "1001", TalviRel.BraneNo.FormatDouble(txtAZincwith.Text));
-          az_ext_est_pay = GetOverRideAmount("az_extension", "az_ext_est_pay", "1001", TalviRel.BraneNo.FormatDouble(txtAZestpay.Text));
-          az_ext_credits = GetOverRideAmount("az_extension", "az_ext_credits", "1001", TalviRel.BraneNo.FormatDouble(txtAZcredits.Text));
+          // Each line is then replaced by GetOverRideAmount, which starts from the az_140 amount
+          // picked above and returns the stored override when one exists.
+          // Without an override, the az_140 values picked above are the ones written below.
+          az_ext_tax_lia = GetOverRideAmount("az_extension", "az_ext_tax_lia", "1001", az_ext_tax_lia);
+          az_ext_inc_with = GetOverRideAmount("az_extension", "az_ext_inc_with", "1001", az_ext_inc_with);
+          az_ext_est_pay = GetOverRideAmount("az_extension", "az_ext_est_pay", "1001", az_ext_est_pay);
+          az_ext_credits = GetOverRideAmount("az_extension", "az_ext_credits", "1001", az_ext_credits);
           // Worked numbers: withheld 300 + estimated 200 + credits 100 gives az_ext_add_iec 600. A
           // liability of 1000 leaves a balance of 400, while a liability of 500 gives -100, which
           // is clamped to 0 below.
