@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.AZ
                     {
                         arrayDepID = dt.Rows[0]["az_dep_id"].ToString().Trim().Split('#');
                         sqlquery = dt.Rows[0]["az_dep_id"].ToString().Trim();
+                        delQuery = sqlquery;
                     }
 
                     if (delQuery.Length > 0)
