@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.AZ
                 // Age counts years only. With tax year 2017 and birth year 2000 it is 17, which
                 // sets az_dep_over17_ind to 1. Birth year 2001 gives 16, which sets it to 0.
                 iage = BraneNo.TaxYear - BraneNo.FormatInt(Convert.ToString(cboAzDepBirthyear.Value));
-                if (iage >= 17)
+                if (iage >= 17 && cboAzDepBirthyear.SelectedIndex > 0)
                     intOver17 = 1;
                 BraneNo.gblnCanCallStateCalcInTabChange = true;
                 BraneNo.gstrRegionName = "TELBEVIAUpdate";
