@@ -576,8 +576,9 @@ namespace NorsaVo.ZentaNex.AZ
                 }/* IF TRY_ENDS */
                 catch (Exception exp)
                 {/* CATCH_BEGINS */
-                    // On failure the error report is shown and the form disposed. blnErrFlag stays
-                    // false, so cmdSave_Click still goes on to store and close.
+                    // On failure the error report is shown and the form disposed. blnErrFlag is
+                    // set, so cmdSave_Click does not store or close.
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia oltsenderr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                     oltsenderr.ShowDialog();
                     this.Dispose();
@@ -612,6 +613,12 @@ namespace NorsaVo.ZentaNex.AZ
                         dtErrDetail.Rows.Add(new object[] { "Please Enter 9 digit SSN", "C" });
                         this.errproSTAZ.SetError(this.txtSSN, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
                         this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                        blnErrFlag = true;
+                    }
+                    if (az_othexemp_age65_ind0.Checked != true && az_othexemp_age65_ind1.Checked != true)
+                    {
+                        dtErrDetail.Rows.Add(new object[] { "Please check one of the options", "C" });
+                        this.errproSTAZ.SetError(this.az_othexemp_age65_ind1, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
                         blnErrFlag = true;
                     }
                 }/* IF az_oth_exem_sborn_ind_ENDS */
@@ -660,8 +667,8 @@ namespace NorsaVo.ZentaNex.AZ
                         dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select az_dep_ssn from az_dependent where az_dependentID!='" + valaz_dependentID + "'");
                     }
                     intresult = dtResData.Rows.Count;
-                    // The primary and spouse SSN comparisons run inside this loop, so they are
-                    // made only when at least one other az_dependent row is returned.
+                    // The primary and spouse SSN comparisons run after this loop, so they are
+                    // made even when no other az_dependent row is returned.
                     for (int i = 0; i < intresult; i++)
                     {
                         strssn = dtResData.Rows[i]["az_dep_ssn"].ToString();
@@ -672,7 +679,8 @@ namespace NorsaVo.ZentaNex.AZ
                             this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
-                        else if (YNSsn == this.txtSSN.Text)
+                    }
+                    if (YNSsn == this.txtSSN.Text)
                         {
                             dtErrDetail.Rows.Add(new object[] { "This ssn(" + YNSsn + ") already exists", "C" });
                             this.errproSTAZ.SetError(this.txtSSN, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
@@ -686,7 +694,6 @@ namespace NorsaVo.ZentaNex.AZ
                             this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
-                    }
                     int intMonth, intDate, intYear;
                     intMonth = 0;//Default values
                     intDate = 0;//Default values
