@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.AZ
                 this.Desc2.Text = "Enter the amount from net long-term capital gain derived from investment in qualified small business..............................................................................................................";
                 this.Desc3.Text = "Enter the amount from net long-term capital gain derived from exchange of one kind of legal tender for another kind of  legal tender ...........................................................";
                 this.Desc4.Text = "Enter the amount for net long-term capital loss derived from exchange of one kind of legal tender for another kind of legal tender.................................................................";
-                this.Desc5.Text = "Net long-term capital gain or (loss) from assets acquired before Dec 1, 2012 .............";
+                this.Desc5.Text = "Net long-term capital gain or (loss) from assets acquired before Jan 1, 2012 .............";
                 this.Desc6.Text = "Net long-term capital gain from assets acquired after Dec 31, 2011 ..............................";
             }
             else
