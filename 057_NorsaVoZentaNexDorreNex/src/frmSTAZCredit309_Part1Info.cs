@@ -553,6 +553,7 @@ namespace NorsaVo.ZentaNex.AZ
 				{
 					NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
+					this.blnErrFlag = true;
 					base.Dispose();
 				}
 			}
