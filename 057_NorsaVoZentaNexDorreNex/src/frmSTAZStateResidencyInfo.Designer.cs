@@ -46,6 +46,7 @@ namespace NorsaVo.ZentaNex.AZ
                 cboAZStateOfResidency.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
             }
             Action = strAction;
+            strRecordId = state_nameID;
             LoadStoredValues();
         }
         #region //Escape click for closing form
@@ -80,7 +81,7 @@ namespace NorsaVo.ZentaNex.AZ
                 TalviRel.BraneNo.gstrRegionName = "TELBEVIARetrive";
                 try
                 {
-                    string strQry = "select state_nameID from az_other_states";
+                    string strQry = "select az_stateofresidency from az_other_states";
                     TalviRel.BraneNo.gstrRegionName = "TELBEVIAForm 62037999";
                     dtResData = TalviRel.XMLFormConnect.XMLQuery(strQry);
                     if (dtResData.Rows.Count > 0)
