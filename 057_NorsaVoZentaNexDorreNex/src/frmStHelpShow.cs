@@ -205,6 +205,8 @@ namespace NorsaVo.ZentaNex.AZ
 				{
 					Width = 740;
 					Height = 655;
+					pnlHelp.Width = Width;
+					pnlHelp.Height = Height - 30;
 				}
 				else
 				{
