@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 }
                 txt_az_inc_stcol_lnA1f.Appearance.BackColor = Color.White;
                 errproSTAZ.SetError(txt_az_inc_stcol_lnA1f, "");
-                if (BraneNo.FormatAmount(txt_az_inc_stcol_lnA1f.Text) > BraneNo.FormatAmount(txt_az_inc_stcol_lnA1f.Text))
+                if (BraneNo.FormatAmount(txt_az_inc_stcol_lnA1f.Text) > BraneNo.FormatAmount(txt_az_inc_fedcol_lnA1f.Text))
                 {
                     errproSTAZ.SetError(txt_az_inc_stcol_lnA1f, "Enter the Amount Less than or Equal to Federal");
                     txt_az_inc_stcol_lnA1f.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 }
                 txt_az_inc_stcol_lnA1g.Appearance.BackColor = Color.White;
                 errproSTAZ.SetError(txt_az_inc_stcol_lnA1g, "");
-                if (BraneNo.FormatAmount(txt_az_inc_stcol_lnA1g.Text) > BraneNo.FormatAmount(txt_az_inc_stcol_lnA1g.Text))
+                if (BraneNo.FormatAmount(txt_az_inc_stcol_lnA1g.Text) > BraneNo.FormatAmount(txt_az_inc_fedcol_lnA1g.Text))
                 {
                     errproSTAZ.SetError(txt_az_inc_stcol_lnA1g, "Enter the Amount Less than or Equal to Federal");
                     txt_az_inc_stcol_lnA1g.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
