@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             editorButton5.Appearance = appearance21;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton5.Key = "SCRATCH";
-            editorButton5.Tag = "SCH B#Refunds from other states#az_fidu_schB#az_othsub_txbleinc#1001";
+            editorButton5.Tag = "SCH B#Refunds from other states#az_fidu_schB#az_refund_oth#1001";
             this.txtaz_refund_oth.ButtonsRight.Add(editorButton5);
             this.txtaz_refund_oth.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtaz_refund_oth.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
