@@ -40,8 +40,14 @@ namespace NorsaVo.ZentaNex.RALLEZO
             this.txtaz_fid_ln5_jan1.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_ln7_dec31.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_ln7_jan1.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtaz_fid_ln8_dec31.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtaz_fid_ln8_jan1.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtaz_fid_ln9_dec31.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtaz_fid_ln9_jan1.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_lng_capgain.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_lng_caploss.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtaz_fid_netcap_legtend.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtaz_fid_netcap_sm_busi.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_sht_capgain.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_sht_caploss.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
         }

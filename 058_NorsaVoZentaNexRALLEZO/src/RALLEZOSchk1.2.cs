@@ -53,12 +53,12 @@ namespace NorsaVo.ZentaNex.RALLEZO
             txtaz_fid_lng_caploss.ButtonsRight[0].Tag = "AZ Schk1#Long-term capital loss carryover(s) Amount reported on federal Schedule K-1#az_Fid_schle_k1#az_fid_lng_caploss#" + strRecordId;
             txtaz_fid_ln7_jan1.ButtonsRight[0].Tag = "AZ Schk1#Net Long-term capital gain or loss January 1,2012#az_Fid_schle_k1#az_fid_ln7_jan1#" + strRecordId;
             txtaz_fid_ln7_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net Long-term capital gain or loss December 31,2011#az_Fid_schle_k1#az_fid_ln7_dec31#" + strRecordId;
-            txtaz_fid_ln7_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or (loss) from investment in an Arizona qualified small business#az_Fid_schle_k1#az_fid_netcap_sm_busi#" + strRecordId;
-            txtaz_fid_ln7_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss January 1,2012#az_Fid_schle_k1#az_fid_ln8_jan1#" + strRecordId;
-            txtaz_fid_ln7_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss December 31,2011#az_Fid_schle_k1#az_fid_ln8_dec31#" + strRecordId;
-            txtaz_fid_ln7_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or (loss) from the exchange of one kind of legal tender for another kind of legal tender#az_Fid_schle_k1#az_fid_netcap_legtend#" + strRecordId;
-            txtaz_fid_ln7_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss January 1,2012#az_Fid_schle_k1#az_fid_ln9_jan1#" + strRecordId;
-            txtaz_fid_ln7_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss December 31,2011#az_Fid_schle_k1#az_fid_ln9_dec31#" + strRecordId;
+            txtaz_fid_netcap_sm_busi.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or (loss) from investment in an Arizona qualified small business#az_Fid_schle_k1#az_fid_netcap_sm_busi#" + strRecordId;
+            txtaz_fid_ln8_jan1.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss January 1,2012#az_Fid_schle_k1#az_fid_ln8_jan1#" + strRecordId;
+            txtaz_fid_ln8_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss December 31,2011#az_Fid_schle_k1#az_fid_ln8_dec31#" + strRecordId;
+            txtaz_fid_netcap_legtend.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or (loss) from the exchange of one kind of legal tender for another kind of legal tender#az_Fid_schle_k1#az_fid_netcap_legtend#" + strRecordId;
+            txtaz_fid_ln9_jan1.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss January 1,2012#az_Fid_schle_k1#az_fid_ln9_jan1#" + strRecordId;
+            txtaz_fid_ln9_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net capital gain or loss December 31,2011#az_Fid_schle_k1#az_fid_ln9_dec31#" + strRecordId;
 
 
         }
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         public void LoadStoredValues()
         {
             ShowSavedData();
-            txtaz_fid_ln5_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net Long-term capital gain or loss December 31,2011#az_Fid_schle_k1#az_fid_ln5_dec31#1001";
+            txtaz_fid_ln5_dec31.ButtonsRight[0].Tag = "AZ Schk1#Net Long-term capital gain or loss December 31,2011#az_Fid_schle_k1#az_fid_ln5_dec31#" + strRecordId;
 
         }
         private void ShowSavedData()
