@@ -124,11 +124,11 @@ namespace NorsaVo.ZentaNex.RALLEZO
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					BraneNo.gstrRegionName = "TELBEVIAForm 62038455";
-					XMLFormConnect.XMLQuery("delete from az_Fid_schle_k1 where az_Fid_schle_k1ID=" + this.dgvAZFidSchK1nrSummary.SelectedRows[0].Cells["az_Fid_schle_k1ID"].Value.ToString());
-					this.strRecordId = this.dgvAZFidSchK1nrSummary.SelectedRows[0].Cells["az_Fid_schle_k1ID"].Value.ToString().Trim();
-					XMLFormConnect.XMLQuery("delete from az_Fid_schle_k1 where az_Fid_schle_k1ID='" + this.strRecordId + "'");
+					XMLFormConnect.XMLQuery("delete from az_Fid_schle_k1_nr where az_Fid_schle_k1_nrID=" + this.dgvAZFidSchK1nrSummary.SelectedRows[0].Cells["az_Fid_schle_k1nrID"].Value.ToString());
+					this.strRecordId = this.dgvAZFidSchK1nrSummary.SelectedRows[0].Cells["az_Fid_schle_k1nrID"].Value.ToString().Trim();
+					XMLFormConnect.XMLQuery("delete from az_Fid_schle_k1_nr where az_Fid_schle_k1_nrID='" + this.strRecordId + "'");
 					BraneNo.gstrRegionName = "TELBEVIAForm 62038456";
-					XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_Fid_schle_k1' & parent_id='" + this.dgvAZFidSchK1nrSummary.SelectedRows[0].Cells["az_Fid_schle_k1ID"].Value.ToString() + "'");
+					XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_Fid_schle_k1_nr' & parent_id='" + this.dgvAZFidSchK1nrSummary.SelectedRows[0].Cells["az_Fid_schle_k1nrID"].Value.ToString() + "'");
 					this.Reload319_2Summary();
 					this.CalculateRefundMeter();
 					return;
