@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.WA
 
             cboEwYear.Items.Add("");
             // The only selectable year is TaxYear+1.
-            cboEwYear.Items.Add(BraneNo.TaxYear + 1);
+            cboEwYear.Items.Add((BraneNo.TaxYear + 1).ToString());
         }
     
         /// <summary>
