@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.WA {
 
             cboEwYear.Items.Add("");
             // Only one year is offered, the year after TaxYear, after the blank entry.
-            cboEwYear.Items.Add(BraneNo.TaxYear + 1);
+            cboEwYear.Items.Add((BraneNo.TaxYear + 1).ToString());
         }
 
         private void VerifyAndSaveCustomerInfo() {
