@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
                 fed_unemp_comp = "";
                 fed_tax_ss_benefits = "";
                 fed_other_inc = "";
+                fed_scholar_fellow_income = "";
                 fed_other_adj = "";
            
             }
