@@ -824,10 +824,10 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
         else
           this.mobjPDF.show_xy(this.md_name_app_bank_fname + " " + this.md_name_app_act_lname, 374.0, 242.0);
       }
-      // Once the area code plus phone is non-empty, ph1 must have at least three characters, or
-      // Substring throws.
+      // The phone line is printed only when the area code plus phone is non-empty and ph1 has at
+      // least three characters to split.
       string str6 = this.arcde + this.ph1;
-      if (str6 != "")
+      if (str6 != "" && this.ph1.Length >= 3)
       {
         this.mobjPDF.show_xy(this.arcde + "-" + this.ph1.Substring(0, 3) + "-" + this.ph1.Substring(3), 57.0, 147.0);
       }
