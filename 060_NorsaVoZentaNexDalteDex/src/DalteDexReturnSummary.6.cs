@@ -877,7 +877,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
             if (BraneNo.FormatAmount(md_estimated_pay2003) > 0)
                 mobjPDF.show_boxed(md_estimated_pay2003, 479, 455, 75, 12, "right", "");
             if (BraneNo.FormatAmount(md_nonres_Scorp_tax) > 0)
-                mobjPDF.show_boxed(md_nonres_Scorp_tax, 479, 455, 75, 12, "right", "");
+                mobjPDF.show_boxed(md_nonres_Scorp_tax, 479, 443, 75, 12, "right", "");
             if (BraneNo.FormatAmount(md_refund_perintx) > 0)
                 mobjPDF.show_boxed(md_refund_perintx, 479, 431, 75, 12, "right", "");
             if (BraneNo.FormatAmount(md_tot_payment) > 0)
@@ -923,11 +923,11 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
             }
             string phnum;
             phnum = arcde + ph1;
-            if (phnum != "")
+            if (phnum != "" && ph1.Length >= 3)
             {
                 // The phone number is split after the third character of ph1. For example, "410"
-                // and "5551234" print as 410-555-1234. Whenever arcde or ph1 is non-empty, ph1
-                // must hold at least three characters, otherwise Substring throws.
+                // and "5551234" print as 410-555-1234. The number is printed only when ph1 holds
+                // at least three characters.
                 mobjPDF.show_xy(arcde + "-" + ph1.Substring(0, 3) + "-" + ph1.Substring(3), 57, 147);
             }
 
