@@ -530,6 +530,10 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
                 ubstrmd_500cr_h_wage_paid_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_h_wage_paid"].ToString()).ToString();
                 ubstrmd_500cr_h_lesser_elrevan_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_h_lesser_elrevan"].ToString()).ToString();
                 ubstrmd_500cr_p1_shr_tax_inc_valtavo_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_p1_shr_tax_inc_valtavo"].ToString()).ToString();
+                ubstrmd_500cr_p1_shr_tax_inc_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_p1_shr_tax_inc"].ToString()).ToString();
+                ubstrmd_500cr_p1_ln3_valtavo_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_p1_ln3_valtavo"].ToString()).ToString();
+                ubstrmd_500cr_p1_taxlbty_valtavo_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_p1_taxlbty_valtavo"].ToString()).ToString();
+                ubstrmd_500cr_p1_ln8_valtavo_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_p1_ln8_valtavo"].ToString()).ToString();
                 ubstrmd_500_cr_p3_withheld_valtavo_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500_cr_p3_withheld_valtavo"].ToString()).ToString();
                 ubstrmd_500cr_p1_cumcost_valtavo_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_p1_cumcost_valtavo"].ToString()).ToString();
                 ubstrmd_500cr_p2_cumcost_valtavo_Int = BraneNo.FormatAmount(dtResData.Rows[0]["md_500cr_p2_cumcost_valtavo"].ToString()).ToString();
@@ -939,7 +943,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 
                 if (BraneNo.FormatAmount(ubstrmd_500cr_p1_pricdt_Int) > 0) mobjPDF.show_boxed(ubstrmd_500cr_p1_pricdt_Int, 490, 312, 65, 13, "right", "");
                 if (BraneNo.FormatAmount(ubstrmd_500cr_p2_ln12_Int) > 0) mobjPDF.show_boxed(ubstrmd_500cr_p2_ln12_Int, 490, 300, 65, 13, "right", "");
-                if (BraneNo.FormatAmount(ubstrmd_500cr_p1_mul_pr_tx_Int) > 0) mobjPDF.show_boxed(ubstrmd_500cr_p1_mul_pr_tx_Int, 490, 276, 65, 13, "right", "");
+                if (BraneNo.FormatAmount(ubstrmd_500cr_p2_ln13_Int) > 0) mobjPDF.show_boxed(ubstrmd_500cr_p2_ln13_Int, 490, 276, 65, 13, "right", "");
                 if (BraneNo.FormatAmount(ubstrmd_500cr_p2_ln14_Int) > 0) mobjPDF.show_boxed(ubstrmd_500cr_p2_ln14_Int, 490, 264, 65, 13, "right", "");
 
                 if (BraneNo.FormatAmount(ubstrmd_500cr_p3_ln27_Int) > 0) mobjPDF.show_boxed(ubstrmd_500cr_p3_ln27_Int, 490, 228, 65, 13, "right", "");
