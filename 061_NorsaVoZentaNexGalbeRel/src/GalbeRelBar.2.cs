@@ -121,16 +121,10 @@ namespace NorsaVo.ZentaNex.GalbeRel
             objConfirm.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
-                XMLFormConnect.XMLQuery(@"delete from ia_scorp_schedule_k1");
-                XMLFormConnect.XMLQuery(@"delete from ia_scratchpad_info where table_name='ia_scorp_schedule_k1'");
-                var strAuditCountQuery = "select ia_overrideID from ia_override where table_name='ia_scorp_schedule_k1'";
-                var dtCNTResData = XMLFormConnect.XMLQuery(strAuditCountQuery);
-                if (dtCNTResData.Rows.Count > 0) XMLFormConnect.XMLQuery(@"delete from ia_override where table_name='ia_scorp_schedule_k1'");
-
                 XMLFormConnect.XMLQuery(@"delete from ia_scorp_schedule_c");
                 XMLFormConnect.XMLQuery(@"delete from ia_scratchpad_info where table_name='ia_scorp_schedule_c'");
-                strAuditCountQuery = "select ia_overrideID from ia_override where table_name='ia_scorp_schedule_c'";
-                dtCNTResData = XMLFormConnect.XMLQuery(strAuditCountQuery);
+                var strAuditCountQuery = "select ia_overrideID from ia_override where table_name='ia_scorp_schedule_c'";
+                var dtCNTResData = XMLFormConnect.XMLQuery(strAuditCountQuery);
                 if (dtCNTResData.Rows.Count > 0) XMLFormConnect.XMLQuery(@"delete from ia_override where table_name='ia_scorp_schedule_c'");
                 ClearInputScreen();
                 CalculateRefundMeter();
