@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia mydraveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     mydraveLia.ShowDialog();
                     this.Dispose();
@@ -286,7 +287,6 @@ namespace NorsaVo.ZentaNex.GalbeRel
                     decIaPshipScheduleK1ID = Convert.ToDecimal(strIaPshipScheduleK1ID);
                 }
 
-                decIaPshipScheduleK1ID = Convert.ToDecimal(strIaPshipScheduleK1ID);
                  strPdfTableID = Convert.ToString(decIaPshipScheduleK1ID);
 
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
