@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 frmObj.ShowDialog();
                 // A load failure closes the whole parent form after the report is sent, rather
                 // than leaving the page half-filled.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
