@@ -253,7 +253,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 draveLia frmbugreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmbugreport.ShowDialog();
                 // After any load failure the whole parent form is closed, not just this page.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
