@@ -259,7 +259,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 mblnIsExceptionThrown = true;
                 draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, L_ex.Message.ToString());
                 ErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -347,7 +348,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     // When a late-filing penalty is present, the extension penalty is forced to
                     // zero before the update, so the saved row never holds both. The text box is
                     // changed too, so the screen shows the zero after save.
-                    if (Convert.ToDouble(txtFrm502Sec2LatePenalty.Text) != 0)
+                    if (txtFrm502Sec2LatePenalty.Text.Trim() != "" && Convert.ToDouble(txtFrm502Sec2LatePenalty.Text) != 0)
                         txtFrm502Sec2ExtenPenalty.Text = "0";
                     //Creating SQL String
                     string strSQLString;
