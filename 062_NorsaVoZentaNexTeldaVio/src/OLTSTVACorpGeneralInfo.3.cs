@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     }
                     // This check is independent of the two above, so a code 30 with no explanation
                     // can add a second row to the error table.
-                    if (cboVaFrm502AmendCode.Value.ToString().Trim() == "30" && txtVaFrm502AmendExpl.Text.Length == 0)
+                    if (Convert.ToString(cboVaFrm502AmendCode.Value).Trim() == "30" && txtVaFrm502AmendExpl.Text.Length == 0)
                     {
                         dt.Rows.Add("Select Valid Amended Return Reason Code.", "C");
                         errproSTVASCorp.SetError(txtVaFrm502AmendExpl, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
