@@ -349,6 +349,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             // For these override factor fields only the text is set here. Their ReadOnly state is
             // left as it is.
             txtVaSch502APropFact.Text = "0.00";
+            txtVaSch502ARentFact.Text = "0.00";
             txtVaSch502APayFact.Text = "0.00";
             txtVaSch502ASaleFact.Text = "0.00";
             #endregion
