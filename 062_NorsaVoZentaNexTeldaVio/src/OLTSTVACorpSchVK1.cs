@@ -528,10 +528,10 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 sourceBox.SelectAll();
                 if (sourceBox.Text.Trim() != "")
                 {
-                    double dblVal = Convert.ToDouble(sourceBox.Text);
+                    double dblVal;
                     // A zero is cleared on entry so the user types a fresh value instead of
                     // editing "0".
-                    if (dblVal == 0)
+                    if (double.TryParse(sourceBox.Text, out dblVal) && dblVal == 0)
                     {
                         sourceBox.Text = "";
                     }
