@@ -61,11 +61,10 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     }
                 }
 
-                // Entered only when some domestic address part is missing, so a complete address
-                // skips the zip format and zip-to-state checks below. A blank extension alone also
-                // opens the block, though the extension check itself accepts blank. State index 0
-                // counts as filled here but fails the state check inside.
-                if (!(chkVa502fedEntFrInd.Checked) && (txtVa502fedEntAdd1.Text.Trim().Length == 0 || txtVa502fedEntCity.Text.Trim().Length == 0 || txtVa502fedEntSt.SelectedIndex < 0 || txtVa502fedEntZip.Text.Trim().Length == 0 || txtVa502fedEntZipExt.Text.Trim().Length == 0))
+                // Entered for every domestic address, so a complete address still gets the zip
+                // format and zip-to-state checks below. The extension check itself accepts blank.
+                // State index 0 fails the state check inside.
+                if (!(chkVa502fedEntFrInd.Checked))
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtVa502fedEntAdd1")
                     {
@@ -129,10 +128,10 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
                     if (strCheckName == "ALL" || strCheckName == "txtva502fedRepZipExt")
                     {
-                        // Flags only when all three conditions hold, so a blank entry, or any
-                        // entry exactly 4 characters long, is never flagged. The row is typed "NC"
+                        // Flags a non-blank entry that is not numeric or not exactly 4 characters
+                        // long, so a blank entry is never flagged. The row is typed "NC"
                         // rather than "C".
-                        if (txtVa502fedEntZipExt.Text.Trim().Length != 0 && BraneNo.IsNumeric(txtVa502fedEntZipExt.Text) == 0 && txtVa502fedEntZipExt.Text.Trim().Length != 4)
+                        if (txtVa502fedEntZipExt.Text.Trim().Length != 0 && (BraneNo.IsNumeric(txtVa502fedEntZipExt.Text) == 0 || txtVa502fedEntZipExt.Text.Trim().Length != 4))
                         {
                             dtJALVOTIXWizErr.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "NC");
                             errproState.SetError(txtVa502fedEntZipExt, BraneNo.getErrorMessage("ZipextErr"));
@@ -429,7 +428,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
                 if (strCheckName == "ALL" || strCheckName == "txtva502fedRepZipExt")
                 {
-                    if (txtva502fedRepZipExt.Text.Trim().Length != 0 && BraneNo.IsNumeric(txtva502fedRepZipExt.Text) == 0 && txtva502fedRepZipExt.Text.Trim().Length != 4)
+                    if (txtva502fedRepZipExt.Text.Trim().Length != 0 && (BraneNo.IsNumeric(txtva502fedRepZipExt.Text) == 0 || txtva502fedRepZipExt.Text.Trim().Length != 4))
                     {
                         dtJALVOTIXWizErr.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "NC");
                         errproState.SetError(txtva502fedRepZipExt, BraneNo.getErrorMessage("ZipextErr"));
