@@ -386,6 +386,10 @@ namespace NorsaVo.ZentaNex.TeldaVio {
             chkVaS500ABuyer.Checked = false;
             chkVaS500AStdMulFact.Checked = false;
             chkVaS500AEnterpriseDCO.Checked = false;
+            chkVaS500ACombFiler.Checked = false;
+            chkVaS500ACerComCond.Checked = false;
+            chkVAS500aProVedpOut.Checked = false;
+            chkS500aIntrRootInfr.Checked = false;
 
             //Clearing the error provider
             ResetAllErrProMsgs();
