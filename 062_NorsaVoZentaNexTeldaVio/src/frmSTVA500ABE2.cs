@@ -709,6 +709,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     errReport.ShowDialog();
                     // On a save failure, the error report is shown and the form is disposed
                     // instead of being left half-saved.
+                    this.mblnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -755,8 +756,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 mblnIsExceptionThrown = true;
                 draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exState.Message.ToString());
                 errReport.ShowDialog();
-                // A load failure disposes the parent form, not only this one.
-                this.ParentForm.Dispose();
+                // A load failure disposes this form.
+                this.Dispose();
             }
         }
         #endregion
