@@ -825,6 +825,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     NorsaVo.TalviRel.draveLia tfrmFedSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                     tfrmFedSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -877,7 +878,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 NorsaVo.TalviRel.draveLia tfrmFedSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                 tfrmFedSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                (this.ParentForm ?? this).Dispose();
             }            
         }
         #endregion
