@@ -699,6 +699,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 				}
 				catch (Exception ex)
 				{
+					this.mblnErrFlag = true;
 					new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
 					base.Dispose();
 				}
@@ -756,7 +757,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 			{
 				this.mblnIsExceptionThrown = true;
 				new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
-				this.ParentForm.Dispose();
+				base.Dispose();
 			}
 		}
 		private void chkVa500AbP1WhrOrgInd_CheckedChanged(object sender, EventArgs e)
