@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.OH
         /// <summary>
         /// Validation runs first, and nothing is written when it fails. A failure inside the try is
         /// logged and not rethrown. In that case the refund meter and session history steps are
-        /// skipped, yet blnErrFlag stays false, so the caller still moves on.
+        /// skipped and blnErrFlag is set, so the caller does not move on.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception errhandle)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errhandle.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
