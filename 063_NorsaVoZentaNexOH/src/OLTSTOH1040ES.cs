@@ -192,7 +192,8 @@ namespace NorsaVo.ZentaNex.OH
                 this.Controls["gbxBribeRenBankingBlock"].Visible = true;
 
                 this.Controls["cmdJALVOTIXSaveandContinue"].Location = new Point(415, 525);
-                this.Controls["cmdJALVOTIXBack"].Location = new Point(15, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (this.Controls.ContainsKey("cmdJALVOTIXBack"))
+                    this.Controls["cmdJALVOTIXBack"].Location = new Point(15, cmdJALVOTIXSaveandContinue.Location.Y);
 
                 this.label1.Location = new Point(415, 555);
                 this.AutoScroll = true;
@@ -203,7 +204,8 @@ namespace NorsaVo.ZentaNex.OH
                 this.Controls["gbxBribeRenBankingBlock"].Visible = false;
 
                 this.Controls["cmdJALVOTIXSaveandContinue"].Location = new Point(415, 410);
-                this.Controls["cmdJALVOTIXBack"].Location = new Point(15, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (this.Controls.ContainsKey("cmdJALVOTIXBack"))
+                    this.Controls["cmdJALVOTIXBack"].Location = new Point(15, cmdJALVOTIXSaveandContinue.Location.Y);
 
                 this.label1.Location = new Point(415, 440);
                 this.AutoScroll = false;
@@ -295,6 +297,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exs)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exs.Message.ToString());
+                    blnErrFlag = true;
                     return;
                 }
             }
