@@ -292,9 +292,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    // Exceptions are recorded, not rethrown. blnErrFlag stays false, so the caller
-                    // still navigates away after a failed save.
+                    // Exceptions are recorded, not rethrown. blnErrFlag is set, so the caller
+                    // stays on this screen after a failed save.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
