@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.OH
             //Validate if we have valid tag value available in the selected control
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
