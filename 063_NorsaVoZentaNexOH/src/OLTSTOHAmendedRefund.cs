@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.OH
 			// VerifyAndSaveCustomerInfo reads them to decide which columns to write. If oh_1040
 			// has no row, both stay 0 and the SD 100 columns are zeroed on save.
 			AmendedInd();
-			pnlSD100.Visible=false;
+			pnlSD100.Visible=(sch_dist_efile_ind==1 && oh_sd_confirm_ind==1);
 			DataTable dt = XMLConnect.XMLQuery("select oh_amd_elrevan_paid,oh_amd_ref_credit_claim,oh_sd100_amtpaid_orig,oh_sd100_amtpaid_amd,oh_sd100_overpay from oh_amended");
 			// With no oh_amended row, the boxes keep their designer value of "0".
 			if(dt.Rows.Count>0)
