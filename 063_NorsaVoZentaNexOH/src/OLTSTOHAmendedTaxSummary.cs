@@ -122,6 +122,8 @@ namespace NorsaVo.ZentaNex.OH
                 // bak_qt_fname. If bak_qt_fname was never read (no amended_det row), it is the
                 // empty string here.
                 XMLConnect.gstrFileName = strSurname;
+                try
+                {
 
                 string strOTHQuery1 = "select ";
                 strOTHQuery1 += "oh_agincome,oh_taxable_inc,oh_tax,oh_tot_credit,oh_tot_oh_tax,oh_tot_payment,oh_refund_elrevan";
@@ -161,10 +163,13 @@ namespace NorsaVo.ZentaNex.OH
                     lblcdtos.Text = "$" + BraneNo.FormatAmount(dtResult1.Rows[0]["oh_tot_non_refcdt"].ToString());
                 }
                 
-                // Restoring the file name must happen before anything else queries; nothing wraps
-                // the backup reads in try/finally, so an exception above leaves every later query
-                // in the program pointed at the backup file.
+                }
+                finally
+                {
+                // Restoring the file name must happen before anything else queries; the finally
+                // block restores it even when a backup read above throws.
                 XMLConnect.gstrFileName = sOrigFilename;
+                }
 
                
             }
