@@ -256,14 +256,14 @@ namespace NorsaVo.ZentaNex.OH
                 pnlBankingInformation.Visible = true;
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 503);
                 lblsave.Location = new Point(391, 527);
-                cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (cmdJALVOTIXBack != null) cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
             }
             else
             {
                 pnlBankingInformation.Visible = false;
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406);
                 lblsave.Location = new Point(392, 418);
-                cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (cmdJALVOTIXBack != null) cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
             }
         }
         private void rdoOhIatInd_ValueChanged(Object sender, EventArgs e)
@@ -273,14 +273,14 @@ namespace NorsaVo.ZentaNex.OH
                 pnlBankingInformation.Visible = true;
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 503);
                 lblsave.Location = new Point(391, 527);
-                cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (cmdJALVOTIXBack != null) cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
             }
             else
             {
                 pnlBankingInformation.Visible = false;
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406);
                 lblsave.Location = new Point(392, 418);
-                cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                if (cmdJALVOTIXBack != null) cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
             }
         }
         /// <summary>
