@@ -148,8 +148,8 @@ namespace NorsaVo.ZentaNex.OH
 
         /// <summary>
         /// The save runs only when ValidateInputs leaves blnErrFlag false. A failure during the
-        /// update is passed to the exception store and not rethrown, so callers still see
-        /// blnErrFlag false.
+        /// update is passed to the exception store and not rethrown; blnErrFlag is set so callers
+        /// see that the save failed.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (System.Exception exception)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
