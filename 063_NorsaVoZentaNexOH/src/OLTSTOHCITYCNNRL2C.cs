@@ -116,8 +116,8 @@ namespace NorsaVo.ZentaNex.OH
             cboOhCityToyear.Items.Add("");
             for (int taxyear = TalviRel.BraneNo.TaxYear; taxyear >= 2007; taxyear--)
             {
-                cboOhCityFromyear.Items.Add(taxyear);
-                cboOhCityToyear.Items.Add(taxyear);
+                cboOhCityFromyear.Items.Add(taxyear.ToString());
+                cboOhCityToyear.Items.Add(taxyear.ToString());
             } 
             #endregion
 
@@ -337,6 +337,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception err)
                 {
+                    mblnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, Convert.ToString(err.Message));
                 }
 
