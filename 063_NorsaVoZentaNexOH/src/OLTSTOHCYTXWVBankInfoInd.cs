@@ -158,6 +158,7 @@ namespace NorsaVo.ZentaNex.OH
                         // the value is concatenated into the query text.
                         mstrSqlQuery1 = mstrSqlQuery1 + "oh_city_bank_ind='" + Convert.ToString(rdoOhCityBankInd.Value).Replace("'", "''") + "'";
                         mstrSqlQuery1 = mstrSqlQuery1 + ",oh_city_abbr='WV'";
+                        mstrSqlQuery1 = mstrSqlQuery1 + " where oh_city_abbr='WV'";
                         
 
                         TalviRel.XMLConnect.XMLQuery(mstrSqlQuery1);
