@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.OH
             // "a#b" gives one row for each name.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strVals = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
