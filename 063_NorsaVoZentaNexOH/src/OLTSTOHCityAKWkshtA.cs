@@ -172,8 +172,8 @@ namespace NorsaVo.ZentaNex.OH
         {
             VerifyAndSaveCustomerInfo();
 
-            // The screen is swapped only when validation passed. A failed database call is caught
-            // and does not set the flag.
+            // The screen is swapped only when validation and the save passed. A failed database
+            // call is caught and sets the flag.
             if (!blnErrFlag)
             {
                 OLTSTOHCityAK jalvotixSTOHCityAK = new OLTSTOHCityAK();
@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtResData.Rows.Count > 0)
                         {
                             gdecRecordID = Convert.ToDecimal(dtResData.Rows[0]["oh_cityAK_wkshAID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -240,6 +241,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exc)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
 
                 }
    
