@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.OH
             string strFile = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFile = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFile = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFile = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 if (strFile != "")
                 {
