@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.OH
             // Years run from the tax year down to 1920, newest first. For a tax year of 2014,
             // index 1 is 2014.
             for (int iCmb = BraneNo.TaxYear; iCmb >= 1920; iCmb--)
-                cboCBMovYear.Items.Add(iCmb);
+                cboCBMovYear.Items.Add(iCmb.ToString());
             // A blank item is kept at index 0, so SelectedIndex <= 0 means no state is chosen.
             cbostate.Items.Add("");
             dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
