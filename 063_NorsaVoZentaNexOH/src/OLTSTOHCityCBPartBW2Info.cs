@@ -422,8 +422,8 @@ namespace NorsaVo.ZentaNex.OH
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // Navigation happens only when validation passed. blnErrFlag is set only by
-            // ValidateInputs, not by the save step.
+            // Navigation happens only when validation and the save passed. blnErrFlag is set by
+            // ValidateInputs and by a failed save step.
             if (!blnErrFlag)
             {
                 OLTSTOHCityCBTCSumm lObjOLTSTOHCityCBTCSumm = new OLTSTOHCityCBTCSumm();
@@ -475,6 +475,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exc)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
