@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.OH
 		private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			// Navigation happens only when validation left blnErrFlag false.
+			// Navigation happens only when validation and saving left blnErrFlag false.
 			if(blnErrFlag == false)
 			{
 				OLTSTOHCityCBIR25SchY objOLTSTOHCBTCInfo = new OLTSTOHCityCBIR25SchY();
@@ -177,6 +177,7 @@ namespace NorsaVo.ZentaNex.OH
 				}
 				catch(Exception exc)
 				{
+					blnErrFlag = true;
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
 				}
 			}
