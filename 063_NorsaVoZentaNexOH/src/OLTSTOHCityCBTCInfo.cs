@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtTemp.Rows.Count > 0)
                         {
                             dclOhCityCBTCId = Convert.ToDecimal(dtTemp.Rows[0]["oh_cityCB_taxcalcID"].ToString());
+                            Action = "Edit";
                         }
                     }
 
