@@ -377,7 +377,8 @@ namespace NorsaVo.ZentaNex.OH
         }
 
         /// <summary>
-        /// When both buttons are enabled, both handlers run. Each one acts only when its own list
+        /// When both buttons are enabled, both handlers may run, but the second runs only if the
+        /// first did not replace this screen. Each one acts only when its own list
         /// has exactly one row selected.
         /// </summary>
         private void JALVOTIXEditButton_ContextMenu(object sender, System.EventArgs e)
@@ -386,7 +387,7 @@ namespace NorsaVo.ZentaNex.OH
             {
                 cmdCBTCEdit_Click(sender, e);
             }
-            if (cmdCBPartBEdit.Enabled)
+            if (cmdCBPartBEdit.Enabled && !this.IsDisposed)
             {
                 cmdCBPartBEdit_Click(sender, e);
             }
