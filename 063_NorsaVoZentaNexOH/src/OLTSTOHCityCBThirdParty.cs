@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.OH
                 // The SSN is stored as bare digits and shown in the 3-2-4 dashed layout. For
                 // example, "123456789" is loaded as "123-45-6789". An empty stored value is left
                 // empty.
-                if (dtResData.Rows[0]["oh_cityCB_desig_ssn"].ToString().Trim() != "")
+                if (dtResData.Rows[0]["oh_cityCB_desig_ssn"].ToString().Trim() != "" && txtCBThirdPartySSN.JALVOTIXText.Length >= 9)
                     txtCBThirdPartySSN.JALVOTIXText = txtCBThirdPartySSN.JALVOTIXText.Substring(0, 3) + "-" + txtCBThirdPartySSN.JALVOTIXText.Substring(3, 2) + "-" + txtCBThirdPartySSN.JALVOTIXText.Substring(5, 4);
             }
 
@@ -201,8 +201,8 @@ namespace NorsaVo.ZentaNex.OH
             string strItemTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strItemTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strItemTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "") strItemTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "") strItemTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 
                 if (strItemTag != "")
                 {
