@@ -506,6 +506,7 @@ namespace NorsaVo.ZentaNex.OH
 					string strmsg = ex.Message.ToString();
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
 						NorsaVo.TalviRel.BraneNo.gstrControlName,strmsg);
+					this.blnErrFlag = true;
 				}
 		}
         }
