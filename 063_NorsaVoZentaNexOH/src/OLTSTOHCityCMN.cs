@@ -118,7 +118,8 @@ namespace NorsaVo.ZentaNex.OH
                 city_name = dtResData.Rows[0]["city_name"].ToString();
             }
             int PriorYear = BraneNo.TaxYear - 1;
-            lblOHCitytaxHead.Text = city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() + " Income Tax Return";
+            if (city_name.Length > 0)
+                lblOHCitytaxHead.Text = city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() + " Income Tax Return";
             lblResidentChangeInd.Text = "Did you change residence during " + BraneNo.TaxYear.ToString() + "? ...................................................";
             cboMovMonth.Items.Add("");
             cboOhCitycmnMovoutMm.Items.Add("");
@@ -263,6 +264,8 @@ namespace NorsaVo.ZentaNex.OH
             if (lvwOhCityWHWage.SelectedItems.Count == 1)
             {
                 VerifyAndSaveCustomerInfo();
+                if (mblnErrFlag)
+                    return;
                 OLTSTOHWHQualWages objNextscreen = new OLTSTOHWHQualWages("Edit", Convert.ToDecimal(lvwOhCityWHWage.SelectedItems[0].Text));
                 objNextscreen.Location = new Point(1, 2);
                 this.Parent.Controls.Add(objNextscreen);
@@ -277,6 +280,8 @@ namespace NorsaVo.ZentaNex.OH
             if (lvwOhCityWHWage.SelectedItems.Count == 1)
             {
                 VerifyAndSaveCustomerInfo();
+                if (mblnErrFlag)
+                    return;
                 OLTSTOHWHQualWages objNextscreen = new OLTSTOHWHQualWages("Edit", Convert.ToDecimal(lvwOhCityWHWage.SelectedItems[0].Text));
                 objNextscreen.Location = new Point(1, 2);
                 this.Parent.Controls.Add(objNextscreen);
