@@ -241,12 +241,15 @@ namespace NorsaVo.ZentaNex.OH
 
 							if(dtResData.Rows.Count>0)
 							{							
-								cboSchYCtyName.Items.Clear();
-								string ctyname = dtResData.Rows[0]["oh_citycmn_schy_ctynme"].ToString();
-								if(ctyname == "WHITEHALL")
-									cboSchYCtyName.Items.Add(ctyname,"WHITEHALL");
-								else if(ctyname == "EVERYWHERE")
-									cboSchYCtyName.Items.Add(ctyname,"EVERYWHERE ELSE");
+								if(oh_cityAbbr == "WHFA")
+								{
+									cboSchYCtyName.Items.Clear();
+									string ctyname = dtResData.Rows[0]["oh_citycmn_schy_ctynme"].ToString();
+									if(ctyname == "WHITEHALL")
+										cboSchYCtyName.Items.Add(ctyname,"WHITEHALL");
+									else if(ctyname == "EVERYWHERE")
+										cboSchYCtyName.Items.Add(ctyname,"EVERYWHERE ELSE");
+								}
 								cboSchYCtyName.Value = dtResData.Rows[0]["oh_citycmn_schy_ctynme"].ToString();
 								txtSchYProperty.JALVOTIXText = dtResData.Rows[0]["oh_citycmn_schy_prop"].ToString();
 								txtSchYwages.JALVOTIXText = dtResData.Rows[0]["oh_citycmn_schy_wages"].ToString();
