@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.OH
             string msg = "";
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     msg = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     msg = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
