@@ -131,8 +131,8 @@ namespace NorsaVo.ZentaNex.OH
 		private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
 		{
 			
-			// This sets blnErrFlag. The screen is left only when validation passed; on failure it
-			// stays open with the error icons shown.
+			// This sets blnErrFlag. The screen is left only when validation and the save passed;
+			// on a validation failure it stays open with the error icons shown.
 			VerifyAndSaveCustomerInfo();
 			if(!blnErrFlag)
 			{				
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.OH
 						// A stored value with no '-' leaves only one piece, so the indexing below
 						// throws. The catch then logs it, and the remaining fields keep their
 						// defaults.
-						string[] strSrcname=strSrcIncome.Split('-');
+						string[] strSrcname=strSrcIncome.Split(new char[] {'-'}, 2);
 						ohsrcname_input1.Text=strSrcname[0];
 						ohsrcname_input2.JALVOTIXText=strSrcname[1];
 
@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.OH
 				catch (Exception e)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+					blnErrFlag = true;
 				}					
 			}			
 		}
