@@ -271,9 +271,10 @@ namespace NorsaVo.ZentaNex.OH
                 }//End of try
                 catch (Exception ex)
                 {
-                    // Save errors are logged and swallowed, and blnErrFlag stays false. The caller
-                    // therefore leaves the screen even when the write failed.
+                    // Save errors are logged and set blnErrFlag. The caller therefore stays on the
+                    // screen when the write failed.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }//End of If (!blnErrFlag) --ValidateInputs("ALL")
@@ -322,12 +323,12 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileName = "";
-            // The active control's Tag is used whenever its Name is non-empty; otherwise the
+            // The active control's Tag is used whenever its Name is non-empty and it has a Tag; otherwise the
             // parent's Tag is used. A Tag holding several help files separated by '#' yields one
             // row per file.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
