@@ -715,13 +715,13 @@ namespace NorsaVo.ZentaNex.OH
             // 
             // colOHExpense
             // 
-            this.colOHExpense.DisplayIndex = 4;
+            this.colOHExpense.DisplayIndex = 3;
             this.colOHExpense.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.colOHExpense.Width = 109;
             // 
             // colOHWithheld
             // 
-            this.colOHWithheld.DisplayIndex = 3;
+            this.colOHWithheld.DisplayIndex = 4;
             this.colOHWithheld.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.colOHWithheld.Width = 109;
             // 
