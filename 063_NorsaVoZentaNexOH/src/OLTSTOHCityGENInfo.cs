@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.OH
                 txtinterest.JALVOTIXText = dtResData.Rows[0]["oh_city_interest"].ToString();
                 txtpaidothercity.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["oh_city_othtx_withhld"].ToString());
                 txtpenalty.JALVOTIXText = dtResData.Rows[0]["oh_city_penalty"].ToString();
+                gbxamd.Enabled = (rdotxliabiltyind.CheckedIndex == 0);
                 if (rdoresidentind.CheckedIndex == 0)
                     txtpaidothercity.Enabled = true;
                 else
@@ -167,6 +168,7 @@ namespace NorsaVo.ZentaNex.OH
             strSqlQuery = strSqlQuery + " where oh_city_code = '" + oh_cityAbbr.ToString() + "'";
             XMLConnect.XMLQuery(strSqlQuery);
             XMLConnect.manageSessionHistory("INSERT", this.Name, "OH");
+            VerifyAndSaveCustomerInfo();
             CalculateRefundMeter();
             loadValuesFromXML();
         }
