@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.OH
             }
             // Title-cases the stored name for the heading, for example "STRUTHERS" becomes
             // "Struthers".
-            lblOHCitytaxHead.Text = city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() + " Income Tax Return";
+            lblOHCitytaxHead.Text = (city_name.Length > 0 ? city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() + " " : "") + "Income Tax Return";
 
 
 
