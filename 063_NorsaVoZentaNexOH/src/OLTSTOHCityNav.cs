@@ -439,13 +439,19 @@ namespace NorsaVo.ZentaNex.OH
         public static object getOHCityTaxFlow(string strCityAbbr)
         {
             object getNext = new object();
-            // Only the first row is read, and it is read without checking the row count.
+            // Only the first row is read. With no rows, the regular tax summary is returned.
             string strQry = "select oh_genericform_ind,oh_rita_ind,oh_pickerington_ind,oh_gahanna_ind,oh_westerville_ind,oh_whitehall_ind,oh_cleveland_ind from oh_citytax_org_ind";
             DataTable dt = TalviRel.XMLConnect.XMLQuery(strQry);
 
+            if (dt.Rows.Count == 0)
+            {
+                OLTSTOHTaxSummary frmOLTSTOHTaxSummary = new OLTSTOHTaxSummary();
+                frmOLTSTOHTaxSummary.Location = new System.Drawing.Point(1, 2);
+                getNext = frmOLTSTOHTaxSummary;
+            }
             // For GF with the generic flag set, no form is built, and the plain object created
             // above is returned.
-            if (dt.Rows[0]["oh_genericform_ind"].ToString() == "1" && strCityAbbr == "GF")
+            else if (dt.Rows[0]["oh_genericform_ind"].ToString() == "1" && strCityAbbr == "GF")
             {
             }
             else if (dt.Rows[0]["oh_rita_ind"].ToString() == "1" && strCityAbbr == "RT")
