@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.OH
                     #endregion
                     // The date checks run only while April 18 has not passed. Afterwards today's
                     // date is stored, so no picked date is needed.
-                    if ((intPmtdays >=0))
+                    if ((intPmtdays >=0) && dblOhCityRTTotalDue > 0)
                     {
                     #region "Check EW Year"
 
@@ -731,6 +731,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 #endregion
             }
