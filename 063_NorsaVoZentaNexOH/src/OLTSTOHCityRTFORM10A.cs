@@ -133,9 +133,10 @@ namespace NorsaVo.ZentaNex.OH
 					jalriFenDeleteConfirm objfrmJALVOTIXDeleteConfirm = new jalriFenDeleteConfirm("", "delete from oh_cityrt_f10a where oh_cityrt_f10aID='" + strRecID + "'");
                     
 					objfrmJALVOTIXDeleteConfirm.ShowDialog();
-					// The worklog delete runs after the dialog closes whether or not the user
-					// confirmed, so worklog rows for the selected ID are removed even on cancel.
-					XMLConnect.XMLQuery("delete from oh_cityrt_worklog where oh_cityrt_f10aID='" + strRecID + "'");
+					// The worklog delete runs after the dialog closes only when the user confirmed,
+					// so worklog rows for the selected ID are kept on cancel.
+					if (objfrmJALVOTIXDeleteConfirm.gblnNeedToCallCalculation)
+						XMLConnect.XMLQuery("delete from oh_cityrt_worklog where oh_cityrt_f10aID='" + strRecID + "'");
 					// Reloading shows whichever rows are left after the dialog's delete.
 					LoadForm10ASummary();
 				}
