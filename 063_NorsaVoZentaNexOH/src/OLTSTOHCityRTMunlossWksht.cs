@@ -160,8 +160,9 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    // Save failures are only stored, not shown, and blnErrFlag stays false, so
-                    // Save and Continue still moves to the next screen.
+                    // Save failures are stored, not shown, and set blnErrFlag so Save and
+                    // Continue stays on this screen.
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -203,11 +204,11 @@ namespace NorsaVo.ZentaNex.OH
         {
             string strFileName = "";
 
-            // When the control's own Tag is null but its parent's is set, a non-empty control Name
-            // still takes the first branch and calls Tag.ToString().
+            // When the control's own Tag is null but its parent's is set, the parent's Tag is
+            // used.
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
