@@ -301,6 +301,7 @@ namespace NorsaVo.ZentaNex.OH
       catch (Exception lexErrMsg)
       {
         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, lexErrMsg.Message.ToString());
+        mblnErrFlag = true;
       }
     }
   }
