@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Get from Active control if the tag is blank then get from parent
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtrltag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strCtrltag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Get from Active control if the tag is blank then get from parent
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtrltag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strCtrltag = this.ActiveControl.Parent.Tag.ToString().Trim();
