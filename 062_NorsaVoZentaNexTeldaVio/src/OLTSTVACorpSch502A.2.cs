@@ -173,12 +173,11 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
             String strLinkMesg = "";
 
-            // If the control has no Tag but a named control is active, Tag.ToString() throws; the
-            // Name check picks the control's own Tag over the parent's.
+            // The Name check picks a named control's own Tag, when it has one, over the parent's.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strLinkMesg = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strLinkMesg = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -431,7 +430,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strLinkMesg = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strLinkMesg = this.ActiveControl.Parent.Tag.ToString().Trim();
