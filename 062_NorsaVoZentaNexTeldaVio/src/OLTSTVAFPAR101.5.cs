@@ -104,9 +104,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
 			string strTag_Name = "";
 			if (ActiveControl != null && ((((ContainerControl)this).ActiveControl.Tag != null || ((ContainerControl)this).ActiveControl.Parent.Tag != null)))
 			{
-				// The active control's own Tag is used when the control has a name, and its
-				// parent's Tag otherwise.
-				if (((ContainerControl)this).ActiveControl.Name != "")
+				// The active control's own Tag is used when the control has a name and a Tag, and
+				// its parent's Tag otherwise.
+				if (((ContainerControl)this).ActiveControl.Name != "" && ((ContainerControl)this).ActiveControl.Tag != null)
 					strTag_Name = ((ContainerControl)this).ActiveControl.Tag.ToString().Trim();
 				else if (((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTag_Name = ((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim();
