@@ -282,11 +282,11 @@ namespace NorsaVo.ZentaNex.TeldaVio
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strCtrlTagValue = "";
-            // The help key comes from the active control's Tag when the control has a name, and
-            // otherwise from its parent's Tag.
+            // The help key comes from the active control's Tag when the control has a name and a
+            // Tag, and otherwise from its parent's Tag.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCtrlTagValue = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strCtrlTagValue = ActiveControl.Parent.Tag.ToString().Trim();
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strCtrlTagValue = "";
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCtrlTagValue = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strCtrlTagValue = ActiveControl.Parent.Tag.ToString().Trim();
