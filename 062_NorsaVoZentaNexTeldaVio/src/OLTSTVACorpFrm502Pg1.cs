@@ -306,9 +306,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
             // Help is offered when either the active control or its parent carries a tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named control always reads its own Tag, even when only its parent's Tag is
-                // set.
-                if (this.ActiveControl.Name != "")
+                // A named control reads its own Tag; when it has none, its parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     cmnuText = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     cmnuText = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -539,7 +538,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string cmnuText = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     cmnuText = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     cmnuText = this.ActiveControl.Parent.Tag.ToString().Trim();
