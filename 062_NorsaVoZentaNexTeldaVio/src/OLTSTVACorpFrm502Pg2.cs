@@ -292,10 +292,10 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             string L_strKeyStroke = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
-            // control has no name. A Tag holding '#' is split into several help file names.
+            // control has no name or no Tag. A Tag holding '#' is split into several help file names.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     L_strKeyStroke = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     L_strKeyStroke = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strHelpTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
