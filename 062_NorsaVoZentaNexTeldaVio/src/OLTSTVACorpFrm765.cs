@@ -256,11 +256,11 @@ namespace NorsaVo.ZentaNex.TeldaVio
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpId = "";
-            // The check passes when only one of the two tags is set, but the branch below reads
-            // ActiveControl.Tag whenever the control has a name.
+            // The check passes when only one of the two tags is set; a named control with no Tag
+            // takes its parent's Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpId = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strHelpId = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpId = this.ActiveControl.Parent.Tag.ToString().Trim();
