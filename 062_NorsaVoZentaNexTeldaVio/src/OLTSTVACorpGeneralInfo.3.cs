@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strHelpValue = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpValue = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpValue = this.ActiveControl.Parent.Tag.ToString().Trim();
