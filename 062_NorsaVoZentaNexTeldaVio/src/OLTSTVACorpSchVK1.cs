@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strFieldTagName = "";
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag!=null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFieldTagName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFieldTagName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -340,9 +340,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
             string strFieldTagName = "";
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                // A control with a name supplies its own tag. An unnamed control, such as the
-                // inner edit box of a composite editor, falls back to its parent's tag.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a tag supplies its own tag. An unnamed control, such as
+                // the inner edit box of a composite editor, falls back to its parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFieldTagName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFieldTagName = this.ActiveControl.Parent.Tag.ToString().Trim();
