@@ -205,9 +205,10 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 //Send Error Report
                 draveLia errfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 // The report dialog is modal, so the parent form is disposed only after the user
-                // closes it. ParentForm must not be null here.
+                // closes it. ParentForm is still null while the constructor loads.
                 errfrm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
