@@ -223,7 +223,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 objdraveLia.ShowDialog();
                 // Disposing the parent form closes the whole screen after the error report, so no
                 // code that runs later may use this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
