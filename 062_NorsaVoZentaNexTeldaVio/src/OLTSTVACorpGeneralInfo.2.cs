@@ -151,7 +151,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
 				mblnIsExceptionThrown = true;
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
-				base.ParentForm.Dispose();
+				if (base.ParentForm != null)
+					base.ParentForm.Dispose();
 			}
 		}
 
