@@ -124,7 +124,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 jalriFenObj.ShowDialog();
                 // The parent form is disposed after any load failure, so the user cannot keep
                 // editing a screen whose values may be half loaded.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
 
             }
 
