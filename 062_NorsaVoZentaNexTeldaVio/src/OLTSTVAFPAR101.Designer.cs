@@ -248,7 +248,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 mblnIsExceptionThrown = true;
                 draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 frmErr.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
