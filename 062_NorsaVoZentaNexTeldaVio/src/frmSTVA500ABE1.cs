@@ -430,6 +430,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 				{
 					draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					frmErrorReport.ShowDialog();
+					mblnErrFlag = true;
 					base.Dispose();
 				}
 			}
