@@ -602,6 +602,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 {
                     NorsaVo.TalviRel.draveLia ObjfrmSendErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjfrmSendErrReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
