@@ -616,6 +616,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 {
                     NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
 
