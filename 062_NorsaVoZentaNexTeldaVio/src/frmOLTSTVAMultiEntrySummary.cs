@@ -467,7 +467,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
             {
                 TalviRel.draveLia frmViewError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
                 frmViewError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             CalculateTotalAmount();
         }
