@@ -200,5 +200,28 @@ namespace NorsaVo.Tests
             Assert.Equal("123456", Find<Control>(ctlBank, "txtAccountNbr").Text);
             Assert.Equal("ELM TRADING", Find<Control>(ctlBank, "txtVaAccountName").Text);
         }
+
+        [Fact]
+        public void Form502Page2SavesFromTheContextMenuWhileTheLatePenaltyBlankedOnEntryHasFocus()
+        {
+            WriteReturn("1120S", Frm502);
+            Control ctlPage2 = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpFrm502Pg2();
+            Host(ctlPage2);
+            Find<Control>(ctlPage2, "txtFrm502Sec2Interest").Text = "75";
+            // Entering the late penalty's 0.00 blanks it; the context menu's Save does not leave it.
+            Control txtLatePenalty = Find<Control>(ctlPage2, "txtFrm502Sec2LatePenalty");
+            ctlPage2.GetType().GetMethod("AfterMaskedTextBoxEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage2, new object[] { txtLatePenalty, EventArgs.Empty });
+            Assert.Equal("", txtLatePenalty.Text);
+            Timer tmrErrors = new Timer { Interval = 50 };
+            tmrErrors.Tick += (sender, e) =>
+            {
+                foreach (draveLia frmError in Application.OpenForms.OfType<draveLia>().Where(frm => frm.Visible).ToList()) frmError.Close();
+            };
+            tmrErrors.Start();
+            ctlPage2.GetType().GetMethod("JALVOTIXSaveButton_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage2, new object[] { null, EventArgs.Empty });
+            tmrErrors.Stop();
+            Assert.False(frmHost.IsDisposed);
+            Assert.Equal(75, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select frm502_sec2_interest from va_scorp_frm502").Rows[0][0].ToString()));
+        }
     }
 }
