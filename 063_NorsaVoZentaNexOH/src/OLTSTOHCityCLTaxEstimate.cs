@@ -297,11 +297,12 @@ namespace NorsaVo.ZentaNex.OH
                     NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "OH");
                     // The refund meter is moved only after a successful update and history insert.
                     // If either of those throws, the meter is left where it was and the exception
-                    // is only stored.
+                    // is stored and reported through blnErrFlag.
                     CalculateRefundMeter();
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -320,11 +321,10 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string s = "";
-            // The first branch dereferences ActiveControl.Tag when only the parent's Tag was
-            // non-null.
+            // The first branch is taken only when ActiveControl.Tag is non-null.
             if (ActiveControl != null && (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     s = Convert.ToString((ActiveControl.Tag.ToString()).Trim());
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     s = Convert.ToString((this.ActiveControl.Parent.Tag.ToString()).Trim());
