@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.OH
             // Several names can be joined with '#', and each one becomes a row for the help form.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFN = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFN = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
