@@ -771,7 +771,7 @@ namespace NorsaVo.ZentaNex.OH
 			// its parent's Tag. Several IDs are separated by '#'.
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpIDs = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strHelpIDs = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
