@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.OH //CZ-CityCaseLUp
                 // When the active control has a name, its own Tag is used; otherwise the parent's
                 // Tag is used. A Tag may list several help files separated by '#', and each one
                 // becomes a row.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
