@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.OH
             string tagvalue = "";
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagvalue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagvalue = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
