@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.OH
 			// Names separated by '#' open several help files.
 			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
-				if(this.ActiveControl.Name!="")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 				else if	(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
