@@ -889,7 +889,7 @@ namespace NorsaVo.ZentaNex.OH
             String HelpTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     HelpTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
