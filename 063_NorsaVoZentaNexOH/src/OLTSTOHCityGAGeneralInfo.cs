@@ -266,7 +266,7 @@ public class OLTSTOHCityGAGeneralInfo : System.Windows.Forms.UserControl
         // control has no name. A Tag holding '#' lists several help files, one row each.
         if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
         {
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 strFAQName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
             else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 strFAQName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
