@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.OH
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strXmlFilename = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strXmlFilename = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
