@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.OH
             // control has no Name.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCurrentActiveControlTag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strCurrentActiveControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
