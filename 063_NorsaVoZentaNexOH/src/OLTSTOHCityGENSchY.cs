@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.OH
             // topics are separated by '#'.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlName = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     controlName = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
