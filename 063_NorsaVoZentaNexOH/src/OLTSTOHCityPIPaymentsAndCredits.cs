@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.OH
             string sTagValue = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sTagValue = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sTagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
