@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.OH
             String strFaqFile = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFaqFile = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFaqFile = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFaqFile = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 
                 if (strFaqFile != "") //was inside the frmOLTSTFedHelpShow exists method
