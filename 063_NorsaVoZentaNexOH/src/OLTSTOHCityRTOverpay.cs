@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.OH
             // several help files joined by '#', and each becomes one row.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "") strHelpFile = System.Convert.ToString(ActiveControl.Tag.ToString()).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strHelpFile = System.Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFile = System.Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
 
                 if (strHelpFile != "")
