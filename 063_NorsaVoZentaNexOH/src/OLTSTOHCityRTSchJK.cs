@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.OH
             //If the Focus is on the Controls
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     hf = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     hf = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
