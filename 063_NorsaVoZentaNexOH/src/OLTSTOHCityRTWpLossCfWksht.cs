@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.OH
             // hold several names separated by '#', for example "a#b" gives two rows.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
