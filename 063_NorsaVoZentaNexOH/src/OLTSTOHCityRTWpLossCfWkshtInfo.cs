@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.OH
             string activeControlTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     activeControlTag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
