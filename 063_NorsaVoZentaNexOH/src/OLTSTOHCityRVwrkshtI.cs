@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.OH
 			string strHelpNameCtrlName = "";
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpNameCtrlName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strHelpNameCtrlName = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
