@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.OH
             String stringBuildTagInfo = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stringBuildTagInfo = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     stringBuildTagInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
