@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.OH
             {
                 //get the tag text
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     gstrControlHelpText = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     gstrControlHelpText = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
