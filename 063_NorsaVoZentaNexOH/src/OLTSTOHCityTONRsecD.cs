@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.OH
             string tagValue = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagValue = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
