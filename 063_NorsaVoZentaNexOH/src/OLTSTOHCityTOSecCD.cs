@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.OH
             // control has no name. A Tag holding "#" lists several help files, one per table row.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     helpFileName = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpFileName = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
