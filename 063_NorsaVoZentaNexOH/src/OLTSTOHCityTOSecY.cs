@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.OH
             // control has no name.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlHelpID = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strControlHelpID = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
