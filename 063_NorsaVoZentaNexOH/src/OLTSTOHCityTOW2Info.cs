@@ -202,11 +202,11 @@ namespace NorsaVo.ZentaNex.OH
         {
             String anc = "";
 
-            // When ActiveControl has a name its own Tag is read; if that Tag is null while only
-            // the parent's Tag is set, the ToString call throws NullReferenceException.
+            // When ActiveControl has a name and a Tag, its own Tag is read; otherwise the
+            // parent's Tag is used.
             if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     anc = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else
                     if (ActiveControl.Parent.Tag.ToString().Trim() != "")
