@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.OH
             // row in the help table.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFAQNames = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFAQNames = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQNames = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
                 if (strFAQNames != "")
                 {
