@@ -220,9 +220,9 @@ namespace NorsaVo.ZentaNex.OH
             // ActiveControl is null when nothing has focus, and then no help is shown.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named control uses its own Tag even when that Tag is null; the parent's Tag is
-                // used only for an unnamed inner control.
-                if (this.ActiveControl.Name != "")
+                // A named control uses its own Tag when it has one; the parent's Tag is used for
+                // an unnamed inner control or a control without a Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpDefn = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpDefn = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
