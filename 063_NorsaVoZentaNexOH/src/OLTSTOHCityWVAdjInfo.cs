@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.OH
             string strFAQNo = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQNo = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQNo = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
