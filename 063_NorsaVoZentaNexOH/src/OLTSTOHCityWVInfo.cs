@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.OH
             // name. A Tag such as "a#b" gives two help file rows.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     helpCnt = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpCnt = Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
