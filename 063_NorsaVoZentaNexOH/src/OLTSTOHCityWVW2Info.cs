@@ -253,9 +253,8 @@ namespace NorsaVo.ZentaNex.OH
             string strHelpFaq = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control uses its own Tag. That throws if its Tag is null and only
-                // the parent's Tag was set.
-                if (this.ActiveControl.Name != "")
+                // A named active control uses its own Tag when it has one, else the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFaq = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFaq = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
