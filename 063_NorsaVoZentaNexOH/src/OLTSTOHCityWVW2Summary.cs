@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.OH
             // one row per ID.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
