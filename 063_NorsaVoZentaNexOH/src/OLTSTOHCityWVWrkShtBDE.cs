@@ -191,10 +191,10 @@ namespace NorsaVo.ZentaNex.OH
         {
             string helpFileNames = "";
             // Help is shown only when the focused control or its parent has a Tag. When the
-            // control has a non-empty Name, its own Tag is used even if that Tag is null.
+            // control has a non-empty Name and a Tag, its own Tag is used.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpFileNames = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpFileNames = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
