@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.OH
             // "A#B" gives two help rows.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strToolTip = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strToolTip = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
