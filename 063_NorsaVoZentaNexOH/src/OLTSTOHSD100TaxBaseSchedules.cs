@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.OH
             // each. For example, "A#B" becomes the rows "A" and "B".
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FAQRef = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else
                    if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
