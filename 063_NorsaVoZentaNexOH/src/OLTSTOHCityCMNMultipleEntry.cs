@@ -126,7 +126,8 @@ namespace NorsaVo.ZentaNex.OH
 			{
 				city_name = dtResData.Rows[0]["city_name"].ToString();
 			}
-			lblOHCitytaxHead.Text= city_name.Substring(0,1).ToUpper() +  city_name.Substring(1).ToLower() + " Income Tax Return";
+			if(city_name.Length > 0)
+				lblOHCitytaxHead.Text= city_name.Substring(0,1).ToUpper() +  city_name.Substring(1).ToLower() + " Income Tax Return";
 
 			if(entryName == "SchY")
 			{
