@@ -66,9 +66,12 @@ namespace NorsaVo.ZentaNex.OH
              city_name =   dtResData.Rows[0]["city_name"].ToString();
             }
             int prior_year = BraneNo.TaxYear - 1;
-            lblOHCitytaxHead.Text = city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() +" Income Tax Return";
-            label2.Text = "Are you a resident of " + city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() +"?";
-            label4.Text = "If so, has an amended city of " + city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() +" income tax return been filed?";
+            if (city_name.Length > 0)
+            {
+                lblOHCitytaxHead.Text = city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() +" Income Tax Return";
+                label2.Text = "Are you a resident of " + city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() +"?";
+                label4.Text = "If so, has an amended city of " + city_name.Substring(0, 1).ToUpper() + city_name.Substring(1).ToLower() +" income tax return been filed?";
+            }
             label1.Text = "Did you file a return for "+prior_year+"?";
             gbxamd.Enabled = false;
             txtpaidothercity.Enabled = false;
