@@ -139,8 +139,8 @@ namespace NorsaVo.ZentaNex.OH
                 this.txtSpouseLastName.JALVOTIXText = this.dtResData.Rows[0]["oh_city_sp_lname"].ToString();
 
                 // The SSN is stored as bare digits and shown as 3-2-4 with dashes, e.g.
-                // "123456789" becomes "123-45-6789". This needs at least nine stored characters.
-                if (this.dtResData.Rows[0]["oh_city_sp_ssn"].ToString().Trim() != "")
+                // "123456789" becomes "123-45-6789". A shorter stored value is shown as stored.
+                if (this.dtResData.Rows[0]["oh_city_sp_ssn"].ToString().Trim() != "" && this.txtSpouseSSN.JALVOTIXText.Length >= 9)
                     this.txtSpouseSSN.JALVOTIXText = this.txtSpouseSSN.JALVOTIXText.Substring(0, 3) + "-" + this.txtSpouseSSN.JALVOTIXText.Substring(3, 2) + "-" + this.txtSpouseSSN.JALVOTIXText.Substring(5, 4);
             }
             strQuery = "select ";
