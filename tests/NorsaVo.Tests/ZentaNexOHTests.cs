@@ -264,5 +264,16 @@ namespace NorsaVo.Tests
             Find<Infragistics.Win.Misc.UltraButton>(ctlCredits, "cmdJALVOTIXSaveandContinue").PerformClick();
             Assert.IsType<OLTSTOHRefundableCredits>(ShownScreen(objOH));
         }
+
+        [Fact]
+        public void CityInformationWithNoCityTaxAnswersSavedGoesOnToTheTaxSummary()
+        {
+            OpenOhioReturn();
+            Control pnlPages = ShownScreen(OpenFromFileMyReturn("OHCOKACITYRETURN")).Parent;
+            OLTSTOHCityInfo objInfo = new OLTSTOHCityInfo("RT");
+            pnlPages.Controls.Add(objInfo);
+            Find<UltraButton>(objInfo, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Single(pnlPages.Controls.OfType<OLTSTOHTaxSummary>());
+        }
     }
 }
