@@ -166,10 +166,11 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    // A failure is recorded here but does not set blnErrFlag, so Save and Continue
-                    // still moves to the next screen.
+                    // A failure is recorded here and sets blnErrFlag, so Save and Continue
+                    // stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                       BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -291,13 +292,19 @@ namespace NorsaVo.ZentaNex.OH
 
         private void cboOhCyakMuniName_ValueChanged(object sender, EventArgs e)
         {
-            // Only Akron disables the withheld fields here. Nothing in this handler enables them
+            // Only Akron disables the withheld fields here. Any other municipality enables them
             // again.
             if (cboOhCyakMuniName.SelectedItem.ToString()=="AKRON")
             {
                 label2.Enabled = false;
                 label1.Enabled = false;
                 txtOhCyakTaxWithHeld.Enabled = false;
+            }
+            else
+            {
+                label2.Enabled = true;
+                label1.Enabled = true;
+                txtOhCyakTaxWithHeld.Enabled = true;
             }
         }
     }
