@@ -566,7 +566,7 @@ namespace NorsaVo.ZentaNex.OH
             string CtrlVal = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     CtrlVal = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     CtrlVal = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
