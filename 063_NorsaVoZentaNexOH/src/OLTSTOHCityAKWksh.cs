@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.OH {
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             String strhelpfile = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelpfile = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strhelpfile = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
