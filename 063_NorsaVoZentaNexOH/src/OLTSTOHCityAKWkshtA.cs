@@ -406,8 +406,8 @@ namespace NorsaVo.ZentaNex.OH
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                // Any control with a non-empty name takes this branch and reads its own Tag.
-                if (this.ActiveControl.Name != "") strFileToShow = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+                // A control with a non-empty name and a Tag takes this branch and reads its own Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileToShow = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileToShow = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 
                 if (strFileToShow != "")
