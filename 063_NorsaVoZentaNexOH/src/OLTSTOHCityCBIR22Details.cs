@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.OH
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null))
             {
                 //Help button is clicked when the focus is on current form and tag value is not null
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControl = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strControl = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
