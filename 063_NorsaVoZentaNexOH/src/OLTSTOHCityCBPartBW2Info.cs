@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.OH
             // rows, "a" and "b", each opened as a separate help file.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagvalue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagvalue = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
