@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.OH
             // The active control's own tag is used when it has a name, else its parent's tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = System.Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = System.Convert.ToString(ActiveControl.Parent.Tag.ToString()).Trim();
