@@ -458,6 +458,7 @@ namespace NorsaVo.ZentaNex.OH
                             // From here on the control holds the real key. A later save or
                             // override uses this row instead of inserting again.
                             dclOhCitycbW2Id = Convert.ToDecimal(dtbl.Rows[0]["oh_citycb_w2ID"].ToString());
+                            Action = "Edit";
                         }
                     }
 
