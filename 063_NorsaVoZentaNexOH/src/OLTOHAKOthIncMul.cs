@@ -141,6 +141,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtResData.Rows.Count > 0)
                         {
                             gdecRecordID = Convert.ToDecimal(dtResData.Rows[0]["oh_cyak_oth_incID"]);
+                            gstrAction = "Edit";
                         }
 
                     }
