@@ -196,10 +196,11 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    // The exception is logged and not rethrown. blnErrFlag stays false, so the
-                    // caller still moves on to the next screen. The session-history insert above
+                    // The exception is logged and not rethrown. blnErrFlag is set, so the
+                    // caller stays on this screen. The session-history insert above
                     // runs only when the update succeeded.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
