@@ -488,9 +488,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    // An exception is logged, not rethrown. The caller still sees blnErrFlag as
-                    // false and continues to the next screen.
+                    // An exception is logged, not rethrown. It sets blnErrFlag, so the caller
+                    // stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // This runs whether or not the updates above threw an exception.
