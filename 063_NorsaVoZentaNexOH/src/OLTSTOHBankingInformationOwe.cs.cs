@@ -384,9 +384,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception jalvotixExceptionObj)
                 {
-                    // Failures during the save are logged and not rethrown. blnErrFlag stays
-                    // false, so the flow continues.
+                    // Failures during the save are logged and not rethrown. blnErrFlag is set,
+                    // so the flow stops here.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, jalvotixExceptionObj.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
