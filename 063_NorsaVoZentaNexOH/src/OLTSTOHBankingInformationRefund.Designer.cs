@@ -299,6 +299,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
