@@ -110,8 +110,8 @@ namespace NorsaVo.ZentaNex.OH
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // Navigation depends only on the validation flag. An exception caught while saving is
-            // logged but does not set blnErrFlag, so the screen still moves on to the forms.
+            // Navigation depends on the error flag. An exception caught while saving is
+            // logged and sets blnErrFlag, so the screen stays.
             if (!blnErrFlag)
             {
                 OLTSTOHPDFForms stPDFResult = new OLTSTOHPDFForms();
@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName.ToString(), NorsaVo.TalviRel.BraneNo.gstrControlName.ToString(), ex.Message.ToString());
+                    blnErrFlag = true;
                 } 
             }                                   
         }
