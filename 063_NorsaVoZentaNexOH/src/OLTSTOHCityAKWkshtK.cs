@@ -129,8 +129,8 @@ namespace NorsaVo.ZentaNex.OH
         {
             VerifyAndSaveCustomerInfo();
 
-            // The list screen only replaces this one when validation passed. ValidateInputs is the
-            // only place that sets the flag.
+            // The list screen only replaces this one when validation and the save passed. ValidateInputs
+            // and a failed save set the flag.
             if (!blnErrFlag)
             {
                 OLTSTOHCityAKWksh OLTssSTOHCityAKWkshtuler = new OLTSTOHCityAKWksh();
@@ -170,6 +170,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtResData.Rows.Count > 0)
                         {
                             this.gdecRecordID = Convert.ToDecimal(dtResData.Rows[0]["oh_cityAK_wkshKID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -227,6 +228,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exJALVOTIX)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exJALVOTIX.Message.ToString());
+                    blnErrFlag = true;
                 }
 
 
