@@ -136,6 +136,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtResData.Rows.Count > 0)
                         {
                             gdecRecordID = Convert.ToDecimal(dtResData.Rows[0]["oh_cityAK_wkshSEID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -182,6 +183,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
