@@ -133,8 +133,8 @@ namespace NorsaVo.ZentaNex.OH
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set only by validation. An exception caught while saving leaves it
-            // false, so navigation still goes ahead.
+            // blnErrFlag is set by validation and by an exception caught while saving, so
+            // navigation goes ahead only after a save.
             if (blnErrFlag == false)
             {
                 OLTSTOHCityCBIR25Details ucPageObject = new OLTSTOHCityCBIR25Details();
@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.OH
                     // Exceptions are logged and swallowed, not rethrown to the caller.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                         exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
