@@ -136,9 +136,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception err)
                 {
-                    // A failure is recorded instead of being raised, so Save and Continue still
-                    // moves on to the next screen.
+                    // A failure is recorded instead of being raised, and sets the flag so Save and
+                    // Continue stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }              
             }
         }
