@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dt.Rows.Count > 0)
                         {
                             dclOhCityCBPropId = Convert.ToDecimal(dt.Rows[0]["oh_cityCB_propertyID"].ToString());
+                            Action = "Edit";
                         }
                     }
                     // The update runs for both Add and Edit. On Add, the insert above only creates
@@ -173,6 +174,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
