@@ -275,5 +275,15 @@ namespace NorsaVo.Tests
             Find<UltraButton>(objInfo, "cmdJALVOTIXSaveandContinue").PerformClick();
             Assert.Single(pnlPages.Controls.OfType<OLTSTOHTaxSummary>());
         }
+
+        [Fact]
+        public void AmendedRefundShowsTheSchoolDistrictAmountsOfAReturnFiledForTheDistrict()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            XMLConnect.XMLQuery("update oh_1040 set sch_dist_efile_ind='1' , oh_sd_confirm_ind='1'");
+            Control ctlRefund = new OLTSTOHAmendedRefund();
+            ShownScreen(objOH).Parent.Controls.Add(ctlRefund);
+            Assert.True(Find<Panel>(ctlRefund, "pnlSD100").Visible);
+        }
     }
 }
