@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.WA
                 cboEwDate.Items.Add((w).ToString("0#"));
             }
             cboEwYear.Items.Add("");
-            cboEwYear.Items.Add(BraneNo.TaxYear + 1);
+            cboEwYear.Items.Add((BraneNo.TaxYear + 1).ToString());
         }
 
         /// <summary>
