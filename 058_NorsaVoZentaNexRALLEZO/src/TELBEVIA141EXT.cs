@@ -1158,8 +1158,8 @@ namespace NorsaVo.ZentaNex.RALLEZO
             editorButton2.Appearance = appearance18;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
-            editorButton2.Tag = "AZ 141EXT#Arizona estimated tax payments for tax year#az_corp_141ext#az_141ext_est_a" +
-                "mt#1001";
+            editorButton2.Tag = "AZ 141EXT#Arizona estimated tax payments for tax year#az_corp_141ext#az_141ext_est_e" +
+                "lrevan#1001";
             this.txtaz_141ext_est_elrevan.ButtonsRight.Add(editorButton2);
             this.txtaz_141ext_est_elrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtaz_141ext_est_elrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
