@@ -157,5 +157,13 @@ namespace NorsaVo.Tests
             BraneNo.gstrStateFormType = "STRETURN";
             Assert.Contains(new OLTSTMDFiledFormsList().StateFiledFormsList().Rows.Cast<System.Data.DataRow>(), drForm => (string)drForm["PdfKey"] == "MD502CG");
         }
+
+        [Fact]
+        public void Form505IsStillWrittenWhenTheDaytimePhoneHasFewerThanThreeDigits()
+        {
+            Calculate(MarylandReturn);
+            XMLFormConnect.XMLQuery("update ind_label set areacode='410',phone='12'");
+            Assert.Contains("MARY", PdfText("MD505"));
+        }
     }
 }
