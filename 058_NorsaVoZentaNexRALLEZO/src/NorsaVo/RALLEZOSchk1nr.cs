@@ -112,14 +112,14 @@ namespace NorsaVo
                         StringCollection colSelectedRecID = new StringCollection();
                         if (gbxAZSchk1nrInputs.Visible == true)
                         {
-                            colSelectedRecID.Add(dgvAZFidSchK1nrSummary.Rows[0].Cells["az_Fid_schle_k1ID"].Value.ToString().Trim());
+                            colSelectedRecID.Add(dgvAZFidSchK1nrSummary.Rows[0].Cells["az_Fid_schle_k1nrID"].Value.ToString().Trim());
                             gbxAZSchk1nrInputs.Visible = false;
                         }
                         else
                         {
                             for (int i = 0; i < dgvAZFidSchK1nrSummary.Rows.Count; i++)
                             {
-                                colSelectedRecID.Add(dgvAZFidSchK1nrSummary.Rows[i].Cells["az_Fid_schle_k1ID"].Value.ToString().Trim());
+                                colSelectedRecID.Add(dgvAZFidSchK1nrSummary.Rows[i].Cells["az_Fid_schle_k1nrID"].Value.ToString().Trim());
                             }
                         }						
                     }
@@ -142,7 +142,7 @@ namespace NorsaVo
                     {
                         dtblDeleteRec.Rows.Add(new object[] {dgvAZFidSchK1nrSummary["AZ_Estate_name", j].Value.ToString(),
                                                              dgvAZFidSchK1nrSummary["AZ_Beneficiary_ID", j].Value.ToString(),
-                                                             dgvAZFidSchK1nrSummary["az_Fid_schle_k1ID", j].Value.ToString()});
+                                                             dgvAZFidSchK1nrSummary["az_Fid_schle_k1nrID", j].Value.ToString()});
                     }
 					
 					frmMultiEntryDelete frmObj = new frmMultiEntryDelete("AZ","Credit 319-2",false,dtblDeleteRec);
