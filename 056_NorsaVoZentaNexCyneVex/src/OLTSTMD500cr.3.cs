@@ -367,6 +367,8 @@ namespace NorsaVo.ZentaNex.MD
                 strSql = strSql + ",md_500cr_f_enh_ppty_cdt='0'";
                 strSql = strSql + ",md_500cr_g_cdt='0'";
                 strSql = strSql + ",md_500cr_cat_his_rev_cdt='0'";
+                strSql = strSql + ",md_500cr_cat_comp_cdt='0'";
+                strSql = strSql + ",md_500cr_cat_phase_cdt='0'";
                 strSql = strSql + ",md_500cr_h_app_invest='0'";
                 strSql = strSql + ",md_500cr_h_max_credit='0'";
                 strSql = strSql + ",md_500cr_h_ten_refund='0'";
