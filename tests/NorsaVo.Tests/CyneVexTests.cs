@@ -263,5 +263,31 @@ namespace NorsaVo.Tests
                 Assert.True(strShown == strScreen[2] || BraneNo.FormatAmount(strShown) == BraneNo.FormatAmount(strScreen[2]), strScreen[0] + " shows " + strShown);
             }
         }
+
+        [Fact]
+        public void DeletingThe500CRCreditsPageClearsTheEligibleApplicantAmount()
+        {
+            AddClientReturn(MarylandReturn);
+            Control objMD = OpenMDReturn();
+            Control ctlPage = OpenFromTree(objMD, "MD 500crpage5");
+            Find<Control>(ctlPage, "txtMd500CrYTotElgApp").Text = "700";
+            Assert.Equal("", Save(ctlPage));
+            Assert.Equal(700.0, BraneNo.FormatAmount(Value("select md_500cr_y_appr_emp_cdt from md_500cr_summ", "md_500cr_y_appr_emp_cdt")));
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm != null)
+                {
+                    Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Stop();
+
+            Assert.Equal(0.0, BraneNo.FormatAmount(Find<Control>(ctlPage, "txtMd500CrYTotElgApp").Text));
+            Assert.Equal(0.0, BraneNo.FormatAmount(Value("select md_500cr_y_appr_emp_cdt from md_500cr_summ", "md_500cr_y_appr_emp_cdt")));
+        }
     }
 }
