@@ -95,14 +95,14 @@ namespace NorsaVo.Tests
             return (T)ctlScreen.Controls.Find(strName, true).First();
         }
 
-        // A Maryland client return listed in the user's file, single, with the federal figures given.
-        protected void AddClientReturn(string strExtraXml)
+        // A Maryland client return listed in the user's file, single unless told, with the federal figures given.
+        protected void AddClientReturn(string strExtraXml, string strFilingStatus = "single")
         {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROMD' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
             File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROMD" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>MARY</first_name><last_name>LAND</last_name><ssn>400113333</ssn></customer>"
-                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>" + strFilingStatus + "</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><address1>5 KEY ST</address1><city>ROCKVILLE</city><state>MD</state><zip>20850</zip></ind_label>"
                 + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>MD</state><state_filing_ind>0</state_filing_ind></ind_label_state>"
                 + strExtraXml + "</CustomerData>"));
@@ -288,6 +288,22 @@ namespace NorsaVo.Tests
 
             Assert.Equal(0.0, BraneNo.FormatAmount(Find<Control>(ctlPage, "txtMd500CrYTotElgApp").Text));
             Assert.Equal(0.0, BraneNo.FormatAmount(Value("select md_500cr_y_appr_emp_cdt from md_500cr_summ", "md_500cr_y_appr_emp_cdt")));
+        }
+
+        [Fact]
+        public void InjuredSpouseClaimCountsEachSpousesOwnBusinessIncome()
+        {
+            AddClientReturn(MarylandReturn
+                + "<customer><customerID>1002</customerID><relation>S</relation><first_name>JOHN</first_name><last_name>LAND</last_name><ssn>400114444</ssn></customer>"
+                + "<scheduleC><scheduleCID>1001</scheduleCID><schC_who>P</schC_who><schC_net_profit_loss>10000</schC_net_profit_loss></scheduleC>"
+                + "<scheduleC><scheduleCID>1002</scheduleCID><schC_who>S</schC_who><schC_net_profit_loss>4000</schC_net_profit_loss></scheduleC>", "joint");
+            Control objMD = OpenMDReturn();
+            Control ctlInjured = OpenFromTree(objMD, "MD 502INJ");
+            // The spouse is the injured spouse.
+            Find<UltraOptionSet>(ctlInjured, "rdoStMdPayerWho").CheckedIndex = 1;
+            Save(ctlInjured);
+            Assert.Equal(4000.0, BraneNo.FormatAmount(Value("select injsp_inc_total from md_502inj", "injsp_inc_total")));
+            Assert.Equal(10000.0, BraneNo.FormatAmount(Value("select othsp_inc_total from md_502inj", "othsp_inc_total")));
         }
     }
 }
