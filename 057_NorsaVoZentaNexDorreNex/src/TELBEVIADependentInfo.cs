@@ -145,9 +145,8 @@ namespace NorsaVo.ZentaNex.AZ
             // calculation, so it is cleared before the dialog opens and again after it closes;
             // otherwise a flag left over from another screen would cause an extra recalculation.
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-            // Characters 5 and 6 of the control name are handed to the dialog; for this control's
-            // name that is the two-letter state code.
-            NorsaVo.TalviRel.frmZentaNexCommonPart frmCommonPart = new NorsaVo.TalviRel.frmZentaNexCommonPart(this.Name.Substring(5, 2));
+            // The dialog is opened for the state "AZ".
+            NorsaVo.TalviRel.frmZentaNexCommonPart frmCommonPart = new NorsaVo.TalviRel.frmZentaNexCommonPart("AZ");
             frmCommonPart.Dock = DockStyle.Fill;
             frmCommonPart.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
