@@ -514,10 +514,8 @@ private System.Windows.Forms.CheckBox chkAzSpQualMsrraInd;
         private void llblAllocate_LinkClicked(System.Object sender, LinkLabelLinkClickedEventArgs e)
         {
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-            // The two characters at index 5 and 6 of this control's name are passed on. For
-            // "TELBEVIAGeneralInfo" that is "AZ". The name must be at least 7 characters long, or
-            // Substring throws.
-            NorsaVo.TalviRel.frmZentaNexCommonPart l_objZentaNexCommonPart = new NorsaVo.TalviRel.frmZentaNexCommonPart(this.Name.Substring(5, 2));
+            // The dialog is opened for the state "AZ".
+            NorsaVo.TalviRel.frmZentaNexCommonPart l_objZentaNexCommonPart = new NorsaVo.TalviRel.frmZentaNexCommonPart("AZ");
             l_objZentaNexCommonPart.Dock = DockStyle.Fill;
             l_objZentaNexCommonPart.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
