@@ -122,16 +122,16 @@ namespace NorsaVo.ZentaNex.AZ
                     BraneNo.gstrRegionName = "TELBEVIAForm 62038191";
                     #region state_amend_expln
                     BraneNo.gstrRegionName = "TELBEVIAForm 62038193";
-                    dt = XMLFormConnect.XMLQuery("select state_amend_explnID from state_amend_expln where state_abbr='" + this.Name.Substring(5, 2) + "'");
+                    dt = XMLFormConnect.XMLQuery("select state_amend_explnID from state_amend_expln where state_abbr='AZ'");
                     if (dt.Rows.Count == 0)
                     {
                         BraneNo.gstrRegionName = "TELBEVIAForm 62038194";
-                        XMLFormConnect.XMLQuery("insert into state_amend_expln where state_abbr='" + this.Name.Substring(5, 2) + "' & state_amd_expln='" + BraneNo.Formatdescription(txtStateAmdExpln.Text) + "'");
+                        XMLFormConnect.XMLQuery("insert into state_amend_expln where state_abbr='AZ' & state_amd_expln='" + BraneNo.Formatdescription(txtStateAmdExpln.Text) + "'");
                     }
                     else if (dt.Rows.Count > 0)
                     {
                         BraneNo.gstrRegionName = "TELBEVIAForm 62038195";
-                        XMLFormConnect.XMLQuery("update state_amend_expln set state_amd_expln='" + BraneNo.Formatdescription(txtStateAmdExpln.Text) + "' where state_abbr='" + this.Name.Substring(5, 2) + "'");
+                        XMLFormConnect.XMLQuery("update state_amend_expln set state_amd_expln='" + BraneNo.Formatdescription(txtStateAmdExpln.Text) + "' where state_abbr='AZ'");
                     }
                     #endregion
                 }
