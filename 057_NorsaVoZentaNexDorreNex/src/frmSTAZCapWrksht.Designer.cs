@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.AZ
             this.Desc5.Name = "Desc5";
             this.Desc5.Size = new System.Drawing.Size(405, 14);
             this.Desc5.TabIndex = 3405;
-            this.Desc5.Text = "Net long-term capital gain or (loss) from assets acquired before Dec 1, 2012 .............";
+            this.Desc5.Text = "Net long-term capital gain or (loss) from assets acquired before Jan 1, 2012 .............";
             this.Desc5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label17
