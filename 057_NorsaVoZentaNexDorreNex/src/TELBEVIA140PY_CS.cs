@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.AZ
             this.label77.Name = "label77";
             this.label77.Size = new Size(0x1B6, 15);
             this.label77.TabIndex = 371;
-            this.label77.Text = "Exploration expenses deferred before January 1, 1990 .........................................................";
+            this.label77.Text = "Previously Deferred Discharge of Indebtedness (DOI) Income Adjustment .........................................";
             this.label77.TextAlign = ContentAlignment.MiddleLeft;
             this.ttmSTAZ.SetUltraToolTip(this.label77, new UltraToolTipInfo("Previously Deferred Discharge of Indebtedness (DOI) Income Adjustment", ToolTipImage.Default, null, DefaultableBoolean.Default));
             this.label74.BackColor = Color.FromArgb(0xdf, 0xd8, 0xe0);
