@@ -519,6 +519,7 @@ namespace NorsaVo.ZentaNex.AZ
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
