@@ -3203,6 +3203,7 @@ namespace NorsaVo.ZentaNex.AZ
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
