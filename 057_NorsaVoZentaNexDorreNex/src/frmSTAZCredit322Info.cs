@@ -481,6 +481,7 @@ namespace NorsaVo.ZentaNex.AZ
                 {
                     NorsaVo.TalviRel.draveLia ErrFrm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     ErrFrm.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
