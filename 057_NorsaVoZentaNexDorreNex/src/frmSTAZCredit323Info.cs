@@ -618,6 +618,7 @@ namespace NorsaVo.ZentaNex.AZ
 					// When saving fails, the error is reported and the form is disposed.
 					NorsaVo.TalviRel.draveLia ObroRex= new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					ObroRex.ShowDialog();		
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}			
