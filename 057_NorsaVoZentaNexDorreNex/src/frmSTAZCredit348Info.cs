@@ -688,6 +688,7 @@ namespace NorsaVo.ZentaNex.AZ
                 {
                     TalviRel.draveLia MyErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, d.Message.ToString());
                     MyErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
