@@ -552,6 +552,7 @@ namespace NorsaVo.ZentaNex.AZ
 					NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,ex.Message.ToString());
 					objdraveLia.ShowDialog();
 					// After a save failure the form is disposed once the error report closes.
+					blnErrFlag = true;
 					Dispose();
 				}
 				#endregion "Saving in Xml"
