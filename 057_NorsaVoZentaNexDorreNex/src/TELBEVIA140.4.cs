@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.AZ
             double adcalc_tol_donations= NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZChildAbuseFund.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZOlympicFund.Text)
                 + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZWildlifeFunds.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZVeteransFund.Text)
                 + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZDomViolenceFunds.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAzPayEnoughFunds.Text)
-                + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAzSSParkRoadFund.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZSpayAnimalFunds.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZPolFunds.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZNeiHelpNeibsfunds.Text);
+                + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAzSSParkRoadFund.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZSpayAnimalFunds.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZPolFunds.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZNeiHelpNeibsfunds.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZAidEduFunds.Text);
             az_tot_cont_529_elrevan = NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZCont529SavPlan.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtAZCont529aSavPlan.Text);
             if (!blnErrFlag)
             {                
