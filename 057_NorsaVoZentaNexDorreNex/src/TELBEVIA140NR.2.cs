@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.AZ
         {
             this.ValidateInputs("ALL");
             double X = (((BraneNo.FormatAmount(this.txtAZChildAbuseFund.Text) + BraneNo.FormatAmount(this.txtAZOlympicFund.Text)) + BraneNo.FormatAmount(this.txtAZWildlifeFunds.Text)) + BraneNo.FormatAmount(this.txtAZVeteransFund.Text)) + BraneNo.FormatAmount(this.txtAzSSParkRoadFund.Text);
-            X += ((BraneNo.FormatAmount(this.txtAZDomViolenceFunds.Text) + BraneNo.FormatAmount(this.txtAzPayEnoughFunds.Text)) + BraneNo.FormatAmount(this.txtAZPolFunds.Text)) + BraneNo.FormatAmount(this.txtAZNeiHelpNeibsfunds.Text);
+            X += ((BraneNo.FormatAmount(this.txtAZDomViolenceFunds.Text) + BraneNo.FormatAmount(this.txtAzPayEnoughFunds.Text)) + BraneNo.FormatAmount(this.txtAZPolFunds.Text)) + BraneNo.FormatAmount(this.txtAZNeiHelpNeibsfunds.Text) + BraneNo.FormatAmount(this.txtAZAidEduFunds.Text) + BraneNo.FormatAmount(this.txtAZSpayAnimalFunds.Text);
             if (!this.blnErrFlag)
             {
                 BraneNo.gstrRegionName = "TELBEVIAUpdate";
