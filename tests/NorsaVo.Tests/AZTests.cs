@@ -241,5 +241,43 @@ namespace NorsaVo.Tests
             Assert.True(Find<GroupBox>(ShownScreen(objAZ), "gbxAZ140PTCWarning").Visible);
             Assert.False(Find<GroupBox>(ShownScreen(objAZ), "gbxAZ140PTCInputs").Visible);
         }
+
+        [Fact]
+        public void Form140PYStoresEveryVoluntaryGiftInTheTotalDonations()
+        {
+            AddClientReturn("<ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>AZ</st_partyear_state><st_partyear_res_ind>1</st_partyear_res_ind></ind_state_info>");
+            NorsaVo.ZentaNex.AZ.OLTSTAZ objAZ = OpenAZReturn();
+            XMLFormConnect.XMLQuery("update ind_label_state set state_filing_ind='1' where state='AZ'");
+            ClickNode(objAZ, "AZ140PY");
+            Control ctl140PY = ShownScreen(objAZ);
+            Find<UltraMaskedEdit>(ctl140PY, "txtAZWildlifeFunds").Text = "40";
+            Find<UltraMaskedEdit>(ctl140PY, "txtAZAidEduFunds").Text = "25";
+            Find<UltraMaskedEdit>(ctl140PY, "txtAZSpayAnimalFunds").Text = "10";
+            Find<UltraButton>(ctl140PY, "cmdAZ140PYSave").PerformClick();
+            Assert.Equal("75", Value("select az_Tol_donations from az_140", "az_Tol_donations"));
+        }
+
+        [Fact]
+        public void DeletingForm308IKeepsTheCarryoversOfOtherCredits()
+        {
+            AddClientReturn("<az_carryover_tx><az_carryover_txID>1001</az_carryover_txID><az_formn>308</az_formn><az_original_credit>300</az_original_credit></az_carryover_tx>"
+                + "<az_carryover_tx><az_carryover_txID>1002</az_carryover_txID><az_formn>310</az_formn><az_original_credit>500</az_original_credit></az_carryover_tx>");
+            NorsaVo.ZentaNex.AZ.OLTSTAZ objAZ = OpenAZReturn();
+            ClickNode(objAZ, "CR308I");
+            Control ctl308I = ShownScreen(objAZ);
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm == null) return;
+                tmrConfirm.Stop();
+                Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            ctl308I.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctl308I, new object[] { ctl308I, EventArgs.Empty });
+            tmrConfirm.Dispose();
+            Assert.Null(Value("select az_carryover_txID from az_carryover_tx where az_formn='308'", "az_carryover_txID"));
+            Assert.Equal("500", Value("select az_original_credit from az_carryover_tx where az_formn='310'", "az_original_credit"));
+        }
     }
 }
