@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.PA
             // year offers only the tax year and the next two years.
             for (int year = TalviRel.BraneNo.TaxYear; year >= 2000; year--)
             {
-                cboPaPhNptFinalYear.Items.Add(year);
+                cboPaPhNptFinalYear.Items.Add(year.ToString());
             }
             cboPaPhNptRefFilYr.Items.Add(TalviRel.BraneNo.TaxYear);
             cboPaPhNptRefFilYr.Items.Add(Convert.ToInt16(TalviRel.BraneNo.TaxYear + 1));
