@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.PA
 
             for (Int32 year = BraneNo.TaxYear; year >= 1950; year--)
             {
-                cboPAPropyear.Items.Add(year);
+                cboPAPropyear.Items.Add(year.ToString());
             }
 
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
