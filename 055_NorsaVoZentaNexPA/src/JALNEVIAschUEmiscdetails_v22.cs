@@ -115,6 +115,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     /*Log the exception error*/
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
