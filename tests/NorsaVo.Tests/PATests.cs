@@ -502,5 +502,18 @@ namespace NorsaVo.Tests
             Control objCredit = ShownScreen(objPAHdr);
             Assert.True(Find<Panel>(objCredit, "pnlWorkSheet").Top >= Find<JALVOTIXTxtBox>(objCredit, "txtPaSchglTaxPaidOthStCy").Bottom);
         }
+
+        [Fact]
+        public void EducationExpensesThatDoNotQualifyShowTheWarningInsteadOfTheEntries()
+        {
+            AddClientReturn("1400", "<pa_sche_UE><pa_sche_UEID>1001</pa_sche_UEID><whose_UE>P</whose_UE></pa_sche_UE>");
+            Control objPAHdr = OpenPAReturn();
+            ShownScreen(objPAHdr).Parent.Controls.Add(new NorsaVo.ZentaNex.PA.JALNEVIAscHUEmovingexp("Edit", 1001, "P"));
+            SaveAndContinue(ShownScreen(objPAHdr));
+            Control objEdu = ShownScreen(objPAHdr);
+            Assert.Equal("OLTSTPAschUEEduExp", objEdu.Name);
+            Assert.False(Find<Panel>(objEdu, "pnlPAEducexp").Visible);
+            Assert.True(Find<Panel>(objEdu, "pnlPAwarning").Visible);
+        }
     }
 }
