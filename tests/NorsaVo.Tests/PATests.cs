@@ -515,5 +515,25 @@ namespace NorsaVo.Tests
             Assert.False(Find<Panel>(objEdu, "pnlPAEducexp").Visible);
             Assert.True(Find<Panel>(objEdu, "pnlPAwarning").Visible);
         }
+
+        [Fact]
+        public void DepreciationByAnOtherMethodUsesItsPercentage()
+        {
+            AddClientReturn("1400", "<pa_sche_UE><pa_sche_UEID>1001</pa_sche_UEID><whose_UE>P</whose_UE></pa_sche_UE><pa_schUE_partG></pa_schUE_partG>");
+            Control objPAHdr = OpenPAReturn();
+            ShownScreen(objPAHdr).Parent.Controls.Add(new NorsaVo.ZentaNex.PA.JALNEVIAschUEdeprsummary("Edit", 1001, "P"));
+            Find<UltraButton>(ShownScreen(objPAHdr), "cmdPAPartGadd").PerformClick();
+            Control objDepr = ShownScreen(objPAHdr);
+            Find<JALVOTIXTxtBox>(objDepr, "txtPAdescProperty").JALVOTIXText = "DESK";
+            Find<UltraComboEditor>(objDepr, "cboPAPropmon").Value = "03";
+            Find<UltraComboEditor>(objDepr, "cboPAPropday").Value = "10";
+            Find<UltraComboEditor>(objDepr, "cboPAPropyear").Value = "2020";
+            Find<JALVOTIXTxtBox>(objDepr, "txtPACost").JALVOTIXText = "1000";
+            Find<UltraOptionSet>(objDepr, "rdoPAMethod").Value = "OTHER";
+            Find<JALVOTIXTxtBox>(objDepr, "txtPAMethod").JALVOTIXText = "UNITS";
+            Find<JALVOTIXTxtBox>(objDepr, "txtPAPercentage").JALVOTIXText = "20";
+            SaveAndContinue(objDepr);
+            Assert.Equal(200, BraneNo.FormatAmount(Value("select depre_exp from pa_schUE_partG", "depre_exp")));
+        }
     }
 }
