@@ -517,7 +517,14 @@ namespace NorsaVo.ZentaNex.MD
             OLTSTMDPlainLayout.EditorButton(this.txtMdCatHistPhaseCdt, "SCRATCH", "MD 502CR#Cat hist phase cdt#md_credit#md_cat_hist_phase_cdt#1001");
             OLTSTMDPlainLayout.EditorButton(this.txtMdHeritageCredit, "", "MD 502CR#502s cur yr cdt rec#md_credit#md_502s_cur_yr_cdt_rec#1001");
             OLTSTMDPlainLayout.EditorButton(this.txtMdExcEndTaxCdtPrvYr, "SCRATCH", "MD 502CR#Exc end tax cdt prv yr###1001");
-            this.dgvMDLongcareins.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.TaxPaid, this.premiumpaid });
+            this.dgvMDOtherstatecredit.Columns.Add(new System.Windows.Forms.DataGridViewCheckBoxColumn() { Name = "ToInclude", HeaderText = "Include" });
+            this.dgvMDOtherstatecredit.Columns.Add("State", "State");
+            this.dgvMDOtherstatecredit.Columns.Add("taxable", "Taxable Income");
+            this.dgvMDOtherstatecredit.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.TaxPaid });
+            this.dgvMDOtherstatecredit.Columns.Add("StateID", "State ID");
+            this.dgvMDLongcareins.Columns.Add("ssn", "SSN");
+            this.dgvMDLongcareins.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.premiumpaid });
+            this.dgvMDLongcareins.Columns.Add("SSNID", "SSN ID");
             int intTop = 24;
             OLTSTMDPlainLayout.Row(this.gbxInputs, "Currentye donation", this.txtMdCurrentyeDonation, ref intTop);
             OLTSTMDPlainLayout.Row(this.gbxInputs, "Credit easmentamt", this.txtMdCreditEasmentamt, ref intTop);
