@@ -305,5 +305,16 @@ namespace NorsaVo.Tests
             Assert.Equal(4000.0, BraneNo.FormatAmount(Value("select injsp_inc_total from md_502inj", "injsp_inc_total")));
             Assert.Equal(10000.0, BraneNo.FormatAmount(Value("select othsp_inc_total from md_502inj", "othsp_inc_total")));
         }
+
+        [Fact]
+        public void Form502CRListsTheOtherStateCreditsOfTheReturn()
+        {
+            AddClientReturn(MarylandReturn
+                + "<md_oth_st_credit><md_oth_st_creditID>1001</md_oth_st_creditID><md_other_state>VA</md_other_state><md_taxable_otherstate>1000</md_taxable_otherstate><md_state_tax>50</md_state_tax><md_oth_st_cdt_del_ind>0</md_oth_st_cdt_del_ind></md_oth_st_credit>");
+            Control ctlCredits = OpenFromTree(OpenMDReturn(), "MD 502cr");
+            DataGridView dgvStates = Find<DataGridView>(ctlCredits, "dgvMDOtherstatecredit");
+            Assert.Equal("VA", dgvStates.Rows[0].Cells["State"].Value);
+            Assert.Equal("1001", dgvStates.Rows[0].Cells["StateID"].Value);
+        }
     }
 }
