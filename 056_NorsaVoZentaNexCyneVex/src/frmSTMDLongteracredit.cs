@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.MD
 			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
-					strIndexValue = this.ActiveControl.Tag.ToString().Trim();
+					strIndexValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strIndexValue = this.ActiveControl.Parent.Tag.ToString().Trim();
 
