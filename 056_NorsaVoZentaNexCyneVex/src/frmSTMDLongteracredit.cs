@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.MD
 				}
 				catch (Exception ex)
 				{
-					mblnIsExceptionThrown = false;
+					mblnIsExceptionThrown = true;
 					draveLia tempfrmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					tempfrmErrorReport.ShowDialog();
 					Dispose();
