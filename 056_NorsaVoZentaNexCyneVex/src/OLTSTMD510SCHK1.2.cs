@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.MD
                     draveLia objErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrMsg.Message.ToString());
                     objErrForm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
