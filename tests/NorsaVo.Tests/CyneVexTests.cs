@@ -316,5 +316,16 @@ namespace NorsaVo.Tests
             Assert.Equal("VA", dgvStates.Rows[0].Cells["State"].Value);
             Assert.Equal("1001", dgvStates.Rows[0].Cells["StateID"].Value);
         }
+
+        [Fact]
+        public void AmendedReturnSavesTheOriginalOtherIncomeApartFromTheBenefits()
+        {
+            AddClientReturn(MarylandReturn.Replace("<wages_salaries_tips>60000</wages_salaries_tips>", "<wages_salaries_tips>60000</wages_salaries_tips><tax_ss_benefits>1000</tax_ss_benefits><other_inc>500</other_inc>"));
+            Control objAmended = OpenFromTree(OpenMDReturn(), "MD 505X");
+            Assert.Equal("", Save(objAmended));
+
+            Assert.Equal("500", Value("select other_inc_old from md_502_amd", "other_inc_old"));
+            Assert.Equal("61500", Value("select tot_income_old from md_502_amd", "tot_income_old"));
+        }
     }
 }
