@@ -265,11 +265,11 @@ namespace NorsaVo.EvlaVia.BelroNor
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strTag = "";
-			// The tag comes from the active control when it has a name, otherwise from its parent.
+			// The tag comes from the active control when it has a name and a tag, otherwise from its parent.
 			// Several help files can be joined with '#', and each part becomes one row.
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTag = this.ActiveControl.Tag.ToString().Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTag = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -410,10 +410,9 @@ namespace NorsaVo.EvlaVia.BelroNor
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
 			string strHelpFileList = "";
-			// If only Parent.Tag is set but the active control has a name, Tag.ToString() is
-			// called on a null Tag.
+			// If only Parent.Tag is set, the parent's Tag is used.
 			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFileList = this.ActiveControl.Tag.ToString().Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strHelpFileList = this.ActiveControl.Parent.Tag.ToString().Trim();

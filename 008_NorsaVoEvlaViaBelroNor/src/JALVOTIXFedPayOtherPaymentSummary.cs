@@ -175,7 +175,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileNameToOpen = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileNameToOpen = this.ActiveControl.Parent.Tag.ToString().Trim();

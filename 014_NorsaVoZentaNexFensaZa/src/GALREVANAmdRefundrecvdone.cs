@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.NM
       string strHeaderName = "";
       if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
         return;
-      if (this.ActiveControl.Name != "")
+      if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         strHeaderName = this.ActiveControl.Tag.ToString().Trim();
       else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
         strHeaderName = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -274,11 +274,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       string strFileNames = "";
-      // When the active control has a name, its own Tag is used. Otherwise the parent's Tag is
+      // When the active control has a name and a Tag, its own Tag is used. Otherwise the parent's Tag is
       // used. A Tag of "a#b" gives two help file rows.
       if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
       {
-        if (ActiveControl.Name != "")
+        if (ActiveControl.Name != "" && ActiveControl.Tag != null)
           strFileNames = ActiveControl.Tag.ToString().Trim();
         else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
           strFileNames = ActiveControl.Parent.Tag.ToString().Trim();

@@ -420,7 +420,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strContent = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 { strContent = this.ActiveControl.Tag.ToString().Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 { strContent = this.ActiveControl.Parent.Tag.ToString().Trim(); }

@@ -831,12 +831,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
             {
                 string strNavigationHelpName = "";
 
-                // If only the parent has a Tag but the active control has a name, the active
-                // control's null Tag is dereferenced. The branches choose the control's Tag first
-                // and fall back to the parent's.
+                // The branches choose the control's Tag first and fall back to the parent's, also
+                // when only the parent has a Tag.
                 if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strNavigationHelpName = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strNavigationHelpName = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -666,7 +666,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             string strProcessString = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strProcessString = this.ActiveControl.Tag.ToString().Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -392,7 +392,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strfilediRecordID = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strfilediRecordID = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strfilediRecordID = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -588,7 +588,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 			string text = "";
 			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
-				if (base.ActiveControl.Name != "")
+				if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 				{
 					text = base.ActiveControl.Tag.ToString().Trim();
 				}

@@ -466,7 +466,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
         if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
         {
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 strHelpId = ActiveControl.Tag.ToString().Trim();
 
             else if (ActiveControl.Parent.Tag.ToString().Trim() != "")

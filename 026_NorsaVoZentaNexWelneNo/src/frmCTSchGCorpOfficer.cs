@@ -1120,7 +1120,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					strSHelpName = this.ActiveControl.Tag.ToString().Trim();
 				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
 					strSHelpName = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             string strInputData = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strInputData = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strInputData = this.ActiveControl.Parent.Tag.ToString().Trim();

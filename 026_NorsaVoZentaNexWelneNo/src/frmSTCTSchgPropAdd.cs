@@ -850,7 +850,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             string strFileNames = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileNames = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.OK
             // control is an inner part of an editor.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     lstrHelpType = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     lstrHelpType = ActiveControl.Parent.Tag.ToString().Trim();

@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.WV
             string strHelpPage = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpPage = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpPage = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.WV
             /*If any Control has TAG property set, Form level called here.*/
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     mHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     mHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();

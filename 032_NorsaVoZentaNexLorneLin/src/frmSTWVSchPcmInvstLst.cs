@@ -715,7 +715,7 @@ namespace NorsaVo.ZentaNex.WV
             // help is shown.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") ToolTip = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ToolTip = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ToolTip = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (ToolTip != "")
                 {

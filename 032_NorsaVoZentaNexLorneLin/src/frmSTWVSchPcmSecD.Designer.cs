@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.WV
             string jalvotixHelpTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     jalvotixHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     jalvotixHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.WV
             // '#'.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTmpTag = this.ActiveControl.Tag.ToString().Trim();
                 else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
                     strTmpTag = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -679,7 +679,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strTagtohelp = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagtohelp = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagtohelp = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -338,7 +338,7 @@ namespace NorsaVo.EvlaVia.PeldaFen {
 			string calledFrom="";
 			if (ActiveControl != null && (ActiveControl.Tag!=null || ActiveControl.Parent.Tag != null)) 
 			{
-				if(ActiveControl.Name!="")
+				if(ActiveControl.Name!="" && ActiveControl.Tag!=null)
 					calledFrom=ActiveControl.Tag.ToString().Trim();
 				else if(ActiveControl.Parent.Tag.ToString().Trim()!="")
 					calledFrom = ActiveControl.Parent.Tag.ToString().Trim() ;

@@ -135,7 +135,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 // When the focused control has a Name, its own Tag is read, even if only the
                 // parent's Tag was non-null.
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpLinks = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strHelpLinks = this.ActiveControl.Parent.Tag.ToString().Trim();

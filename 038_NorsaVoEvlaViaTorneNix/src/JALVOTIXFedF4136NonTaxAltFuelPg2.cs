@@ -334,7 +334,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// may list several topics separated by '#', giving one row per topic. For example,
 			// "a#b" gives two rows, "a" and "b".
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					lstrHelpVal = this.ActiveControl.Tag.ToString().Trim();
 				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
 					lstrHelpVal = this.ActiveControl.Parent.Tag.ToString().Trim();

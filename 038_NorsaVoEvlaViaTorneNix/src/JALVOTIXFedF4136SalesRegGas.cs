@@ -162,7 +162,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // the help table.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQ = this.ActiveControl.Tag.ToString().Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -353,7 +353,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // from its parent's Tag. A Tag may list several help files separated by '#'.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Xstr = this.ActiveControl.Tag.ToString().Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

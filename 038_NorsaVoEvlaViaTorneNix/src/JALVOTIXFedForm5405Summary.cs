@@ -244,7 +244,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				//help file name will be in the tag property of controls
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFN = this.ActiveControl.Tag.ToString().Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strHelpFN = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -218,7 +218,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // parent's Tag. A value with '#' holds several file names, and each one becomes a row.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 { strHelpFile = ActiveControl.Tag.ToString().Trim(); }
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                 { strHelpFile = ActiveControl.Parent.Tag.ToString().Trim(); }

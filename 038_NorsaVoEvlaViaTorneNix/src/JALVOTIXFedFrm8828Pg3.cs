@@ -64,7 +64,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
             // Uses the tag of the focused control, or of its parent when the control has no name.
             // A tag with '#' separators lists several help files.
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();

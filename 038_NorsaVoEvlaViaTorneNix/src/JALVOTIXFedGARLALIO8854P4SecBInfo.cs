@@ -732,7 +732,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // names can be packed into one Tag, separated by '#'.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") { strhelpname = this.ActiveControl.Tag.ToString().Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { strhelpname = this.ActiveControl.Tag.ToString().Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 { strhelpname = this.ActiveControl.Parent.Tag.ToString().Trim(); }
 

@@ -240,7 +240,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strToSearch = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strToSearch = this.ActiveControl.Tag.ToString().Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             {
                 // The control's own tag is used whenever the control has a name. The parent's tag
                 // is used only for unnamed controls.
-                if (this.ActiveControl.Name != "") strTagValue = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTagValue = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTagValue != "")
                 {

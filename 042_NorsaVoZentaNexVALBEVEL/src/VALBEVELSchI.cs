@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             // control has no name.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFaqRefVal = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFaqRefVal = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             string strFaqRefVal = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFaqRefVal = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFaqRefVal = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             string strShowHelp = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShowHelp = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strShowHelp = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -2454,7 +2454,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strControlTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") { strControlTag = this.ActiveControl.Tag.ToString().Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { strControlTag = this.ActiveControl.Tag.ToString().Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strControlTag = this.ActiveControl.Parent.Tag.ToString().Trim(); }
                 if (strControlTag != "")
                 {

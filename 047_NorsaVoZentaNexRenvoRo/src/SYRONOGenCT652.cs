@@ -1049,7 +1049,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             string HLTag = "";
 
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     HLTag = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     HLTag = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -859,7 +859,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 				
 				// get the name of the activecontrol
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
 				} else {
 					// this means that the activecontrol is subcontrol toather control or focus is to usercontrol

@@ -834,7 +834,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             // Same tag lookup as showHelpOnIndex. A tag holding '#' is split, and each part
             // becomes one file row for the help form.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     ctrlTag = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     ctrlTag = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // A named active control takes its own Tag. An unnamed one, such as an editor's
                 // inner box, falls back to its parent's Tag.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpIndex = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpIndex = ActiveControl.Parent.Tag.ToString().Trim();

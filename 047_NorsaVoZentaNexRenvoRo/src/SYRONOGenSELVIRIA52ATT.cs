@@ -704,7 +704,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 string strControlName = "";
                 if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     { strControlName = this.ActiveControl.Tag.ToString().Trim(); }
                     else
                     {

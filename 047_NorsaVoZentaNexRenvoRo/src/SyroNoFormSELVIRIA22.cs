@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpInfo = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpInfo = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpInfo = this.ActiveControl.Parent.Tag.ToString().Trim();

@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // the control has no name.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     fileLink = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     fileLink = ActiveControl.Parent.Tag.ToString().Trim();

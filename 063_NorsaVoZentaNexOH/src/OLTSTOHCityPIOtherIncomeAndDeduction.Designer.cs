@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.OH
             string strC1Tag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strC1Tag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strC1Tag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();

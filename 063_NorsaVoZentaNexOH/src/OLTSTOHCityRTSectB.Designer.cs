@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.OH
 			string ctrltag="";
 			if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					ctrltag =System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 				else
 					if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")

@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			// When the active control has no name, the help tag is taken from its parent.
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					sControlTag = this.ActiveControl.Tag.ToString().Trim();
 				else
 					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -993,7 +993,7 @@ namespace NorsaVo.ZentaNex.RendaNia
             string strFindInHelp = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFindInHelp = this.ActiveControl.Tag.ToString().Trim();
                 else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
                     strFindInHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
