@@ -131,8 +131,8 @@ namespace NorsaVo.ZentaNex.OH
         {
             VerifyAndSaveCustomerInfo();
             // Navigation happens only when the save step left the error flag clear. ValidateInputs
-            // always clears it, so every field is optional. A failure caught inside the save is
-            // only logged and does not stop navigation.
+            // always clears it, so every field is optional. A failed database save sets the flag and
+            // stops navigation; a failure after the data is saved is only logged.
             if (!mblnErrFlag)
             {
                 // Creating Object for the previous screen
@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.OH
             {
                 // The region name tags the exception log entry as coming from the save step.
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
+                mblnErrFlag = true;
                 try
                 {
                     if (mstrAction.ToUpper() == "ADD")
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.OH
                     strSqlQuery = strSqlQuery + ",oh_cityRV_elrevan_exp='" + BraneNo.FormatAmount(txtOhCityrvElrevanExp.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + " where oh_cityRV_wkshIIID='" + gdecRecordID.ToString().Replace("'", "''") + "'";
                     XMLConnect.XMLQuery(strSqlQuery);
+                    mblnErrFlag = false;
                     CalculateRefundMeter();
 
                 }
