@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    mblnErrFlag = true;
                 }
             }
         }
