@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.OH
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             // VerifyAndSaveCustomerInfo leaves blnErrFlag false when validation passes, and a
-            // failed update is only logged, so the screen still moves on when the save throws.
+            // failed update is logged and sets it, so the screen stays open when the save throws.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Runs whether or not the update succeeded. It needs the control to be three
                 // levels deep in a parent that holds "lblRefundMeterEvent".
