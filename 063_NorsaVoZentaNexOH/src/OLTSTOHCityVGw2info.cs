@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.OH
                 for (Int32 i = 0; i < arrText.Length; i++)
                 {
                     arrText1 = arrText[i].Split(',');
-                    cboempcity.Items.Add(arrText1[2].ToString().ToUpper(), arrText1[1].ToString().ToUpper());
+                    if (arrText1.Length > 2) cboempcity.Items.Add(arrText1[2].ToString().ToUpper(), arrText1[1].ToString().ToUpper());
                 }
 
             }
