@@ -169,6 +169,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtbl.Rows.Count > 0)
                         {
                             mstrOhCityWVWorksheetCID = Convert.ToDecimal(dtbl.Rows[0]["oh_cityWV_worksheetCID"]);
+                            mstrOhCityWVAction = "Edit";
                         }
                     }
 
@@ -185,9 +186,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception Ex)
                 {
-                    // Errors are logged, not shown, and blnErrFlag is not set, so the caller still
-                    // moves on to the list screen after a failed save.
+                    // Errors are logged, not shown, and blnErrFlag is set, so the caller stays on
+                    // this screen after a failed save.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
