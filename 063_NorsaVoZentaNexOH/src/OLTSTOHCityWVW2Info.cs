@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (MaxRSN.Rows.Count > 0)
                         {
                             dclOhCityWVw2Id = Convert.ToDecimal(MaxRSN.Rows[0]["oh_cityWV_w2ID"].ToString());
+                            Action = "Edit";
                         }
                     }
                     strQuery = "update oh_cityWV_w2 set ";
