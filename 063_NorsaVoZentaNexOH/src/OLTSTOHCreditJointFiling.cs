@@ -501,13 +501,14 @@ namespace NorsaVo.ZentaNex.OH
 
                     XMLConnect.XMLQuery(strSqlQuery);
                     // These two calls run only after the update has returned without throwing. An
-                    // exception is recorded and skips both calls. Even so, navigation still
-                    // continues, because blnErrFlag is not set in the catch block.
+                    // exception is recorded and skips both calls. The catch block also sets
+                    // blnErrFlag, so navigation does not continue.
                     CalculateRefundMeter();
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "OH");
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
