@@ -211,8 +211,8 @@ namespace NorsaVo.ZentaNex.OH
 
         /// <summary>
         /// Validates first and saves only if no error was found. Both tables are updated in turn.
-        /// Any exception is logged with the region name, so the save does not stop the screen, but
-        /// blnErrFlag stays false and navigation still goes ahead.
+        /// Any exception is logged with the region name, so the save does not stop the screen, and
+        /// blnErrFlag is set so navigation does not go ahead.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception esql)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, esql.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
