@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.OH
                             // The new row's ID replaces the one passed in, so the update below
                             // targets the inserted row.
                             gdecoh_schd_C_statesID = Convert.ToDecimal(dttab.Rows[0]["oh_schd_C_statesID"]);
+                            gstrAction = "Edit";
                         }
                     }
                    
@@ -244,6 +245,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exp)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
