@@ -39,6 +39,7 @@ namespace NorsaVo.ZentaNex.OH
             cmdCreditSchCDelete.Click += new EventHandler(cmdCreditSchCDelete_Click);
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             lvwCreditSchCSummary.DoubleClick += new EventHandler(lvwCreditSchCSummary_DoubleClick);
+            lvwCreditSchCSummary.ItemCheck += new ItemCheckEventHandler(lvwCreditSchCSummary_ItemCheck);
             // The list is filled after the handlers are attached, so the stored check states are
             // shown on first display.
             ReloadCreditsSummary();
