@@ -315,9 +315,9 @@ namespace NorsaVo.ZentaNex.OH
         #region Context Menu Events
         private void JALVOTIXAddButton_ContextMenu(object sender, EventArgs e)
         {
-            // Focus() moves focus to the domiciled list and returns whether that worked. So the
-            // abode handler runs only when the domiciled list cannot take focus.
-            if (lvwdomiciledstate.Focus())
+            // The abode handler runs when the abode list has focus, and the domiciled handler
+            // runs otherwise.
+            if (!lvwabode.Focused)
                 cmdFrmAdd_Click(sender, e);
             else
                 cmdFrmAdd1_Click(sender, e);
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.OH
 
         private void JALVOTIXEditButton_ContextMenu(object sender, EventArgs e)
         {
-            if (lvwdomiciledstate.Focus())
+            if (!lvwabode.Focused)
                 cmdFrmEdit_Click(sender, e);
             else
                 cmdFrmEdit1_Click(sender, e);
