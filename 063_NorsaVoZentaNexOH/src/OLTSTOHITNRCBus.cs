@@ -402,6 +402,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception exc)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
