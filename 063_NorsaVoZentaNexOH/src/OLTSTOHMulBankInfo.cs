@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dt.Rows.Count > 0)
                         {
                            gdecoh_schd_C_statesID=  Convert.ToDecimal(dt.Rows[0]["oh_1040_bank_infoID"]);
+                           gstrAction = "Edit";
                         }
                     }
                     string FiQry = "update oh_1040_bank_info set ";
@@ -196,6 +197,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
