@@ -102,6 +102,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             // The region name tags any logged exception as coming from the update step.
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            this.blnErrFlag = false;
             try
             {
                 // The statement has no WHERE clause, so it sets the flag on every row of
@@ -116,8 +117,9 @@ namespace NorsaVo.ZentaNex.OH
             }
             catch (Exception exception)
             {
-                // The exception is logged and not rethrown. The click handler then goes on to the
-                // payments screen.
+                // The exception is logged and not rethrown. The error flag keeps the click handler
+                // on this screen.
+                this.blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
             }
         }
