@@ -103,6 +103,7 @@ namespace NorsaVo.ZentaNex.OH
                     string strSQLQuery = "";
                     strSQLQuery = "select oh_rt_log_workloc,oh_rt_log_workreason,oh_rt_log_workdays,oh_rt_log_work_mon,oh_rt_log_work_day,oh_rt_log_work_year";
                     strSQLQuery = strSQLQuery + " from oh_cityrt_worklog where oh_cityrt_f10aID =" + gdecRecordID.ToString();
+                    strSQLQuery = strSQLQuery + " and oh_cityrt_worklogID ='" + mdecChildRecordID.ToString() + "'";
                     dtData = XMLFormConnect.XMLQuery(strSQLQuery);
                     if (dtData.Rows.Count > 0)
                     {
@@ -188,6 +189,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
