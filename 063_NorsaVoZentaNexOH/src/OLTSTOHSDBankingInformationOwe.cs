@@ -291,6 +291,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
