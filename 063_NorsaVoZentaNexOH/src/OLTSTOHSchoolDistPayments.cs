@@ -320,9 +320,10 @@ namespace NorsaVo.ZentaNex.OH
 				}
 				catch (Exception ex)
 				{
-					// A failed save is only logged. The error flag is not set, so Save & Continue
-					// still moves to the next screen.
+					// A failed save is logged and the error flag is set, so Save & Continue
+					// stays on this screen.
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
