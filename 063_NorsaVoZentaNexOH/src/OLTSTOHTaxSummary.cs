@@ -78,7 +78,8 @@ namespace NorsaVo.ZentaNex.OH
 
             strQuery = "select oh_tot_non_refcdt from oh_schd_B";
             dtResData = XMLConnect.XMLQuery(strQuery);
-            oh_tot_credit = BraneNo.FormatAmount(dtResData.Rows[0]["oh_tot_non_refcdt"].ToString());
+            if (dtResData.Rows.Count > 0)
+                oh_tot_credit = BraneNo.FormatAmount(dtResData.Rows[0]["oh_tot_non_refcdt"].ToString());
             lblValTaxCredits.Text = "$" + oh_tot_credit.ToString();
 
             strQuery = "select ";
