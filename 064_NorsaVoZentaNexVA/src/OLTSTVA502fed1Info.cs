@@ -503,6 +503,7 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 //Store Exception Information
 
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                blnErrFlag = true;
             }
             CalculateRefundMeter();
             XMLConnect.manageSessionHistory("INSERT", this.Name,"VA");
