@@ -138,9 +138,11 @@ namespace NorsaVo.ZentaNex.VA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
+                    return;
                 }
-                // These steps run even when the update throws, because the exception is only
-                // logged. The screen still goes to history and moves on.
+                // These steps run only when the update succeeds. A failed update sets the flag,
+                // so the screen is not put in history and does not move on.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "VA");
             }
