@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.VA
                     CalculateRefundMeter();
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "VA");
                 }
-                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
+                catch (Exception ex) { blnErrFlag = true; BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
             }
         }
         /// <summary>
