@@ -179,13 +179,12 @@ namespace NorsaVo.ZentaNex.VA
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-
                     // The process usually has not exited by this point, so it stays alive and is
                     // reused by the next click.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
+                        objPdfProcess = new Process();
                     }
                 }
                   
