@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.VA
                 txtExplanation.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
-            if ((cboVAAmendedCd.Value.ToString() == "30" && ((txtExplanation.Text.Trim().Length == 0) || txtExplanation.Text.Trim() == "")))
+            if ((Convert.ToString(cboVAAmendedCd.Value) == "30" && ((txtExplanation.Text.Trim().Length == 0) || txtExplanation.Text.Trim() == "")))
             {
                 errproSTVA.SetError(txtExplanation, "Please verify that the entry should not be empty.");
                 txtExplanation.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
