@@ -96,6 +96,8 @@ namespace NorsaVo.ZentaNex.VA
 
             txtVaCrFireTaxCrdSp.txtData.BackColor = Color.White;
             errproSTVA.SetError(txtVaCrFireTaxCrdSp, "");
+            txtVaCrWorkerTrainCdt.txtData.BackColor = Color.White;
+            errproSTVA.SetError(txtVaCrWorkerTrainCdt, "");
             // Only the "ALL" check compares amounts. Any other value only clears the marks from
             // every field and returns with blnErrFlag false.
             if (strCheckName == "ALL")
