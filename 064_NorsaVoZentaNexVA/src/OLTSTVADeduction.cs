@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.VA
 					}
 
 					///SQL Statement for Others Subtractions
-					if(BraneNo.FormatAmount(txtOtherAmount.JALVOTIXText) > 0 || (strFillingstatus=="sep_combined" && BraneNo.FormatAmount(txtOtherAmountSp.JALVOTIXText) > 0))
+					if(BraneNo.FormatAmount(txtOtherAmount.JALVOTIXText) > 0 || ((strFillingstatus =="sep_combined" && strFilingind =="1" && strPartyearind=="1" || (strFillingstatus=="joint" && strFilingind=="0")) && BraneNo.FormatAmount(txtOtherAmountSp.JALVOTIXText) > 0))
 					{
 						dtresult=NorsaVo.TalviRel.XMLConnect.XMLQuery("select va_other_subtractionID from va_other_subtraction where va_other_sub_code_val='99'");
 						// Makes sure the code 99 row exists before the update, since the update
