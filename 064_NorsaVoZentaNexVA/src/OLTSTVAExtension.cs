@@ -410,6 +410,14 @@ namespace NorsaVo.ZentaNex.VA
                         }
                     }
 
+                    //Validate account type
+                    errProVA.SetError(rdoVaExtAccountType, "");
+                    if (rdoVaExtAccountType.CheckedIndex == -1)
+                    {
+                        errProVA.SetError(rdoVaExtAccountType, "Account Type should be selected");
+                        blnErrFlag = true;
+                    }
+
                     //To validate current date and year old than May 1st
                     if (intPmtDays >= 0)
                     {
