@@ -633,6 +633,7 @@ namespace NorsaVo.ZentaNex.VA
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 #region st 760py
