@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.VA
                             ind = 0;
                         }
                     }
-                if( ind==0 && chkVaOutBorderStind.Checked==true && temp=="0")
+                if( ind==0 && chkVaOutBorderStind.Checked==true)
                 {
                     errproSTVA.SetError(chkVaOutBorderStind, "The Income from the border state must consist solely of wages and salaries or business income from federal schedule C only.");
                     blnErrFlag = true;
