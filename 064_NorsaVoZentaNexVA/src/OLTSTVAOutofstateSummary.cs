@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.VA
 			}
 			this.cmdCreditAdd.Click += new System.EventHandler(this.cmdCreditAdd_Click);
 			this.lvwVACreditSumm.DoubleClick += new System.EventHandler(this.lvwVACreditSumm_DoubleClick);
+			this.lvwVACreditSumm.SelectedIndexChanged += new System.EventHandler(this.lvwVACreditSumm_SelectedIndexChanged);
 			this.lvwVACreditSumm.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.lvwVACreditSumm_ItemCheck);
 			// Fills the list after the handlers are attached. Setting each item's Checked state
 			// therefore raises ItemCheck, which writes the same value back to the table.
@@ -97,6 +98,14 @@ namespace NorsaVo.ZentaNex.VA
 				}
 				this.fnSummaryAction("EDIT");
 			}
+		}
+
+		/// <summary>
+		/// Delete is enabled while exactly one row is selected, as its click handler needs.
+		/// </summary>
+		private void lvwVACreditSumm_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.cmdCreditDelete.Enabled = this.lvwVACreditSumm.SelectedItems.Count == 1;
 		}
 
 		/// <summary>
