@@ -167,12 +167,13 @@ namespace NorsaVo.ZentaNex.VA
 					
 				// Picks the credit cap from the filing status loaded in the constructor. Single,
 				// spouse_noincome, and separate filers who are not nonresident (strNonResInd other
-				// than "1") get 25. Joint and sep_combined filers get 50. If no branch matches,
+				// than "1") get 25. Joint and sep_combined filers, and nonresident separate filers,
+				// get 50. If no branch matches,
 				// dblLimit keeps its previous value, which starts at 0, so any positive amount
 				// then fails the check below.
 				if ((strFilingstatus == "single" || strFilingstatus == "spouse_noincome") || ((strNonResInd != "1" && strFilingstatus == "separate")))
 					dblLimit = 25;
-				else if ((strFilingstatus == "joint" || strFilingstatus == "sep_combined") || ((strNonResInd != "1" && strFilingstatus == "separate")))
+				else if ((strFilingstatus == "joint" || strFilingstatus == "sep_combined") || ((strNonResInd == "1" && strFilingstatus == "separate")))
 					dblLimit = 50;
 				
 				// The error colour, the ErrorProvider text and the field's error flag are reset
