@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.VA
                 this.Parent.Controls["OLTSTVASchCR"].Dispose();
             }
             else if (strLandInd == "1" || strCommInd == "1" || strGreenInd == "1"
-                || StrVaFarmTaxcrdInd == "1" || StrVaPortvolTaxcrdInd == "1"
+                || StrVaFarmTaxcrdInd == "1" || StrVaIntertradeTaxcrdInd == "1" || StrVaPortvolTaxcrdInd == "1"
                 || StrVaBargrailTaxcrdInd == "1" || StrVaMajorRDECrdInd == "1"
                 || StrVaFoodCropCrdInd == "1" || StrVaEduImpCreInd == "1" || StrVaWrkrTrainCdtInd == "1"
                 || strVaHousingOpporTaxInd == "1" || strVaCrReforestTaxInd == "1" || strVaCrFrmSftyTaxInd == "1"
