@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.VA
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                if(strLandInd == "1" || strCommInd == "1" || strGreenInd == "1" || StrVaFarmTaxcrdInd == "1"||
+                if(strLandInd == "1" || strCommInd == "1" || strGreenInd == "1" || StrVaFarmTaxcrdInd == "1"|| StrVaIntertradeTaxcrdInd == "1" ||
                     StrVaPortvolTaxcrdInd == "1" || StrVaBargrailTaxcrdInd == "1" || StrVaMajorRDECrdInd == "1"
                     || StrVaFoodCropCrdInd == "1" || StrVaCoalProIncentInd == "1" || StrVaTeleExpTaxCrdInd == "1" ||
                     StrVaEduImpCreInd == "1" || StrVaWrkrTrainCdtInd == "1")
