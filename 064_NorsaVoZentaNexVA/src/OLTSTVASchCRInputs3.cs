@@ -704,7 +704,7 @@ namespace NorsaVo.ZentaNex.VA
                     }
                     else
                     {
-                        XMLConnect.XMLQuery("delete from va_CR_coal_employment_crd");
+                        XMLConnect.XMLQuery("delete from va_cr_house_opp_tax_crd");
                     }
 
 
