@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.VA
                     txtVAPriMovingExp.JALVOTIXText = (FormatAmount((dtResData.Rows[0]["va_moving_exp_pri"]).ToString())).ToString();
                     txtVAPriOtherAdj.JALVOTIXText = (FormatAmount((dtResData.Rows[0]["va_other_adj_pri"]).ToString())).ToString();
                     //Spouse
-                    if (strFilingstatus == "sep_combined")
+                    if (strFilingstatus == "sep_combined" || strFilingstatus == "joint")
                     {
                         txtVASpWages.JALVOTIXText = (FormatAmount((dtResData.Rows[0]["va_wages_salaries_sp"]).ToString())).ToString();
                         txtVASpTaxableInt.JALVOTIXText = (FormatAmount((dtResData.Rows[0]["va_int_inc_sp"]).ToString())).ToString();
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.VA
 		}
 		/// <summary>
 		/// Validate, then calculate and save, then record the page in session history. Exceptions
-		/// are logged and swallowed, so a failed save leaves blnErrFlag as validation set it.
+		/// are logged and set blnErrFlag, so a failed save does not count as a success.
 		/// </summary>
 		private void VerifyAndSaveCustomerInfo()
 		{
@@ -428,6 +428,7 @@ namespace NorsaVo.ZentaNex.VA
             }
             catch (Exception err)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
             }
 		}
@@ -618,7 +619,7 @@ namespace NorsaVo.ZentaNex.VA
             strVa_test1.Append(",va_sp_mvd_resd='" + cboVaSpMvdResd.Value + "'");
             // A foreign country is stored only when no state is chosen for the same move.
             // Otherwise the country column is cleared, so at most one of the pair is kept.
-            if (cboVaPriPriorResd.Value.ToString() == "")
+            if (Convert.ToString(cboVaPriPriorResd.Value) == "")
             {                
                 strVa_test1.Append(",va_pri_prior_frgn_resd='" + cboVaPriPriorFrgnResd.Value + "'");
             }
@@ -627,7 +628,7 @@ namespace NorsaVo.ZentaNex.VA
                 strVa_test1.Append(",va_pri_prior_frgn_resd=''");
             }
 
-            if (cboVaPriMvdResd.Value.ToString() == "")
+            if (Convert.ToString(cboVaPriMvdResd.Value) == "")
             {
                 strVa_test1.Append(",va_pri_mvd_frgn_resd='" + cboVaPriMvdFrgnResd.Value + "'");
             }
@@ -636,7 +637,7 @@ namespace NorsaVo.ZentaNex.VA
                 strVa_test1.Append(",va_pri_mvd_frgn_resd=''");
             }
 
-            if (cboVaSpPriorResd.Value.ToString() == "")
+            if (Convert.ToString(cboVaSpPriorResd.Value) == "")
             {
                 strVa_test1.Append(",va_sp_prior_frgn_resd='" + cboVaSpPriorFrgnResd.Value + "'");
             }
@@ -645,7 +646,7 @@ namespace NorsaVo.ZentaNex.VA
                 strVa_test1.Append(",va_sp_prior_frgn_resd=''");
             }
 
-            if (cboVaSpMvdResd.Value.ToString() == "")
+            if (Convert.ToString(cboVaSpMvdResd.Value) == "")
             {
                 strVa_test1.Append(",va_sp_mvd_frgn_resd='" + cboVaSpMvdFrgnResd.Value + "'");
             }
