@@ -458,6 +458,7 @@ namespace NorsaVo.ZentaNex.VA
                     {
                         dblTotalNextYear = dblVARefund;
                         dblNextyearpayPri = dblTotalNextYear;
+                        dblNextyearpaySp = 0;
                     }
 
                     // Example: overpaid 500, adjustments 0, next year 300 gives adjustments 300
