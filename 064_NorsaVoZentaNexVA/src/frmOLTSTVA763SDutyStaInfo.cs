@@ -403,7 +403,8 @@ namespace NorsaVo.ZentaNex.VA
         private void OLTBackButton_ContextMenu(object sender, EventArgs e)
         {
             UltraButton objOLTBack = (UltraButton)this.Controls["cmdOLTBack"];
-            objOLTBack.Focus();
+            if (objOLTBack != null)
+                objOLTBack.Focus();
             cmdOLTBack_Click(objOLTBack, e);
         }
 
