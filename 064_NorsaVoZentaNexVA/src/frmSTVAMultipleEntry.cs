@@ -717,7 +717,7 @@ namespace NorsaVo.ZentaNex.VA
                             {
                                 string strGetOthUsedCode = Convert.ToString(dtResData.Rows[0]["va_oher_add_code"]);
                                 txtPrimaryElrevan.JALVOTIXText = Convert.ToString(BraneNo.InputFieldFmtAmount(Convert.ToString(dtResData.Rows[0]["va_other_income_pri"])));
-                                if (mstrVaFilingStatus == "joint")
+                                if (mstrVaFilingStatus == "sep_combined")
                                     txtSpouseElrevan.JALVOTIXText = Convert.ToString(BraneNo.InputFieldFmtAmount(Convert.ToString(dtResData.Rows[0]["va_other_income_sp"])));
 
                                 string strDescOut = "";
@@ -741,7 +741,7 @@ namespace NorsaVo.ZentaNex.VA
                             {
                                 string strVaOthSubUsedCode = Convert.ToString(dtResData.Rows[0]["va_other_sub_code_val"]);
                                 txtPrimaryElrevan.JALVOTIXText = Convert.ToString(BraneNo.InputFieldFmtAmount(Convert.ToString(dtResData.Rows[0]["va_other_sub_pri"])));
-                                if (mstrVaFilingStatus == "joint")
+                                if (mstrVaFilingStatus == "sep_combined")
                                     txtSpouseElrevan.JALVOTIXText = Convert.ToString(BraneNo.InputFieldFmtAmount(Convert.ToString(dtResData.Rows[0]["va_other_sub_sp"])));
 
                                 string strDescOut = "";
