@@ -645,7 +645,7 @@ namespace NorsaVo.TelriLin
             f1120_low_tier_frgn_corp_colC = f1120_low_tier_frgn_corp_colA * 1;
 
             // For return type "3" only f1120c_sec250_dec_elrevan is filled. In that case
-            // f1120_sec_250_ded_elrevan_colC stays 0, including in total_spl_ded_colC.
+            // f1120_sec_250_ded_elrevan_colC stays 0, and total_spl_ded_colC uses f1120c_sec250_dec_elrevan.
             if (OLTBIZCommonFunctions.strF1120ReturnTypeInd == "3")
             {
                 f1120c_sec250_dec_elrevan = f8993_FDII_ded + f8993_GILTI_ded;
@@ -673,7 +673,7 @@ namespace NorsaVo.TelriLin
                 // The special deduction total is rounded to whole units after the full sum, not
                 // per line.
                 total_spl_ded_colC = total_ln9_colC + div_small_busi_domes_colC + div_affiliate_grpmem_colC + div_certain_fsc_colC +
-                    f1120c_frgn_src_elrevan_colC + f1120_low_tier_frgn_corp_colC + paid_div_ded_colC + f1120_sec_250_ded_elrevan_colC;
+                    f1120c_frgn_src_elrevan_colC + f1120_low_tier_frgn_corp_colC + paid_div_ded_colC + f1120c_sec250_dec_elrevan;
                 total_spl_ded_colC = JALVOTIXRound(total_spl_ded_colC);
             }
             else
