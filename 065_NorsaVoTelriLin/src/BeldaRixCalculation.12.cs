@@ -139,7 +139,7 @@ namespace NorsaVo.TelriLin
 
                     sub_ln9_ln5 = JALVOTIXRound(ret_dbl_sub_ln3_ln7 * limt_div_rec_ded);
 
-                    ret_dbl = sub_ln9_ln5 - add_ln2_ln5_ln7_tot;
+                    ret_dbl = add_ln2_ln5_ln7_tot - sub_ln9_ln5;
                     if (ret_dbl < 0) ret_dbl = 0;
 
                     // Complement of the ratio, so the two shares of the excess add up to the
@@ -171,9 +171,9 @@ namespace NorsaVo.TelriLin
 
                 double add_ln15_ln19 =  0.00;
 
-                // Zero from the first stage means either no reduction or a reduction down to zero,
-                // so the unreduced FDII/GILTI total is used in both cases.
-                if (small_ln9_ln10 == 0) add_ln15_ln19 = sub_ln8_ln2_ln7;
+                // With no first-stage reduction the unreduced FDII/GILTI total is used; otherwise
+                // the reduced figure is used, even when it is zero.
+                if (mul_ln3_by80per - sub_ln3_ln2_and_ln7_tot >= 0) add_ln15_ln19 = sub_ln8_ln2_ln7;
                 else add_ln15_ln19 = small_ln9_ln10;
 
                 add_ln15_ln19 = add_ln15_ln19 + add_ln1_ln4_ln6;
@@ -212,7 +212,7 @@ namespace NorsaVo.TelriLin
 
                     // Starts from the same FDII/GILTI figure chosen for add_ln15_ln19, then takes
                     // its share of the second excess, floored at zero.
-                    if (small_ln9_ln10 == 0) sub_ln27_ln15 = sub_ln8_ln2_ln7;
+                    if (mul_ln3_by80per - sub_ln3_ln2_and_ln7_tot >= 0) sub_ln27_ln15 = sub_ln8_ln2_ln7;
                     else sub_ln27_ln15 = small_ln9_ln10;
 
                     sub_ln27_ln15 = sub_ln27_ln15 - mul_ln23_ln26;
@@ -226,9 +226,9 @@ namespace NorsaVo.TelriLin
                 else schc_15th_line_elrevan = ret_dbl;
 
                 double schc_22nd_line_elrevan = 0.00;
-                // A zero reduced amount falls back to the full less-than-20% dividends, and that
-                // includes the case where the reduction took it to zero.
-                if (sub_ln24_ln19 == 0) schc_22nd_line_elrevan = add_ln1_ln4_ln6;
+                // With no second-stage reduction the full less-than-20% dividends are used;
+                // otherwise the reduced amount is used, even when it is zero.
+                if (sub_ln20_ln18 >= 0) schc_22nd_line_elrevan = add_ln1_ln4_ln6;
                 else schc_22nd_line_elrevan = sub_ln24_ln19;
 
                 double sec_250_ln9  = JALVOTIXRound(schc_15th_line_elrevan + schc_22nd_line_elrevan);
@@ -244,7 +244,7 @@ namespace NorsaVo.TelriLin
                 double total_ln9_ded_elrevan = 0.00;
                 // The previously stored line total is swapped out for the new one so the special
                 // deduction total does not count it twice.
-                if (sec_250_ln9 != 0)
+                if (sec_250_ln9 != 0 || total_ln9_elrevan != 0)
                 {
                     total_ln9_ded_elrevan = sec_250_ln9;
                     total_spl_ded_elrevan = total_spl_ded_elrevan - total_ln9_elrevan;
@@ -261,9 +261,9 @@ namespace NorsaVo.TelriLin
                 // culture's number format.
                 strXMLSql = strXMLSql + "total_spl_ded_colC='" + req_spl_deduction_elrevan.ToString() + "'";
 
-                // The line total is written only when it is nonzero, so a zero result leaves the
-                // earlier stored value in place.
-                if (sec_250_ln9 != 0)
+                // The line total is written when it or the earlier stored value is nonzero, so an
+                // earlier stored value is replaced.
+                if (sec_250_ln9 != 0 || total_ln9_elrevan != 0)
                 {
                     strXMLSql = strXMLSql + ",total_ln9_colC='" + total_ln9_ded_elrevan.ToString() + "'";
                 }
