@@ -332,9 +332,9 @@ namespace NorsaVo.TelriLin
 
             // Column A leaves out subpart F, section 78, section 481(a), the Schedule D, 4797,
             // abandonment, worthless stock, other disposition and capital loss limit lines, which
-            // carry no column A value here. Interest enters without the exempt loan amount.
+            // carry no column A value here. Interest enters with the exempt loan amount.
             lColA_TotIncLossItems = lColA_IncLossEquityMthd + lColA_GrsDiv + lColA_GrsDist + lColA_UsCorpIncLoss + lColA_Divnotelim;
-            lColA_TotIncLossItems += lColA_MinorityInt + lColA_UsPartnershipLoss + lColA_FrgnPartershipLoss + lColA_PassTrough + lColA_ReportTransItems + lColA_IntIncome;
+            lColA_TotIncLossItems += lColA_MinorityInt + lColA_UsPartnershipLoss + lColA_FrgnPartershipLoss + lColA_PassTrough + lColA_ReportTransItems + lColA_IntIncomeTot;
             lColA_TotIncLossItems += lColA_AccruealCash + lColA_Hedging + lColA_MarkMarket + lColA_GoodsSoldCost + lColA_SaleVSLease + lColA_Unearned;
             lColA_TotIncLossItems += lColA_LongTermContra + lColA_ImputedInt + lColA_IncStmtGainLossDispo + lColA_IncLossItemsDiff;
 
