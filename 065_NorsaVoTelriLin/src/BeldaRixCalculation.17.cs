@@ -509,7 +509,9 @@ namespace NorsaVo.TelriLin
                 // the return value is 0.
                 if (dt.Rows.Count > 0)
                 {
-                    empl_wages = FormatAmount(dt.Rows[0]["f5884A_qual_kartrina_wages"].ToString());
+                    empl_wages = FormatAmount(dt.Rows[0]["f5884A_qual_kartrina_wages"].ToString())
+                        + FormatAmount(dt.Rows[0]["f5884A_qual_rita_wages"].ToString())
+                        + FormatAmount(dt.Rows[0]["f5884A_qual_wilma_wages"].ToString());
                     flow_thru_cdt = FormatAmount(dt.Rows[0]["f5884A_flow_thru_cdt"].ToString());
                     qual_lodging_val = FormatAmount(dt.Rows[0]["f5884A_qual_lodging_val"].ToString());
                     housecdt_passthru_cdt = FormatAmount(dt.Rows[0]["f5884A_housecdt_passthru_cdt"].ToString());
@@ -518,7 +520,7 @@ namespace NorsaVo.TelriLin
                     f8582cr_wksh_ind = FormatInt(dt.Rows[0]["f5884A_f8582cr_wksh_ind"].ToString());
                 }
 
-                // The credit is 40 percent of the wages read from the first wage column. For
+                // The credit is 40 percent of the wages summed from the three wage columns. For
                 // example, 12,345 of wages gives 4,938 before rounding.
                 per_qual_val = empl_wages * 0.40;
                 // Each stage is rounded on its own before being added, so the stored amounts match
