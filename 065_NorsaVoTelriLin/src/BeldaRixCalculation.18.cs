@@ -608,11 +608,13 @@ namespace NorsaVo.TelriLin
                 double dblpref_stock = 0;
                 double dblcommon_stock = 0;
                 // The ownership percentages are summed over every owner row and rounded to four
-                // decimals. A blank cell keeps the previous row's value, because dblpref_stock and
-                // dblcommon_stock are not reset inside the loop.
+                // decimals. A blank cell counts as 0, because dblpref_stock and dblcommon_stock
+                // are reset for each row.
                 dttmptbl = XMLQuery("select prefer_stock_percent,common_stock_percent,ccorp_stock_owner_infoID from ccorp_stock_owner_info");
                 for (int loop10651 = 0; loop10651 < dttmptbl.Rows.Count; loop10651++) 
                 {
+                    dblpref_stock = 0;
+                    dblcommon_stock = 0;
                     if (dttmptbl.Rows[loop10651]["prefer_stock_percent"].ToString() != "") dblpref_stock = Convert.ToDouble(dttmptbl.Rows[loop10651]["prefer_stock_percent"]);
                     dblpref_stock = JALVOTIXRound(dblpref_stock,4);
                     dblpref_stock_index = dblpref_stock_index + dblpref_stock;
