@@ -175,6 +175,11 @@ namespace NorsaVo.TelriLin
                 dt = XMLQuery(struge);
                 if (dt.Rows.Count > 0)
                 {
+                    dblQua_Eth_Fuel_Prod = FormatAmount(dt.Rows[0]["qua_eth_fuel_prod"].ToString());
+                    dblGra_190prf = FormatAmount(dt.Rows[0]["gra_190prf_bfr_curyr"].ToString());
+                    dblless_190prf = FormatAmount(dt.Rows[0]["less_190prf_bfr_curyr"].ToString());
+                    intGra_190prf_Eth_Ind = FormatInt(dt.Rows[0]["gra_190prf_curyr_eth_ind"].ToString());
+                    intless_190prf_Eth_Ind = FormatInt(dt.Rows[0]["less_190prf_curyr_eth_ind"].ToString());
                     dblf6478_Cdt_Sk1_Auto = FormatAmount(dt.Rows[0]["f6478_credit_from_sk1_auto"].ToString());
                     dblf6478_Cdt_Sk1_Inp = FormatAmount(dt.Rows[0]["f6478_credit_from_sk1_inp"].ToString());
                     dblf6478_allowed_passive_cdt = FormatAmount(dt.Rows[0]["f6478_allowed_passive_cdt"].ToString());
