@@ -99,6 +99,11 @@ namespace NorsaVo.TelriLin
                 strTemp = dt_One.Rows[0]["incorp_year"].ToString();
                 strTemp1 = dt_One.Rows[0]["incorp_date"].ToString();
                 strTemp2 = dt_One.Rows[0]["incorp_month"].ToString();
+                intLifeProRate1120 = FormatInt(dt_One.Rows[0]["frm851_attach_ind"].ToString());
+                intConsol1120S = FormatInt(dt_One.Rows[0]["life_nonlife_consol_ind"].ToString());
+                intPersHold1120S = FormatInt(dt_One.Rows[0]["pers_hold_comp_ind"].ToString());
+                intPersServ1120S = FormatInt(dt_One.Rows[0]["pers_serv_corp_ind"].ToString());
+                intHasSchm3 = FormatInt(dt_One.Rows[0]["schm3_attach_ind"].ToString());
             }
 
             // The state allocation rows are refreshed before any single field is pushed into them,
@@ -1248,6 +1253,7 @@ namespace NorsaVo.TelriLin
                     // Schedule B is calculated only when the 8865 has Schedule B rows. Its net
                     // income feeds Schedule K and, when the receipts and assets indicator is "0",
                     // Schedule L.
+                    dblNetincTotalF8865 = 0;
                     DataTable dtTable = XMLFormConnect.XMLQuery("select f8865_scheduleBID from f8865_scheduleB where f8865_parent_schB_id = '" + str8865ID + "'");
                     if (dtTable.Rows.Count > 0)
                     {
