@@ -422,6 +422,7 @@ namespace NorsaVo.TelriLin
                 }
                 else
                 {
+                    dblCaptlIncEntprCurQua = 0;
                     dblCurrYrCrSch45 = 0;
                     String strQry = "update indian_emp_cdt set ";
                     strQry = strQry + "incmnt_incre='0'";
@@ -440,8 +441,8 @@ namespace NorsaVo.TelriLin
                 }
             }
 
-            // Returns the line 4 amount as computed before the wage-limit test. It excludes the
-            // pass-through credit.
+            // Returns the line 4 amount as written after the wage-limit test, which is zero when
+            // the limit zeroes the credit. It excludes the pass-through credit.
             return dblCaptlIncEntprCurQua;
         }
 
@@ -754,6 +755,10 @@ namespace NorsaVo.TelriLin
                         else if (intF8881_term_plan_ind == 5)
                         {
                             dblF8881_pryr_appl_perc = dblF8881_pryr_contrb_final * 0.25;
+                        }
+                        else
+                        {
+                            dblF8881_pryr_appl_perc = 0;
                         }
                         #endregion
 
