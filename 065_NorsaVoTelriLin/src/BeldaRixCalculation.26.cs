@@ -312,10 +312,10 @@ namespace NorsaVo.TelriLin
                 double dblRetainChangeDebit = 0;
                 // The retained-earnings debit total includes the summed cash-distribution totals
                 // from the loop above, so that loop must finish before this line.
-                dblRetainChangeDebit = dblTaxableIncome + dblFedIncomeTax + dblExcessCapLoss + dblTotalItemisedExp + dblredemptRetainDebit + dblOtherAdjustDebitRetainTotal + dblCashDistribCurrDebit + totCashDistribElrevan;
+                dblRetainChangeDebit = dblTaxableIncomeDebit + dblFedIncomeTax + dblExcessCapLoss + dblTotalItemisedExp + dblredemptRetainDebit + dblOtherAdjustDebitRetainTotal + dblCashDistribCurrDebit + totCashDistribElrevan;
                 double dblRetainChangeCdt = 0;
-                // Taxable income appears on both the debit and credit sides of the
-                // retained-earnings totals.
+                // Taxable income appears on the credit side, and a taxable loss on the debit
+                // side, of the retained-earnings totals.
                 dblRetainChangeCdt = dblTaxableIncome + dblTotalIncomeCurr + dblredemptRetainCredit + dblOtherAdjustCreditRetainTotal;
                 double dblRetainChangeDebit1 = 0;
                 // The current-year debit total uses the net current-year debit and adds the summed
