@@ -453,8 +453,8 @@ namespace NorsaVo.TelriLin
                 dblamount22 = +dblamount28;
                 if ((-1 * dblamount27) < dblamount25)
                 {
-                    if (dblamount22 < 0)
-                        dblamount26 = -1 * dblamount22;
+                    if (dblamount27 < 0)
+                        dblamount26 = -1 * dblamount27;
                 }
                 else
                 {
@@ -875,8 +875,7 @@ namespace NorsaVo.TelriLin
                     if (boolOnly1040)
                     {
                         dblAmount4 = dblAmount5;
-                        // On a RECOMP row in this branch, dblAmount10 is not reset, so the row is
-                        // saved with the previous row's increase.
+                        // On a RECOMP row in this branch, dblAmount10 is reset to 0.
                         if (strRecomp != "RECOMP")
                         {
                             // With the more-than-50% indicator, the rate depends on the prior
@@ -898,6 +897,10 @@ namespace NorsaVo.TelriLin
                             {
                                 dblAmount10 = dblAmount5 * 0.35;
                             }
+                        }
+                        else
+                        {
+                            dblAmount10 = 0;
                         }
                     }
                     else
