@@ -30,7 +30,7 @@ namespace NorsaVo.TelriLin
             sXMLDT = XMLQuery(checkQuery);
             if (sXMLDT.Rows.Count > 0)
             {
-                drsResult = sXMLDT.Select("(k1_f1041_credit_code='G' or k1_f1041_credit_code='I' or k1_f1041_credit_code='L' or k1_f1041_credit_code='M' or k1_f1041_credit_code='N' or k1_f1041_credit_code='Q' or k1_f1041_credit_code='P' or k1_f1041_credit_code='H' or k1_f1041_credit_code='K' or k1_f1041_credit_code='F')");
+                drsResult = sXMLDT.Select("(k1_f1041_credit_code='G' or k1_f1041_credit_code='I' or k1_f1041_credit_code='L' or k1_f1041_credit_code='M' or k1_f1041_credit_code='N' or k1_f1041_credit_code='Q' or k1_f1041_credit_code='P' or k1_f1041_credit_code='H' or k1_f1041_credit_code='K' or k1_f1041_credit_code='F' or k1_f1041_credit_code='C')");
                 for (int i = 0; i < drsResult.Length; i++)
                 {
                     if (drsResult[i].ItemArray[0].ToString() == "G")
@@ -53,6 +53,8 @@ namespace NorsaVo.TelriLin
                         F8844intptmt_cr += FormatAmount(drsResult[i].ItemArray[1].ToString());
                     if (drsResult[i].ItemArray[0].ToString() == "F")
                         F5884_amount += FormatAmount(drsResult[i].ItemArray[1].ToString());
+                    if (drsResult[i].ItemArray[0].ToString() == "C")
+                        F8586_elrevan += FormatAmount(drsResult[i].ItemArray[1].ToString());
 
 
                 }
