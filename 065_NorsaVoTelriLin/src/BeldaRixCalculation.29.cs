@@ -1275,9 +1275,9 @@ namespace NorsaVo.TelriLin
             creditI = 0;
             strSql = "select oth_cdt_ein_elrevanID,oth_cdt_elrevan from oth_cdt_ein_elrevan where form_type='F3468' & part_type='PART6'";
             dt = XMLQuery(strSql);
-            // If there are no PART6 rows, coope_cdt is zeroed even when codes D or T produced a
-            // non-zero creditV.
-            if (dt.Rows.Count > 0)
+            // If there are no PART6 rows and codes D and T produced nothing, coope_cdt is
+            // zeroed.
+            if (dt.Rows.Count > 0 || creditV != 0)
             {
                 for (int drow = 0; drow < dt.Rows.Count; drow++)
                 {
