@@ -323,12 +323,6 @@ namespace NorsaVo.TelriLin
                             dblCarOver = 0;
                         }
                     }
-                    // The amount applied from the year just before the tax year is kept so the
-                    // future-year limit further down can subtract it from income.
-                    if (iYear == BraneNo.TaxYear - 1)
-                    {
-                        dblLimFrmCurrentYrBk = dblCarOver;
-                    }
                     // For the year twenty years back, the unused loss and unused contribution
                     // figures are not recomputed. That row is written with whatever those
                     // variables still hold from the row before.
@@ -387,6 +381,13 @@ namespace NorsaVo.TelriLin
                         {
                             dblUnusedSec = 0;
                         }
+                    }
+                    // The amount applied from the year just before the tax year, after the caps
+                    // above, is kept so the future-year limit further down can subtract it from
+                    // income.
+                    if (iYear == BraneNo.TaxYear - 1)
+                    {
+                        dblLimFrmCurrentYrBk = dblCarOver;
                     }
                     dblLosAplyRetTotal = dblLosAplyRetTotal + dblCarOver;
                     dblUnusedLosRet = dblUnusedLosRet + dblUnusedLos;
