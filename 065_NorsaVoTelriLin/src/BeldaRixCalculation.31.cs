@@ -359,9 +359,9 @@ namespace NorsaVo.TelriLin {
 			// 500,000.
 			dblElrevan18 = JALVOTIXRound(dblG120LLim * .1);
 			dblNotDdcPrem = JALVOTIXRound(dblSmall - dblG120LLim);
-			// The part above the limit is deducted at 33.4%. For example, X = 1,000,000 gives
-			// 334,000.
-			dblElrevan5Per = JALVOTIXRound(dblNotDdcPrem * .334);
+			// The part above the limit is deducted at 5%. For example, X = 1,000,000 gives
+			// 50,000.
+			dblElrevan5Per = JALVOTIXRound(dblNotDdcPrem * .05);
 			// This total becomes page-1 deductible acquisition expenses through dblTotDcdRsv at
 			// line 1262.
 			dblTotDcdRsv = JALVOTIXRound(dblGR60AcqExp + dblElrevan18 + dblElrevan5Per + dblCol1ElrevanPrem);
@@ -570,9 +570,8 @@ namespace NorsaVo.TelriLin {
 					dbl8912_CREB_Total_Credit = FormatAmount(tbl.Rows[0]["f8912_CREB_total_credit"].ToString().Trim());
 				}
 				double dblp_reg_tax_bef_cdts = JALVOTIXRound(frmLSumBefCredits);
-				double dblp_alter_min_tax = JALVOTIXRound(frmLBaseErosionMinTax);
-				// The 8912 tax base is tax before credits plus the base erosion tax, not the 4626
-				// figure.
+				double dblp_alter_min_tax = JALVOTIXRound(alter_min_tax);
+				// The 8912 tax base is tax before credits plus the alternative minimum tax.
 				double dblp_sum_taxbef_cdt_elrevan = JALVOTIXRound(dblp_reg_tax_bef_cdts + dblp_alter_min_tax);
 				double dblp_for_tax_cdt = JALVOTIXRound(dblIncmTaxFrmF1118);
 				double dblp_cdts_sum_elrevan_fr_1040 = 0;
@@ -618,7 +617,7 @@ namespace NorsaVo.TelriLin {
 				dblp_cdts_sum_elrevan_fr_1040 = dblp_cdts_sum_elrevan_fr_1040 + JALVOTIXRound(dblp_tot_cdt_8912_form5735 + dblp_personal_use_cdt_8910 + dblp_personal_use_cdt_8911 + dblp_tot_cdt_8912_form8936);
 				dblp_cdts_sum_elrevan_fr_1040 = GetOverRideAmount("form_8912", "cdts_sum_elrevan_fr_1040", "1001", dblp_cdts_sum_elrevan_fr_1040);
 
-				double dblp_genrl_bus_cdt = JALVOTIXRound(dblTotGenBus);
+				double dblp_genrl_bus_cdt = JALVOTIXRound(frmLOtherCrdts);
 				dblp_genrl_bus_cdt = GetOverRideAmount("form_8912", "general_buss_credit", "1001", dblp_genrl_bus_cdt);
 				double dblp_cdt_pryr_min_tax = 0;
 
@@ -636,7 +635,7 @@ namespace NorsaVo.TelriLin {
 				double dblp_net_income_tax = JALVOTIXRound(dblp_sum_taxbef_cdt_elrevan - dblp_sum_all_other_credits);
 				// The bond credit cannot exceed the net tax. For example, a credit of 10,000
 				// against a net tax of 6,000 gives 6,000.
-				dbl8912Credit = Math.Min(dbl8912_CREB_Total_Credit, dblp_net_income_tax);
+				dbl8912Credit = Math.Min(dbl8912_CREB_Total_Credit, Math.Max(0, dblp_net_income_tax));
 
 				strSQL = "update form_8912 set ";
 				strSQL = strSQL + "reg_tax_before_cdts='" + dblp_reg_tax_bef_cdts.ToString() + "'";
@@ -717,11 +716,10 @@ namespace NorsaVo.TelriLin {
 			if (tbl.Rows.Count > 0)
 			{
 				dblOtherTaxInd = 1;
-				// Only the last part IV row's interest is kept, because the loop assigns rather
-				// than adds.
+				// Adds the interest from every part IV row.
 				for (int i = 0; i < tbl.Rows.Count; i++)
 				{
-					dbl8621ChtrTax = FormatAmount(tbl.Rows[i]["agrt_elrevan_intrst"].ToString());
+					dbl8621ChtrTax = dbl8621ChtrTax + FormatAmount(tbl.Rows[i]["agrt_elrevan_intrst"].ToString());
 				}
 			}
 			dbl8621ChtrTax = GetOverRideAmount("f1120l_schK", "f1120l_oth_tax_frm_f8621", "1001", dbl8621ChtrTax);
@@ -1171,9 +1169,9 @@ namespace NorsaVo.TelriLin {
 			}
 			dblSec250Ded = JALVOTIXRound(dblFDIIDed + dblGILTIDed);
 			dblSec250Ded = GetOverRideAmount("f1120l_schA", "f1120L_sec_250_colc_elrevan", "1001", dblSec250Ded);
-			// The deduction total uses the stored section 250 amount (dblSec250), not
-			// dblSec250Ded.
-			dblSchATotDed = dblProratedElrevan + dblAffilDed + dblFrgnDrvdIntColC + dblSec965ColC + dblSchA_17Elrevan + dblSec250;
+			// The deduction total uses the section 250 amount from Form 8993 or its override
+			// (dblSec250Ded).
+			dblSchATotDed = dblProratedElrevan + dblAffilDed + dblFrgnDrvdIntColC + dblSec965ColC + dblSchA_17Elrevan + dblSec250Ded;
 			dblSchATotDed = JALVOTIXRound(dblSchATotDed);
 			q = "update f1120l_schA set ";
 			q = q + "f1120l_ded_20per_less_domC='" + dblSchAElrevan12.ToString() + "'";
@@ -1198,7 +1196,7 @@ namespace NorsaVo.TelriLin {
 			q = q + ",f1120L_frgn_src_elrevan_colC ='" + dblFrgnDrvdIntColC.ToString() + "'";
 			q = q + ",f1120L_sec965a_inc_elrevan_colC ='" + dblSec965ColC.ToString() + "'";
 			q = q + ",f1120L_subF_inclu_elrevan_colC ='" + dblSchA_17Elrevan.ToString() + "'";
-			q = q + ",f1120L_sec_250_colc_elrevan ='" + dblSec250.ToString() + "'";
+			q = q + ",f1120L_sec_250_colc_elrevan ='" + dblSec250Ded.ToString() + "'";
 			q = q + ",f1120L_div_frgn_corp_elrevan ='" + dblDivFrgnCorp.ToString() + "'";
 			q = q + ",f1120L_total_disitbn_frm8621 ='" + dblTotDistFrm8621.ToString() + "'";
 			q = q + ",f1120L_excss_disitbn_frm8621 ='" + dblExcsDistFrm8621.ToString() + "'";
@@ -1263,7 +1261,7 @@ namespace NorsaVo.TelriLin {
 			if (tbl.Rows.Count > 0) {
 				dblPolHldrGldLand = FormatAmount(tbl.Rows[0]["f1120l_net_inc_reserve"].ToString());
 				if (dblPolHldrGldLand < 0)
-					dLNetDecrRsrv = dblPolHldrGldLand;
+					dLNetDecrRsrv = -dblPolHldrGldLand;
 			}
 			dLNetDecrRsrv = GetOverRideAmount("form_1120l", "f1120l_net_decrease_elrevan", "1001", dLNetDecrRsrv);
 			// 10% of the entered decrease. For example, 30,000 gives 3,000.
