@@ -399,7 +399,7 @@ namespace NorsaVo.TelriLin
             // The active control is matched by the ending of its type name and then cast. Any
             // control whose type name ends this way must really be an UltraMaskedEdit, or the cast
             // throws.
-            if (base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (base.ActiveControl != null && base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ultMEdit = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)base.ActiveControl);
                 // Only editors with exactly one right-hand button are treated as override lines.
