@@ -98,7 +98,8 @@ namespace NorsaVo.TelriLin
                 }
                 
 
-                CalculateRefundMeter();
+                if (!this.IsDisposed)
+                    CalculateRefundMeter();
                 NorriLor.isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
             }
