@@ -369,9 +369,9 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia inst = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 inst.ShowDialog();
-                // After the error dialog closes, the hosting form is disposed, which closes the
-                // screen instead of leaving it half loaded.
-                this.ParentForm.Dispose();
+                // After the error dialog closes, the hosting form, if there is one yet, is disposed,
+                // which closes the screen instead of leaving it half loaded.
+                if (this.ParentForm != null) this.ParentForm.Dispose();
 
             }
             // This runs after ClearInputScreen has painted every input white, so a field backed by
