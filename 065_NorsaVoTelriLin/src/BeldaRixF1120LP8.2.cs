@@ -249,9 +249,9 @@ namespace NorsaVo.TelriLin
 
                     txtF1120LCorpVoteStockName.Text = dtRecords.Rows[0]["f1120l_corp_vote_stock_name"].ToString();
                     txtF1120LCorpVoteStockEin.Text = dtRecords.Rows[0]["f1120l_corp_vote_stock_ein"].ToString();
-                    // This percentage goes through FormatAmount, while the other percentages on
-                    // the page go through FormatDouble.
-                    txtF1120LCorpVoteStockPer.Text = BraneNo.FormatAmount(dtRecords.Rows[0]["f1120l_corp_vote_stock_per"].ToString()).ToString();
+                    // This percentage goes through FormatDouble, like the other percentages on
+                    // the page.
+                    txtF1120LCorpVoteStockPer.Text = BraneNo.FormatDouble(dtRecords.Rows[0]["f1120l_corp_vote_stock_per"].ToString()).ToString();
 
                     if (dtRecords.Rows[0]["f1120l_frgn_person_own_ind"].ToString() == "1")
                     {
