@@ -342,7 +342,7 @@ namespace NorsaVo.TelriLin
                     txtF1120LDosmCorp50PerEin.Appearance.BackColor = Color.White;
                     errpro1120P8.SetError(txtF1120LDosmCorp50PerEin, "");
 
-                    if (((txtF1120LDosmCorp50PerEin.Text).Trim() == "" || (txtF1120LDosmCorp50PerEin.Text).Trim() == null) && (txtF1120LDosmCorp50PerEin.Text.Length == 0))
+                    if ((txtF1120LDosmCorp50PerEin.Text).Trim() != "")
                     {
                         if (TalviRel.BraneNo.IsValidEIN(txtF1120LDosmCorp50PerEin.Text.Trim()) == 0)
                         {
@@ -358,6 +358,7 @@ namespace NorsaVo.TelriLin
 
                     if ((txtF1120LDosmCorp50PerPer.Text.Trim() == "" || txtF1120LDosmCorp50PerPer.Text.Trim() == null) && (txtF1120LDosmCorp50PerPer.Text.Length == 0))
                     {
+                        dtErrList.Rows.Add("Enter the Percentage", "NC");
                         errpro1120P8.SetError(txtF1120LDosmCorp50PerPer, "Enter the Percentage");
                         txtF1120LDosmCorp50PerPer.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
@@ -383,7 +384,7 @@ namespace NorsaVo.TelriLin
                     txtF1120LCorpSubsiAffEin.Appearance.BackColor = Color.White;
                     errpro1120P8.SetError(txtF1120LCorpSubsiAffEin, "");
 
-                    if (((txtF1120LCorpSubsiAffEin.Text).Trim() == "" || (txtF1120LCorpSubsiAffEin.Text).Trim() == null) && (txtF1120LCorpSubsiAffEin.Text.Length == 0))
+                    if ((txtF1120LCorpSubsiAffEin.Text).Trim() != "")
                     {
                         if (TalviRel.BraneNo.IsValidEIN(txtF1120LCorpSubsiAffEin.Text.Trim()) == 0)
                         {
@@ -417,7 +418,7 @@ namespace NorsaVo.TelriLin
                     txtF1120LCorpVoteStockEin.Appearance.BackColor = Color.White;
                     errpro1120P8.SetError(txtF1120LCorpVoteStockEin, "");
 
-                    if (((txtF1120LCorpVoteStockEin.Text).Trim() == "" || (txtF1120LCorpVoteStockEin.Text).Trim() == null) && (txtF1120LCorpVoteStockEin.Text.Length == 0))
+                    if ((txtF1120LCorpVoteStockEin.Text).Trim() != "")
                     {
                         if (TalviRel.BraneNo.IsValidEIN(txtF1120LCorpVoteStockEin.Text.Trim()) == 0)
                         {
