@@ -199,10 +199,12 @@ namespace NorsaVo.TelriLin
                 }
                 catch (Exception ex)
                 {
+                    XMLConnect.gstrFileName = gstrActFileName;
                     mblnIsExceptionThrown = true;
                     draveLia frmMailform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrActFileName, ex.Message.ToString());
                     frmMailform.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 isUserInputMode = false;
