@@ -27,6 +27,7 @@ namespace NorsaVo.TelriLin
             if (!mblnErrFlag)
             {
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
+                string strFileName = XMLConnect.gstrFileName;
                 try
                 {
                     string CmdString = "update ccorp_schJ set ";
@@ -52,7 +53,6 @@ namespace NorsaVo.TelriLin
                     XMLFormConnect.XMLQuery(CmdString); // Run the SQL
 
                     DBConnect objCPSave = new DBConnect();
-                    string strFileName = XMLConnect.gstrFileName;
                     if (BraneNo.gblnCanAccessAllSubUsers)
                         XMLConnect.gstrFileName = BraneNo.gstrPROSubUserXmlFileName + BraneNo.gstrPostFixString;
                     else
@@ -82,6 +82,7 @@ namespace NorsaVo.TelriLin
                 }
                 catch (Exception ex)
                 {
+                    XMLConnect.gstrFileName = strFileName;
                     draveLia objReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objReport.ShowDialog();
                     this.Dispose();
