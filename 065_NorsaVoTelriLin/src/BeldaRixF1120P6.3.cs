@@ -48,8 +48,8 @@ namespace NorsaVo.TelriLin
                     XMLFormConnect.XMLQuery(strSql);
 
                     strSql = "update ccorp_schL set ";
-                    strSql += "schL_totliab_shrequi_colD='" + txtSchlTotliabShrequiColb.Text + "'";
-                    strSql += ",schL_totliab_shrequi_colB='" + txtSchlTotliabShrequiCold.Text + "'";
+                    strSql += "schL_totliab_shrequi_colD='" + txtSchlTotliabShrequiCold.Text + "'";
+                    strSql += ",schL_totliab_shrequi_colB='" + txtSchlTotliabShrequiColb.Text + "'";
                     strSql += ",schL_common_stock_colD ='" + txtSchlCommonStockCold.Text + "'";
                     strSql += ",schL_common_stock_colC ='" + txtSchlCommonStockColc.Text + "'";
                     strSql += ",schL_common_stock_colB ='" + txtSchlCommonStockColb.Text + "'";
@@ -123,7 +123,7 @@ namespace NorsaVo.TelriLin
                         strSql += ",schL_patr_div_noncash_colD='" + txtSchlPatrDivNoncashColD.Text + "'";
                         strSql += ",schL_perunit_noncash_colB='" + txtSchlPerunitNoncashColB.Text + "'";
                         strSql += ",schL_perunit_noncash_colD='" + txtSchlPerunitNoncashColD.Text + "'";
-                        strSql += ",schL_invesmentst_colB='" + txtSchlOthassetsColb.Text + "'";
+                        strSql += ",schL_invesmentst_colB='" + txtSchlInvesmentstColB.Text + "'";
                         strSql += ",schL_investments_colD='" + txtSchlInvestmentsColD.Text + "'";
                     }
 
