@@ -60,6 +60,16 @@ namespace NorsaVo.TelriLin
                 if (this.txtOrgrepCrdtTaxFuel.ButtonsRight.Count > 0)
                     this.txtOrgrepCrdtTaxFuel.ButtonsRight.RemoveAt(0);
 
+                this.txtOrgrepTotIncome.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepTotDeduct.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepTax.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepOverpayPrYr.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepEstmTaxPay.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepRefundF4466.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepTaxDepF7004.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepCrdtF2439.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+                this.txtOrgrepCrdtTaxFuel.DoubleClick -= new System.EventHandler(fnScratchPadValue);
+
                 txtOrgrepTotIncome.BorderStyle = UIElementBorderStyle.None;
                 txtOrgrepTotDeduct.BorderStyle = UIElementBorderStyle.None;
                 txtOrgrepTax.BorderStyle = UIElementBorderStyle.None;
@@ -280,36 +290,36 @@ namespace NorsaVo.TelriLin
                     // AutoScrollPosition reads back negative but is set with positive offsets, so
                     // the read value is negated first. For example, when scrolled 200 px down, Y
                     // reads -200 and Page Down sets 200 + 50 = 250.
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) + 50);
+                    base.AutoScrollPosition = new Point(-1 * base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) + 50);
                     // The base handler still runs, so normal focus movement happens on top of the
                     // scroll.
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) - 50);
+                    base.AutoScrollPosition = new Point(-1 * base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) - 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Up and down arrows move 5 px, while the page keys and left and right move 50
                     // px.
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) + 5);
+                    base.AutoScrollPosition = new Point(-1 * base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) + 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) - 5);
+                    base.AutoScrollPosition = new Point(-1 * base.AutoScrollPosition.X, (-1 * base.AutoScrollPosition.Y) - 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    base.AutoScrollPosition = new Point((-1 * base.AutoScrollPosition.X) + 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point((-1 * base.AutoScrollPosition.X) + 50, -1 * base.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    base.AutoScrollPosition = new Point((-1 * base.AutoScrollPosition.X) - 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point((-1 * base.AutoScrollPosition.X) - 50, -1 * base.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else

@@ -239,22 +239,6 @@ namespace NorsaVo.TelriLin
 
 			LoadStoredValues();
 
-			// Decided once at construction, after IntializeControls and LoadStoredValues have set
-			// the amendment indicator and the stored IRS option. The original-return fields get
-			// scratch pads only for other-site amendments or when the IRS option is "1".
-			if (mintOtherSiteAmdInd == 1 || rdoIrsInd.Value.ToString().Trim() == "1")
-			{
-				txtOrgrepTotIncome.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepTotDeduct.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepTax.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepOverpayPrYr.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepEstmTaxPay.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepRefundF4466.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepTaxDepF7004.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepCrdtF2439.DoubleClick += new EventHandler(fnScratchPadValue);
-				txtOrgrepCrdtTaxFuel.DoubleClick += new EventHandler(fnScratchPadValue);
-			}
-
 			this.txtTaxDepositOrPaid.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
 			this.txtOverpayShwnOrgRet.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
 			this.txtEstimatedTax.DoubleClick += new EventHandler(fnScratchPadValue);
