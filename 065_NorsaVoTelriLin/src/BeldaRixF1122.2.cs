@@ -181,6 +181,7 @@ namespace NorsaVo.TelriLin {
                     CalculateRefundMeter();
                 }
                 catch (Exception ex) {
+                    XMLConnect.gstrFileName = strInputFileName;
                     mblnIsExceptionThrown = true;
                     draveLia ObjError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strInputFileName, ex.Message.ToString());
                     ObjError.ShowDialog();
