@@ -396,9 +396,10 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia objReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, tempGetsFileName, ex.Message.ToString());
                 objReport.ShowDialog();
-                // A failed load disposes the whole hosting form, not just this control, after the
-                // error report dialog closes.
-                base.ParentForm.Dispose();
+                // When hosted, a failed load disposes the whole hosting form, not just this control,
+                // after the error report dialog closes.
+                if (base.ParentForm != null)
+                    base.ParentForm.Dispose();
             }
             if (!mblnIsExceptionThrown)
             {
