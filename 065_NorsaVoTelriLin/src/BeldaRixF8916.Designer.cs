@@ -1931,7 +1931,7 @@ namespace NorsaVo.TelriLin
             editorButton39.Appearance = appearance69;
             editorButton39.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton39.Key = "SCRATCH";
-            editorButton39.Tag = "Form 8916#4a(2) Life operations loss deduction#form_8916#life_opt_loss_ded#" +
+            editorButton39.Tag = "Form 8916#4a(3) 1120 net operating loss deduction#form_8916#life_netopt_loss_ded#" +
     "1001";
             this.txtLifeNetoptLossDed.ButtonsRight.Add(editorButton39);
             this.txtLifeNetoptLossDed.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
