@@ -286,6 +286,7 @@ namespace NorsaVo.TelriLin
             editorButton6.Appearance = appearance17;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton6.Key = "SCRATCH";
+            editorButton6.Tag = "Form 8991#8.Premiums and other consideration paid or accrued for reinsurance (Col.3b1)#form_8991_schA#f8991_schA_premcons_ColB1#1001";
             this.txtF8991SchaPremconsColb1.ButtonsRight.Add(editorButton6);
             this.txtF8991SchaPremconsColb1.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtF8991SchaPremconsColb1.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -560,6 +561,7 @@ namespace NorsaVo.TelriLin
             editorButton11.Appearance = appearance32;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton11.Key = "SCRATCH";
+            editorButton11.Tag = "Form 8991#Base erosion tax benefits (Col.3a2)#form_8991_schA#f8991_schA_erosntax_ColA2#1001";
             this.txtF8991SchaErosntaxCola2.ButtonsRight.Add(editorButton11);
             this.txtF8991SchaErosntaxCola2.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtF8991SchaErosntaxCola2.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
