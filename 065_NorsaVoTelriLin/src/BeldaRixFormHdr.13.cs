@@ -169,10 +169,11 @@ namespace NorsaVo.TelriLin
                     // own disposal code can see that the return is closing and not a single form.
                     BraneNo.gblnIsReturnClosing = true;
                     // Disposing removes the control from Controls, which moves the next control
-                    // down into slot i. Because i is still incremented after that, the control
-                    // that moved into slot i is skipped.
+                    // down into slot i. i is stepped back so that the control that moved into
+                    // slot i is checked next.
                     SplitNaviInput.Panel2.Controls[i].Dispose();
                     BraneNo.gblnIsReturnClosing = false;
+                    i--;
 
                     blnCanAddNextCtrl = true;
                 }
@@ -388,6 +389,11 @@ namespace NorsaVo.TelriLin
             lblTotPayVal.Text = "$ 0";
             lblRefundOweVal.Text = "$ 0";
             lblFedTaxSummary.Text = "Corporate Tax Summary";
+            lblGrossProfit.Text = "Gross Profit";
+            lblTotalIncome.Text = "Total Income / Loss";
+            lblTotalDeductions.Text = "Total Deductions";
+            lblNOL.Text = "NOL";
+            lblTotalTaxableInc.Text = "Taxable Income";
             lblTotalTax.Visible = true;
             lblTotTaxVal.Visible = true;
 
