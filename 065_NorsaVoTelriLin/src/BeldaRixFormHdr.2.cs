@@ -510,7 +510,7 @@ namespace NorsaVo.TelriLin
             if (e.KeyCode == Keys.Return)
             {
                 // A row index of -1 means no real row is current, so Enter then does nothing.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                     ShowPDFSummaryGridEvent();
                 // The key is marked handled so the grid does not also move to the next row on
                 // Enter.
