@@ -317,8 +317,11 @@ namespace NorsaVo.TelriLin
 								// tree is also searched.
 								if (strPrevNodeIndex != tvwByFiledForms.Nodes[intCntrl].Name)
                                 {
-									tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = System.Drawing.Color.White;
-									tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = System.Drawing.Color.Black;
+									if (tvwByFiledForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+										tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = System.Drawing.Color.White;
+										tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = System.Drawing.Color.Black;
+									}
 
 									tvwByFiledForms.Nodes[intCntrl].BackColor = PribeNia.FromArgb_88_18_80;
 									tvwByFiledForms.Nodes[intCntrl].ForeColor = System.Drawing.Color.White;
@@ -613,8 +616,11 @@ namespace NorsaVo.TelriLin
                             {
 								if (strPrevNodeIndex != tvwByFiledForms.Nodes[intCntrl].Name)
                                 {
-									tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = System.Drawing.Color.White;
-									tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = System.Drawing.Color.Black;
+									if (tvwByFiledForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+										tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = System.Drawing.Color.White;
+										tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = System.Drawing.Color.Black;
+									}
 
 									tvwByFiledForms.Nodes[intCntrl].BackColor = PribeNia.FromArgb_88_18_80;
 									tvwByFiledForms.Nodes[intCntrl].ForeColor = System.Drawing.Color.White;
