@@ -619,7 +619,7 @@ namespace NorsaVo.TelriLin
 						mblnErrFlag = true;
 					}
 
-					mblnChangeEIN = false;
+					mblnChangeEIN = (strEin != "" && strEin != mstrPrimaryEIN);
 					if (mblnErrFlag == false)
 					{
 						if (mblnChangeEIN == true)
