@@ -327,12 +327,13 @@ namespace NorsaVo.TelriLin
             }
             catch (Exception f)
             {
-                // A failed load shows the error-report dialog and then disposes the parent form.
-                // isUserInputMode is still set back to true afterwards.
+                // A failed load shows the error-report dialog and then disposes the parent form,
+                // if there is one. isUserInputMode is still set back to true afterwards.
                 draveLia frmError = new draveLia(BraneNo.gstrControlName,
                        BraneNo.gstrRegionName, xmlConnect, f.Message.ToString());
                 frmError.ShowDialog();
-                base.ParentForm.Dispose();
+                if (base.ParentForm != null)
+                    base.ParentForm.Dispose();
             }
 
             isUserInputMode = true;
