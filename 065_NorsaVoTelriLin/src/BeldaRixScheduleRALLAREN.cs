@@ -302,6 +302,10 @@ namespace NorsaVo.TelriLin
             {
                 frmBeldaRixSchRALLARENInfo frmPriorTaxYrInfo = new frmBeldaRixSchRALLARENInfo("ADD", 0, "SCHUTPPART2");
                 frmPriorTaxYrInfo.ShowDialog();
+                if (frmPriorTaxYrInfo.gblnNeedToCallCalculation)
+                {
+                    CalculateRefundMeter();
+                }
                 ReLoadPriorYrTax();
             }
         }
