@@ -187,12 +187,11 @@ namespace NorsaVo {
                 // was found, so an already invalid form never also raises the warning dialog.
                 if (strCheckName == "ALL")
                 {
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && cboReturnFiledYear.Text != "")
                     {
                         // The current record's id is excluded so saving an existing record does
-                        // not match itself. The year is taken from the combo's text, so with no
-                        // filed date entered it is empty and other records with an empty year
-                        // count as duplicates.
+                        // not match itself. The year is taken from the combo's text, and the
+                        // lookup is skipped when no filed year is entered.
                         DataTable dt = XMLFormConnect.XMLQuery("select form_1139ID from form_1139 where return_filed_year='" + cboReturnFiledYear.Text + "' & form_1139ID !='"+ mintRecordID +"'");
                         if (dt.Rows.Count > 0)
                         {
