@@ -123,7 +123,8 @@ namespace NorsaVo.TelriLin
 				frmSendErrorReport.ShowDialog();
 				// A failed read or write closes the whole parent window after the error report is
 				// shown.
-				ParentForm.Dispose();
+				if (ParentForm != null)
+					ParentForm.Dispose();
 			}
 
 			// These calls run after the values are loaded so each field's appearance reflects
