@@ -31,6 +31,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowMI5595_lib" + e.Message);
+                return;
             }
 
             FormatPDFPage();
