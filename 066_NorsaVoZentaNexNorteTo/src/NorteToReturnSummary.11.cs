@@ -187,14 +187,14 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 					// For joint filers, spouse stay dates come from the separate state-info table
 					// when the spouses' residency differs (flag 1). Otherwise they come from the
 					// spouse columns of the individual table.
-					if (mstrMIFilingStatus == "joint" && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 1)
+					if (mstrMIFilingStatus == "joint" && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 1 && dtmistateinfo.Rows.Count > 0)
 					{
 						mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_frommonth"].ToString(), 464, 536);
 						mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_fromdate"].ToString(), 505, 536);
 						mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_tomonth"].ToString(), 464, 512);
 						mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_todate"].ToString(), 505, 512);
 					}
-					else if (mstrMIFilingStatus == "joint" && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 0)
+					else if (mstrMIFilingStatus == "joint" && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 0 && dtindstateinfo.Rows.Count > 0)
 					{
 						mobjPDF.show_xy(dtindstateinfo.Rows[0]["st_spstay_frommonth"].ToString(), 464, 536);
 						mobjPDF.show_xy(dtindstateinfo.Rows[0]["st_spstay_fromdate"].ToString(), 505, 536);
@@ -292,15 +292,18 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 
 				// The subtotal from page 1 is repeated at the top of page 2 as the starting point
 				// for the adjustments.
-				mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_sub_tot_inc"].ToString()), 480, 685, 80, 12, "right", "");
-				if (dtmihhincdet.Rows[0]["HH_oth_adjust_desc"].ToString().Length > 32)
-					mobjPDF.show_xy(dtmihhincdet.Rows[0]["HH_oth_adjust_desc"].ToString().Substring(0, 32), 105, 661);
-				else
-					mobjPDF.show_xy(dtmihhincdet.Rows[0]["HH_oth_adjust_desc"].ToString(), 105, 661);
-				mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_oth_adjust_elrevan"].ToString()), 365, 662, 80, 12, "right", "");
-				mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_med_ins"].ToString()), 365, 638, 80, 12, "right", "");
-				mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_adj_tot_elrevan"].ToString()), 480, 614, 80, 12, "right", "");
-				mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_hh_inc"].ToString()), 480, 590, 80, 12, "right", "");
+				if (dtmihhincdet.Rows.Count > 0)
+				{
+					mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_sub_tot_inc"].ToString()), 480, 685, 80, 12, "right", "");
+					if (dtmihhincdet.Rows[0]["HH_oth_adjust_desc"].ToString().Length > 32)
+						mobjPDF.show_xy(dtmihhincdet.Rows[0]["HH_oth_adjust_desc"].ToString().Substring(0, 32), 105, 661);
+					else
+						mobjPDF.show_xy(dtmihhincdet.Rows[0]["HH_oth_adjust_desc"].ToString(), 105, 661);
+					mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_oth_adjust_elrevan"].ToString()), 365, 662, 80, 12, "right", "");
+					mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_med_ins"].ToString()), 365, 638, 80, 12, "right", "");
+					mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_adj_tot_elrevan"].ToString()), 480, 614, 80, 12, "right", "");
+					mobjPDF.show_boxed(FormatElrevanAsString(dtmihhincdet.Rows[0]["HH_hh_inc"].ToString()), 480, 590, 80, 12, "right", "");
+				}
 				if (dtmi1040cr2.Rows.Count > 0)
 				{
 					mobjPDF.show_boxed(FormatElrevanAsString(dtmi1040cr2.Rows[0]["prop_tax_cdt_cr2"].ToString()), 480, 530, 80, 12, "right", "");
