@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             {
                 mobjPDF.show_xy("X", 228.0, 458.5);
                 // Part-year stay dates for the primary print only when a state-info row exists.
-                // The joint branches below read row 0 without that check.
+                // The joint branches below make the same check on the table each one reads.
                 if (dtindstateinfo.Rows.Count > 0)
                 {
                     mobjPDF.show_xy(dtindstateinfo.Rows[0]["st_stay_frommonth"].ToString(), 361.0, 502.0);
@@ -214,14 +214,14 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 // On a joint return, a set flag means the spouse's Michigan stay dates come from
                 // dtmistateinfo. A zero flag takes them from the st_spstay columns of
                 // dtindstateinfo.
-                if (mstrMIFilingStatus == "joint" && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 1)
+                if (mstrMIFilingStatus == "joint" && dtmistateinfo.Rows.Count > 0 && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 1)
                 {
                     mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_frommonth"].ToString(), 474.0, 502.0);
                     mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_fromdate"].ToString(), 511.0, 502.0);
                     mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_tomonth"].ToString(), 474.0, 479.0);
                     mobjPDF.show_xy(dtmistateinfo.Rows[0]["mi_stay_todate"].ToString(), 511.0, 479.0);
                 }
-                else if (mstrMIFilingStatus == "joint" && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 0)
+                else if (mstrMIFilingStatus == "joint" && dtindstateinfo.Rows.Count > 0 && BraneNo.FormatInt(dtmi1040.Rows[0]["mi_onesp_resi_diff_ind"].ToString()) == 0)
                 {
                     mobjPDF.show_xy(dtindstateinfo.Rows[0]["st_spstay_frommonth"].ToString(), 474.0, 502.0);
                     mobjPDF.show_xy(dtindstateinfo.Rows[0]["st_spstay_fromdate"].ToString(), 511.0, 502.0);
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 mobjPDF.show_xy("X", 228.0, 506.0);
             }
             // Housing, heating provider and facility answers print only when the other-info row
-            // exists. The refund section on page three reads the same table without a count check.
+            // exists. The refund section on page three checks the same count.
             if (dtmiotherinfo.Rows.Count > 0)
             {
                 mobjPDF.show_xy(dtmiotherinfo.Rows[0]["mi_count_cd"].ToString(), 460.0, 616.0);
@@ -598,9 +598,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     }
                     else
                     {
-                        // noofname also goes up for the spouse row, so on a joint return whose
-                        // spouse comes back first, only four dependents fit. Any beyond the limit
-                        // are left off the page.
+                        // noofname counts dependent rows only, so up to five dependents fit. Any
+                        // beyond the limit are left off the page.
                         if (noofname <= 5)
                         {
                             string strfullname = getData.Rows[rowcount]["first_name"].ToString() + " " + getData.Rows[rowcount]["middle_initial"].ToString() + " " + getData.Rows[rowcount]["last_name"].ToString();
@@ -641,7 +640,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             dblgen = dblgen - 60;
                         }
                     }
-                    noofname =noofname+ 1;
+                    if (strRelation != "S")
+                        noofname =noofname+ 1;
                 }
             }
             // Household income lines print as given in dtmihhincdet; subtotals and totals are
@@ -744,8 +744,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 mobjPDF.show_boxed(FormatElrevanAsString(dtmicr7.Rows[0]["mi_heat_cost_cdt_by_80"].ToString()), 480.0, 470.0, 78.0, 12.0, "right", "");
             }
 
-            // Reads dtmiotherinfo row 0 without a count check, so that table must have a row here.
-            if (BraneNo.FormatInt(dtmiotherinfo.Rows[0]["recv_refund_ind"].ToString()) == 1)
+            // Reads dtmiotherinfo row 0 only when that table has a row.
+            if (dtmiotherinfo.Rows.Count > 0 && BraneNo.FormatInt(dtmiotherinfo.Rows[0]["recv_refund_ind"].ToString()) == 1)
             {
                 mobjPDF.show_xy("X", 63.0, 446.0);
                 // Direct-deposit details print only for a positive refund with deposit chosen,
