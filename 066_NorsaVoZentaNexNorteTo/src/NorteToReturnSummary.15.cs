@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
         else
           this.mobjPDF.show_xy(this.mstr1310FName, 44.0, 608.0);
         this.mobjPDF.show_xy(this.mstr1310MName, 186.0, 608.0);
-        this.mobjPDF.show_xy(this.mstr1310LName + ", CLAIMANT", 22.0, 608.0);
+        this.mobjPDF.show_xy(this.mstr1310LName + ", CLAIMANT", 210.0, 608.0);
       }
       // A care-of line is printed only when both spouse names are empty and no claimant is shown.
       // Because of the else-if, a joint spouse's name is then left off.
