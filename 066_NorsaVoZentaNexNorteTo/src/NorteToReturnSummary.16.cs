@@ -74,8 +74,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 mobjPDF.show_xy(strPrSSN.Substring(0, 3) + "-" + strPrSSN.Substring(3, 2) + "-" + strPrSSN.Substring(5), 410, 658);
 
             // Every dtmi2210 figure on page 1 is drawn only when the table has a row. The
-            // rate_per1 and rate_per2 checks further down read Rows[0] outside this guard, so an
-            // empty table throws there.
+            // rate_per1 and rate_per2 checks further down test the row count themselves.
             if (dtmi2210.Rows.Count > 0)
             {
                 // Only these four header amounts go through FormatElrevanAsString. The other cells are
@@ -272,13 +271,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             // When the rate-period amount for a column is greater than 0, it is drawn. Otherwise
             // the same cell shows the day count stored under the matching "2" reference. For
             // example, a rate_per1_unpayamt_colA of 0 puts str20A2 in the box at 285,171.
-            if (FormatAmount(dtmi2210.Rows[0]["rate_per1_unpayamt_colA"].ToString()) > 0)
+            if (dtmi2210.Rows.Count > 0 && FormatAmount(dtmi2210.Rows[0]["rate_per1_unpayamt_colA"].ToString()) > 0)
                 mobjPDF.show_boxed(dtmi2210.Rows[0]["rate_per1_unpayamt_colA"].ToString(), 285, 171, 71, 12, "right", "");
             else
                 mobjPDF.show_boxed(str20A2.ToString(), 285, 171, 71, 12, "right", "");
 
             // Column B on these rows is placed at x 356, not the 355 used for column B above.
-            if (FormatAmount(dtmi2210.Rows[0]["rate_per1_unpayamt_colB"].ToString()) > 0)
+            if (dtmi2210.Rows.Count > 0 && FormatAmount(dtmi2210.Rows[0]["rate_per1_unpayamt_colB"].ToString()) > 0)
                 mobjPDF.show_boxed(dtmi2210.Rows[0]["rate_per1_unpayamt_colB"].ToString(), 356, 171, 71, 12, "right", "");
             else
                 mobjPDF.show_boxed(str20B2.ToString(), 356, 171, 71, 12, "right", "");
@@ -293,17 +292,17 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             mobjPDF.show_boxed((str21C1.ToString()), 426, 112, 71, 12, "right", "");
             // This follows the same rule as the rate_per1 cells. A positive rate_per2 amount takes
             // the cell, otherwise the "2" day count for line 21 is used.
-            if (FormatAmount(dtmi2210.Rows[0]["rate_per2_unpayamt_colA"].ToString()) > 0)
+            if (dtmi2210.Rows.Count > 0 && FormatAmount(dtmi2210.Rows[0]["rate_per2_unpayamt_colA"].ToString()) > 0)
                 mobjPDF.show_boxed(dtmi2210.Rows[0]["rate_per2_unpayamt_colA"].ToString(), 285, 88, 71, 12, "right", "");
             else
                 mobjPDF.show_boxed((str21A2.ToString()), 285, 88, 71, 12, "right", "");
 
-            if (FormatAmount(dtmi2210.Rows[0]["rate_per2_unpayamt_colB"].ToString()) > 0)
+            if (dtmi2210.Rows.Count > 0 && FormatAmount(dtmi2210.Rows[0]["rate_per2_unpayamt_colB"].ToString()) > 0)
                 mobjPDF.show_boxed(dtmi2210.Rows[0]["rate_per2_unpayamt_colB"].ToString(), 356, 88, 71, 12, "right", "");
             else
                 mobjPDF.show_boxed((str21B2.ToString()), 356, 88, 71, 12, "right", "");
 
-            if (FormatAmount(dtmi2210.Rows[0]["rate_per2_unpayamt_colC"].ToString()) > 0)
+            if (dtmi2210.Rows.Count > 0 && FormatAmount(dtmi2210.Rows[0]["rate_per2_unpayamt_colC"].ToString()) > 0)
                 mobjPDF.show_boxed(dtmi2210.Rows[0]["rate_per2_unpayamt_colC"].ToString(), 426, 88, 71, 12, "right", "");
             else
                 mobjPDF.show_boxed((str21C2.ToString()), 426, 88, 71, 12, "right", "");
