@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     intrec = intrec + 1;
                     if (intrec == 12)
                     {
-                        intypos = 638;
+                        intypos = 374;
                     }
 
                 }
