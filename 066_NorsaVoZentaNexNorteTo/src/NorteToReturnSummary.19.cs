@@ -493,9 +493,9 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit {
                     else
                         mobjPDF.show_xy(dtmi4884pen.Rows[0]["mi_decd_spname"].ToString(), 48, 424);
                     string strdoddecdssn;
-                    // Formats the SSN as 3-2-rest. A value shorter than five characters throws,
-                    // and unlike the taxpayer SSN fields there is no length check here.
-                    strdoddecdssn = dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString().Substring(0, 3) + '-' + dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString().Substring(3, 2) + '-' + dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString().Substring(5);
+                    // Formats the SSN as 3-2-rest. A value shorter than five characters is
+                    // printed as stored.
+                    strdoddecdssn = dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString().Length >= 5 ? dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString().Substring(0, 3) + '-' + dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString().Substring(3, 2) + '-' + dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString().Substring(5) : dtmi4884pen.Rows[0]["mi_decd_spssn"].ToString();
                     mobjPDF.show_xy(strdoddecdssn, 285, 424);
                     mobjPDF.show_xy(dtmi4884pen.Rows[0]["mi_decd_spyear"].ToString(), 451, 424);
                 }
@@ -520,17 +520,17 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit {
                 intPenSource = BraneNo.FormatInt(dtPenSource.Rows[i]["pen_source_ind"].ToString());
                 if (intPenSource == 1) mobjPDF.show_xy("X", 46, granpsum); else if (intPenSource == 0) mobjPDF.show_xy("X", 77, granpsum);
                 // A row flagged as received from a deceased spouse is always marked. Otherwise the
-                // same box is marked when the federal distribution code starts with "4", the first
+                // same box is marked when the federal distribution code starts with "4", the
                 // row's deceased-spouse flag is not "2", and the filer is either not single or
                 // single with the deceased-spouse indicator set.
                 if (dtPenSource.Rows[i]["mi_pen_decsp_recv_ind"].ToString() == "1") { mobjPDF.show_xy("X", 112, granpsum); }
-                else if ((dtPenSource.Rows[i]["rel_fed_dist_code"].ToString().Length > 0 && dtPenSource.Rows[i]["rel_fed_dist_code"].ToString().Substring(0, 1) == "4" && dtPenSource.Rows[0]["mi_pen_decsp_recv_ind"].ToString() != "2") &&
+                else if ((dtPenSource.Rows[i]["rel_fed_dist_code"].ToString().Length > 0 && dtPenSource.Rows[i]["rel_fed_dist_code"].ToString().Substring(0, 1) == "4" && dtPenSource.Rows[i]["mi_pen_decsp_recv_ind"].ToString() != "2") &&
                                ((mstrMIFilingStatus == "single" && FormatInt(dtmi4884pen.Rows[0]["mi_decesed_sp_ind"].ToString()) == 1) || (mstrMIFilingStatus != "single")))
                     mobjPDF.show_xy("X", 112, granpsum);
                 string mstrpensionfein;
                 // Splits the payer FEIN after two characters into "NN-rest". A FEIN shorter than
-                // two characters throws here, because Substring has no length guard.
-                mstrpensionfein = dtPenSource.Rows[i]["mi_payerfein"].ToString().Substring(0, 2) + '-' + dtPenSource.Rows[i]["mi_payerfein"].ToString().Substring(2);
+                // two characters is printed as stored.
+                mstrpensionfein = dtPenSource.Rows[i]["mi_payerfein"].ToString().Length >= 2 ? dtPenSource.Rows[i]["mi_payerfein"].ToString().Substring(0, 2) + '-' + dtPenSource.Rows[i]["mi_payerfein"].ToString().Substring(2) : dtPenSource.Rows[i]["mi_payerfein"].ToString();
                 mobjPDF.show_xy(mstrpensionfein, 157, granpsum);
                 mobjPDF.show_xy(dtPenSource.Rows[i]["rel_fed_dist_code"].ToString(), 270, granpsum);
                 mobjPDF.show_xy(dtPenSource.Rows[i]["mi_payername"].ToString(), 310, granpsum);
