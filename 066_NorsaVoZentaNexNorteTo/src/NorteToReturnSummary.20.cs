@@ -540,10 +540,9 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     mobjPDF.show_xy(row.Rows[iRow]["county_code"].ToString(), 42, numTopPos);
                     mobjPDF.show_xy(row.Rows[iRow]["contract_number"].ToString(), 68, numTopPos);
 
-                    // The expiration date is split as two, two and four characters. A value with
-                    // six or seven characters passes this check, but the Substring(4, 4) call
-                    // would then throw.
-                    if (row.Rows[iRow]["expiration_date"].ToString().Length > 5)
+                    // The expiration date is split as two, two and four characters. A value
+                    // shorter than eight characters is left off the row.
+                    if (row.Rows[iRow]["expiration_date"].ToString().Length > 7)
                     {
                         mobjPDF.show_xy(row.Rows[iRow]["expiration_date"].ToString().Substring(0, 2), 141, numTopPos + 4);
                         mobjPDF.show_xy(row.Rows[iRow]["expiration_date"].ToString().Substring(2, 2), 168, numTopPos + 4);
