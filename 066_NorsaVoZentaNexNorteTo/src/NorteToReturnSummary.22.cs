@@ -552,9 +552,10 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     else
                         mobjPDF.show_xy(strCityZip, 40, 78);
                 }
-                // This line requires a row in dtmi1040; the voucher does not check the count
-                // first.
-                mobjPDF.show_boxed(dtmi1040.Rows[0]["tax_due"].ToString(), 458, 110, 93, 12, "right", "");
+                // This line is printed only when dtmi1040 holds a row; otherwise it stays
+                // blank.
+                if (dtmi1040.Rows.Count > 0)
+                    mobjPDF.show_boxed(dtmi1040.Rows[0]["tax_due"].ToString(), 458, 110, 93, 12, "right", "");
                 /********   Line FORM MI-1040V ********/
 
                 string strSpace = "", strSSn = "", strSpouseSSN = "", strPayandSSID = "", strFormID = "";
