@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             VerifyAndSaveCustomerInfo();
             // The screen is left only when validation passed. A save that throws is logged in
-            // VerifyAndSaveCustomerInfo and does not set the flag.
+            // VerifyAndSaveCustomerInfo and sets the flag.
             if (blnErrFlag == false)
             {
                 OLTSTOHCityCBTCSumm ohCityCBTCSumm = new OLTSTOHCityCBTCSumm();
@@ -295,6 +295,7 @@ namespace NorsaVo.ZentaNex.OH
                 {
                     //Exception handling code Starts
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                     //Exception handling code Ends
                 }
             }

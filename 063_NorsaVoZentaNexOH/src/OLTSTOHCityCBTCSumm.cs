@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.OH
         /// The box texts are joined into the SQL without quotes, so they must be numeric text. The
         /// update has no WHERE clause and sets every row of oh_cityCB. Session history and the
         /// refund meter are updated only after the update returns. Any exception is stored rather
-        /// than shown, and blnErrFlag stays false, so callers still navigate.
+        /// than shown, and blnErrFlag is set, so callers stay on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -314,6 +314,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

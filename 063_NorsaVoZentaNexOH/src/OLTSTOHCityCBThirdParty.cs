@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exec)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exec.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 

@@ -178,8 +178,8 @@ namespace NorsaVo.ZentaNex.OH
         }
         /// <summary>
         /// Validates the city, then writes all inputs and the derived amounts in one update; in Add
-        /// mode it first inserts an empty row to obtain the id. A query failure is logged and
-        /// swallowed, so blnErrFlag reflects validation only.
+        /// mode it first inserts an empty row to obtain the id. A failure is logged and
+        /// sets blnErrFlag.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtIns.Rows.Count > 0)
                         {
                             dclOhCityCLSecAId = Convert.ToDecimal(dtIns.Rows[0]["oh_cityCL_secAID"].ToString());           
+                            Action = "Edit";
                         }
                     }
 
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.OH //CZ-CityCaseLUp
                         if (dtResUpdID.Rows.Count > 0)
                         {
                             dclOhCityCLw2Id = Convert.ToDecimal(dtResUpdID.Rows[0]["oh_cityCL_w2ID"].ToString()); //CZ-CityCaseLUp
+                            Action = "Edit";
                         }
                     }
 
@@ -226,6 +227,7 @@ namespace NorsaVo.ZentaNex.OH //CZ-CityCaseLUp
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

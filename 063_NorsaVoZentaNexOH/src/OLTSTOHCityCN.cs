@@ -293,8 +293,8 @@ namespace NorsaVo.ZentaNex.OH
                     #endregion
 
                     // Reached only when both updates finished without throwing; any exception
-                    // jumps to the catch, which records it but leaves blnErrFlag false, so the
-                    // screen still moves on.
+                    // jumps to the catch, which records it and sets blnErrFlag, so the screen
+                    // stays open.
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "OH");
 
                     CalculateRefundMeter();
@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

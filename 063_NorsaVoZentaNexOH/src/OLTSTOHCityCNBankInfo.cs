@@ -224,8 +224,8 @@ namespace NorsaVo.ZentaNex.OH
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag reflects only validation. A failed database update is logged in
-            // VerifyAndSaveCustomerInfo and the flow still advances to the forms.
+            // blnErrFlag reflects validation and the save. A failed database update is logged
+            // in VerifyAndSaveCustomerInfo and keeps the screen open.
             if (!blnErrFlag)
             {
                 OLTSTOHPDFForms cpOHPDFForms = new OLTSTOHPDFForms();
@@ -472,6 +472,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

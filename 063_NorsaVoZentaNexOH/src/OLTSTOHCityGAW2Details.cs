@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (dttemp.Rows.Count > 0)
                         {
                             gdecRecordID = Convert.ToDecimal(dttemp.Rows[0]["oh_cityGA_w2ID"]);
+                            gstrAction = "Edit";
                         }
                     }
                     strInsert = "update oh_cityGA_w2 set ";
@@ -165,6 +166,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception creayeDbErr)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, creayeDbErr.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

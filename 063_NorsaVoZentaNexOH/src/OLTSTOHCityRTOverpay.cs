@@ -183,9 +183,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    // An exception is stored but not rethrown, and blnErrFlag stays false, so the
-                    // caller still moves on to the next screen.
+                    // An exception is stored but not rethrown, and blnErrFlag is set, so the
+                    // caller stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.OH
 				catch(Exception exc)
 				{
 					BraneNo.JALVOTIXStoreException( BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+					blnErrFlag=true;
 				}
 			}
 		}

@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception exp)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exp.Message.ToString());
+                    mblnErrFlag = true;
                 }
             }
         }

@@ -189,6 +189,7 @@ namespace NorsaVo.ZentaNex.OH
 				catch (Exception _exception)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, _exception.Message.ToString());
+					mblnErrFlag = true;
 				}
 			}
 		}

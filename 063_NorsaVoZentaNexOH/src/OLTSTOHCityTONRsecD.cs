@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception dberror)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, dberror.Message.ToString());
+                    mblnErrFlag = true;
                 }
             }
         }

@@ -292,9 +292,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    // A failure is stored under the region name set above. blnErrFlag stays as
-                    // validation left it, so Save & Continue still navigates.
+                    // A failure is stored under the region name set above and sets blnErrFlag,
+                    // so Save & Continue stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

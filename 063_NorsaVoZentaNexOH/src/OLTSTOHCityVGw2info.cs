@@ -538,6 +538,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    mblnErrFlag = true;
                 }
             }
         }

@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }

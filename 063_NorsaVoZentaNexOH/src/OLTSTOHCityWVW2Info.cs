@@ -147,8 +147,7 @@ namespace NorsaVo.ZentaNex.OH
         }
         /// <summary>
         /// Validation comes first. Nothing is written while blnErrFlag is true. A failure inside
-        /// the try is only logged and leaves blnErrFlag false, so callers carry on as if the save
-        /// succeeded.
+        /// the try is logged and sets blnErrFlag, so callers stay on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -183,6 +182,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception objException)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

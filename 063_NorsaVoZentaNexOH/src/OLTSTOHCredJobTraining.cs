@@ -190,8 +190,8 @@ namespace NorsaVo.ZentaNex.OH
                     query = query + ",Line9=" + BraneNo.FormatDouble(txtSpElrevanJobTrainCred.JALVOTIXText).ToString(CultureInfo.InvariantCulture);
                     XMLConnect.XMLQuery(query);
                     // Any exception in the update, the meter positioning or the history insert is
-                    // stored and is not rethrown. blnErrFlag stays false, so navigation goes on
-                    // even when the save failed.
+                    // stored and is not rethrown. It sets blnErrFlag, so navigation stops when
+                    // the save failed.
                     CalculateRefundMeter();
                     // The screen is recorded in the session history only after a save, so the back
                     // button returns here only after the screen has been saved.
@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
