@@ -248,9 +248,10 @@ namespace NorsaVo.ZentaNex.OH
                         if (dtInsdoh_cityCN_wkshAID.Rows.Count > 0)
                         {
 
-                            // Action stays "Add" after this line. A second save on the same
-                            // control inserts another row rather than updating this one.
+                            // Action turns to "Edit" here, so a second save on the same control
+                            // updates this row rather than inserting another.
                             oh_cityCN_wkshAid = Convert.ToDecimal(dtInsdoh_cityCN_wkshAID.Rows[0]["oh_cityCN_wkshAID"].ToString());
+                            Action = "Edit";
                         }
                     }//End of if (Action=="Add")                   
 
