@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.OH
 						for(int intKCtr = 0; intKCtr < lineValues.Length; intKCtr++)
 						{
 							arrValues = lineValues[intKCtr].Split(',');
+							if(arrValues.Length < 2) continue;
 							this.cboSchYCtyName.Items.Add(arrValues[1].ToString().ToUpper());
 							cboPartCCityName.Items.Add(arrValues[1].ToString().ToUpper());
 						}
