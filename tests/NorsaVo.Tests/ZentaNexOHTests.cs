@@ -285,5 +285,33 @@ namespace NorsaVo.Tests
             ShownScreen(objOH).Parent.Controls.Add(ctlRefund);
             Assert.True(Find<Panel>(ctlRefund, "pnlSD100").Visible);
         }
+
+        [Fact]
+        public void AW2AddedWithAnOverrideThenSavedAndContinuedIsStoredOnce()
+        {
+            OpenOhioReturn();
+            Control pnlPages = ShownScreen(OpenFromFileMyReturn("OHCOKACITYRETURN")).Parent;
+            OLTSTOHCityWVW2Info objW2 = new OLTSTOHCityWVW2Info("Add", 0);
+            pnlPages.Controls.Add(objW2);
+            Find<JALVOTIXTxtBox>(objW2, "txtOHWVWhereEmp").JALVOTIXText = "CLEVELAND";
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWages = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(objW2, "txtOHWVW2Wages");
+            txtWages.Text = "20000";
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmOverride = Application.OpenForms.OfType<frmOLTSTOHCityOverride>().FirstOrDefault(frm => frm.Visible);
+                if (frmOverride == null) { return; }
+                tmrDialog.Stop();
+                frmOverride.Close();
+            };
+            tmrDialog.Start();
+            objW2.GetType().GetMethod("OverrideButtonClickTypeOne", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(objW2, new object[] { txtWages, new EditorButtonEventArgs(txtWages.ButtonsRight[0]) });
+            tmrDialog.Dispose();
+            Find<UltraButton>(objW2, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Single(pnlPages.Controls.OfType<OLTSTOHCityWVW2Summary>());
+            DataTable dtW2s = XMLFormConnect.XMLQuery("select oh_cityWV_w2_wages from oh_cityWV_w2");
+            Assert.Equal(20000, BraneNo.FormatAmount(Assert.Single(dtW2s.Rows.Cast<DataRow>())["oh_cityWV_w2_wages"].ToString()));
+        }
     }
 }
