@@ -120,8 +120,8 @@ namespace NorsaVo.ZentaNex.OH
 
         private void VerifyAndSaveCustomerInfo()
         {
-            // Validation runs first and the update is skipped entirely on any error, so the flag
-            // read by the caller reflects validation only, not whether the save itself succeeded.
+            // Validation runs first and the update is skipped entirely on any error. A save that
+            // throws sets the flag as well, so the caller stays on this screen.
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
@@ -170,6 +170,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception SaveContExc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, SaveContExc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

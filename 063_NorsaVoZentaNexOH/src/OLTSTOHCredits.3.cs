@@ -593,6 +593,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

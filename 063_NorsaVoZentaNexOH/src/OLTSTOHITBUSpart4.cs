@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    mblnErrFlag = true;
                 }
             }
         }

@@ -277,9 +277,8 @@ namespace NorsaVo.ZentaNex.OH
         {
 
             VerifyAndSaveCustomerInfo();
-            // Navigation depends only on the validation flag. An exception during the save is
-            // logged in VerifyAndSaveCustomerInfo and does not set the flag, so the next screen
-            // still opens.
+            // Navigation depends only on the error flag. An exception during the save is logged
+            // in VerifyAndSaveCustomerInfo and sets the flag too, so this screen stays open.
             if (!blnErrFlag)
             {
                 OLTSTOHAdditions jalvotix = new OLTSTOHAdditions();
@@ -376,6 +375,7 @@ namespace NorsaVo.ZentaNex.OH
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName
                         , ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

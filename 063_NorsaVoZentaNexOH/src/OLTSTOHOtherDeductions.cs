@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.OH
 
         /// <summary>
         /// Nothing is written unless validation passes. A failed write is logged rather than
-        /// thrown, so the caller still sees the error flag as clear and moves on.
+        /// thrown, and sets the error flag, so the caller stays on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -163,9 +163,10 @@ namespace NorsaVo.ZentaNex.OH
                 }
                     catch (Exception ex1)
                 {
-                    // Exceptions are only stored. blnErrFlag stays false, so Save and Continue
-                    // still moves to the next screen.
+                    // Exceptions are stored and set blnErrFlag, so Save and Continue stays on
+                    // this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex1.Message.ToString());
+                    blnErrFlag = true;
                 }
                 }
             

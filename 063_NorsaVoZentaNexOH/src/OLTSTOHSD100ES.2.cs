@@ -160,6 +160,7 @@ namespace NorsaVo.ZentaNex.OH
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                                                       exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
           

@@ -135,8 +135,7 @@ namespace NorsaVo.ZentaNex.OH
             VerifyAndSaveCustomerInfo();
 
                 // Moves on only when validation and saving left blnErrFlag unset. An exception
-                // thrown while saving is logged and does not set the flag, so the screen still
-                // moves on.
+                // thrown while saving is logged and sets the flag, so the screen stays.
                 if (!blnErrFlag)
                 {
                     OLTSTOHFormSELVIRIA OLTOHSD100 = new OLTSTOHFormSELVIRIA();
@@ -184,6 +183,7 @@ namespace NorsaVo.ZentaNex.OH
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
                 }
         }

@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.OH
         {
             // Validation and the save run first. The screen is replaced only when neither
             // validation nor anything before it raised the error flag. An exception during the
-            // update is logged, but it does not stop navigation.
+            // update is logged and raises the flag, so it stops navigation.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.OH
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException
                         (NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 #endregion To Update School District Income

@@ -204,12 +204,13 @@ namespace NorsaVo.ZentaNex.OH
                     }
                     // Records this screen in the session history so the Back handler on the next
                     // screen can return here. Exceptions from the update or from this call are
-                    // logged and swallowed, and the refund meter step still runs afterwards.
+                    // logged and set the error flag, and the refund meter step still runs afterwards.
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "OH");
                 }
                 catch (Exception oe)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oe.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }

@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.OH
                 catch (Exception f)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, f.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }

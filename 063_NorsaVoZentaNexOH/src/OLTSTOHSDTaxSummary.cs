@@ -262,8 +262,9 @@ namespace NorsaVo.ZentaNex.OH
 				}
 				catch(Exception ex)
 				{
-                    // Errors are logged and not rethrown, so the caller carries on.
+                    // Errors are logged and not rethrown; the error flag keeps the caller on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
 				}
 			}
 		}

@@ -176,11 +176,12 @@ namespace NorsaVo.ZentaNex.OH
 
                 catch (Exception L_e)
                 {
-                    // A failed save is stored, not rethrown, and the error flag is left unchanged,
-                    // so Save and Continue still moves on.
+                    // A failed save is stored, not rethrown, and sets the error flag, so Save and
+                    // Continue stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                         BraneNo.gstrControlName,
                                                           L_e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -142,7 +142,10 @@ namespace NorsaVo.ZentaNex.OH
                     {
                         this.dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("insert into oh_citywh_wage");
                         if (this.dtResData.Rows.Count > 0)
+                        {
                             this.gdecRecordID = Convert.ToDecimal(this.dtResData.Rows[0]["oh_citywh_wageID"]);
+                            this.gstrAction = "Edit";
+                        }
                     }
                     string strSQLData = "update oh_citywh_wage set ";
                     strSQLData = strSQLData + "oh_citywh_emp_name='" + this.txtOhCitywhEmpName.JALVOTIXText + "'";
@@ -160,6 +163,7 @@ namespace NorsaVo.ZentaNex.OH
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException
                                 (NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                  NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+                    this.blnErrFlag = true;
                 }
             }
         }
