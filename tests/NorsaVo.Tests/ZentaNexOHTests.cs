@@ -313,5 +313,15 @@ namespace NorsaVo.Tests
             DataTable dtW2s = XMLFormConnect.XMLQuery("select oh_cityWV_w2_wages from oh_cityWV_w2");
             Assert.Equal(20000, BraneNo.FormatAmount(Assert.Single(dtW2s.Rows.Cast<DataRow>())["oh_cityWV_w2_wages"].ToString()));
         }
+
+        [Fact]
+        public void TheTaxSummaryOfAReturnWithNoScheduleBRowYetOpensWithNoCredits()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            XMLConnect.XMLQuery("delete from oh_schd_B");
+            Control ctlSummary = new OLTSTOHTaxSummary();
+            ShownScreen(objOH).Parent.Controls.Add(ctlSummary);
+            Assert.Equal("$0", Find<Label>(ctlSummary, "lblValTaxCredits").Text);
+        }
     }
 }
