@@ -323,5 +323,16 @@ namespace NorsaVo.Tests
             ShownScreen(objOH).Parent.Controls.Add(ctlSummary);
             Assert.Equal("$0", Find<Label>(ctlSummary, "lblValTaxCredits").Text);
         }
+
+        [Fact]
+        public void AStateUntickedOnTheScheduleCSummaryIsStoredBeforeSaveAndContinue()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            XMLConnect.XMLQuery("insert into oh_schd_C_states where oh_schC_del_ind='0' & state_manualentry_ind='1' & oh_resident_credit_state='PA'");
+            Control ctlSummary = new OLTSTOHCreditSchCSummary();
+            ShownScreen(objOH).Parent.Controls.Add(ctlSummary);
+            Find<ListView>(ctlSummary, "lvwCreditSchCSummary").Items[0].Checked = false;
+            Assert.Equal("1", XMLConnect.XMLQuery("select oh_schC_del_ind from oh_schd_C_states").Rows[0]["oh_schC_del_ind"].ToString());
+        }
     }
 }
