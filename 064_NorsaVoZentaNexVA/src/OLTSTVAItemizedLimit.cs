@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.VA
                     mstrFilingStatus = dtResData.Rows[0]["va_filing_status"].ToString();
                 }
                 // Stored entries overwrite the designer default of "0" only when a row exists.
-                gstrSqlQuery = "va_item_ded_elrevan,va_item_ded_elrevan_sp,va_st_loc_inc_tax,va_st_loc_inc_tax_sp from va_760";
+                gstrSqlQuery = "select va_item_ded_elrevan,va_item_ded_elrevan_sp,va_st_loc_inc_tax,va_st_loc_inc_tax_sp from va_760";
                 dtResData = XMLConnect.XMLQuery(gstrSqlQuery);
                 if (dtResData.Rows.Count > 0)
                 {
@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.VA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
