@@ -584,11 +584,11 @@ namespace NorsaVo.ZentaNex.VA{
 				objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
 				// HasExited is checked right after Start, so the process is disposed only if it
 				// has already ended, for example after handing the file to a running viewer.
-				if (objPdfProcess.HasExited){
+				if (objPdfProcess.Start() && objPdfProcess.HasExited){
 					objPdfProcess.Dispose();
+					objPdfProcess = new Process();
 				}
 			}catch(Exception Ex){
 				// Any failure to launch the PDF is reported in a message box and does not leave
