@@ -166,10 +166,11 @@ namespace NorsaVo.ZentaNex.VA
                 }
                 catch (System.Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
-                // These run even when the database calls above failed, because the catch only
-                // records the exception.
+                // These run even when the database calls above failed; the catch then sets the
+                // error flag, so the screen does not move on.
                 CalculateRefundMeter();
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "VA");
             }

@@ -321,8 +321,8 @@ namespace NorsaVo.ZentaNex.VA
                 catch (Exception ex)
                 {
                     // Any failure while saving is logged rather than shown to the user, and
-                    // blnErrFlag is not changed here, so the caller may still move on to the next
-                    // screen.
+                    // blnErrFlag is set, so the caller stays on this screen.
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }

@@ -367,8 +367,8 @@ namespace NorsaVo.ZentaNex.VA
 
 		/// <summary>
 		/// Validates everything and, only if that passes, writes the schedule, the part-year income
-		/// and the fixed-code subtraction rows. Errors are logged rather than thrown, so callers
-		/// check only blnErrFlag.
+		/// and the fixed-code subtraction rows. Errors are logged rather than thrown and set
+		/// blnErrFlag, so callers check only blnErrFlag.
 		/// </summary>
 		private void VerifyAndSaveCustomerInfo()
 		{
@@ -484,6 +484,7 @@ namespace NorsaVo.ZentaNex.VA
 				}
 				catch (Exception exc)
 				{	
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,exc.Message.ToString());
 				}
 			}

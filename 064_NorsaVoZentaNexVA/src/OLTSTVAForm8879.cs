@@ -111,8 +111,8 @@ namespace NorsaVo.ZentaNex.VA
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs. The page moves on
-            // only when validation passed. A database exception during the save is logged and does
-            // not set the flag, so navigation still happens.
+            // only when validation passed. A database exception during the save is logged and also
+            // sets the flag, so the page stays.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.VA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
