@@ -256,5 +256,34 @@ namespace NorsaVo.Tests
             mnuTaxes.PerformClick();
             Assert.Equal("ARLINGTON COUNTY", Find<UltraComboEditor>(ShownScreen(objState), "cboVaSutLocality").Text);
         }
+
+        [Fact]
+        public void JointSubtractionsKeepASpouseOnlyOtherSubtraction()
+        {
+            OLTSTVA objState = OpenVirginiaReturn("<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>VA</state><state_filing_ind>0</state_filing_ind><st_page_id>300</st_page_id></ind_label_state>");
+            XMLConnect.XMLQuery("update ind_filing_status set filing_status='joint'");
+            XMLConnect.XMLQuery("update va_760 set va_filing_status='joint'");
+            ToolStripMenuItem mnuSubtractions = (ToolStripMenuItem)((ToolStrip)objState.Controls["msStateHeader"]).Items["infrStateSubtractions"];
+            mnuSubtractions.PerformClick();
+            Control ctlSubtractions = ShownScreen(objState);
+            // Only the spouse has an other subtraction.
+            Find<JALVOTIXTxtBox>(ctlSubtractions, "txtOtherDescription").JALVOTIXText = "STATE BOND INTEREST";
+            Find<JALVOTIXTxtBox>(ctlSubtractions, "txtOtherAmountSp").JALVOTIXText = "500";
+            SaveAndContinue(ctlSubtractions);
+            Assert.Equal(500, BraneNo.FormatAmount(XMLConnect.XMLQuery("select va_other_sub_sp from va_other_subtraction where va_other_sub_code_val='99'").Rows[0]["va_other_sub_sp"].ToString()));
+
+            mnuSubtractions.PerformClick();
+            Assert.Equal("500", Find<JALVOTIXTxtBox>(ShownScreen(objState), "txtOtherAmountSp").JALVOTIXText);
+        }
+
+        [Fact]
+        public void ItemizedDeductionLimitShowsTheSavedAmountsAgain()
+        {
+            OpenVirginiaReturn("");
+            XMLConnect.XMLQuery("update va_760 set va_item_ded_elrevan='1200',va_st_loc_inc_tax='300'");
+            OLTSTVAItemizedLimit ctlLimit = new OLTSTVAItemizedLimit();
+            Assert.Equal("1200", Find<JALVOTIXTxtBox>(ctlLimit, "txtVaItemDedElrevan").JALVOTIXText);
+            Assert.Equal("300", Find<JALVOTIXTxtBox>(ctlLimit, "txtVaStLocIncTax").JALVOTIXText);
+        }
     }
 }
