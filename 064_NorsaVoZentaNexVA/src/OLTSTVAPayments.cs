@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.VA
                 UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 // The back button is built at runtime and lines up vertically with Save &
-                // Continue. OLTBackButton_ContextMenu finds it by the name "cmdOLTBack".
+                // Continue. OLTBackButton_ContextMenu finds it by its name "cmdJALVOTIXBack".
                 cmdOLTBack.Location = new Point(cmdOLTBack.Location.X, cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(cmdOLTBack);
             }
@@ -622,7 +622,7 @@ namespace NorsaVo.ZentaNex.VA
         {
             if (BraneNo.canShowBackButton("VA"))
             {
-                UltraButton cmdOLTBack = (UltraButton)this.Controls["cmdOLTBack"];
+                UltraButton cmdOLTBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdOLTBack.Focus();
                 cmdOLTBack_Click(cmdOLTBack, e);
             }

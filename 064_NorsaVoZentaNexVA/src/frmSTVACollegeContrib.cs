@@ -363,11 +363,12 @@ namespace NorsaVo.ZentaNex.VA
 
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
-            // Looks up a control named cmdJALVOTIXBack by name; the cast and the Focus call need
-            // that control to be on the form.
+            // Looks up a control named cmdJALVOTIXBack by name; the form has none, so Back runs
+            // without moving the focus.
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
 
-            cmdJALVOTIXBack.Focus();
+            if (cmdJALVOTIXBack != null)
+                cmdJALVOTIXBack.Focus();
             cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
         }
 

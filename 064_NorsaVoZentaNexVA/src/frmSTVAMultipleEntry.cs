@@ -937,7 +937,8 @@ namespace NorsaVo.ZentaNex.VA
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
             Infragistics.Win.Misc.UltraButton btnBack = Controls["cmdJALVOTIXBack"] as Infragistics.Win.Misc.UltraButton;
-            btnBack.Focus();
+            if (btnBack != null)
+                btnBack.Focus();
             cmdJALVOTIXBack_Click(btnBack, e);
         }
 
