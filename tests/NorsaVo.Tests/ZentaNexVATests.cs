@@ -285,5 +285,37 @@ namespace NorsaVo.Tests
             Assert.Equal("1200", Find<JALVOTIXTxtBox>(ctlLimit, "txtVaItemDedElrevan").JALVOTIXText);
             Assert.Equal("300", Find<JALVOTIXTxtBox>(ctlLimit, "txtVaStLocIncTax").JALVOTIXText);
         }
+
+        [Fact]
+        public void ScheduleCRWithOnlyTheInternationalTradeCreditOpensThePageThatAsksForIt()
+        {
+            OLTSTVA objState = OpenVirginiaReturn("<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>VA</state><state_filing_ind>0</state_filing_ind><st_page_id>300</st_page_id></ind_label_state>");
+            ToolStripMenuItem mnuCredits = (ToolStripMenuItem)((ToolStrip)objState.Controls["msStateHeader"]).Items["infrStateCreditInfo"];
+            ((ToolStripMenuItem)mnuCredits.DropDownItems["llblVAScheduleCR"]).PerformClick();
+            Control ctlScheduleCR = ShownScreen(objState);
+            Find<CheckBox>(ctlScheduleCR, "ChkInterCrd").Checked = true;
+            // The credit's amounts are asked for on the third input page, which keeps its rows.
+            SaveAndContinue(ctlScheduleCR);
+            Control ctlInputs = ShownScreen(objState);
+            Assert.Equal("OLTSTVASchCRInputs3", ctlInputs.Name);
+            Assert.True(Find<Panel>(ctlInputs, "pnlInterTrade").Visible);
+        }
+
+        [Fact]
+        public void OtherSubtractionOfACombinedSeparateReturnKeepsTheSpouseAmountWhenEditedAndSaved()
+        {
+            OpenVirginiaReturn("<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>VA</state><state_filing_ind>0</state_filing_ind><st_page_id>300</st_page_id></ind_label_state>");
+            XMLConnect.XMLQuery("update va_760 set va_filing_status='sep_combined'");
+            string strRecordID = XMLConnect.XMLQuery("insert into va_other_subtraction").Rows[0]["va_other_subtractionID"].ToString();
+            XMLConnect.XMLQuery("update va_other_subtraction set va_other_sub_pri='200',va_other_sub_sp='300',va_other_sub_code_val='20' where va_other_subtractionID='" + strRecordID + "'");
+            // The Subtractions screen's Edit opens the entry form this way for the selected row;
+            // Show stands in for its ShowDialog.
+            using (frmSTVAMultipleEntry frmSubtraction = new frmSTVAMultipleEntry("OTHERSUB", "Edit", strRecordID, "Virginia State Other Subtractions"))
+            {
+                frmSubtraction.Show();
+                Find<UltraButton>(frmSubtraction, "cmdJALVOTIXSaveandContinue").PerformClick();
+            }
+            Assert.Equal(300, BraneNo.FormatAmount(XMLConnect.XMLQuery("select va_other_sub_sp from va_other_subtraction").Rows[0]["va_other_sub_sp"].ToString()));
+        }
     }
 }
