@@ -1323,5 +1323,22 @@ namespace NorsaVo.Tests
             // closed; the vehicle box and a Yes open theirs, the different-donee box the donee's.
             Assert.Equal("FalseFalseFalse TrueFalseTrue True", strSeen);
         }
+
+        [Fact]
+        public void DividendsOverTheTaxableIncomeLimitAreDeductedUpTo65PercentOfIt()
+        {
+            OpenClientFile("DSKPROCORP13", "<ccorp_schC><ccorp_schCID>1001</ccorp_schCID><div_20per_more_domes_colA>100000</div_20per_more_domes_colA></ccorp_schC>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120PG1");
+            Control ctlPage1 = ShownScreen(objHeader);
+            SetText(ctlPage1, "txtGrossSalesInp", "50000");
+            SetText(ctlPage1, "txtSalWagesInp", "60000");
+            Click(ctlPage1, "cmdSave");
+
+            // 100,000 of dividends from a 20%-owned corporation would give 65,000 of deduction,
+            // but taxable income before it is 90,000, so the deduction stops at 65% of that.
+            Assert.Equal(58500, BraneNo.FormatAmount(Value("select total_spl_ded_colC from ccorp_schC", "total_spl_ded_colC")));
+            Assert.Equal(31500, BraneNo.FormatAmount(Value("select taxable_inc from ccorp_return", "taxable_inc")));
+        }
 }
 }
