@@ -1340,5 +1340,21 @@ namespace NorsaVo.Tests
             Assert.Equal(58500, BraneNo.FormatAmount(Value("select total_spl_ded_colC from ccorp_schC", "total_spl_ded_colC")));
             Assert.Equal(31500, BraneNo.FormatAmount(Value("select taxable_inc from ccorp_return", "taxable_inc")));
         }
+
+        [Fact]
+        public void PolicyAcquisitionExpensesAboveTheLimitAreDeductedAt5Percent()
+        {
+            OpenClientFile("DSKPROCORP14", "<f1120l_schG><f1120l_schGID>1001</f1120l_schGID><f1120l_gross_prem_oth_colC>100000000</f1120l_gross_prem_oth_colC>"
+                + "<f1120l_general_deduct_elrevan>6000000</f1120l_general_deduct_elrevan></f1120l_schG>");
+            XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='4'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120LPG1");
+            Click(ShownScreen(objHeader), "cmdSave");
+
+            // Of the 6,000,000 of expenses, the 5,000,000 within the limit is deducted at 10% and
+            // the 1,000,000 above it at 5%.
+            Assert.Equal(50000, BraneNo.FormatAmount(Value("select f1120l_5per_ln18a from f1120l_schG", "f1120l_5per_ln18a")));
+            Assert.Equal(550000, BraneNo.FormatAmount(Value("select f1120l_ded_policy_acq_exp from f1120l_schG", "f1120l_ded_policy_acq_exp")));
+        }
 }
 }
