@@ -304,7 +304,7 @@ namespace NorsaVo.TelriLin
 
         private void fnScratchPadValue(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") == true)
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") == true)
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lobjTxtbox = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (lobjTxtbox.ButtonsRight.Count == 1 && lobjTxtbox.ButtonsRight[0].Key == "SCRATCH")

@@ -424,7 +424,7 @@ namespace NorsaVo.TelriLin
         {
             // The same type-name check as the override handler, so undo only acts on the masked
             // edit that has focus.
-            if (base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (base.ActiveControl != null && base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ultMEdit = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)base.ActiveControl);
                 if (ultMEdit.ButtonsRight.Count == 1)

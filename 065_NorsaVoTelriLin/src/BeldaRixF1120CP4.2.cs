@@ -242,7 +242,7 @@ namespace NorsaVo.TelriLin
         {
             // The control is matched by type name so that the cast below only runs on masked
             // editors. Any other focused control makes the menu item do nothing.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit umt = (UltraMaskedEdit)this.ActiveControl;
                 if (umt.ButtonsRight.Count == 1)
@@ -256,7 +256,7 @@ namespace NorsaVo.TelriLin
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit umt = (UltraMaskedEdit)this.ActiveControl;
                 if (umt.ButtonsRight.Count == 1)

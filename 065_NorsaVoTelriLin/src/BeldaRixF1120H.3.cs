@@ -113,7 +113,7 @@ namespace NorsaVo.TelriLin
         {
             // Override works only on a masked editor that has exactly one right-side button. Any
             // other focused control is ignored.
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit uMaskCtrl = (UltraMaskedEdit)ActiveControl;
 
@@ -128,7 +128,7 @@ namespace NorsaVo.TelriLin
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit ctrlMask = (UltraMaskedEdit)ActiveControl;
                 if (ctrlMask.ButtonsRight.Count == 1)
@@ -252,7 +252,7 @@ namespace NorsaVo.TelriLin
 
         private void fnScratchPadValue(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit uMaskCtrl = (UltraMaskedEdit)ActiveControl;
                 if (uMaskCtrl.ButtonsRight.Count == 1 && uMaskCtrl.ButtonsRight[0].Key == "SCRATCH")

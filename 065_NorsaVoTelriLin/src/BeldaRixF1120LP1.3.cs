@@ -452,7 +452,7 @@ namespace NorsaVo.TelriLin
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit UltraMaskedEdit1 = (UltraMaskedEdit)this.ActiveControl;
                 if ((UltraMaskedEdit1.ButtonsRight.Count == 1))
@@ -464,7 +464,7 @@ namespace NorsaVo.TelriLin
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit ultraMaskedEdit1 = (UltraMaskedEdit)this.ActiveControl;
                 if (ultraMaskedEdit1.ButtonsRight.Count == 1)

@@ -409,7 +409,7 @@ namespace NorsaVo.TelriLin
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTemp =
                     (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ActiveControl;
@@ -422,7 +422,7 @@ namespace NorsaVo.TelriLin
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTemp =
                     (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ActiveControl;

@@ -307,7 +307,7 @@ namespace NorsaVo.TelriLin
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ctrlMaskedEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ActiveControl;
                 if (ctrlMaskedEdit.ButtonsRight.Count == 1)
@@ -319,7 +319,7 @@ namespace NorsaVo.TelriLin
         
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ctrlMaskedEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ActiveControl;
                 if (ctrlMaskedEdit.ButtonsRight.Count == 1)

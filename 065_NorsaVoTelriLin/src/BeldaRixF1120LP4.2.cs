@@ -225,7 +225,7 @@ namespace NorsaVo.TelriLin
 		}
 		private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
 		{
-			if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+			if(this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				UltraMaskedEdit txt = (UltraMaskedEdit)this.ActiveControl;
 				if (txt.ButtonsRight.Count == 1) //OVERRIDE
@@ -237,7 +237,7 @@ namespace NorsaVo.TelriLin
 		}
 		private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
 		{
-			if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+			if(this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				UltraMaskedEdit txt = (UltraMaskedEdit)this.ActiveControl;
 				if (txt.ButtonsRight.Count == 1) //OVERRIDE

@@ -326,7 +326,7 @@ namespace NorsaVo.TelriLin
         //*--------------- JALVOTIXDoOveride_ContextMenu Event Implementation Begins---------------*//
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit ActiveCnt = (UltraMaskedEdit)this.ActiveControl;
 
@@ -345,7 +345,7 @@ namespace NorsaVo.TelriLin
         //*--------------- JALVOTIXUndoOverride_ContextMenu Event Implementation Begins---------------*//
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit ActiveCnt = (UltraMaskedEdit)this.ActiveControl;
 

@@ -110,7 +110,7 @@ namespace NorsaVo.TelriLin
 		#region JALVOTIXDoOveride_ContextMenu
 		private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
 		{
-			if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+			if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				UltraMaskedEdit txtMaskEdit = (UltraMaskedEdit)ActiveControl;
 				if (txtMaskEdit.ButtonsRight.Count == 1)
@@ -128,7 +128,7 @@ namespace NorsaVo.TelriLin
 		#region JALVOTIXUndoOverride_ContextMenu
 		private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
 		{
-			if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+			if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				UltraMaskedEdit txtMaskEdit = (UltraMaskedEdit)ActiveControl;
 				if (txtMaskEdit.ButtonsRight.Count == 1)

@@ -524,7 +524,7 @@ namespace NorsaVo.TelriLin
 		private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
 		{
 			//Do the override entry
-			if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+			if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				UltraMaskedEdit txtTemp = (UltraMaskedEdit)this.ActiveControl;
 				if (txtTemp.ButtonsRight.Count == 1)
@@ -541,7 +541,7 @@ namespace NorsaVo.TelriLin
 		private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
 		{
 			//Undo the override entry
-			if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+			if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				UltraMaskedEdit txtTemp = (UltraMaskedEdit)this.ActiveControl;
 				if (txtTemp.ButtonsRight.Count == 1)

@@ -147,7 +147,7 @@ namespace NorsaVo.TelriLin
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if ((base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
+            if ((base.ActiveControl != null && base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
             {
                 UltraMaskedEdit txtBox = (UltraMaskedEdit)base.ActiveControl;
                 if (txtBox.ButtonsRight.Count == 1)
@@ -159,7 +159,7 @@ namespace NorsaVo.TelriLin
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if ((base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
+            if ((base.ActiveControl != null && base.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
             {
                 UltraMaskedEdit txtBox = (UltraMaskedEdit)base.ActiveControl;
                 if (txtBox.ButtonsRight.Count == 1)

@@ -504,7 +504,7 @@ namespace NorsaVo.TelriLin
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objTxt = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)this.ActiveControl;
                 if (objTxt.ButtonsRight.Count == 1)

@@ -18,7 +18,7 @@ namespace NorsaVo.TelriLin
         {
             // The control type is matched by its name suffix, so only masked-edit fields can have
             // their override cancelled.
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit umeValue = ((UltraMaskedEdit)(ActiveControl));
                 // Only fields with exactly one right-side button are treated as carrying an

@@ -141,7 +141,7 @@ namespace NorsaVo.TelriLin
          }
          private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
          {
-             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+             if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
              {
                  UltraMaskedEdit objCntrl = (UltraMaskedEdit)this.ActiveControl;
                  // Only editors with exactly one right-hand button carry an override; any other
@@ -157,7 +157,7 @@ namespace NorsaVo.TelriLin
          }
          private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
          {
-             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+             if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
              {
                  UltraMaskedEdit objCntrl = (UltraMaskedEdit)this.ActiveControl;
 

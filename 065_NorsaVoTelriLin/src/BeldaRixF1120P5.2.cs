@@ -649,7 +649,7 @@ namespace NorsaVo.TelriLin
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit curControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (curControl.ButtonsRight.Count == 1)
@@ -660,7 +660,7 @@ namespace NorsaVo.TelriLin
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit curControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (curControl.ButtonsRight.Count == 1)

@@ -22,7 +22,7 @@ namespace NorsaVo.TelriLin
         }
         void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit tempMaskCtrl = (UltraMaskedEdit)ActiveControl;
                 // The override actions apply only to masked editors with exactly one right-side
@@ -39,7 +39,7 @@ namespace NorsaVo.TelriLin
 
         void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit tempMaskCtrl = (UltraMaskedEdit)ActiveControl;
                 if (tempMaskCtrl.ButtonsRight.Count == 1)

@@ -174,7 +174,7 @@ namespace NorsaVo.TelriLin {
         private void JALVOTIXDoOveride_ContextMenu( object sender, EventArgs e ) {
             // The match is on the type name suffix, so any type whose name ends in
             // "UltraMaskedEdit" is cast here.
-            if( ActiveControl.GetType().Name.EndsWith( "UltraMaskedEdit" ) ) {
+            if( ActiveControl != null && ActiveControl.GetType().Name.EndsWith( "UltraMaskedEdit" ) ) {
                 UltraMaskedEdit txtInputMask = ( UltraMaskedEdit ) ActiveControl;
 
                 // The menu acts only on masked edits carrying exactly one right-side button, which
@@ -188,7 +188,7 @@ namespace NorsaVo.TelriLin {
         }
 
         private void JALVOTIXUndoOverride_ContextMenu( object sender, EventArgs e ) {
-            if( ActiveControl.GetType().Name.EndsWith( "UltraMaskedEdit" ) ) {
+            if( ActiveControl != null && ActiveControl.GetType().Name.EndsWith( "UltraMaskedEdit" ) ) {
                 UltraMaskedEdit txtInputMask = ( UltraMaskedEdit ) ActiveControl;
 
                 if( txtInputMask.ButtonsRight.Count == 1 ) {

@@ -99,7 +99,7 @@ namespace NorsaVo.TelriLin
         private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
         {
 
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 var currCtrl = (UltraMaskedEdit)ActiveControl;
 
@@ -117,7 +117,7 @@ namespace NorsaVo.TelriLin
         private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
         {
 
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 var curCtrl = (UltraMaskedEdit)ActiveControl;
                 if (curCtrl.ButtonsRight.Count == 1)
