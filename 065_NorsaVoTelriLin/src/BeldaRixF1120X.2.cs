@@ -240,7 +240,8 @@ namespace NorsaVo.TelriLin
                     Dispose();
                 }
 
-                CalculateRefundMeter();
+                if (!IsDisposed)
+                    CalculateRefundMeter();
                 isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
             }
