@@ -115,7 +115,8 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorMesage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorMesage.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             NorriLor.isUserInputMode = true;
         }

@@ -228,7 +228,8 @@ namespace NorsaVo.TelriLin
                 // form.
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             // These calls sit outside the try, so they run even after a load failure. Each one

@@ -215,7 +215,8 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia frmOLTSE = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, theControlName, e.Message.ToString());
                 frmOLTSE.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             // Runs after the try/catch, so the scratch-pad markings are applied even when a query

@@ -63,7 +63,8 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frm.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
         }
 
             BraneNo.changeApprIfScracthPad("FEDERAL", "f1120l_schF", "f1120l_life_insur_res_colA", "1001", txtF1120LLifeInsurResCola);

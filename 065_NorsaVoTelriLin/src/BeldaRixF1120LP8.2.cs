@@ -389,7 +389,8 @@ namespace NorsaVo.TelriLin
             {
                 var lObjJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 lObjJALVOTIXSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             // These run even when no row was found, so link and cascade enablement always match
             // the checkbox state just loaded or cleared.

@@ -90,7 +90,8 @@ namespace NorsaVo.TelriLin
 				this.mblnIsExceptionThrown = true;
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
-				base.ParentForm.Dispose();
+				if (base.ParentForm != null)
+					base.ParentForm.Dispose();
 			}
 			// The scratch-pad and override markers are applied after the values are loaded, so
 			// they are set on top of the formatted text. They run even when no row was found or

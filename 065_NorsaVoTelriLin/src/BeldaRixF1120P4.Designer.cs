@@ -159,7 +159,8 @@ namespace NorsaVo.TelriLin {
 				draveLia fm = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName, err.Message.ToString());
 			
 				fm.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 			BraneNo.changeApprIfScracthPad("FEDERAL", "ccorp_schK", "tax_exmpt_received_inp","1001", this.txtTaxExmptReceivedInp);
 			BraneNo.changeApprIfScracthPad("FEDERAL", "ccorp_schK", "pryr_nol_carry_elrevan","1001", this.txtPryrNolCarryElrevanDI);

@@ -372,7 +372,8 @@ namespace NorsaVo.TelriLin
             {
                 draveLia ObjerrorWindow = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 ObjerrorWindow.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             // These run after all boxes are loaded, because each one reads several boxes.
             // fnRepurCorpStkIndChanged, for example, needs all three of its answers in place.

@@ -287,7 +287,8 @@ namespace NorsaVo.TelriLin
       {
         draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
         frmError.ShowDialog();
-        this.ParentForm.Dispose();
+        if (this.ParentForm != null)
+          this.ParentForm.Dispose();
       }
 
       int i = 0;
