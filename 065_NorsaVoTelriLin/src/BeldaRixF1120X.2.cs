@@ -309,10 +309,10 @@ namespace NorsaVo.TelriLin
             if (BraneNo.gblnWarningConfirmInd)
             {
                 TalviRel.BraneNo.gstrRegionName = "JALVOTIXUpdate";
+                string strCustomerFileName = XMLConnect.gstrFileName;
                 try
                 {
                     XMLFormConnect.XMLQuery("update biz_auth_access set OtherSiteAmdInd='1',amd_ind='1',amd_date='" + DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt") + "'");
-                    string strCustomerFileName = XMLConnect.gstrFileName;
                     if (BraneNo.gblnCanAccessAllSubUsers)
                         XMLConnect.gstrFileName = BraneNo.gstrPROSubUserXmlFileName + BraneNo.gstrPostFixString;
                     else
@@ -349,6 +349,7 @@ namespace NorsaVo.TelriLin
 
                 catch (Exception ex)
                 {
+                    XMLConnect.gstrFileName = strCustomerFileName;
                     mblnIsExceptionThrown = true;
                     draveLia obj1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     obj1.ShowDialog();
