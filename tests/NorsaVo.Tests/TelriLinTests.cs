@@ -1356,5 +1356,39 @@ namespace NorsaVo.Tests
             Assert.Equal(50000, BraneNo.FormatAmount(Value("select f1120l_5per_ln18a from f1120l_schG", "f1120l_5per_ln18a")));
             Assert.Equal(550000, BraneNo.FormatAmount(Value("select f1120l_ded_policy_acq_exp from f1120l_schG", "f1120l_ded_policy_acq_exp")));
         }
+
+        [Fact]
+        public void Page5OfA1120LShowsAStoredVotingStockPercentWithItsFraction()
+        {
+            OpenClientFile("DSKPROCORP33", "<f1120l_schM><f1120l_schMID>1001</f1120l_schMID><f1120l_corp_vote_stock_ind>1</f1120l_corp_vote_stock_ind>"
+                + "<f1120l_corp_vote_stock_per>55.5</f1120l_corp_vote_stock_per></f1120l_schM>");
+            XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='4'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPage5 = OpenFromHeader(objHeader, "1120LPG5");
+            Assert.IsType<BeldaRixF1120LP8>(ctlPage5);
+            Assert.Equal(55.5, BraneNo.FormatDouble(Find<Control>(ctlPage5, "txtF1120LCorpVoteStockPer").Text));
+        }
+
+        [Fact]
+        public void Page5OfA1120LReportsAMalformedVotingStockOwnerEinAndLetsABlankOnePass()
+        {
+            OpenClientFile("DSKPROCORP34", "");
+            XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='4'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPage5 = OpenFromHeader(objHeader, "1120LPG5");
+            Find<CheckBox>(ctlPage5, "chkF1120LCorpVoteStockIndYes").Checked = true;
+            SetText(ctlPage5, "txtF1120LCorpVoteStockName", "ACME HOLDINGS");
+            SetText(ctlPage5, "txtF1120LCorpVoteStockPer", "60");
+            SetText(ctlPage5, "txtF1120LCorpVoteStockEin", "12345");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlPage5, "cmdSave");
+            Assert.Contains("Enter a Valid identifying number", strErrors() ?? "");
+
+            SetText(ctlPage5, "txtF1120LCorpVoteStockEin", "");
+            strErrors = CloseNextErrorList();
+            Click(ctlPage5, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal("60", Value("select f1120l_corp_vote_stock_per from f1120l_schM", "f1120l_corp_vote_stock_per"));
+        }
 }
 }
