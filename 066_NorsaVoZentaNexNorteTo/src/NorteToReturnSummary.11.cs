@@ -35,6 +35,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 				catch (Exception theException)
 				{
 					MessageBox.Show("ShowMI1040cr2_lib" + theException.Message);
+					return;
 				}
 				FormatPDFPage();
 				if (MIAmdRetRows > 0) mobjPDF.show_xy("X", 554, 721);
@@ -274,13 +275,14 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 				mobjPDF.close_pdi_page(mintPDFPage);
 				try
 				{
-					// If a page fails to open, the error is only shown in a message box, and
-					// drawing continues on whatever page handle remains.
+					// If a page fails to open, the error is shown in a message box and the
+					// method stops.
 					mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
 				}
 				catch (Exception theException)
 				{
 					MessageBox.Show("MI_1040CR2" + theException.Message);
+					return;
 				}
 				FormatPDFPage();
 				if (strPrSSN.Length >= 9)
@@ -390,6 +392,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 				catch (Exception theException)
 				{
 					MessageBox.Show("MI_1040CR2" + theException.Message);
+					return;
 				}
 
 				FormatPDFPage();

@@ -28,8 +28,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             CreatePDF();
             try
             {
-                // If opening the template page throws, only a message box is shown and the code
-                // still goes on to format and write onto the page handle.
+                // If opening the template page throws, the message box is shown and the method
+                // stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 
             }
@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 // The exception text is appended directly to the method name, with no separator
                 // between them.
                 MessageBox.Show("ShowMI1040cr_lib" + ex.Message);
+                return;
             }
             // FormatPDFPage runs after every page is opened so text drawn with show_xy lands on
             // that page with the current font.
@@ -366,6 +367,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("MI_1040CR" + ex.Message);
+                return;
             }
             FormatPDFPage();
             if (strPrSSN.Length >= 9)
@@ -444,6 +446,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("MI_1040CR" + ex.Message);
+                return;
             }
             // Page 3 carries the same SSN header as page 2.
             FormatPDFPage();

@@ -39,13 +39,14 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             // Create a pdi object
             try
             {
-                // If the template page cannot be opened, the error is only shown in a message box
-                // and drawing continues against whatever handle mintPDFPage still holds.
+                // If the template page cannot be opened, the error is shown in a message box and
+                // the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exp)
             {
                 MessageBox.Show("ShowMI1040cr7_lib" + exp.Message);
+                return;
             }
 
             // Format the Page
@@ -526,6 +527,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception exp)
             {
                 MessageBox.Show("MI_1040CR7" + exp.Message);
+                return;
             }
 
             // Format the Page
@@ -699,6 +701,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception exp)
             {
                 MessageBox.Show("MI_1040CR7" + exp.Message);
+                return;
             }
 
             // Format the Page

@@ -18,8 +18,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "MI_4976.pdf";
             // Set the PDF Lib for the Header
             CreatePDF();
-            // If opening the template page fails, the error is shown and drawing still continues
-            // against mintPDFPage.
+            // If opening the template page fails, the error is shown in a message box and the
+            // method stops.
             try
             {
                 //Start the page
@@ -28,6 +28,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI4976_lib" + ex.Message);
+                return;
             }
             // Get the details from the respective form
             FormatPDFPage();
@@ -163,6 +164,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMIctlib" + ex.Message);
+                return;
             }
             // Get the details from the respective form
             FormatPDFPage();
@@ -419,6 +421,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI8839_lib" + ex.Message);
+                return;
             }
             // Get the details from the respective form
             FormatPDFPage();
@@ -564,6 +567,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI4764_lib" + ex.Message);
+                return;
             }
             // Get the details from the respective form
             FormatPDFPage();

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
       // the same return folder.
       this.mstrOutPDFName = this.mstrOutPDFName + this.mstrOutPDFPrefix + "MI_4642.pdf";
       this.CreatePDF();
-      try { this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 1, ""); } catch (Exception ex) { MessageBox.Show("ShowMI4642_lib" + ex.Message); }
+      try { this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 1, ""); } catch (Exception ex) { MessageBox.Show("ShowMI4642_lib" + ex.Message); return; }
       this.FormatPDFPage();
       // The first name is cut to 19 characters and the last name to 20 to fit their boxes. The
       // same limits apply to the spouse.

@@ -36,8 +36,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             // from here on.
             CreatePDF();
 
-            // A failure to open the page only shows a message box and does not stop the method.
-            // Drawing then goes on with whatever mintPDFPage holds.
+            // A failure to open the page shows a message box and stops the method.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -46,6 +45,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI2210_lib" + ex.Message);
+                return;
             }
 
             // FormatPDFPage runs after each page is opened and before any show_xy or show_boxed
@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI2210_lib" + ex.Message);
+                return;
             }
 
             FormatPDFPage();

@@ -22,8 +22,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             mstrOutPDFName += mstrOutPDFPrefix + "MI_1040D.pdf";
             CreatePDF();
 
-            // A failed template page open is only reported in a message box. Drawing still
-            // continues afterwards with whatever handle mintPDFPage holds.
+            // A failed template page open is reported in a message box, and the method stops.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -31,6 +30,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("ShowMI1040D_lib" + exc.Message);
+                return;
             }
             FormatPDFPage();
             // The name fields are cut to fit their boxes: first name to 19 characters and last
@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("ShowMI1040D_lib" + exc.Message);
+                return;
             }
             FormatPDFPage();
             if (strPrSSN.Length >= 9)
@@ -258,6 +259,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("ShowMI8949_lib" + exc.Message);
+                return;
             }
             FormatPDFPage();
             if (mstrPrimaryFName.Length > 21)
@@ -385,6 +387,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("ShowMI8949_lib" + exc.Message);
+                return;
             }
             FormatPDFPage();
             if (strPrSSN.Length == 9)

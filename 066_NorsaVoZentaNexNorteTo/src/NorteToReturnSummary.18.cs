@@ -30,8 +30,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             //create the original document and page handles
             try
             {
-                // Page 1 of the template is imported. If this fails, the message is shown and
-                // processing still goes on.
+                // Page 1 of the template is imported. If this fails, the message is shown and the
+                // method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
@@ -39,6 +39,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 // The method name is placed in front of the error text so the message shows which
                 // form failed.
                 MessageBox.Show("ShowMI4797_lib" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -441,6 +442,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowMI4797_lib" + e.Message);
+                return;
             }
             FormatPDFPage();
 

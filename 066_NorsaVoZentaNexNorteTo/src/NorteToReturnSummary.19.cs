@@ -19,11 +19,12 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit {
             CreatePDF();
 
             try {
-                // When the template page fails to open, the error is only shown to the user and
-                // the drawing below still runs against whatever page handle was left from before.
+                // When the template page fails to open, the error is shown to the user and the
+                // method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception Excep) {
                 System.Windows.Forms.MessageBox.Show("ShowMI4013_lib" + Excep.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -413,6 +414,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception Excep) {
                 System.Windows.Forms.MessageBox.Show("ShowMI4884_lib" + Excep.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -552,6 +554,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             } catch (Exception Excep) {
                 System.Windows.Forms.MessageBox.Show("ShowMI4884_lib" + Excep.Message);
+                return;
             }
 
             FormatPDFPage();

@@ -26,13 +26,14 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             //Open the first page of the input document
             try
             {
-                // When opening the page fails, the error is shown in a message box and the code
-                // keeps going with whatever mintPDFPage already holds.
+                // When opening the page fails, the error is shown in a message box and the method
+                // stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("ShowMIForm4_lib" + e.Message);
+                return;
             }
             //Format the output PDF page with specs of the input page
             FormatPDFPage();
@@ -265,6 +266,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("MIEXTWHERETOSEND" + e.Message);
+                return;
             }
 
             //Format the output PDF page with specs of the input page
@@ -326,6 +328,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowMI5472_lib" + e.Message);
+                return;
             }
             //Format the output PDF page with specs of the input page
             FormatPDFPage();
@@ -425,6 +428,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowMISCHCR5lib" + e.Message);
+                return;
             }
             //Format the output PDF page with specs of the input page
             FormatPDFPage();

@@ -39,9 +39,9 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             }
             catch (Exception ex)
             {
-                // A failure here is reported to the user and the method carries on. FormatPDFPage
-                // and every later write still run against whatever page handle is held.
+                // A failure here is reported to the user and the method stops.
                 System.Windows.Forms.MessageBox.Show("MI_SCHW_lib" + ex.Message);
+                return;
             }
 
             // Font and page setup must happen before the first show_xy; otherwise the text is

@@ -30,13 +30,14 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 
             try
             {
-                // If the template page cannot be opened, the error is only shown in a message box
-                // and filling goes on with whatever handle mintPDFPage already holds.
+                // If the template page cannot be opened, the error is shown in a message box and
+                // the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowMI_8453_lib" + Ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -474,6 +475,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowMI1040V_lib" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             // This block tests whether the OCR-A font can be loaded. If loading throws, none of

@@ -77,8 +77,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             CreatePDF();
 
             // If opening page 1 of the template fails, the error is shown in a message box and the
-            // method goes on. Later drawing and close_pdi_page then work with whatever mintPDFPage
-            // already held.
+            // method stops.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -86,6 +85,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("MI Muskegon City tax" + exc.Message);
+                return;
             }
 
 

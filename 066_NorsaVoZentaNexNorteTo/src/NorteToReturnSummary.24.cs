@@ -126,13 +126,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             CreatePDF();
             try
             {
-                // A failure here is only shown in a message box; drawing then goes on with
-                // whatever mintPDFPage already holds.
+                // A failure here is shown in a message box, and the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception err)
             {
                 MessageBox.Show("ShowMI_1040ES" + err.Message);
+                return;
             }
 
             FormatPDFPage();

@@ -198,14 +198,14 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 {
                     try
                     {
-                        // If the template page cannot be opened, the error is only shown in a
-                        // message box. Drawing still goes ahead on the page handle that is already
-                        // there.
+                        // If the template page cannot be opened, the error is shown in a message
+                        // box and the method stops.
                         mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                     }
                     catch (Exception exp)
                     {
                         MessageBox.Show("ShowMI_1040ES" + exp.Message);
+                        return;
                     }
                    
 					// FormatPDFPage runs after the template page is opened, so the text drawn next
@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     catch (Exception exp)
                     {
                         MessageBox.Show("ShowMI_1040ES" + exp.Message);
+                        return;
                     }
 
 					FormatPDFPage();
@@ -494,6 +495,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     catch (Exception exp)
                     {
                         MessageBox.Show("ShowMI_1040ES" + exp.Message);
+                        return;
                     }
                     // Unlike the first two vouchers, this block does not load a font after
                     // FormatPDFPage. The text is drawn in whatever font is set at that point.
@@ -612,6 +614,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     catch (Exception exp)
                     {
                         MessageBox.Show("ShowMI_1040ES" + exp.Message);
+                        return;
                     }
 					FormatPDFPage();
 

@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI_1040ES" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -375,6 +376,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI_1040ES" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -729,6 +731,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI_NR_Exmp" + ex.Message);
+                return;
             }
 
             FormatPDFPage();

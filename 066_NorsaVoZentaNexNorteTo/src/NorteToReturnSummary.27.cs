@@ -56,8 +56,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             // "4" marks this file as the fourth-quarter voucher.
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + @"MI_1040ES4.pdf";
             CreatePDF();
-            // If the template page fails to open, the message is shown and filling continues
-            // anyway.
+            // If the template page fails to open, the message is shown and the method stops.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(this.mintPDFpdi, 1, "");
@@ -65,6 +64,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowMI_1040ES" + e.Message);
+                return;
             }
             FormatPDFPage();
             // blnPdfFont stays true only if the OCR-A font loads. Without it, the voucher gets no
@@ -299,6 +299,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowMI1310_lib" + e.Message);
+                return;
             }
             FormatPDFPage();
             try
@@ -519,6 +520,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     catch (Exception e)
                     {
                         MessageBox.Show("ShowMI5803_lib" + e.Message);
+                        return;
                     }
                     FormatPDFPage();
                     // These truncations overwrite the shared name fields themselves, so later

@@ -23,11 +23,11 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             CreatePDF();
             try
             {
-                // If opening the template page throws, only a message box is shown and drawing
-                // continues.
+                // If opening the template page throws, the message box is shown and the method
+                // stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
-            catch (Exception e) { MessageBox.Show("ShowMI5889_lib" + e.Message); }
+            catch (Exception e) { MessageBox.Show("ShowMI5889_lib" + e.Message); return; }
             FormatPDFPage();
             string  strupper1040;
             strupper1040 = mstrPrimaryFName + " " + mstrPrimaryMIni + " " + mstrprLastName;
@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
-            catch (Exception e) { MessageBox.Show("mi_6072_lib" + e.Message); }
+            catch (Exception e) { MessageBox.Show("mi_6072_lib" + e.Message); return; }
             FormatPDFPage();
             // Prints "12-" followed by the last two digits of the tax year, so 2019 becomes
             // "12-19". Substring(2, 2) needs a year string at least four characters long.
@@ -388,11 +388,11 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     try
                     {
                         // Each supplement page reuses page 1 of the same template as its
-                        // background. If opening it throws, the message is shown and drawing goes
-                        // on with the previous page handle.
+                        // background. If opening it throws, the message is shown and the method
+                        // stops.
                         mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                     }
-                    catch (Exception e) { MessageBox.Show("mi_6072_lib" + e.Message); }
+                    catch (Exception e) { MessageBox.Show("mi_6072_lib" + e.Message); return; }
                     FormatPDFPage();
                     mobjPDF.show_xy("12-" + BraneNo.TaxYear.ToString().Substring(2, 2).Trim(), 503, 737);
                     String strTPName2;

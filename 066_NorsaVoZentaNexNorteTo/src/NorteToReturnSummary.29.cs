@@ -34,6 +34,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception Ex)
             {
                 MessageBox.Show("mi_6074_lib" + Ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -197,6 +198,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     catch (Exception Ex)
                     {
                         MessageBox.Show("mi_6074_lib" + Ex.Message);
+                        return;
                     }
 
                     FormatPDFPage();

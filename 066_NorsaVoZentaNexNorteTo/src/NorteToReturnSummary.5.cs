@@ -27,8 +27,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             double dblSpUSealSubs;
             DataTable dtbl;
             
-				// If the template page will not open, the message is shown and drawing still goes
-				// on with whatever handle mintPDFPage held before.
+				// If the template page will not open, the message is shown and the method stops.
 				try
 				{
 				    mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -36,6 +35,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 				catch(Exception Ex)
 				{
 						MessageBox.Show("ShowMI1040"+Ex.Message);
+						return;
 				}
 
 				FormatPDFPage();
@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 				catch(Exception Ex)
 				{
 						MessageBox.Show("ShowMI1040"+Ex.Message);
+						return;
 				}
 				FormatPDFPage();
 				//PRIMARY SSN
@@ -391,6 +392,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 				catch(Exception Ex)
 				{
 					MessageBox.Show("ShowMI1040"+Ex.Message);
+					return;
 				}
 
 				FormatPDFPage();

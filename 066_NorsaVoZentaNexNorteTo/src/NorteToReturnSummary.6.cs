@@ -20,13 +20,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             {
                 try
                 {
-                    // A failure here is reported in a message box, but drawing still continues
-                    // with whatever page handle the field already held.
+                    // A failure here is reported in a message box, and the method stops.
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowMI1040sch1_lib" + ex.Message);
+                    return;
                 }
                 // The page has to be opened and formatted before any text is placed, and every
                 // block must be closed by end_page and close_pdi_page before close() is called.
@@ -103,6 +103,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowMI1040sch1_lib" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
                 // The name limits on page 2 (15 and 18 characters) are shorter than on page 1 (19
@@ -208,6 +209,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI1040sch2_lib" + ex.Message);
+                return;
             }
             FormatPDFPage();
             if (mstrPrimaryFName.Length > 21)
@@ -332,6 +334,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI5049_lib" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy(BraneNo.TaxYear.ToString(), 504, 699);

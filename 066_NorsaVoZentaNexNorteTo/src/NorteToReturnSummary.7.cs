@@ -31,13 +31,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             DataTable dtMIResYr;
             try
             {
-                // If the template page cannot be opened, the message is shown and drawing
-                // continues with whatever handle mintPDFPage holds.
+                // If the template page cannot be opened, the message is shown and the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMIschnr_lib" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // PrimaryName

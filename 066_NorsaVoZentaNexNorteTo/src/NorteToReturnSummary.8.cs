@@ -24,9 +24,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             mstrOriPDFName += "MI_1040CR5.pdf";
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "MI_1040CR5.pdf";
             CreatePDF();
-            // If the template page fails to open, the exception is only reported in a message box
-            // and the method keeps going. The drawing calls that follow then run against whatever
-            // page handle mintPDFPage still holds.
+            // If the template page fails to open, the exception is reported in a message box and
+            // the method stops.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -34,6 +33,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI1040CR5_lib" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI1040CR5_lib" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -264,6 +265,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI5678_lib" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -405,6 +407,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI5674_lib" + ex.Message);
+                return;
             }
 
             FormatPDFPage();

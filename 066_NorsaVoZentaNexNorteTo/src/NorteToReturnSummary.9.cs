@@ -23,13 +23,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
            
             try
             {
-                // If the template page cannot be opened the error is shown and drawing still
-                // continues on mintPDFPage, which then holds whatever value it had before.
+                // If the template page cannot be opened, the error is shown and the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI5792_lib" + ex.Message);
+                return;
             }
             FormatPDFPage();
             
@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("MI_1040CR2" + ex.Message);
+                return;
             }
             FormatPDFPage();
             intYpos = 700;
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMI1045_lib" + ex.Message);
+                return;
             }
             FormatPDFPage();
             strQuery = "select mi_1045_calendar_ind,mi_1045_loss_year,mi_1045_loss_begmon,mi_1045_loss_begyear,mi_1045_loss_endmon,mi_1045_loss_endyear,mi_1045_crybck_ind,mi_1045_adjgrossinc,mi_1045_mi_gains";
@@ -330,6 +332,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowMI1040H_lib" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
                 // The owner indicator picks whose name goes on the header: P for the primary

@@ -30,12 +30,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             try
             {
                 // Only page 1 of the template is imported. If that fails, a message is shown and
-                // drawing carries on.
+                // the method stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception pdfInvoOpenPageHandler)
             {
                 MessageBox.Show("MI 5530" + pdfInvoOpenPageHandler.Message);
+                return;
             }
             // FormatPDFPage runs after the page handle is obtained, since it places mintPDFPage on
             // the new page.

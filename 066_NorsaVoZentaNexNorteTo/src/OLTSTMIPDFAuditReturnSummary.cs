@@ -36,9 +36,10 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             }
             catch (Exception exe)
             {
-                // A failure is only reported. Execution still continues to FormatPDFPage and the
-                // writes below.
+                // A failure is reported, and the method stops before FormatPDFPage and the writes
+                // below.
                 MessageBox.Show("ShowStmtRec" + exe.Message);
+                return;
             }
             FormatPDFPage();
 

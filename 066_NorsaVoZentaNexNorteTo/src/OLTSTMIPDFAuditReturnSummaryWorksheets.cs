@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(strTitle + ex.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy(BraneNo.TaxYear.ToString() + " " + strTitle, 40, 740);
