@@ -138,8 +138,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 // on mi_onesp_resi_diff_ind.
                 if (dtmi1040.Rows[0]["mi_residency_ind"].ToString() == "PY" || (mstrMIFilingStatus != "joint" && dtmi1040.Rows[0]["mi_residency_ind"].ToString().Substring(0, 1) == "P"))
                 {
-                    // Only this block checks the row count. The later reads of dtindstateinfo and
-                    // dtmistateinfo index Rows[0] directly, so they assume a row is present.
+                    // This block and the spouse period below check the row count. The later
+                    // branches index Rows[0] directly, so they assume a row is present.
                     if (dtindstateinfo.Rows.Count > 0)
                     {
                         // A period prints only when all four of its month and day fields are
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 
                     // On a joint return, the spouse's own period is added in the second column
                     // from the st_spstay fields.
-                    if (mstrMIFilingStatus == "joint")
+                    if (mstrMIFilingStatus == "joint" && dtindstateinfo.Rows.Count > 0)
                         if ((dtindstateinfo.Rows[0]["st_spstay_frommonth"].ToString() != "" && dtindstateinfo.Rows[0]["st_spstay_fromdate"].ToString() != "" && dtindstateinfo.Rows[0]["st_spstay_tomonth"].ToString() != "" && dtindstateinfo.Rows[0]["st_spstay_todate"].ToString() != ""))
                         {
                             if ((dtindstateinfo.Rows[0]["st_spstay_frommonth"].ToString() != "" && dtindstateinfo.Rows[0]["st_spstay_fromdate"].ToString() != ""))
