@@ -290,5 +290,17 @@ namespace NorsaVo.Tests
             Assert.Contains("PAYER 9\n900\n", strPdf);
             Assert.DoesNotContain("PAYER 8", strPdf);
         }
+
+        [Fact]
+        public void Form4884ListsAPensionWhosePayerNumberWasLeftBlank()
+        {
+            AddClientReturn("DSKPROCLIENT7", "<mi_1040><mi_1040ID>1001</mi_1040ID><mi_residency_ind>FY</mi_residency_ind></mi_1040>"
+                + "<mi_1040_sch1><mi_1040_sch1ID>1001</mi_1040_sch1ID><retire_pen_ben>9000</retire_pen_ben></mi_1040_sch1>"
+                + "<mi_4884_pension><mi_4884_pensionID>1001</mi_4884_pensionID><tot_retire_ben_line12>9000</tot_retire_ben_line12></mi_4884_pension>"
+                + "<mi_pension_info><mi_pension_infoID>1001</mi_pension_infoID><pen_source_ind>0</pen_source_ind><mi_payerfein></mi_payerfein><mi_payername>CITY PENSION</mi_payername><paidamt>9000</paidamt><rel_fed_dist_code>7</rel_fed_dist_code></mi_pension_info>");
+
+            string[] strMI4884 = ViewFormsList().Single(strForm => strForm[0] == "MI-4884");
+            Assert.Contains("CITY PENSION\n9000\n", FormPdf(strMI4884[1], strMI4884[2]));
+        }
     }
 }
