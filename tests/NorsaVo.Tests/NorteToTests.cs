@@ -302,5 +302,22 @@ namespace NorsaVo.Tests
             string[] strMI4884 = ViewFormsList().Single(strForm => strForm[0] == "MI-4884");
             Assert.Contains("CITY PENSION\n9000\n", FormPdf(strMI4884[1], strMI4884[2]));
         }
+
+        [Fact]
+        public void Form1040CR7OfAJointReturnListsTheFifthDependentAfterTheSpouse()
+        {
+            // The spouse row comes back before the five dependents.
+            StringBuilder sbMembers = new StringBuilder("<customer><customerID>1002</customerID><relation>S</relation><first_name>BEN</first_name><last_name>LEE</last_name><ssn>400113333</ssn><birthyear>1981</birthyear></customer>");
+            for (int intChild = 1; intChild <= 5; intChild++)
+                sbMembers.Append("<customer><customerID>" + (1002 + intChild) + "</customerID><relation>D</relation><first_name>CHILD" + intChild + "</first_name><last_name>LEE</last_name><ssn>40011444" + intChild + "</ssn><birthyear>2015</birthyear></customer>");
+            AddClientReturn("DSKPROCLIENT8", sbMembers + "<mi_1040><mi_1040ID>1001</mi_1040ID><mi_residency_ind>FY</mi_residency_ind></mi_1040>"
+                + "<mi_organizer><mi_organizerID>1001</mi_organizerID><home_heat_cdt_ind>1</home_heat_cdt_ind></mi_organizer>"
+                + "<ind_sp_label><ind_sp_labelID>1001</ind_sp_labelID><sp_exempt_ind>Y</sp_exempt_ind></ind_sp_label>"
+                + "<mi_cr_7><mi_cr_7ID>1001</mi_cr_7ID><hhExempts>7</hhExempts></mi_cr_7>");
+            XMLFormConnect.XMLQuery("update ind_filing_status set filing_status='joint'");
+
+            string[] strCR7 = ViewFormsList().Single(strForm => strForm[0] == "MI-1040CR-7");
+            Assert.Contains("CHILD5 ", FormPdf(strCR7[1], strCR7[2]));
+        }
     }
 }
