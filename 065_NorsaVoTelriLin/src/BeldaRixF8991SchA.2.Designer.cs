@@ -470,6 +470,7 @@ namespace NorsaVo.TelriLin
             editorButton16.Appearance = appearance94;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FormFocus;
             editorButton16.Key = "SCRATCH";
+            editorButton16.Tag = "Form 8991#Base erosion tax benefits (Col.3b2)#form_8991_schA#f8991_schA_erosntax_ColB2#1001";
             this.txtF8991SchaErosntaxColb2.ButtonsRight.Add(editorButton16);
             this.txtF8991SchaErosntaxColb2.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtF8991SchaErosntaxColb2.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;

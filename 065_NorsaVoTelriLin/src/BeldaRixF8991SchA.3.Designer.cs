@@ -689,6 +689,7 @@ namespace NorsaVo.TelriLin
 			editorButton40.Appearance = appearance43;
 			editorButton40.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton40.Key = "SCRATCH";
+			editorButton40.Tag = "Form 8991#8.Premiums and other consideration paid or accrued for reinsurance (Col.3a1)#form_8991_schA#f8991_schA_premcons_ColA1#1001";
 			this.txtF8991SchaPremconsCola1.ButtonsRight.Add(editorButton40);
 			this.txtF8991SchaPremconsCola1.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 		}
