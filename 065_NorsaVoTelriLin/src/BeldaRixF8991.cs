@@ -79,7 +79,8 @@ namespace NorsaVo.TelriLin {
                 mblnIsExceptionThrown = true;
                 draveLia mwef = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, expErr.Message.ToString());
                 mwef.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
             BraneNo.changeApprIfScracthPad("FEDERAL", "form_8991", "f8991_grsrecp_frstpreyr", "1001", txtGrossRecpCol1Aa);
             BraneNo.changeApprIfScracthPad("FEDERAL", "form_8991", "f8991_grsrecp_scndpreyr", "1001", txtGrossRecpCol1Ab);
@@ -132,7 +133,8 @@ namespace NorsaVo.TelriLin {
                 mblnIsExceptionThrown = true;
                 draveLia mwef = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expErr.Message.ToString());
                 mwef.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
         private void cmdPartVAdd_Click(object sender, System.EventArgs e)
@@ -211,7 +213,8 @@ namespace NorsaVo.TelriLin {
                 mblnIsExceptionThrown = true;
                 draveLia mwef = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expErr.Message.ToString());
                 mwef.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
         private void cmdOthApptAdd_Click(object sender, System.EventArgs e)

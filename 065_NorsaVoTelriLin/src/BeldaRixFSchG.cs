@@ -168,7 +168,8 @@ namespace NorsaVo.TelriLin
                 objJALVOTIXSendErrorReport.ShowDialog();
                 // A reload failure closes the whole host form after the report dialog, because the
                 // screen cannot be shown with partial data.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             NorriLor.isUserInputMode = true;
         }

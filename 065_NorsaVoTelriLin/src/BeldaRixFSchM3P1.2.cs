@@ -119,7 +119,8 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia JALVOTIXErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 JALVOTIXErrReport.ShowDialog();
-                base.ParentForm.Dispose();
+                if (base.ParentForm != null)
+                    base.ParentForm.Dispose();
             }
 
             // These calls sit outside the try, so they run whether or not a row was found. The
@@ -268,7 +269,8 @@ namespace NorsaVo.TelriLin
                 // set, the report dialog is shown, and the parent form is disposed.
                 draveLia frmSendErrView = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrView.ShowDialog();
-                base.ParentForm.Dispose();
+                if (base.ParentForm != null)
+                    base.ParentForm.Dispose();
             }
         }
 
@@ -292,7 +294,8 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrView = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrView.ShowDialog();
-                base.ParentForm.Dispose();
+                if (base.ParentForm != null)
+                    base.ParentForm.Dispose();
             }
         }
     }

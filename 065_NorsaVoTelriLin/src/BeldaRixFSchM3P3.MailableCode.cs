@@ -322,7 +322,8 @@ namespace NorsaVo.TelriLin
                 mblnIsExceptionThrown = true;
                 draveLia ofrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exObj.Message.ToString());
                 ofrm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             // Override marking is applied only to interest expense columns A–C. It runs after
             // loading so the field already holds its value when its look is changed.

@@ -343,7 +343,8 @@ namespace NorsaVo.TelriLin
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                     ex.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                ((Form)this.ParentForm).Dispose();
+                if (this.ParentForm != null)
+                    ((Form)this.ParentForm).Dispose();
             }
             // This runs outside the try block, so it also runs after a failed load.
             BraneNo.changeApprIfScracthPad("FEDERAL", "ccorp_tax_refund_owe", "ccorp_efw_amount", "1001", txtEfwAmount);

@@ -198,7 +198,8 @@ namespace NorsaVo.TelriLin
                 // just above, so the failing step can be identified.
                 draveLia SendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 SendError.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
 
             ReLoadCurrentYrTax();

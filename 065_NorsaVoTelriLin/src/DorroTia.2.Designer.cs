@@ -213,7 +213,8 @@ namespace NorsaVo.TelriLin
         mblnIsExceptionThrown = true;
         draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
         objErrorReport.ShowDialog();
-        ParentForm.Dispose();
+        if (ParentForm != null)
+          ParentForm.Dispose();
 
       }
 
