@@ -304,7 +304,8 @@ namespace NorsaVo.TelriLin
                 {
                     draveLia tempErrorform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pException.Message.ToString());
                     tempErrorform.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
 
                 // scratch pad value changer
@@ -377,7 +378,8 @@ namespace NorsaVo.TelriLin
                 {
                     draveLia tempErrorform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pException.Message.ToString());
                     tempErrorform.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
@@ -565,7 +567,8 @@ namespace NorsaVo.TelriLin
             {
                 draveLia tempErrorform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pException.Message.ToString());
                 tempErrorform.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
 
             if (dgvlStatementSummay.Rows.Count > 7)

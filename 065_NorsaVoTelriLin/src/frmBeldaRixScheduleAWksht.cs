@@ -168,7 +168,8 @@ namespace NorsaVo.TelriLin
 					draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
 							   XMLConnect.gstrFileName, error.Message.ToString());
 					frmSendErrorReport.ShowDialog();
-					ParentForm.Dispose();
+					if (ParentForm != null)
+						ParentForm.Dispose();
 				}
 				// After a successful pass the form is marked as no longer in user-input mode, and
 				// the shared input-error flag is cleared.
