@@ -211,9 +211,9 @@ namespace NorsaVo {
             #region ScollBar Procedure
             protected override bool ProcessDialogKey (Keys keyData)
             {
-                // Keys are remapped only when this scroll-state flag is set. Either way the key
+                // Keys are remapped only while either scroll bar is shown. Either way the key
                 // still goes on to the base handler.
-                if (this.GetScrollState (0x02) == true)
+                if (this.GetScrollState (ScrollStateHScrollVisible) || this.GetScrollState (ScrollStateVScrollVisible))
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the current value is negated before adding the step. For example,
