@@ -374,8 +374,8 @@ namespace NorsaVo.TelriLin {
             buttonsLeft12.Appearance = appearance2;
             buttonsLeft12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             buttonsLeft12.Key = "SCRATCH";
-            buttonsLeft12.Tag = "Schedule M3 Part III#35 Research and development costs - Permanent Difference#ccor" +
-    "p_schM3#research_develop_colC#1001";
+            buttonsLeft12.Tag = "Schedule M3 Part III#37 Section 162(r) FDIC premiums paid by certain large financial institutions - Permanent Difference#ccorp_schM3#" +
+    "sec162r_FDIC_colC#1001";
             this.txtSec162RFdicColc.ButtonsRight.Add(buttonsLeft12);
             this.txtSec162RFdicColc.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtSec162RFdicColc.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -420,8 +420,8 @@ namespace NorsaVo.TelriLin {
             buttonsLeft11.Appearance = appearance5;
             buttonsLeft11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             buttonsLeft11.Key = "SCRATCH";
-            buttonsLeft11.Tag = "Schedule M3 Part III#35 Research and development costs - Temporary Difference#ccorp" +
-    "_schM3#research_develop_colB#1001";
+            buttonsLeft11.Tag = "Schedule M3 Part III#37 Section 162(r) FDIC premiums paid by certain large financial institutions - Temporary Difference#ccorp_schM3#" +
+    "sec162r_FDIC_colB#1001";
             this.txtSec162RFdicColb.ButtonsRight.Add(buttonsLeft11);
             this.txtSec162RFdicColb.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtSec162RFdicColb.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -478,8 +478,8 @@ namespace NorsaVo.TelriLin {
             buttonsLeft10.Appearance = appearance9;
             buttonsLeft10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             buttonsLeft10.Key = "SCRATCH";
-            buttonsLeft10.Tag = "Schedule M3 Part III#35 Research and development costs - Expense per Income Statemen" +
-    "t#ccorp_schM3#research_develop_colA#1001";
+            buttonsLeft10.Tag = "Schedule M3 Part III#37 Section 162(r) FDIC premiums paid by certain large financial institutions - Expense per Income Statement#ccorp_schM3#" +
+    "sec162r_FDIC_colA#1001";
             this.txtSec162RFdicCola.ButtonsRight.Add(buttonsLeft10);
             this.txtSec162RFdicCola.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtSec162RFdicCola.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
