@@ -1390,5 +1390,59 @@ namespace NorsaVo.Tests
             Assert.True(strErrors() == null, strErrors());
             Assert.Equal("60", Value("select f1120l_corp_vote_stock_per from f1120l_schM", "f1120l_corp_vote_stock_per"));
         }
+
+        [Fact]
+        public void ScheduleM3PartIIILine37ScratchPadPutsItsTotalInTheFdicColumn()
+        {
+            OpenClientFile("DSKPROCORP33", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPart3 = OpenFromHeader(objHeader, "SCHM3PG3");
+            System.Windows.Forms.Timer tmrPad = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenScratchPad frmPad = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenScratchPad>().FirstOrDefault(frm => frm.Visible);
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    Find<DataGridView>(frmPad, "dgvScratchPadSum").Rows.Add("FDIC PREMIUM", "500", "");
+                    Click(frmPad, "Save");
+                }
+            };
+            tmrPad.Start();
+            Control txtFdic = Find<Control>(ctlPart3, "txtSec162RFdicCola");
+            txtFdic.Focus();
+            typeof(BeldaRixFSchM3P3).GetMethod("fnScratchPadValue", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPart3, new object[] { txtFdic, EventArgs.Empty });
+            tmrPad.Dispose();
+
+            // The scratch pad's total is line 37's column (a), not line 35's.
+            Assert.Equal(500, BraneNo.FormatAmount(Value("select sec162r_FDIC_colA from ccorp_schM3", "sec162r_FDIC_colA")));
+            Assert.Equal(0, BraneNo.FormatAmount(Value("select research_develop_colA from ccorp_schM3", "research_develop_colA")));
+        }
+
+        [Fact]
+        public void Form8991ScheduleAOpensTheScratchPadOfItsReinsurancePremiums()
+        {
+            OpenClientFile("DSKPROCORP34", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchA = OpenFromHeader(objHeader, "8991SCHA");
+            string strPad = null;
+            System.Windows.Forms.Timer tmrPad = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenScratchPad frmPad = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenScratchPad>().FirstOrDefault(frm => frm.Visible);
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    strPad = Find<Label>(frmPad, "lblFedMultiHead").Text;
+                    frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            Control txtPremiums = Find<Control>(ctlSchA, "txtF8991SchaPremconsColb1");
+            txtPremiums.Focus();
+            typeof(BeldaRixF8991SchA).GetMethod("fnScratchPadValue", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlSchA, new object[] { txtPremiums, EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Contains("Premiums and other consideration paid or accrued for reinsurance (Col.3b1)", strPad);
+        }
 }
 }
