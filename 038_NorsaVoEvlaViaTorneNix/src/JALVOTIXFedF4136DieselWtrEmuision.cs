@@ -133,8 +133,8 @@ namespace NorsaVo.EvlaVia.TorneNix {
             // Help comes from the Tag of the focused control, which is a help key such as
             // "41301061". A Tag holding several keys joined by '#' becomes one help row per key.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-                // When the focused control has a Name, its own Tag is read, even if only the
-                // parent's Tag was non-null.
+                // When the focused control has a Name and a Tag, its own Tag is read; otherwise the
+                // parent's.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpLinks = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {

@@ -204,8 +204,8 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             string strTagValue = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // The control's own tag is used whenever the control has a name. The parent's tag
-                // is used only for unnamed controls.
+                // The control's own tag is used when the control has a name and a tag; otherwise
+                // the parent's tag is used.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTagValue = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTagValue != "")

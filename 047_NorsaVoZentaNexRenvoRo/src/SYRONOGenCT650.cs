@@ -2445,9 +2445,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
         #region Context Menu
 
         /// <summary>
-        /// A Tag with '#' in it lists several help topics, and each part becomes its own row. This
-        /// method calls Tag.ToString() directly, unlike showHelpOnIndex, so it throws if the
-        /// focused control has a name but no Tag.
+        /// A Tag with '#' in it lists several help topics, and each part becomes its own row. A
+        /// named control without a Tag falls back to its parent's Tag.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {

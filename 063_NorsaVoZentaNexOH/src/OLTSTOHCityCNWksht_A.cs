@@ -858,6 +858,7 @@ namespace NorsaVo.ZentaNex.OH
 
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             if (!blnErrFlag)
             {
                 BraneNo.gstrRegionName = "OLTUpdate";

@@ -102,8 +102,8 @@ namespace NorsaVo.ZentaNex.OH
             intSaveInd = 1;
             VerifyAndSaveCustomerInfo();
             intSaveInd = 0;
-            // blnErrFlag is set by ValidateInputs inside the save, so screen navigation happens
-            // only when validation passed.
+            // blnErrFlag is set by ValidateInputs or by a failed save, so screen navigation
+            // happens only when both passed.
             if (!blnErrFlag)
             {
                 double elrevan = 0;

@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.OH
         string strQuery = "";
         private DataTable dtResData = null;
         /// <summary>
-        /// Set by ValidateInputs and read by the save, override and Dispose paths. While true,
+        /// Set by ValidateInputs or a failed save and read by the save, override and Dispose paths. While true,
         /// Dispose skips base.Dispose so the screen stays up.
         /// </summary>
         bool blnErrFlag = false;

@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.OH
 
         /// <summary>
         /// Validates first and saves only if no error was found. Both tables are updated in turn.
-        /// Any exception is logged with the region name, so the save does not stop the screen, and
+        /// Any exception is logged with the region name rather than thrown, and
         /// blnErrFlag is set so navigation does not go ahead.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()

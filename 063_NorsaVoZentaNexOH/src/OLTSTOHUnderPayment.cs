@@ -79,19 +79,6 @@ namespace NorsaVo.ZentaNex.OH
                 // the designer's default CheckedIndex of 1.
                 rdoPrevYrFileInd.Value = dtResData.Rows[0]["oh_2210_prvyr_file_ind"].ToString() == "1" ? "1" : "0";
             }
-            // These oh_1040 amounts are read when the screen is built and read again after the
-            // recalculation in Save & Continue, which uses them to decide where to go. With no row
-            // they all stay 0, which leads to the printable forms
-            // screen.
-            strQuery = "select oh_elrevan_owe,oh_refund,pay_credit_ind,oh_refund_elrevan from oh_1040";
-            dtResData = XMLConnect.XMLQuery(strQuery);
-            if (dtResData.Rows.Count > 0)
-            {
-                oh_elrevan_owe = BraneNo.FormatAmount(dtResData.Rows[0]["oh_elrevan_owe"].ToString());
-                oh_refund = BraneNo.FormatAmount(dtResData.Rows[0]["oh_refund"].ToString());
-                pay_credit_ind = BraneNo.FormatAmount(dtResData.Rows[0]["pay_credit_ind"].ToString());
-                oh_refund_elrevan = BraneNo.FormatAmount(dtResData.Rows[0]["oh_refund_elrevan"].ToString());
-            }
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
             if (BraneNo.canShowBackButton("OH"))
             {
@@ -153,6 +140,8 @@ namespace NorsaVo.ZentaNex.OH
                 strQuery += ", oh_overpay_credit_colc = 0";
                 strQuery += ", oh_overpay_credit_cold = 0";
                 XMLConnect.XMLQuery(strQuery);
+                // These oh_1040 amounts, read after the recalculation, decide where Save & Continue
+                // goes. With no row they all stay 0, which leads to the printable forms screen.
                 strQuery = "select oh_elrevan_owe,oh_refund,pay_credit_ind,oh_refund_elrevan from oh_1040";
                 dtResData = XMLConnect.XMLQuery(strQuery);
                 if (dtResData.Rows.Count > 0)

@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.VA
         private string strQuery;
         private DataTable dtResData = new DataTable();
         /// <summary>
-        /// Set by ValidateInputs and SetLabelBoxError. It gates the update in
+        /// Set by ValidateInputs, SetLabelBoxError and a failed save. It gates the update in
         /// VerifyAndSaveCustomerInfo, the move to page 2, the warning dialog in Dispose, and
         /// whether the base Dispose runs at all.
         /// </summary>

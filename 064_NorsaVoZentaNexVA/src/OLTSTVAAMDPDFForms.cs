@@ -584,8 +584,8 @@ namespace NorsaVo.ZentaNex.VA{
 				objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				// HasExited is checked right after Start, so the process is disposed only if it
-				// has already ended, for example after handing the file to a running viewer.
+				// HasExited is read only when Start started a process, which is disposed and
+				// replaced only if it has already ended.
 				if (objPdfProcess.Start() && objPdfProcess.HasExited){
 					objPdfProcess.Dispose();
 					objPdfProcess = new Process();

@@ -491,8 +491,8 @@ namespace NorsaVo.ZentaNex.VA
 		}
 
 		/// <summary>
-		/// Set by ValidateInputs and read by Save &amp; Continue and Dispose to decide whether to
-		/// move on or keep the screen.
+		/// Set by ValidateInputs or a failed save and read by Save &amp; Continue and Dispose to
+		/// decide whether to move on or keep the screen.
 		/// </summary>
 		private bool blnErrFlag    = false;
 

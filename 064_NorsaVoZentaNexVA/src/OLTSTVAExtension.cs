@@ -219,30 +219,15 @@ namespace NorsaVo.ZentaNex.VA
                 strSQL.Append(",va_ext_bank_info_ind='" + rdoVaExtBankInfoInd.Value + "'");
                 if (pnlVAExtBankInfo.Enabled)
                 {
-                    // Even with the panel enabled, having no account type selected makes the save
-                    // blank every bank field and store the indicator as '0'.
-                    if (rdoVaExtAccountType.CheckedIndex != -1)
-                    {
-                        if (rdoVaExtAccountType.CheckedIndex == 0) strSQL.Append(",va_ext_account_type='C'");
-                        else strSQL.Append(",va_ext_account_type='S'");
-                        strSQL.Append(",va_ext_routing_number='" + BraneNo.Formatdescription(txtVaExtRoutingNumber.JALVOTIXText) + "'");
-                        strSQL.Append(",va_ext_account_number='" + BraneNo.Formatdescription(txtVaExtAccountNumber.JALVOTIXText) + "'");
-                        strSQL.Append(",va_ext_req_day='" + cboVaExtReqDay.Value + "'");
-                        strSQL.Append(",va_ext_req_month='" + cboVaExtReqMonth.Value + "'");
-                        strSQL.Append(",va_ext_req_year='" + cboVaExtReqYear.Value + "'");
-                        strSQL.Append(",va_ext_bank_info_ind='1'");
-                    }
-                    else
-                    {
-                        rdoVaExtAccountType.CheckedIndex = -1;
-                        strSQL.Append(",va_ext_account_type=''");
-                        strSQL.Append(",va_ext_routing_number=''");
-                        strSQL.Append(",va_ext_account_number=''");
-                        strSQL.Append(",va_ext_req_day=''");
-                        strSQL.Append(",va_ext_req_month=''");
-                        strSQL.Append(",va_ext_req_year=''");
-                        strSQL.Append(",va_ext_bank_info_ind='0'");
-                    }
+                    // ValidateInputs has made sure an account type is selected.
+                    if (rdoVaExtAccountType.CheckedIndex == 0) strSQL.Append(",va_ext_account_type='C'");
+                    else strSQL.Append(",va_ext_account_type='S'");
+                    strSQL.Append(",va_ext_routing_number='" + BraneNo.Formatdescription(txtVaExtRoutingNumber.JALVOTIXText) + "'");
+                    strSQL.Append(",va_ext_account_number='" + BraneNo.Formatdescription(txtVaExtAccountNumber.JALVOTIXText) + "'");
+                    strSQL.Append(",va_ext_req_day='" + cboVaExtReqDay.Value + "'");
+                    strSQL.Append(",va_ext_req_month='" + cboVaExtReqMonth.Value + "'");
+                    strSQL.Append(",va_ext_req_year='" + cboVaExtReqYear.Value + "'");
+                    strSQL.Append(",va_ext_bank_info_ind='1'");
                 }
                 else
                 {

@@ -458,7 +458,6 @@ namespace NorsaVo.ZentaNex.VA
             if (strCheckName == "ALL")
             {
                 bool blnOtherstate = false;
-                string temp = "";
                 string stOtherstateQry = "select st_va_out_sta_cdtID,va_bor_sta_rule_ind from st_va_out_sta_cdt";
                 DataTable dtOtherstate = NorsaVo.TalviRel.XMLConnect.XMLQuery(stOtherstateQry);
                 // This scans every stored record for one already flagged as a border-state claim.
@@ -467,7 +466,6 @@ namespace NorsaVo.ZentaNex.VA
                     if (dtOtherstate.Rows[i]["va_bor_sta_rule_ind"].ToString().Trim() == "1")
                     {
                         blnOtherstate = true;
-                        temp = dtOtherstate.Rows[i]["va_bor_sta_rule_ind"].ToString().Trim();
                     }
                 }
                 // For a new record, any existing border claim blocks checking the box. In EDIT

@@ -402,10 +402,7 @@ namespace NorsaVo.ZentaNex.VA
 
         private void OLTBackButton_ContextMenu(object sender, EventArgs e)
         {
-            UltraButton objOLTBack = (UltraButton)this.Controls["cmdOLTBack"];
-            if (objOLTBack != null)
-                objOLTBack.Focus();
-            cmdOLTBack_Click(objOLTBack, e);
+            cmdOLTBack_Click(sender, e);
         }
 
         public void ApplyTheme()

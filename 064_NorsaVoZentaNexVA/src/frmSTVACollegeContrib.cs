@@ -363,13 +363,8 @@ namespace NorsaVo.ZentaNex.VA
 
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
-            // Looks up a control named cmdJALVOTIXBack by name; the form has none, so Back runs
-            // without moving the focus.
-            Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-
-            if (cmdJALVOTIXBack != null)
-                cmdJALVOTIXBack.Focus();
-            cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
+            // The form has no back button to focus, so Back runs at once.
+            cmdJALVOTIXBack_Click(sender, e);
         }
 
         public void ApplyTheme()

@@ -936,10 +936,7 @@ namespace NorsaVo.ZentaNex.VA
         //Handler for Back link from Context Menu
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
-            Infragistics.Win.Misc.UltraButton btnBack = Controls["cmdJALVOTIXBack"] as Infragistics.Win.Misc.UltraButton;
-            if (btnBack != null)
-                btnBack.Focus();
-            cmdJALVOTIXBack_Click(btnBack, e);
+            cmdJALVOTIXBack_Click(sender, e);
         }
 
         public void ApplyTheme()

@@ -674,7 +674,7 @@ namespace NorsaVo.TelriLin
 						f1120w_SchAP3_Inc2d = f1120w_SchAP3_Inc2c;
 						f1120w_SchAP3_Inc2d=JALVOTIXRound(f1120w_SchAP3_Inc2d);
 					}
-					else if (dblF1120W_Line22 <= dblF1120W_Line23a)
+					else
 					{
 						double dblF1120WLine20a = dblF1120W_Line22 * 0.25;
 						f1120w_SchAP3_Inc2a = dblF1120WLine20a;

@@ -248,7 +248,7 @@ namespace NorsaVo.TelriLin
                 // 5000 give -2000.
                 dbl_netgain_tot_trad_inc_prod = JALVOTIXRound(((tot_trad_loss * -1) + dbl_fr4797x4a));
                 // Computed as the negated sum of the type 2 and type 3 losses.
-                dbl_netgain_prop_inc_prod = JALVOTIXRound((tot_inc_producing * -1) + (tot_emp_busin * -1));
+                dbl_netgain_prop_inc_prod = JALVOTIXRound(dbl_tot_trad_inc_emp * -1);
                 strQuery1 = "update casualty_thefts_summary set ";
                 strQuery1 = strQuery1 + "cas_theft_loss_ln27=" + dbl_Loss_ln27.ToString();
                 strQuery1 = strQuery1 + ",tot_trad_short=" + tot_trad_loss.ToString();

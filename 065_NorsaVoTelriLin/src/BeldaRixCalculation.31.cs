@@ -65,7 +65,6 @@ namespace NorsaVo.TelriLin {
 			double dblOverpayment = 0;
 			double dblRefund = 0;
 			double dblTotCol = 0;
-			double dblTotGenBus = 0;
 			double dblTotCredits = 0;
 			//Form L-Page 1
 			double frmL_GrPrem = 0;
@@ -932,7 +931,6 @@ namespace NorsaVo.TelriLin {
 			double dblGiltiElrevan = 0;
 			double dblGlobalInTan = 0;
 			double dblSec250Ded = 0;
-			double dblSec250 = 0;
 			double dblSchA_17Elrevan = 0;
 			double dblSchAElrevan27 = 0;
 			double dblFrgnCorpInp = 0;
@@ -964,7 +962,6 @@ namespace NorsaVo.TelriLin {
 				dblDedctForeignCorpCol3 = FormatFloat(tbl.Rows[0]["f1120L_subF_deriv_elrevan"].ToString());
 				dblOthIncltForeignCorpCol4 = FormatFloat(tbl.Rows[0]["f1120L_other_inclu_elrevan"].ToString());
 				dblGlobalInTan = FormatFloat(tbl.Rows[0]["f1120L_glo_intan_elrevan"].ToString());
-				dblSec250 = FormatFloat(tbl.Rows[0]["f1120L_sec_250_colc_elrevan"].ToString());
 				dblFrgnDrvdInt = FormatFloat(tbl.Rows[0]["f1120L_frgn_src_elrevan"].ToString());
 				dblSec965 = FormatFloat(tbl.Rows[0]["f1120L_sec965a_inc_elrevan"].ToString());
 				dblSchAElrevan27 = FormatFloat(tbl.Rows[0]["f1120L_sec965a_inc_elrevan_colB"].ToString());

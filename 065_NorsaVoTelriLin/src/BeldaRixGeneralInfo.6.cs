@@ -822,7 +822,6 @@ namespace NorsaVo.TelriLin
 								} // for loop
 								TalviRel.XMLConnect.gstrFileName = strOldXMLName;
 							}
-							mblnChangeEIN = false;
 						}
 					}
 

@@ -512,10 +512,9 @@ namespace NorsaVo.TelriLin
             }
             catch (Exception exception)
             {
-                // On a load failure the error report is shown and the parent form, if any, is disposed.
+                // On a load failure the error report is shown.
                 // Execution still continues to the lines below.
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message).ShowDialog();
-                if (base.ParentForm != null) base.ParentForm.Dispose();
             }
             jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
             this.CalculateTotalAmount();
@@ -628,7 +627,6 @@ namespace NorsaVo.TelriLin
                 catch (Exception exception)
                 {
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message).ShowDialog();
-                    if (base.ParentForm != null) base.ParentForm.Dispose();
                 }
                 // Both flags are cleared only when validation passed. On a blocked save they keep
                 // their values.

@@ -304,8 +304,6 @@ namespace NorsaVo.TelriLin
                 {
                     draveLia tempErrorform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pException.Message.ToString());
                     tempErrorform.ShowDialog();
-                    if (ParentForm != null)
-                        ParentForm.Dispose();
                 }
 
                 // scratch pad value changer
@@ -378,8 +376,6 @@ namespace NorsaVo.TelriLin
                 {
                     draveLia tempErrorform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pException.Message.ToString());
                     tempErrorform.ShowDialog();
-                    if (ParentForm != null)
-                        ParentForm.Dispose();
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
@@ -567,8 +563,6 @@ namespace NorsaVo.TelriLin
             {
                 draveLia tempErrorform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pException.Message.ToString());
                 tempErrorform.ShowDialog();
-                if (ParentForm != null)
-                    ParentForm.Dispose();
             }
 
             if (dgvlStatementSummay.Rows.Count > 7)

@@ -121,10 +121,7 @@ namespace NorsaVo.TelriLin
 				draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
 						   XMLConnect.gstrFileName, error.Message.ToString());
 				frmSendErrorReport.ShowDialog();
-				// A failed read or write closes the whole parent window after the error report is
-				// shown.
-				if (ParentForm != null)
-					ParentForm.Dispose();
+				// A failed read or write shows the error report; the dialog stays open.
 			}
 
 			// These calls run after the values are loaded so each field's appearance reflects
@@ -168,8 +165,6 @@ namespace NorsaVo.TelriLin
 					draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
 							   XMLConnect.gstrFileName, error.Message.ToString());
 					frmSendErrorReport.ShowDialog();
-					if (ParentForm != null)
-						ParentForm.Dispose();
 				}
 				// After a successful pass the form is marked as no longer in user-input mode, and
 				// the shared input-error flag is cleared.

@@ -641,9 +641,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 
                             dblgen = dblgen - 60;
                         }
-                    }
-                    if (strRelation != "S")
                         noofname =noofname+ 1;
+                    }
                 }
             }
             // Household income lines print as given in dtmihhincdet; subtotals and totals are

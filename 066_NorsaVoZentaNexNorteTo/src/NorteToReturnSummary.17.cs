@@ -462,10 +462,6 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     intypos = intypos - 24;
 
                     intrec = intrec + 1;
-                    if (intrec == 12)
-                    {
-                        intypos = 374;
-                    }
 
                 }
             }

@@ -77,9 +77,10 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
         }
 
         /// <summary>
-        /// Opens the worksheet's template as a new page headed by the taxpayers' names and SSN.
+        /// Opens the worksheet's template as a new page headed by the taxpayers' names and SSN;
+        /// false when the template page does not open.
         /// </summary>
-        private void BeginMIWorksheet(string strTemplate, string strTitle)
+        private bool BeginMIWorksheet(string strTemplate, string strTitle)
         {
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\" + strTemplate;
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrPrimarySSN + "\\" + mstrOutPDFPrefix + strTemplate;
@@ -91,12 +92,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(strTitle + ex.Message);
-                return;
+                return false;
             }
             FormatPDFPage();
             mobjPDF.show_xy(BraneNo.TaxYear.ToString() + " " + strTitle, 40, 740);
             mobjPDF.show_xy(mstrPrimarySpouseName, 40, 712);
             mobjPDF.show_xy(strPrSSN, 430, 712);
+            return true;
         }
 
         /// <summary>
@@ -128,7 +130,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
         /// </summary>
         private void ShowMISch1Wksht2()
         {
-            BeginMIWorksheet("MI_Sch1_Wksht2.pdf", "MI Schedule 1 Worksheet 2");
+            if (!BeginMIWorksheet("MI_Sch1_Wksht2.pdf", "MI Schedule 1 Worksheet 2"))
+                return;
             ShowMIWorksheetLines(dtResDatawksht2.Rows[0], "mi_sch1_wksht2_line", 11, 670);
             EndMIWorksheet("MI Sch1 Worksheet 2");
         }
@@ -138,7 +141,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
         /// </summary>
         private void ShowMI4884wksht()
         {
-            BeginMIWorksheet("MI_4884_Wksht.pdf", "MI 4884 Worksheet");
+            if (!BeginMIWorksheet("MI_4884_Wksht.pdf", "MI 4884 Worksheet"))
+                return;
             int y = 670;
             string[] strParts = { "mi_4884_wksht3p1", "mi_4884_wksht3p2", "mi_4884_wksht3p3" };
             int[] intLines = { 12, 10, 6 };
@@ -159,7 +163,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
         /// </summary>
         private void ShowMI4973_lib()
         {
-            BeginMIWorksheet("MI_4973.pdf", "MI 4973");
+            if (!BeginMIWorksheet("MI_4973.pdf", "MI 4973"))
+                return;
             DataTable dtPenSource = XMLFormConnect.XMLQuery("select pen_source_ind,mi_payerfein,mi_payername,paidamt,rel_fed_dist_code from mi_pension_info where pen_source_ind!='2'");
             int y = 670;
             for (int i = 8; i < dtPenSource.Rows.Count; i++)

@@ -785,7 +785,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             {
                 // A Tag may list several help ids joined by '#'. Each one becomes a row for the
                 // help viewer.
-                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
+                if (this.ActiveControl.Name != "")
                     strHelpFileList = (this.ActiveControl.Tag == null ? "" : this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileList = (this.ActiveControl.Parent.Tag == null ? "" : this.ActiveControl.Parent.Tag.ToString()).Trim();
@@ -931,7 +931,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             String strHelpFile = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
+                if (this.ActiveControl.Name != "")
                     strHelpFile = (this.ActiveControl.Tag == null ? "" : this.ActiveControl.Tag.ToString()).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = (this.ActiveControl.Parent.Tag == null ? "" : this.ActiveControl.Parent.Tag.ToString()).Trim();

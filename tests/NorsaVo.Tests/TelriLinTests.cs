@@ -1329,8 +1329,7 @@ namespace NorsaVo.Tests
         {
             OpenClientFile("DSKPROCORP13", "<ccorp_schC><ccorp_schCID>1001</ccorp_schCID><div_20per_more_domes_colA>100000</div_20per_more_domes_colA></ccorp_schC>");
             BeldaRixFormHdr objHeader = ShowHeader();
-            objHeader.LoadUserControlOnSelection("1120PG1");
-            Control ctlPage1 = ShownScreen(objHeader);
+            Control ctlPage1 = OpenFromHeader(objHeader, "1120PG1");
             SetText(ctlPage1, "txtGrossSalesInp", "50000");
             SetText(ctlPage1, "txtSalWagesInp", "60000");
             Click(ctlPage1, "cmdSave");
@@ -1348,8 +1347,7 @@ namespace NorsaVo.Tests
                 + "<f1120l_general_deduct_elrevan>6000000</f1120l_general_deduct_elrevan></f1120l_schG>");
             XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='4'");
             BeldaRixFormHdr objHeader = ShowHeader();
-            objHeader.LoadUserControlOnSelection("1120LPG1");
-            Click(ShownScreen(objHeader), "cmdSave");
+            Click(OpenFromHeader(objHeader, "1120LPG1"), "cmdSave");
 
             // Of the 6,000,000 of expenses, the 5,000,000 within the limit is deducted at 10% and
             // the 1,000,000 above it at 5%.

@@ -319,8 +319,7 @@ namespace NorsaVo.Tests
         {
             OLTSTOH objOH = OpenOhioReturn();
             XMLConnect.XMLQuery("delete from oh_schd_B");
-            Control ctlSummary = new OLTSTOHTaxSummary();
-            ShownScreen(objOH).Parent.Controls.Add(ctlSummary);
+            Control ctlSummary = OpenFromMenu(objOH, "infrOLTSTOHTaxSummary");
             Assert.Equal("$0", Find<Label>(ctlSummary, "lblValTaxCredits").Text);
         }
 
