@@ -195,10 +195,9 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     DataTable dtCr7 = XMLFormConnect.XMLQuery( "select mi_cr_7ID from mi_cr_7" );
                     int intCr7Rows = dtCr7.Rows.Count;
                     if( dtmiorganizer.Rows.Count > 0 ) {
-                        // This reads dtmihhincdet row 0 without checking that a row exists, unlike
-                        // the CR-2 check above; an empty table throws here when the farmland
-                        // credit is positive.
-                        if( intCr7Rows == 1 && ( BraneNo.FormatInt( dtmiorganizer.Rows[0]["home_heat_cdt_ind"].ToString() ) == 1 || BraneNo.FormatAmount( dtmi1040.Rows[0]["farmland_pres_cdt"].ToString() ) > 0 && FormatAmount( dtmihhincdet.Rows[0]["HH_sub_tot_inc"].ToString() ) != 0 ) ) {
+                        // Like the CR-2 check above, dtmihhincdet row 0 is read only when a row
+                        // exists; an empty table counts as zero household income.
+                        if( intCr7Rows == 1 && ( BraneNo.FormatInt( dtmiorganizer.Rows[0]["home_heat_cdt_ind"].ToString() ) == 1 || BraneNo.FormatAmount( dtmi1040.Rows[0]["farmland_pres_cdt"].ToString() ) > 0 && dtmihhincdet.Rows.Count > 0 && FormatAmount( dtmihhincdet.Rows[0]["HH_sub_tot_inc"].ToString() ) != 0 ) ) {
                             mstrStFormsList = mstrStFormsList + "MI 1040CR-7#";
                             ShowMI1040cr7_lib();
                         }
