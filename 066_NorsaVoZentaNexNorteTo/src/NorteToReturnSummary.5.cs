@@ -450,9 +450,9 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 					}
 						
 					//Pennalty
-					mobjPDF.show_boxed(FormatElrevanAsString(dtmi1040.Rows[0]["mi_interest_elrevan"].ToString()),122,530,39,12, "right","");
+					mobjPDF.show_boxed(FormatElrevanAsString(dtmi1040.Rows[0]["mi_penalty_elrevan"].ToString()),122,530,39,12, "right","");
 					//Interest
-					mobjPDF.show_boxed(FormatElrevanAsString(dtmi1040.Rows[0]["mi_penalty_elrevan"].ToString()),232,530,39,12, "right","");
+					mobjPDF.show_boxed(FormatElrevanAsString(dtmi1040.Rows[0]["mi_interest_elrevan"].ToString()),232,530,39,12, "right","");
 					//Total Tax Due (Line 26, 27 & 28 )
 					mobjPDF.show_boxed(FormatElrevanAsString(dtmi1040.Rows[0]["tax_due"].ToString()),434,530,124,12,"right","");
 					//Overpayment
