@@ -119,14 +119,13 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 intMIPartIStaYrOneRes = BraneNo.FormatInt(dtMIResYr.Rows[0 ]["mi_nonres_spouse_ind"].ToString());
                 intMIPartIStaYrSpouseRes = BraneNo.FormatInt(dtMIResYr.Rows[0]["mi_sp_resident_ind"].ToString());
             }
-            // Any indicator containing "N" takes this branch and only checks the box at 566, so no
-            // residency dates are printed for it. The part-year branches below run only for values
-            // with no "N".
+            // An indicator containing "N" checks the box at 566. One that also contains "P" (a
+            // joint "NP" or "PN") goes on to the part-year box and residency dates below.
             if (dtmi1040.Rows[0]["mi_residency_ind"].ToString().Contains("N"))
             {
                 mobjPDF.show_xy("X", 83 , 566);
             }
-            else if (dtmi1040.Rows[0]["mi_residency_ind"].ToString().Contains("P"))
+            if (dtmi1040.Rows[0]["mi_residency_ind"].ToString().Contains("P"))
             {
                 // The part-year box at 542 is checked for "PY" and for any joint return whose
                 // indicator contains "P". For a non-joint return it is checked only for exactly
