@@ -338,18 +338,18 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     if (dtmi1040cr5partnerinfo.Rows[i]["agreement_number"].ToString() != "")
                     {
                         // The agreement number is split on '-' and indexes 0, 1 and 2 are then
-                        // read directly. A value with fewer than two dashes leaves the array too
-                        // short, and indexing it throws IndexOutOfRangeException. Extra dashes are
-                        // ignored past the third piece.
+                        // read. A value with fewer than two dashes leaves the array short, and
+                        // the missing pieces are not drawn. Extra dashes are ignored past the
+                        // third piece.
                         strAgreementNo = dtmi1040cr5partnerinfo.Rows[i]["agreement_number"].ToString().Split('-');
 
                         mobjPDF.show_xy(strAgreementNo[0].ToString(), 43, intPartYSpacing);
-                        mobjPDF.show_xy(strAgreementNo[1].ToString(), 76, intPartYSpacing);
+                        if (strAgreementNo.Length > 1)
+                            mobjPDF.show_xy(strAgreementNo[1].ToString(), 76, intPartYSpacing);
                         // The third piece is shown as 2-2-4 characters, for example "01022020"
                         // becomes "01-02-2020". Substring(4, 4) needs at least 8 characters, so a
-                        // piece of length 6 or 7 passes this check and then throws
-                        // ArgumentOutOfRangeException.
-                        if (strAgreementNo[2].ToString().Length >= 6)
+                        // shorter piece is not drawn.
+                        if (strAgreementNo.Length > 2 && strAgreementNo[2].ToString().Length >= 8)
                             mobjPDF.show_xy(strAgreementNo[2].ToString().Substring(0, 2) + "-" + strAgreementNo[2].ToString().Substring(2, 2) + "-" + strAgreementNo[2].ToString().Substring(4, 4), 148, intPartYSpacing);
                     }
                     // The partner SSN is drawn at size 11 and the font goes back to 12 afterwards.
