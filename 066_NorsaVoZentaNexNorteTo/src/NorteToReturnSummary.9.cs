@@ -181,9 +181,9 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             // Both pages must be ended and closed before the document is closed; the file is added
             // to the form list only after it is complete.
             mobjPDF.close();
-            // The list entry is keyed "MI_5674" although the template and output file are MI_5792;
+            // The list entry is keyed "MI_5792", matching the template and output file;
             // whatever reads mstrcolForms sees this key.
-            mstrcolForms.Add("MI_5674#" + mstrOutPDFName);
+            mstrcolForms.Add("MI_5792#" + mstrOutPDFName);
         }
         private void ShowMI1045_lib()
         {
