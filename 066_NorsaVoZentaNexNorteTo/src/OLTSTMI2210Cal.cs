@@ -843,7 +843,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                         }
                     }
                 //Remaining balance up to the end of the rate period
-                if ((ldblRemUnderA > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderA > 0 || intArrCount == 0)
                     {
                     ldblReportUnderA = ldblRemUnderA;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -935,7 +935,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                if ((ldblRemUnderA > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderA > 0 || intArrCount == 0)
                     {
                     ldblReportUnderA = ldblRemUnderA;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -1025,7 +1025,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                if ((ldblRemUnderA > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderA > 0 || intArrCount == 0)
                     {
                     ldblReportUnderA = ldblRemUnderA;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -1124,7 +1124,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                if ((ldblRemUnderPayB > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderPayB > 0 || intArrCount == 0)
                     {
                     ldblReportUnderB = ldblRemUnderPayB;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -1214,7 +1214,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                if ((ldblRemUnderPayB > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderPayB > 0 || intArrCount == 0)
                     {
                     ldblReportUnderB = ldblRemUnderPayB;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -1304,7 +1304,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                if ((ldblRemUnderPayB > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderPayB > 0 || intArrCount == 0)
                     {
                     ldblReportUnderB = ldblRemUnderPayB;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -1403,7 +1403,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                if ((ldblRemUnderPayC > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderPayC > 0 || intArrCount == 0)
                     {
                     ldblReportUnderC = ldblRemUnderPayC;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -1495,7 +1495,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                if ((ldblRemUnderPayC > 0 && intArrIndex < intArrCount) || intArrCount == 0)
+                if (ldblRemUnderPayC > 0 || intArrCount == 0)
                     {
                     ldblReportUnderC = ldblRemUnderPayC;
                     arrDatePayment = gstrddate.Split(chrSeparator);
@@ -1594,7 +1594,6 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             arrDateNext = dblReqArrdate[intArrIndex, 0].Split(chrSeparator);
                         }
                     }
-                // The condition here uses <= where the other periods use <.
                 if ((ldblRemUnderPayD > 0 && intArrIndex <= intArrCount) || intArrCount == 0)
                     {
                     ldblReportUnderD = ldblRemUnderPayD;
