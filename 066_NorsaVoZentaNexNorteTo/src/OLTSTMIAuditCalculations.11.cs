@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 if (dblannual_hh_income > 62500)  // 62,500
                 {
                     double hhIncome = dblannual_hh_income;
+                    double baseCredit = dblcredit_elrevan;
 
                     int cnt = 0;
                     // Each pass takes 1,000 off the income and counts one step while the income is
@@ -466,11 +467,11 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                         hhIncome = hhIncome - 1000;
                         cnt++;
                     }
-                    // Once the loop has run, the credit is rebuilt from the capped line value and
-                    // drops by a tenth for each time the loop ran. For an annual income of 64,200
-                    // the loop runs twice (64,200, then 63,200), so the credit is 8/10 of
-                    // mul_ln9by_ln10.
-                    dblcredit_elrevan = mul_ln9by_ln10 * (10 - cnt) / 10;
+                    // Once the loop has run, the credit is rebuilt from the credit before the loop
+                    // and drops by a tenth for each time the loop ran. For an annual income of
+                    // 64,200 the loop runs twice (64,200, then 63,200), so the credit is 8/10 of
+                    // the credit before the loop.
+                    dblcredit_elrevan = baseCredit * (10 - cnt) / 10;
 
                 }
                 if (dblcredit_elrevan < 0)
