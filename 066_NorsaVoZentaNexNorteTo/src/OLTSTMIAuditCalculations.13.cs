@@ -689,7 +689,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 
             if (dblAllQualCdtInd == 0)
                 dblQualPropTaxCdt = JALVOTIXRound(dblQualPropTaxCdt);
-            else
+            else if (dblAllQualCdtInd == 1)
                 dblQualPropTaxCdt = 0;
 
             dblQualPropTaxCdt = JALVOTIXRound(dblQualPropTaxCdt);
