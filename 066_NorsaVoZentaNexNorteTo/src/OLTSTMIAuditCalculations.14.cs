@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                         // constant and both the current-year-install and principal-residence
                         // indicators are 1. Otherwise every item credit stays 0, and the zeros are
                         // still written.
-                        if ((gblstrFilingStatus == "joint" && dblFedAdjGrossIncTemp < CONSF4764AgiJntLimit || gblstrFilingStatus != "joint" && dblFedAdjGrossIncTemp < CONSF4764AgiSingLimit) && (var_install_cur_yr_ind == 1 && var_princip_res_ind == 1))
+                        if ((gblstrFilingStatus.ToUpper() == "JOINT" && dblFedAdjGrossIncTemp < CONSF4764AgiJntLimit || gblstrFilingStatus.ToUpper() != "JOINT" && dblFedAdjGrossIncTemp < CONSF4764AgiSingLimit) && (var_install_cur_yr_ind == 1 && var_princip_res_ind == 1))
                         {
                             // Each item's credit is 10% of its expense, rounded, then capped. For
                             // example, insulation of 2,000 gives 200, which is capped to 150 on a
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                     // The tax left to absorb the credit is the current-year tax minus the state
                     // tax already paid (dblMiIncTaxPdSt), which is stored as the total
                     // non-refundable credits.
-                    var_elrevan_not_exhausted = var_curr_yr_tax - var_tot_non_ref_cdt;
+                    var_elrevan_not_exhausted = Math.Max(0.0, var_curr_yr_tax - var_tot_non_ref_cdt);
                     // The allowed credit is the smaller of the tax left and the credit available,
                     // and any excess carries forward. For example, tax of 5,000 less 1,000 leaves
                     // 4,000. Against an available credit of 8,500, that allows 4,000 and carries
