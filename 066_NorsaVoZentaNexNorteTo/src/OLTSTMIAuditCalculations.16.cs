@@ -552,12 +552,12 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                 double state_taxable_inc = 0;
                 double state_tax_paid = 0;
                 #region "Regular Income"
-                // NE also appears in this list, so the NE branch further down is never reached; a
-                // change to NE here affects the taxable income passed for it.
+                // NE is not in this list; its own branch further down passes the line-14 amount as
+                // its taxable income.
                 if (strindstate == "AR" || strindstate == "AZ" || strindstate == "CA" || strindstate == "CO" || strindstate == "CT" || strindstate == "DC" || strindstate == "DE" ||
                      strindstate == "GA" || strindstate == "ID" || strindstate == "KS" || strindstate == "LA" || strindstate == "MD" || strindstate == "ME" || strindstate == "ND" ||
                      strindstate == "NJ" || strindstate == "NM" || strindstate == "OR" || strindstate == "RI" || strindstate == "SC" || strindstate == "UT" || strindstate == "VA" ||
-                     strindstate == "VT" || strindstate == "WV" || strindstate == "NE")
+                     strindstate == "VT" || strindstate == "WV")
                 {
                     state_taxable_inc = BraneNo.JALVOTIXRound(sourceinc);
                 }
