@@ -541,10 +541,12 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 
                 if (intNonSSARBOAB == 0 && intQPPAct == 0 && intIRAActive == 0 && intSSAOTAct == 0)
                 {
-                    miline11Fnval = System.Math.Max(wks22l8, System.Math.Max(wks31sub, wks33sub));
+                    miline11Fnval = System.Math.Max(wks22l8, System.Math.Max(wks31sub, System.Math.Max(wks32sub, wks33sub)));
                     if (miline11Fnval == wks22l8) miline11Fnval = 0;
                     else if (miline11Fnval == wks31sub)
-                        mi_tot_retpen_ben_secd = wks31sub;
+                        tot_ret_pen_ben_overall = wks31sub;
+                    else if (miline11Fnval == wks32sub)
+                        mi_tot_retpen_ben_secd = wks32sub;
                     else
                         mi_secd_totret_pb_sub = wks33sub;
                 }
