@@ -174,6 +174,8 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                             // Single quotes are doubled before the SSN goes into the query text,
                             // so an apostrophe cannot end the string literal early.
                             dtDepDetails = XMLConnect.XMLQuery("select customerID,first_name,middle_initial,last_name,det_relation,birthyear,dep_live_ind,dep_dependent from customer where ssn='" + deptSSN.Replace("'", "''") + "'");
+                            depFirstName = depMidName = depLastName = depRel1 = depBirthYear = depLiveInd = depDepend = depCustId = strRelation = dependsChildCare = "";
+                            depAge = 0;
                             if (dtDepDetails.Rows.Count > 0)
                             {
                                 depFirstName = dtDepDetails.Rows[0]["first_name"].ToString();
@@ -188,7 +190,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
                                 // year of 2020 and a birth year of 2012 give an age of 8.
                                 depAge = BraneNo.TaxYear - BraneNo.FormatInt(depBirthYear);
                                 // Relation codes map to the words printed on the form. A code not
-                                // in this list leaves strRelation unchanged.
+                                // in this list leaves strRelation blank.
                                 if (depRel1 == "SO")
                                     strRelation = "SON";
                                 else if (depRel1 == "D")
