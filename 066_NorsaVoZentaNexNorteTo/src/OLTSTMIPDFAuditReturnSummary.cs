@@ -59,6 +59,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             // written.
             for (int intRow = 0; intRow < dtResDependentData.Rows.Count; intRow++)
             {
+                strVal = "";
                 x = 40;
 
                 mobjPDF.show_xy(dtResDependentData.Rows[intRow]["first_name"].ToString() + " " + dtResDependentData.Rows[intRow]["last_name"].ToString() , x, y);
