@@ -1252,8 +1252,6 @@ namespace NorsaVo.AlteVex
 
                 try
                 {
-                    gblnIsReadWritePermissionsAvailableInd = false;
-                    
                     if (File.Exists(strApplicationDataPath.Trim() + "\\MYDataFile.txt"))
                     {
                         File.Delete(strApplicationDataPath.Trim() + "\\MYDataFile.txt");
@@ -1278,8 +1276,6 @@ namespace NorsaVo.AlteVex
                     {
                         File.Delete(strApplicationDownloadPath.Trim() + "\\MYDownloadsFile.txt");
                     }
-
-                    gblnIsReadWritePermissionsAvailableInd = true;
                 }
                 catch
                 {
