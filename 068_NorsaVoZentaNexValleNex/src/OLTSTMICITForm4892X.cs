@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         //Save any screen edit entries before calling and opening scratch pad
                         VerifyAndSaveCustomerInfo();
                         //To check whether any Errors still exists in the Current Screen
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strRowId = "";
                             string strRegionName = "";
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOvrrideValidTable = "";
                 string strOverrideValidArgName = "";
