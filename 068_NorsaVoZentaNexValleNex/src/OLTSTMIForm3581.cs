@@ -688,7 +688,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     this.txtMi3581CarryCrd.Text = BraneNo.InputFieldFmtAmount(tempTable.Rows[0]["mi_3581_prevyr_cary_crd"].ToString().Trim());
                     this.txtMi3581EnhanCrdPerc.Text = BraneNo.FormatDouble(tempTable.Rows[0]["mi_3581_enhan_crd_perc"].ToString().Trim()).ToString();
                     this.txtMi3581EnhanCrdCeil.Text = BraneNo.InputFieldFmtAmount(tempTable.Rows[0]["mi_3581_enhan_crd_ceil"].ToString().Trim());
-                    this.txtMi3581SplCrdPerc.Text = BraneNo.InputFieldFmtAmount(tempTable.Rows[0]["mi_3581_spl_crd_perc"].ToString().Trim());
+                    this.txtMi3581SplCrdPerc.Text = BraneNo.FormatDouble(tempTable.Rows[0]["mi_3581_spl_crd_perc"].ToString().Trim()).ToString();
                     this.txtMi3581SplCrdCeil.Text = BraneNo.InputFieldFmtAmount(tempTable.Rows[0]["mi_3581_spl_crd_ceil"].ToString().Trim());
                 }
             }
