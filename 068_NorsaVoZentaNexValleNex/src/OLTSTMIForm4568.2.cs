@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strChgColumnName = "";
                 string strColumnLabel = "";
