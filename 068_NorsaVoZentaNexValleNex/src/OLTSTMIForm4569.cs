@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // Current entries are saved before the scratch pad opens, so the pad and the
                     // stored row agree.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strScreenName = ""; 
                         string strBlakFldDesc = ""; 
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             //Save the current information 
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strScreenName = "";
                 string strOverTableName = "";
