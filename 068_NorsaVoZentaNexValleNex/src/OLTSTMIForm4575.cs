@@ -631,6 +631,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 catch (System.Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objC8000Error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     objC8000Error.ShowDialog();
                     this.Dispose();
