@@ -645,10 +645,10 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     if (mstrAction.ToUpper() == "EDIT")
                     {
-                        if (dgvMIForm4577.SelectedRows.Count == 1)
+                        if (strRecordId != "")
                         {
                             objStringBuilder.Remove(0, objStringBuilder.Length);
-                            objStringBuilder.Append("select mi_4577_stock_dir from mi_scorp_4577_details where mi_scorp_4577_detailsID='" + dgvMIForm4577.SelectedRows[0].Cells["F4577ID"].Value.ToString().Trim() + "'");
+                            objStringBuilder.Append("select mi_4577_stock_dir from mi_scorp_4577_details where mi_scorp_4577_detailsID='" + strRecordId + "'");
                             dtMI = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
                             if (dtMI.Rows.Count > 0)
                             {
@@ -969,7 +969,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     System.Collections.Specialized.StringCollection arlstrRecIDToDel = new System.Collections.Specialized.StringCollection();
                     if (gbxStateMain.Visible)
                     {
-                        arlstrRecIDToDel.Add(dgvMIForm4577.SelectedRows[0].Cells["F4577ID"].Value.ToString().Trim());
+                        arlstrRecIDToDel.Add(strRecordId);
                         ActionOnDeleteRecord(arlstrRecIDToDel);
                     }
                     else
