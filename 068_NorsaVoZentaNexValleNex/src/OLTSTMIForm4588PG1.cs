@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // values now on screen. If the save sets the error flag, the dialog is not
                     // shown.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormCode = "";
                         string strStoreProc = "";
