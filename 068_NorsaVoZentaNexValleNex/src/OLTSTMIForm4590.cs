@@ -435,8 +435,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 for (int i = 0; i < strcolRecIDtoDel.Count; i++)
                 {
                     XMLFormConnect.XMLQuery("delete from mi_scorp_4590_frantax where mi_scorp_4590_frantaxID='" + strcolRecIDtoDel[i] + "'");
-                    XMLFormConnect.XMLQuery("delete from mi_scratchpad_info where table_name='mi_scorp_4590_frantax'");
-                    XMLFormConnect.XMLQuery("delete from mi_scratchpad_info where table_name='mi_scorp_4590'");
+                    XMLFormConnect.XMLQuery("delete from mi_scratchpad_info where table_name='mi_scorp_4590_frantax' & parent_id='" + strcolRecIDtoDel[i] + "'");
                     XMLFormConnect.XMLQuery("delete from mi_scorp_4590_frantax where parent_id='" + strcolRecIDtoDel[i] + "'");
                 }
                 CalculateRefundMeter(); ReloadSummaryPart1(); LoadStoredValues();
