@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         // is keyed by mintRecordID. For a new entry that ID only exists after the
                         // insert, so when validation fails the scratchpad is not opened at all.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strWhroot = "";
                             string strStateCode = "";
@@ -440,6 +440,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 // After any query failure the error is reported and the whole control is disposed.
                 // Its Disposed handler then writes the memory store to file.
                 this.Dispose();
+                return;
             }
             this.Controls["cmdAdd"].Focus();
         }
