@@ -628,6 +628,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia objErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     objErrReport.ShowDialog();
                     Dispose();
