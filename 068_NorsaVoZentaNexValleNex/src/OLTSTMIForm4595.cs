@@ -286,10 +286,10 @@ namespace NorsaVo.ZentaNex.ValleNex
 
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Navigation goes ahead only if mblnErrFlag is still false after the current values
-            // are saved.
+            // Navigation goes ahead only if mblnErrFlag and mblnIsExceptionThrown are still false
+            // after the current values are saved.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 var objLinkLabel = (LinkLabel) sender;
                 // Every link label needs a Tag. A blank or whitespace Tag means the click does
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // Values are saved before the scratch pad opens, so it works on the current
                     // entries. A save error cancels the whole action.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         var strJalvotixBoxNo = "";
                         var strStateHelp = "";
