@@ -109,7 +109,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // The page is saved before the scratch pad opens so the pad works from what is
                     // on screen; on a save error nothing opens.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strChange = "";
                         string strTableName = "";
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             //SAVE INFORMATION
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strTableName = "";
                 string strFieldName = "";
