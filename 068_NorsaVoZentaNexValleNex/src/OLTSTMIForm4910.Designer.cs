@@ -1252,8 +1252,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             editorButton2.Appearance = appearance43;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
             editorButton2.Key = "SCRATCH";
-            editorButton2.Tag = "MI 3581#Credit ceiling from Certificate of Completion#mi_scorp_3581#mi_3581_enhan_cr" +
-                "d_ceil#1001";
+            editorButton2.Tag = "MI 4910#Flow-Through Withholding payments#mi_corp_4910#mi_4910_wh_pay#1001";
             this.txtMi4910WHPayment.ButtonsRight.Add(editorButton2);
             this.txtMi4910WHPayment.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtMi4910WHPayment.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -1307,8 +1306,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             editorButton3.Appearance = appearance46;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
             editorButton3.Key = "SCRATCH";
-            editorButton3.Tag = "MI 3581#Credit ceiling from Certificate of Completion#mi_scorp_3581#mi_3581_enhan_cr" +
-                "d_ceil#1001";
+            editorButton3.Tag = "MI 4910#Overpayment credited from prior tax return#mi_corp_4910#mi_4910_over_pay#1001";
             this.txtMi4910Overpay.ButtonsRight.Add(editorButton3);
             this.txtMi4910Overpay.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtMi4910Overpay.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -1362,8 +1360,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             editorButton4.Appearance = appearance50;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
             editorButton4.Key = "SCRATCH";
-            editorButton4.Tag = "MI 3581#Credit ceiling from Certificate of Completion#mi_scorp_3581#mi_3581_spl_cr" +
-                "d_ceil#1001";
+            editorButton4.Tag = "MI 4910#Tax paid with request for extension#mi_corp_4910#mi_4910_tax_paid#1001";
             this.txtMi4910taxpaid.ButtonsRight.Add(editorButton4);
             this.txtMi4910taxpaid.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtMi4910taxpaid.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -1463,8 +1460,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             editorButton5.Appearance = appearance53;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
             editorButton5.Key = "SCRATCH";
-            editorButton5.Tag = "MI 3581#Credit ceiling from Certificate of Completion#mi_scorp_3581#mi_3581_enhan_cr" +
-                "d_ceil#1001";
+            editorButton5.Tag = "MI 4910#Estimated tax payments#mi_corp_4910#mi_4910_est_pay#1001";
             this.txtMi4910EstiPay.ButtonsRight.Add(editorButton5);
             this.txtMi4910EstiPay.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtMi4910EstiPay.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -1730,8 +1726,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             editorButton6.Appearance = appearance17;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
             editorButton6.Key = "SCRATCH";
-            editorButton6.Tag = "UT Form 20S Sch H#Beginning-of-year assets Total Assets(Column B)#ut_scorp_scheduleH" +
-                "#ut_schdh_outut_begi_assB#1001";
+            editorButton6.Tag = "MI 4910#Michigan Gross Business(Column B)#mi_corp_4910#mi_4910_ColBgrosbusi#1001";
             this.txtMiColBGrosbusi.ButtonsRight.Add(editorButton6);
             this.txtMiColBGrosbusi.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtMiColBGrosbusi.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -1808,8 +1803,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             editorButton1.Appearance = appearance19;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
             editorButton1.Key = "SCRATCH";
-            editorButton1.Tag = "UT Form 20S Sch H#End-of-year assets Total Assets(Column B)#ut_scorp_scheduleH#ut_s" +
-                "chdh_outut_end_assB#1001";
+            editorButton1.Tag = "MI 4910#Total Gross Business(Column B)#mi_corp_4910#mi_4910_ColBtotgrosbusi#1001";
             this.txtMiColBtotGrosbusi.ButtonsRight.Add(editorButton1);
             this.txtMiColBtotGrosbusi.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtMiColBtotGrosbusi.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
