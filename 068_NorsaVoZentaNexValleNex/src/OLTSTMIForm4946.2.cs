@@ -16,15 +16,15 @@ namespace NorsaVo.ZentaNex.ValleNex
             String strHelpTag = "";
             // Both tags may be null, and the test passes when either one is set. If
             // ActiveControl.Parent.Tag is null while the control has a non-empty Name, the Tag
-            // converts to "" and no help is shown. The else branch dereferences Parent.Tag, so it
-            // would throw if that tag were null.
+            // converts to "" and no help is shown. The else branch converts Parent.Tag, so a null
+            // tag there also gives "" and no help is shown.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // Any named control uses its own Tag, even when that Tag is empty. The parent's
                 // Tag is only reached for controls with an empty Name.
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTag != "")
@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTag != "")
