@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(Object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string selFormName;
                 string selFieldTitle;
