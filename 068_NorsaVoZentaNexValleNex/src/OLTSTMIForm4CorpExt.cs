@@ -177,7 +177,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                 mblnIsExceptionThrown = true;
                 draveLia oltErrFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 oltErrFrm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             //Following function is used to change the font color to blue if the scratch pad is approved.
             BraneNo.changeApprIfScracthPad("mi", "mi_corp_ext_form4", "mi_ext_tent_tax", "1001", txtMITenAnnTax);
