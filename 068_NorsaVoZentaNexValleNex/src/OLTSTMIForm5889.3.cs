@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // Records the failure so that surrounding code can tell the save did not
                     // complete.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
