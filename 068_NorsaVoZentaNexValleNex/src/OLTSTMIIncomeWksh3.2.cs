@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.ValleNex
     					// pad works from stored values and not from stale ones.
     					VerifyAndSaveCustomerInfo();
     					// if no error occur
-    					if (!(mblnErrFlag))
+    					if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
     					{
     						string lstrStatus = "";
     						string lstrColName = "";
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.ValleNex
     	{
     		VerifyAndSaveCustomerInfo();
     		// if no error occur
-    		if (!(mblnErrFlag))
+    		if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
     		{
     			string lstrStatus = "";
     			string lstrColName = "";
