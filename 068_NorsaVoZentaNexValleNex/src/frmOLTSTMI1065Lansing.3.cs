@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 					// After the error report is shown, the form is disposed.
 					draveLia ObjSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 					ObjSendErrorReport.ShowDialog();
+					mblnErrFlag = true;
 					this.Dispose();
 				}
 			}
