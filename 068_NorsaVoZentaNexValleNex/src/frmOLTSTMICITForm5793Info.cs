@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.ValleNex {
       editorButton1.Appearance = appearance1;
       editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
       editorButton1.Key = "SCRATCH";
-      editorButton1.Tag = "MI 4903#Income Tax Withholding Distributive Income#mi_corp_4903_WHsch#mi_4903_WHdis_inc#1001";
+      editorButton1.Tag = "MI 5793#Available Credit Amount#mi_corp_5793_info#mi_5793_ava_cdt_elrevan#1001";
       this.txtMi5793AvaCdtElrevan.ButtonsRight.Add(editorButton1);
       this.txtMi5793AvaCdtElrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtMi5793AvaCdtElrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
