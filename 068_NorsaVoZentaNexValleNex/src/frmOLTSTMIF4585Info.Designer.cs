@@ -746,6 +746,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                             {
                                 txtMI4585Amount1.Text = BraneNo.InputFieldFmtAmount(
                                   objDataTable.Rows[0]["mi_4585p2_net_capinv"].ToString()).ToString();
+                                txtMI4585Amount2.Text = BraneNo.InputFieldFmtAmount(
+                                  objDataTable.Rows[0]["mi_4585p2_sbt_itc"].ToString()).ToString();
                             }
                             else if (mstrFormIdentifier == "4585P2P1")
                             {
