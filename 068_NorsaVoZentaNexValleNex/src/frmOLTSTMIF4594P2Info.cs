@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     //check the customer details and save it before go to the scratchPad
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)//if any error contains then terminates the process
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)//if any error contains then terminates the process
                     {
                         //Declaring Var To Pass
                         string strValueEntered = "";
