@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4903IncName.Appearance = appearance138;
             this.txtMi4903IncName.AutoSize = false;
             this.txtMi4903IncName.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.txtMi4903IncName.CharacterCasing = System.Windows.Forms.CharacterCasing.Lower;
+            this.txtMi4903IncName.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMi4903IncName.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMi4903IncName.Location = new System.Drawing.Point(389, 34);
             this.txtMi4903IncName.MaxLength = 35;
