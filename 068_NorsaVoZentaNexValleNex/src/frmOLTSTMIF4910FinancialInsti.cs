@@ -273,10 +273,10 @@ namespace NorsaVo.ZentaNex.ValleNex
 
 			if(strCheckName=="ALL" || strCheckName=="txtMi4910FiniInstiFein")
 			{
-				// The mask "###-##-####" holds 9 digits, so fewer than 9 characters after trimming
-				// means the number is incomplete; because the mode includes literals, entered text
-				// with its dashes also passes.
-				if (txtMi4910FiniInstiFein.Text.Trim().Length<9)
+				// The mask "###-##-####" holds 9 digits, so fewer than 9 characters once the dashes
+				// and prompt spaces are removed means the number is incomplete; the mode includes
+				// literals, so they are stripped before counting.
+				if (txtMi4910FiniInstiFein.Text.Replace("-","").Replace(" ","").Length<9)
 				{
 					errproMISCorp.SetError(txtMi4910FiniInstiFein,"Please enter valid FEIN");
 					txtMi4910FiniInstiFein.Appearance.BackColor =BraneNo.JALVOTIXErrColor;
