@@ -182,7 +182,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     TalviRel.draveLia sendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     sendErrorReport.ShowDialog();
-                    this.Dispose();
+                    if (this.IsHandleCreated)
+                        this.Dispose();
                 }
             }
         }
