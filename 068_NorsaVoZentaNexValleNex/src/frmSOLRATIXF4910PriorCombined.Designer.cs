@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4910PriorFein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtMi4910PriorFein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtMi4910PriorFein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Text;
-            this.txtMi4910PriorFein.InputMask = "###-##-####";
+            this.txtMi4910PriorFein.InputMask = "##-#######";
             this.txtMi4910PriorFein.Location = new System.Drawing.Point(389, 61);
             this.txtMi4910PriorFein.Margin = new System.Windows.Forms.Padding(0);
             appearance37.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
