@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                                                                             XMLConnect.gstrFileName,
                                                                             ex.Message.ToString());
                 toERDesk.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
