@@ -187,5 +187,18 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "42.5", "37.25" }, XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan from mi_override where field_name='mi_4595_app_perc'").Rows[0].ItemArray);
             Assert.Equal("42.5", XMLFormConnect.XMLQuery("select mi_4595_app_perc from mi_scorp_4595").Rows[0][0].ToString());
         }
+
+        [Fact]
+        public void Form4585Part2LineEditKeepsTheStoredSBTITCWhenSaved()
+        {
+            WriteReturn("1120", "<mi_scorp_4585_part2><mi_scorp_4585_part2ID>1001</mi_scorp_4585_part2ID><mi_4585p2_end_date>12312020</mi_4585p2_end_date>"
+                + "<mi_4585p2_net_capinv>1000</mi_4585p2_net_capinv><mi_4585p2_sbt_itc>500</mi_4585p2_sbt_itc></mi_scorp_4585_part2>");
+            frmOLTSTMIF4585Info frm4585 = new frmOLTSTMIF4585Info("4585P2P2", "Edit", "1001");
+            frm4585.Show();
+            Assert.Equal(500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frm4585, "txtMI4585Amount2").Text));
+            Find<UltraButton>(frm4585, "cmdSave").PerformClick();
+            Assert.True(frm4585.IsDisposed);
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mi_4585p2_sbt_itc from mi_scorp_4585_part2").Rows[0][0].ToString()));
+        }
     }
 }
