@@ -200,5 +200,24 @@ namespace NorsaVo.Tests
             Assert.True(frm4585.IsDisposed);
             Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mi_4585p2_sbt_itc from mi_scorp_4585_part2").Rows[0][0].ToString()));
         }
+
+        [Fact]
+        public void Form5793CreditAmountOpensTheScratchPadOfItsOwnLine()
+        {
+            WriteReturn("1120", "<mi_corp_5793_info><mi_corp_5793_infoID>1001</mi_corp_5793_infoID><mi_5793_project_num>P-17</mi_5793_project_num><mi_5793_ava_cdt_elrevan>900</mi_5793_ava_cdt_elrevan></mi_corp_5793_info>");
+            frmOLTSTMICITForm5793Info frm5793 = new frmOLTSTMICITForm5793Info("5793", "Edit", "1001");
+            frm5793.Show();
+            string strLine = null;
+            WhenShown<jalriFenStateScratchPad>(frmPad =>
+            {
+                strLine = Find<Label>(frmPad, "lblFedMultiHead").Text;
+                frmPad.Close();
+            });
+            UltraMaskedEdit txtCredit = Find<UltraMaskedEdit>(frm5793, "txtMi5793AvaCdtElrevan");
+            frm5793.ActiveControl = txtCredit;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtCredit, new object[] { EventArgs.Empty });
+            Assert.Equal("Available Credit Amount", strLine);
+            frm5793.Dispose();
+        }
     }
 }
