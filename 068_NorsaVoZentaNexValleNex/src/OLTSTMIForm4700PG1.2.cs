@@ -473,10 +473,14 @@ namespace NorsaVo.ZentaNex.ValleNex
             // return value.
             if (BraneNo.gblnWarningConfirmInd == true)
             {
-                // Removes every override row for this form's table at once, not only the field
-                // under the cursor; the refund meter is recalculated first and the page reloaded
-                // after so restored computed values show.
-                XMLFormConnect.XMLQuery("delete from mi_override where table_name='mi_scorp_4700'");//THIS WILL DELETE THE RECORD FROM DATABASE
+                // Removes the override rows of this page's fields at once, not only the field under
+                // the cursor; the refund meter is recalculated first and the page reloaded after so
+                // restored computed values show.
+                string[] strOverrideColumns = { "mi_4700_schC_grs_recp", "mi_4700_schC_oth_inc", "mi_4700_schD_shr_long_price", "mi_4700_part1_tot_rent", "mi_4700_total_royal", "mi_4700_form4797_grs_price", "mi_4700_form_1120_ln1c", "mi_4700_form_1120_lns4_7", "mi_4700_form_1120_ln10", "mi_4700_form_1120_schD_prc", "mi_4700_form_4797_gross_prc", "mi_4700_P3_grs_receipts", "mi_4700_P3_other_inc", "mi_4700_P3_form8825_grs_inc", "mi_4700_P3_schD_sal_prc", "mi_4700_P3_grs_oth_ren_inc", "mi_4700_P3_int_div_roy_inc", "mi_4700_P3_oth_income", "mi_4700_P3_Form4797_grs_sal" };
+                foreach (string strOverrideColumn in strOverrideColumns)
+                {
+                    BraneNo.DelOverrideFieldOnDelScreen("mi", "mi_scorp_4700", strOverrideColumn, "1001");//THIS WILL DELETE THE RECORD FROM DATABASE
+                }
                 //REFRESH ALL CONTROLS
                 CalculateRefundMeter();
                 LoadStoredValues();
