@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Pending input is saved first so the override dialog and the reload that follows work
             // on stored values; a save error stops the override.
             this.VerifyAndSaveCustomerInfo();
-            if (!this.mblnErrFlag)
+            if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
             {
                 string gstrOverrideID = string.Empty;
                 string gstrEntryRegion = string.Empty;
