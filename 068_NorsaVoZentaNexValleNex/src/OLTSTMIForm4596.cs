@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         // Saves first so the scratch pad starts from the amounts currently on
                         // screen.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strName = "";
                             string strF4Table = "";
