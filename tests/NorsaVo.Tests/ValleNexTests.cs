@@ -219,5 +219,19 @@ namespace NorsaVo.Tests
             Assert.Equal("Available Credit Amount", strLine);
             frm5793.Dispose();
         }
+
+        [Fact]
+        public void Form4700Page2DeleteScreenZeroesItsLinesAndRemovesOnlyTheirOverrides()
+        {
+            WriteReturn("1120", "<mi_scorp_4700><mi_scorp_4700ID>1001</mi_scorp_4700ID><mi_4700_P4_rents>500</mi_4700_P4_rents><mi_4700_schC_grs_recp>900</mi_4700_schC_grs_recp></mi_scorp_4700>"
+                + "<mi_override><mi_overrideID>1001</mi_overrideID><table_name>mi_scorp_4700</table_name><field_name>mi_4700_P4_rents</field_name><parent_id>1001</parent_id><override_elrevan>500</override_elrevan></mi_override>"
+                + "<mi_override><mi_overrideID>1002</mi_overrideID><table_name>mi_scorp_4700</table_name><field_name>mi_4700_schC_grs_recp</field_name><parent_id>1001</parent_id><override_elrevan>900</override_elrevan></mi_override>");
+            OLTSTMIForm4700PG2 ctlPage2 = new OLTSTMIForm4700PG2();
+            Host(ctlPage2);
+            WhenShown<talsaNorNew>(frmConfirm => Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctlPage2.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select mi_4700_P4_rents from mi_scorp_4700").Rows[0][0].ToString());
+            Assert.Equal(new[] { "mi_4700_schC_grs_recp" }, XMLFormConnect.XMLQuery("select field_name from mi_override").Rows.Cast<System.Data.DataRow>().Select(row => row[0].ToString()));
+        }
     }
 }
