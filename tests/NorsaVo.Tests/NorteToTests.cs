@@ -319,5 +319,27 @@ namespace NorsaVo.Tests
             string[] strCR7 = ViewFormsList().Single(strForm => strForm[0] == "MI-1040CR-7");
             Assert.Contains("CHILD5 ", FormPdf(strCR7[1], strCR7[2]));
         }
+
+        [Fact]
+        public void Form1040ShowsThePenaltyInThePenaltyBoxAndTheInterestInTheInterestBox()
+        {
+            AddClientReturn("DSKPROCLIENT9", "<mi_1040><mi_1040ID>1001</mi_1040ID><mi_residency_ind>FY</mi_residency_ind><mi_penalty_elrevan>25</mi_penalty_elrevan><mi_interest_elrevan>40</mi_interest_elrevan><tax_due>465</tax_due></mi_1040>");
+
+            string[] strMI1040 = ViewFormsList().Single(strForm => strForm[0] == "MI-1040");
+            // The penalty box is drawn first, left of the interest box, then the total due.
+            Assert.Contains("\n25\n40\n465\n", FormPdf(strMI1040[1], strMI1040[2]));
+        }
+
+        [Fact]
+        public void Form5678ListsAPartnerWhoseAgreementNumberHasNoDashes()
+        {
+            AddClientReturn("DSKPROCLIENT10", "<mi_1040><mi_1040ID>1001</mi_1040ID><mi_residency_ind>FY</mi_residency_ind></mi_1040>"
+                + "<mi_1040cr5_partner_info><mi_1040cr5_partner_infoID>1001</mi_1040cr5_partner_infoID><agreement_number>12345</agreement_number><partner_name>GREEN ACRES FARM</partner_name><partner_ssn>400115555</partner_ssn></mi_1040cr5_partner_info>");
+
+            string[] strMI5678 = ViewFormsList().Single(strForm => strForm[0] == "MI 5678");
+            string strPdf = FormPdf(strMI5678[1], strMI5678[2]);
+            Assert.Contains("12345\n", strPdf);
+            Assert.Contains("GREEN ACRES FARM", strPdf);
+        }
     }
 }
