@@ -341,5 +341,22 @@ namespace NorsaVo.Tests
             Assert.Contains("12345\n", strPdf);
             Assert.Contains("GREEN ACRES FARM", strPdf);
         }
+
+        [Fact]
+        public void Form2210ChargesInterestOnAnUnderpaymentLeftAfterTheLastPayment()
+        {
+            // No tax withheld and one estimated payment of 300 on the first due date: each column
+            // of the 1768 required owes its shortfall until the period ends.
+            AddClientReturn("DSKPROCLIENT9", MichiganReturn.Replace("<st_withheld>2400</st_withheld>", "<st_withheld>0</st_withheld>")
+                + "<mi2210><mi2210ID>1001</mi2210ID><mi2210_prev_yr_tax>1800</mi2210_prev_yr_tax></mi2210>"
+                + "<mi_est_payment><mi_est_paymentID>1001</mi_est_paymentID><quarter_ind>1</quarter_ind><payment_mon>4</payment_mon><payment_day>15</payment_day><payment_year>" + BraneNo.TaxYear + "</payment_year><payment_elrevan>300</payment_elrevan></mi_est_payment>");
+
+            new OLTSTMIAuditCalculations().CalculateSTMIReturn();
+
+            // Column A's 142 bears 3 + 6 + 3 over the three rate periods, B's 442 bears 2 + 19 + 11,
+            // C's 442 bears 11 + 11 and D's 442 bears 9.
+            Assert.Equal("75", XMLFormConnect.XMLQuery("select interest_elrevan_mi2210 from mi2210").Rows[0]["interest_elrevan_mi2210"]);
+            Assert.Equal("75", XMLFormConnect.XMLQuery("select mi_interest_elrevan from mi_1040").Rows[0]["mi_interest_elrevan"]);
+        }
     }
 }
