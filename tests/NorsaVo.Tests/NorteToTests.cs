@@ -358,5 +358,24 @@ namespace NorsaVo.Tests
             Assert.Equal("75", XMLFormConnect.XMLQuery("select interest_elrevan_mi2210 from mi2210").Rows[0]["interest_elrevan_mi2210"]);
             Assert.Equal("75", XMLFormConnect.XMLQuery("select mi_interest_elrevan from mi_1040").Rows[0]["mi_interest_elrevan"]);
         }
+
+        [Fact]
+        public void FormCR2PhasesOutTheCreditAlreadyCutForFamilyIndependenceAssistance()
+        {
+            // A blind filer's homestead: 4500 of allowance over a taxable value of 9000 relieves half
+            // of the 2000 levied, 1000, before the household income rules.
+            AddClientReturn("DSKPROCLIENT10", MichiganReturn
+                + "<mi_organizer><mi_organizerID>1001</mi_organizerID><prop_tax_cdt_ind>1</prop_tax_cdt_ind></mi_organizer>"
+                + "<mi_1040_cr2><mi_1040_cr2ID>1001</mi_1040_cr2ID><micr2_file_reason_chk>3</micr2_file_reason_chk></mi_1040_cr2>"
+                + "<mi_cr><mi_crID>1001</mi_crID><prop_tax_lev>2000</prop_tax_lev><taxable_val_hs_ln7>9000</taxable_val_hs_ln7></mi_cr>"
+                + "<mi_other_info><mi_other_infoID>1001</mi_other_infoID><mi_FIP_FIA>16000</mi_FIP_FIA><mi_child_support>48000</mi_child_support></mi_other_info>");
+
+            new OLTSTMIAuditCalculations().CalculateSTMIReturn();
+
+            // Of the household income of 64000, 16000 is assistance, so 3/4 of the 1000 is kept,
+            // 750, and the income above 62500 takes two tenths of that off.
+            Assert.Equal("600", XMLFormConnect.XMLQuery("select prop_tax_cdt_cr2 from mi_1040_cr2").Rows[0]["prop_tax_cdt_cr2"]);
+            Assert.Equal("600", XMLFormConnect.XMLQuery("select prop_tax_cdt from mi_1040").Rows[0]["prop_tax_cdt"]);
+        }
     }
 }
