@@ -546,7 +546,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia frmSendError = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         public bool mblnIsExceptionThrown = false;
