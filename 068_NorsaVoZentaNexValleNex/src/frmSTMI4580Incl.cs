@@ -748,7 +748,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 mblnIsExceptionThrown = true;
                 draveLia objErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 objErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
