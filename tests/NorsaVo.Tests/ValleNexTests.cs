@@ -233,5 +233,17 @@ namespace NorsaVo.Tests
             Assert.Equal("0", XMLFormConnect.XMLQuery("select mi_4700_P4_rents from mi_scorp_4700").Rows[0][0].ToString());
             Assert.Equal(new[] { "mi_4700_schC_grs_recp" }, XMLFormConnect.XMLQuery("select field_name from mi_override").Rows.Cast<System.Data.DataRow>().Select(row => row[0].ToString()));
         }
+
+        [Fact]
+        public void Form4910PriorCombinedReturnSavesItsFEINGroupedAsAnEmployerNumber()
+        {
+            WriteReturn("1120", "");
+            frmOLTSTMIF4910PriorCombined frmPrior = new frmOLTSTMIF4910PriorCombined("4910", "Add", "0");
+            frmPrior.Show();
+            Find<UltraMaskedEdit>(frmPrior, "txtMi4910PriorFein").Text = "381234567";
+            Find<UltraTextEditor>(frmPrior, "txtMi4910PriorName").Text = "HURON PARTS INC";
+            Find<UltraButton>(frmPrior, "cmdSave").PerformClick();
+            Assert.Equal("38-1234567", XMLFormConnect.XMLQuery("select mi_4910_combiretu_fein from mi_corp_4910_combiretu").Rows[0][0].ToString());
+        }
     }
 }
