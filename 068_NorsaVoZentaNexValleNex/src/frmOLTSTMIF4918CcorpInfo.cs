@@ -660,7 +660,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             }
             if (strCheckName == "ALL" || strCheckName == "txtMi4918FEIN")
             {
-                if (txtMi4918FEIN.Text.Trim().Length < 9)
+                if (txtMi4918FEIN.Text.Replace("-", "").Replace(" ", "").Length < 9)
                 {
                     errproMISCorp.SetError(txtMi4918FEIN, "Please verify Federal Employer Identification Number");
                     txtMi4918FEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;

@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             ResetAllErrProMsgs();
             if (strCheckName == "ALL" || strCheckName == "txtMi4910PriorFein")
             {
-                if (txtMi4910PriorFein.Text.Trim().Length < 9)
+                if (txtMi4910PriorFein.Text.Replace("-", "").Replace(" ", "").Length < 9)
                 {
                     errproMISCorp.SetError(txtMi4910PriorFein, "Please enter valid FEIN");
                     txtMi4910PriorFein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
