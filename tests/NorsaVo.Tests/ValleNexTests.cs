@@ -245,5 +245,23 @@ namespace NorsaVo.Tests
             Find<UltraButton>(frmPrior, "cmdSave").PerformClick();
             Assert.Equal("38-1234567", XMLFormConnect.XMLQuery("select mi_4910_combiretu_fein from mi_corp_4910_combiretu").Rows[0][0].ToString());
         }
+
+        [Fact]
+        public void Form4910FinancialInstitutionRefusesAFeinOfEightDigitsThenSavesAWholeOne()
+        {
+            WriteReturn("1120", "");
+            frmOLTSTMIF4910FinancialInsti frmInsti = new frmOLTSTMIF4910FinancialInsti("4910", "Add", "0");
+            frmInsti.Show();
+            Find<UltraMaskedEdit>(frmInsti, "txtMi4910FiniInstiFein").Text = "12345678";
+            Find<UltraTextEditor>(frmInsti, "txtMi4910FiniInstiName").Text = "HURON SAVINGS BANK";
+            Find<UltraMaskedEdit>(frmInsti, "txtMi4910FiniInstiNaicsCode").Text = "522110";
+            Find<UltraButton>(frmInsti, "cmdSave").PerformClick();
+            Assert.False(frmInsti.blnIsSaveClicked);
+            Assert.Equal("Please enter valid FEIN", ErrorOf(frmInsti, "errproMISCorp", "txtMi4910FiniInstiFein"));
+            Find<UltraMaskedEdit>(frmInsti, "txtMi4910FiniInstiFein").Text = "123456789";
+            Find<UltraButton>(frmInsti, "cmdSave").PerformClick();
+            Assert.True(frmInsti.blnIsSaveClicked);
+            Assert.Equal("123-45-6789", XMLFormConnect.XMLQuery("select mi_4910_finainst_fein from mi_corp_4910_finainst").Rows[0][0].ToString());
+        }
     }
 }
