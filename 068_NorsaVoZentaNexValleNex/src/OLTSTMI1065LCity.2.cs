@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Saving first makes the override dialog see the values on screen; if validation sets
             // mblnErrFlag, no dialog opens.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strzFederalTag = string.Empty;
                 string strStLn1065L = string.Empty;
