@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 					// Saves first so the scratch pad works on stored values. It opens only when
 					// the save raised no error.
 					VerifyAndSaveCustomerInfo();
-					if ((mblnErrFlag == false))
+					if ((mblnErrFlag == false && mblnIsExceptionThrown == false))
 					{
 						string strScreenID = "";
 						string strFieldName = "";
