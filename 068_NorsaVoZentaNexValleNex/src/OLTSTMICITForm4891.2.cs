@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (txtControl.ButtonsRight.Count == 1 && txtControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string FormName = "";
                         string Col_PDFFileName = "";
@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             // In case of override functionality we need to save the current information that was affected
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string FormName = "";
                 string FieldName = "";
