@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // Pending edits are saved first, so the scratch pad and the later reload start
                     // from what the user typed.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strFormName = "";
                         String strFieldCapt = "";
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 String strFormName = "";
                 String strFieldCapt = "";
