@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormLine = "";
                 string strFormLineDesc = "";
