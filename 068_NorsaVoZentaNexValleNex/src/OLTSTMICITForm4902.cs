@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // Saving first is required. If validation fails, the worksheet does not open.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strLocationName = "";
                         string strTableName = "";
