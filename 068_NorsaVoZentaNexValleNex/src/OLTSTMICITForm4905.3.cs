@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
 
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
 
                         string strScratchpadtblname = "";
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOvrTable = "";
                 string strOvrField = "";
