@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (Uctrl.ButtonsRight.Count == 1 && Uctrl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strFormCode = "";
                         String strFieldCode = "";
@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 String strFormCode = "";
                 String strFieldCode = "";
