@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 						// now on screen. The dialog opens only if the save did not set the error
 						// flag.
 						VerifyAndSaveCustomerInfo();
-						if (!mblnErrFlag)
+						if (!mblnErrFlag && !mblnIsExceptionThrown)
 						{
 							string strHeadName = "", strScrFormName = "", strScrTableName = "", strScrFieldName = "", strIndex = "";
 							// The button tag holds five '#'-separated parts: heading, form name,
