@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             {
                 if (strCheckName == "ALL" || strCheckName == "txtMi4903Fein")
                 {
-                    if (txtMi4903Fein.Text.Trim().Length > 0 && txtMi4903Fein.Text.Trim().Length < 9)
+                    if (txtMi4903Fein.Text.Replace("-", "").Replace(" ", "").Length > 0 && txtMi4903Fein.Text.Replace("-", "").Replace(" ", "").Length < 9)
                     {
                         dtErrVsn.Rows.Add(new object[] { "Please verify Federal Employer Identification Number", "C" });
                         errproMISCorp.SetError(txtMi4903Fein, "Please verify Federal Employer Identification Number");
