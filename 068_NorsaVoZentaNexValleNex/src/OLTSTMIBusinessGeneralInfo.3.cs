@@ -414,11 +414,12 @@ namespace NorsaVo.ZentaNex.ValleNex
             catch (Exception ex)
             {
                 // Any failure while loading reports the error and then disposes the parent form,
-                // so the screen is not left showing partly loaded values.
+                // once there is one, so the screen is not left showing partly loaded values.
                 mblnIsExceptionThrown = true;
                 draveLia mobjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 mobjdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         /// <summary>

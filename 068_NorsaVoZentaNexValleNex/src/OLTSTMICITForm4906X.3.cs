@@ -216,7 +216,8 @@ namespace NorsaVo.ZentaNex.ValleNex
             {
                 mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion

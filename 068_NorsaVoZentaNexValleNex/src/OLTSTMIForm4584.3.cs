@@ -207,7 +207,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia objfrmSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 objfrmSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 

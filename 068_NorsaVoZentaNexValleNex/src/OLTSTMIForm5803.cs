@@ -265,7 +265,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmError.ShowDialog();
 
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             this.Controls["cmdMI5803Add"].Focus();
