@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.ValleNex {
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia controlName2 = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 controlName2.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null) ParentForm.Dispose();
             }
         }
 
