@@ -743,7 +743,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strOverRideFldName = "";
