@@ -674,7 +674,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
                     if (gbxStateMain.Visible)
                     {
-                        colRecIDtoDel.Add(dgvMIForm4577.SelectedRows[0].Cells["R4577ID"].Value.ToString().Trim());
+                        colRecIDtoDel.Add(strRecordId);
                         ActionOnDeleteRecord(colRecIDtoDel);
                     }
                     else
