@@ -263,5 +263,32 @@ namespace NorsaVo.Tests
             Assert.True(frmInsti.blnIsSaveClicked);
             Assert.Equal("123-45-6789", XMLFormConnect.XMLQuery("select mi_4910_finainst_fein from mi_corp_4910_finainst").Rows[0][0].ToString());
         }
+
+        [Fact]
+        public void Form3581KeepsTheFourDecimalsOfTheSpecialCreditPercentageWhenItSavesAgain()
+        {
+            WriteReturn("1120", "<mi_scorp_3581><mi_scorp_3581ID>1001</mi_scorp_3581ID><mi_3581_spl_crd_perc>12.3456</mi_3581_spl_crd_perc></mi_scorp_3581>");
+            Control ctl3581 = new OLTSTMIForm3581();
+            Host(ctl3581);
+            Find<UltraButton>(ctl3581, "cmdSave").PerformClick();
+            Assert.Equal(12.3456, BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select mi_3581_spl_crd_perc from mi_scorp_3581").Rows[0][0].ToString()));
+        }
+
+        [Fact]
+        public void Form4577DeletesTheShareholderBeingEditedNotTheRowSelectedAfterwards()
+        {
+            WriteReturn("1120", "<mi_scorp_4577><mi_scorp_4577ID>1001</mi_scorp_4577ID></mi_scorp_4577>"
+                + "<mi_scorp_4577_details><mi_scorp_4577_detailsID>1001</mi_scorp_4577_detailsID><mi_4577_firstname>ANN</mi_4577_firstname><mi_4577_lastname>LAKE</mi_4577_lastname><mi_4577_share_ssn>123456789</mi_4577_share_ssn></mi_scorp_4577_details>"
+                + "<mi_scorp_4577_details><mi_scorp_4577_detailsID>1002</mi_scorp_4577_detailsID><mi_4577_firstname>BOB</mi_4577_firstname><mi_4577_lastname>HILL</mi_4577_lastname><mi_4577_share_ssn>987654321</mi_4577_share_ssn></mi_scorp_4577_details>");
+            Control ctl4577 = new OLTSTMIForm4577();
+            Host(ctl4577);
+            DataGridView dgvShareholders = Find<DataGridView>(ctl4577, "dgvMIForm4577");
+            dgvShareholders.Rows[0].Selected = true;
+            Find<UltraButton>(ctl4577, "cmdEdit").PerformClick();
+            dgvShareholders.Rows[1].Selected = true;
+            WhenShown<talsaNorNew>(frmConfirm => Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctl4577.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(new[] { "1002" }, XMLFormConnect.XMLQuery("select mi_scorp_4577_detailsID from mi_scorp_4577_details").Rows.Cast<System.Data.DataRow>().Select(row => row[0].ToString()));
+        }
     }
 }
