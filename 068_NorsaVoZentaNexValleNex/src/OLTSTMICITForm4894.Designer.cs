@@ -109,7 +109,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4894UnitaryEin.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4894UnitaryEin.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4894UnitaryEin.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.UseSpecifiedMask;
-            this.txtMi4894UnitaryEin.InputMask = "###-##-####";
+            this.txtMi4894UnitaryEin.InputMask = "##-#######";
             this.txtMi4894UnitaryEin.Location = new System.Drawing.Point(395, 60);
             this.txtMi4894UnitaryEin.Margin = new System.Windows.Forms.Padding(0);
             appearance2.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);

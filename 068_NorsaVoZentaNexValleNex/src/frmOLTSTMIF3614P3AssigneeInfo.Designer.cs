@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi3614SplconFein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi3614SplconFein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi3614SplconFein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.UseSpecifiedMask;
-            this.txtMi3614SplconFein.InputMask = "###-##-####";
+            this.txtMi3614SplconFein.InputMask = "##-#######";
             this.txtMi3614SplconFein.Location = new System.Drawing.Point(388, 35);
             this.txtMi3614SplconFein.Margin = new System.Windows.Forms.Padding(0);
             appearance3.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4896StandFein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4896StandFein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4896StandFein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.UseSpecifiedMask;
-            this.txtMi4896StandFein.InputMask = "###-##-####";
+            this.txtMi4896StandFein.InputMask = "##-#######";
             this.txtMi4896StandFein.Location = new System.Drawing.Point(389, 82);
             this.txtMi4896StandFein.Margin = new System.Windows.Forms.Padding(0);
             appearance7.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4898SchFein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4898SchFein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4898SchFein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
-            this.txtMi4898SchFein.InputMask = "###-##-####";
+            this.txtMi4898SchFein.InputMask = "##-#######";
             this.txtMi4898SchFein.Location = new System.Drawing.Point(389, 60);
             this.txtMi4898SchFein.Margin = new System.Windows.Forms.Padding(0);
             appearance8.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

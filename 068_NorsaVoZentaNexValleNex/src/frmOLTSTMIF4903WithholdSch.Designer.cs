@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4903IncFein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4903IncFein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4903IncFein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
-            this.txtMi4903IncFein.InputMask = "###-##-####";
+            this.txtMi4903IncFein.InputMask = "##-#######";
             this.txtMi4903IncFein.Location = new System.Drawing.Point(389, 155);
             this.txtMi4903IncFein.Margin = new System.Windows.Forms.Padding(0);
             appearance21.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

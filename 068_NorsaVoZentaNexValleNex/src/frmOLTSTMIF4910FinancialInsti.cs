@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
 			if(strCheckName=="ALL" || strCheckName=="txtMi4910FiniInstiFein")
 			{
-				// The mask "###-##-####" holds 9 digits, so fewer than 9 characters once the dashes
+				// The mask "##-#######" holds 9 digits, so fewer than 9 characters once the dash
 				// and prompt spaces are removed means the number is incomplete; the mode includes
 				// literals, so they are stripped before counting.
 				if (txtMi4910FiniInstiFein.Text.Replace("-","").Replace(" ","").Length<9)
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.txtMi4910FiniInstiFein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
 			this.txtMi4910FiniInstiFein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
 			this.txtMi4910FiniInstiFein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Number;
-			this.txtMi4910FiniInstiFein.InputMask = "###-##-####";
+			this.txtMi4910FiniInstiFein.InputMask = "##-#######";
 			this.txtMi4910FiniInstiFein.Location = new System.Drawing.Point(389, 60);
 			this.txtMi4910FiniInstiFein.Margin = new System.Windows.Forms.Padding(0);
 			txtAppearanceAM.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4911SchFein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4911SchFein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMi4911SchFein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.UseSpecifiedMask;
-            this.txtMi4911SchFein.InputMask = "###-##-####";
+            this.txtMi4911SchFein.InputMask = "##-#######";
             this.txtMi4911SchFein.Location = new System.Drawing.Point(388, 60);
             this.txtMi4911SchFein.Margin = new System.Windows.Forms.Padding(0);
             appearance6.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

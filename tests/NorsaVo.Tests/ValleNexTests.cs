@@ -261,7 +261,7 @@ namespace NorsaVo.Tests
             Find<UltraMaskedEdit>(frmInsti, "txtMi4910FiniInstiFein").Text = "123456789";
             Find<UltraButton>(frmInsti, "cmdSave").PerformClick();
             Assert.True(frmInsti.blnIsSaveClicked);
-            Assert.Equal("123-45-6789", XMLFormConnect.XMLQuery("select mi_4910_finainst_fein from mi_corp_4910_finainst").Rows[0][0].ToString());
+            Assert.Equal("12-3456789", XMLFormConnect.XMLQuery("select mi_4910_finainst_fein from mi_corp_4910_finainst").Rows[0][0].ToString());
         }
 
         [Fact]
