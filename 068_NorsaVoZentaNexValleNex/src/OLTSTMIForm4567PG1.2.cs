@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     /*Save the Current Values on the Screen*/
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strFormName = "";
                         String strSchName = "";
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             VerifyAndSaveCustomerInfo();
             
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
 
                 string strFormName = "";

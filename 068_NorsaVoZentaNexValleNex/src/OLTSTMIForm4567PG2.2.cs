@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (objCurtxt.ButtonsRight.Count == 1 && objCurtxt.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!this.mblnErrFlag)
+                    if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
 
                         //For Scratch Pad 
@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             //Verify and Save the Customer Details
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 //For Scratch Pad 
                 string strLstMisKeys = "";

@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		/// </summary>
 		bool mblnErrFlag = false;
 		/// <summary>
-		/// Only the save button checks this. Together with mblnErrFlag, it blocks the reload.
+		/// The save, scratch pad and override handlers check this. Together with mblnErrFlag, it blocks them.
 		/// </summary>
 		bool mblnIsExceptionThrown = false;
 		StringBuilder objStringBuilder = new StringBuilder();
@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 					// Current entries are saved first so the scratch pad works from stored values.
 					// A save error leaves the scratch pad closed.
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string stFieldName = "";
 						string stStateCalcField = "";

@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // while it is still false.
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
 
                 string strtable = "";
