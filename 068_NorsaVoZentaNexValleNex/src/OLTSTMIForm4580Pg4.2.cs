@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     //// Call it for updating data and referesh the values across the page
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
 
                         string strtype = "";

@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // is not opened.
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strmemberID = "";
                 string strcolumnName = "";

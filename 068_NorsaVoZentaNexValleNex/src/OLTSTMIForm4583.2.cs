@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFormOid = "";
                 string strFieldName = "";

@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // The scratch pad opens only after the current entries save without error, so
                     // it works on up-to-date stored values.
                     this.VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         //Getting Tag to pass as parameter to scratch pad - starts
                         String objectname = "";

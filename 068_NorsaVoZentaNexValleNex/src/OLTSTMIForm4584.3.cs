@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     if (txtMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strQuestionNo = "";
                             string strObjectName = "";
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(Object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strQuestionNo = "";
                 string strObjectName = "";

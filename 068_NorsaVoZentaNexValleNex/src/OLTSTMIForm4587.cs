@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // and rereads every field from storage. Unsaved typing would otherwise be
                     // overwritten. A validation error stops the dialog from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormname = "";
                         string strDescription = "";
@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Pending edits are saved before the override dialog, for the same reason as in
             // fnScratchPadValue.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFormname = "";
                 string strDescription = "";

@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (UMEControl.ButtonsRight.Count == 1 && UMEControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strJalvotix_engmt_id = "";
                         string strRegion = "";

@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = ""; string strColumnName = ""; string strColumnVal = ""; string strIDName = ""; string strIDVal = "";
                 UltraMaskedEdit OrFieldTag = (UltraMaskedEdit)sender;

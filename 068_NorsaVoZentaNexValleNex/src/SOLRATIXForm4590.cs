@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // Entries are saved first; an error flag from the save cancels the scratch
                     // pad.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string gintEnabled = "";
                         string gstrCompnt = "";
