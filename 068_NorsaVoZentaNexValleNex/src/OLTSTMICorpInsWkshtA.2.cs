@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag==false)
+            if (mblnErrFlag==false && mblnIsExceptionThrown==false)
             {                
                 string FieldNameOverride = "";
                 string TableNameOverride = "";

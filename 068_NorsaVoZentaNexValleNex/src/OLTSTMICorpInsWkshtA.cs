@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (strtextbox.ButtonsRight.Count == 1 && strtextbox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string TableName = "";
                         string SectionName = "";

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (mskBox.ButtonsRight.Count == 1 && mskBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         // Show a window for the Scratch Pad Value.
                         String gstrLineCode = "";
@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 String gstrLineCode = "";
                 String gstrScreenName = "";

@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // The page is saved first so the scratch pad and the later reload work from
                     // current values.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         // This will capture specific data on the tag property of the scratchpad button 
                         string strForm = "", strSection = "", strTableName = "", strColumnName = "", strLocationID = "";
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 // This will capture specific data on the tag property of the override button 
                 string strForm = "", strSection = "", strTableName = "", strColumnName = "", strLocationID = "";

@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // Save the page first, and open the worksheet only if the save passed. The
                     // dialog then works from the values now on screen, not stale stored ones.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                     string strRegionName = "";
                     string strControlName = "";
@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             // An override is only opened after the current entries are stored without an error.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strRegionName = "";
                 string strWSText = "";

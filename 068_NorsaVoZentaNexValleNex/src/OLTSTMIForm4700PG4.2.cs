@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if(!mblnErrFlag)
+			if(!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strRegion_cd="";
 				string strState_cd="";

@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         /// </summary>
         private bool mblnErrFlag = false;
         /// <summary>
-        /// Only the Save button checks this, before reloading stored values.
+        /// The Save, scratch pad and override handlers check this before going on.
         /// </summary>
         private bool mblnIsExceptionThrown = false;
         System.Text.StringBuilder objStringBuilder = new System.Text.StringBuilder();        
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     // values now on screen. When the save sets the error flag, the pad does not
                     // open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string mstrGroup, mstrFormLine, mstrColumn, mstrCurrObj, mstrYear;
                         mstrGroup = ""; mstrFormLine = ""; mstrColumn = ""; mstrCurrObj = ""; mstrYear = "";

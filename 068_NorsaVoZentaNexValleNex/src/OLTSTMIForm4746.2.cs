@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (txtControl.ButtonsRight.Count == 1 && txtControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!(mblnErrFlag))
+                    if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
                     {
                         string strFormName = "";
                         string strCodeColumn = "";
@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!(mblnErrFlag))
+            if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
             {
                 string strControlID = "";
                 string strCodeColumn = "";
