@@ -314,7 +314,8 @@ namespace NorsaVo.ZentaNex.ValleNex
 					mblnIsExceptionThrown = true;
 					draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 					frmError.ShowDialog();
-					Dispose();
+					if (this.IsHandleCreated)
+						Dispose();
 				}
 			}
 			//// This procedure is to change the signs as per the APPR value if coming from scratchpad page

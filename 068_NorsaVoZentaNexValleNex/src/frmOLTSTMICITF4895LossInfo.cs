@@ -755,7 +755,8 @@ public class frmOLTSTMICITF4895LossInfo : Form
 					mblnIsExceptionThrown = true;
 					draveLia oSnd = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,Ex.Message.ToString());
 					oSnd.ShowDialog();
-					Dispose();
+					if (this.IsHandleCreated)
+						Dispose();
 				}
 			}
 

@@ -411,7 +411,8 @@ namespace NorsaVo.ZentaNex.ValleNex {
               NorsaVo.TalviRel.BraneNo.gstrRegionName,
               NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
           objdraveLia.ShowDialog();
-          this.Dispose();
+          if (this.IsHandleCreated)
+            this.Dispose();
         }
       }
       // This runs for both ADD and EDIT, so on ADD it can be called with an empty record ID.

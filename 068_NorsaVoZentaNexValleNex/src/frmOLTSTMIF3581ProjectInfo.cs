@@ -411,7 +411,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     draveLia childForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     childForm.ShowDialog();
-                    base.Dispose();
+                    if (this.IsHandleCreated)
+                        base.Dispose();
                 }
 
                 BraneNo.changeApprIfScracthPad("mi", "mi_scorp_3581_projects", "mi_3581_sev_elrevan", mstrRecordID, txtMi3581SevElrevan);

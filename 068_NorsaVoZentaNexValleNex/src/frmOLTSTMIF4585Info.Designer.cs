@@ -822,7 +822,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                 draveLia objErrorReport = new draveLia(BraneNo.gstrControlName,
                 BraneNo.gstrRegionName, XMLConnect.gstrFileName, (ex.Message).ToString());
                 objErrorReport.ShowDialog();
-                this.Dispose();
+                if (this.IsHandleCreated)
+                    this.Dispose();
             }
 
         }

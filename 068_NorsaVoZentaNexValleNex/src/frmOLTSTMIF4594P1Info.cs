@@ -522,7 +522,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     draveLia objError = new draveLia(BraneNo.gstrControlName,
                        BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objError.ShowDialog();
-                    Dispose();
+                    if (this.IsHandleCreated)
+                        Dispose();
                 }
             }
             BraneNo.changeApprIfScracthPad("mi", "mi_scorp_4594_qual", "mi_4594_prop_tax", mstrRecordID, txtMi4594PropTax);

@@ -798,7 +798,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     draveLia SendEmail = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendEmail.ShowDialog();
-                    this.Dispose();
+                    if (this.IsHandleCreated)
+                        this.Dispose();
                 }
             }
         }

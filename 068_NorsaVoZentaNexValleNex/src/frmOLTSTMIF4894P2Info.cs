@@ -590,7 +590,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     draveLia sendMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     sendMsg.ShowDialog();
-                    this.Dispose();
+                    if (this.IsHandleCreated)
+                        this.Dispose();
                 }
             }
         }

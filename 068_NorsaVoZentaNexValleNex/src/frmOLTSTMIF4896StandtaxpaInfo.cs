@@ -294,7 +294,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     draveLia objWarnErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objWarnErr.ShowDialog();
-                    Dispose();
+                    if (this.IsHandleCreated)
+                        Dispose();
                 }
             }
         }

@@ -125,9 +125,10 @@ namespace NorsaVo.ZentaNex.ValleNex
                     draveLia fntSqlEr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ee.Message.ToString());
                     fntSqlEr.ShowDialog();
 
-                    // The form is disposed once the error report closes. The code below still runs
+                    // A shown form is disposed once the error report closes. The code below still runs
                     // on it.
-                    this.Dispose();
+                    if (this.IsHandleCreated)
+                        this.Dispose();
                 }
                 finally
                 {

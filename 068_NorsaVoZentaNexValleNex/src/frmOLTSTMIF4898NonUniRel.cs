@@ -262,7 +262,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     draveLia oJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     oJALVOTIXSendErrorReport.ShowDialog();
-                    base.Dispose();
+                    if (this.IsHandleCreated)
+                        base.Dispose();
                 }
 
             }

@@ -502,7 +502,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrorReport.ShowDialog();
-                    base.Dispose();
+                    if (this.IsHandleCreated)
+                        base.Dispose();
                 }
             }
             BraneNo.changeApprIfScracthPad("mi", "mi_corp_4903_WHsch", "mi_4903_WHdis_inc", mstrRecordID, txtMi4903DistribuInc);

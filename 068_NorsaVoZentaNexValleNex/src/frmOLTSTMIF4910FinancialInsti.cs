@@ -346,9 +346,8 @@ namespace NorsaVo.ZentaNex.ValleNex
 					draveLia draveLiaInstance = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exp.Message.ToString());
 					draveLiaInstance.ShowDialog ();
 					draveLiaInstance=null;
-					// A failed load disposes the form while the constructor is still running, so
-					// the rest of the constructor then works on a disposed form.
-					Dispose ();
+					if(this.IsHandleCreated)
+						Dispose ();
 				}
 			}
 		}

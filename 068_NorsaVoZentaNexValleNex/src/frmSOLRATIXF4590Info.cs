@@ -583,7 +583,8 @@ namespace NorsaVo.ZentaNex.ValleNex
 					mblnIsExceptionThrown=true;
 					draveLia objSendError=new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 					objSendError.ShowDialog();
-					Dispose();  
+					if(this.IsHandleCreated)
+						Dispose();  
 				}
 			}
 			// This runs in both ADD and EDIT mode. It marks each field whose amount comes from a

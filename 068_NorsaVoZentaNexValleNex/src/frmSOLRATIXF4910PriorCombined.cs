@@ -198,7 +198,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmReport.ShowDialog();
-                    this.Dispose();
+                    if (this.IsHandleCreated)
+                        this.Dispose();
                 }
             }
         }
