@@ -277,9 +277,9 @@ namespace NorsaVo.ZentaNex.ValleNex
                 draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrorReport.ShowDialog();
                 // Any load failure is treated as fatal to the screen. After reporting, the whole
-                // parent form is disposed and not left half-filled. This assumes ParentForm is not
-                // null.
-                this.ParentForm.Dispose();
+                // parent form is disposed and not left half-filled.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
 
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Recalculation and reload happen only when validation passes. If it fails, the user's
             // entered values stay on screen.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 //Calculate state & refundfederal amount based on data available if no error has appeared
                 //Frame the XML to populate
