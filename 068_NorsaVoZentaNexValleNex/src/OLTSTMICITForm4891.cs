@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             //-----------------------------------------------
             //  No Errors are found
             //-----------------------------------------------
-              if (!mblnErrFlag)
+              if (!mblnErrFlag && !mblnIsExceptionThrown)
               {
                   //    Find the Right Link Pressed
                   LinkLabel lnkTmpLinkLabel =(LinkLabel) sender;

@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         }
         #region Link Label Event
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
-        { VerifyAndSaveCustomerInfo(); if (!mblnErrFlag) { LinkLabel csll = (LinkLabel)sender; if (csll.Tag.ToString().Trim() != "") { TalviRel.BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + csll.Tag.ToString().ToUpper().Trim(); this.Dispose(); } } }
+        { VerifyAndSaveCustomerInfo(); if (!mblnErrFlag && !mblnIsExceptionThrown) { LinkLabel csll = (LinkLabel)sender; if (csll.Tag.ToString().Trim() != "") { TalviRel.BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + csll.Tag.ToString().ToUpper().Trim(); this.Dispose(); } } }
         #endregion
         #region #text box Enter Leave event
         private void AfterInfraTextBoxEnter(object sender, EventArgs e)

@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel lblHold = (LinkLabel)sender;
                 // The link's Tag holds the target form number, which the constructor sets from the

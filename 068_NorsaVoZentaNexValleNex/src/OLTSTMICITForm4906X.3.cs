@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel templabel = (LinkLabel)sender;
                 if (templabel.Tag.ToString().Trim() != "")

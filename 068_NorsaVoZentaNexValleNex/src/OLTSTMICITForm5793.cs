@@ -139,9 +139,9 @@ namespace NorsaVo.ZentaNex.ValleNex
 		private void LinkLabelClickEvent(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			// Saves first so that entered values are not lost when the screen is left. The link is
-			// followed only when the save did not set the error flag.
+			// followed only when the save neither set the error flag nor raised an exception.
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				#region LinkClick CODE
 				LinkLabel linkLabel = (LinkLabel)sender;

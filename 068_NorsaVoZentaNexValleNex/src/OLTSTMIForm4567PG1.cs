@@ -340,14 +340,14 @@ namespace NorsaVo.ZentaNex.ValleNex
             }
         }
         /// <summary>
-        /// Saves before leaving the screen. mblnErrFlag is read after VerifyAndSaveCustomerInfo
-        /// returns, and navigation happens only while it is false.
+        /// Saves before leaving the screen. mblnErrFlag and mblnIsExceptionThrown are read after
+        /// VerifyAndSaveCustomerInfo returns, and navigation happens only while both are false.
         /// </summary>
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel jalvotixLnkLbl = (LinkLabel)sender;
                 // Tag must be non-null, or ToString throws. A blank tag leaves the user on this

@@ -415,10 +415,10 @@ namespace NorsaVo.ZentaNex.ValleNex
         /// </summary>
         void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The page is saved before leaving. When mblnErrFlag is set afterwards, the user stays
-            // here and the link is not followed.
+            // The page is saved before leaving. When mblnErrFlag or mblnIsExceptionThrown is set
+            // afterwards, the user stays here and the link is not followed.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag) return;
+            if (mblnErrFlag || mblnIsExceptionThrown) return;
 
             LinkLabel lbl_JALVOTIXLabel = (LinkLabel)sender;
             // Every link label needs a non-null Tag. A blank Tag still runs the save above but

@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			//SaveCTRLInfo
 			VerifyAndSaveCustomerInfo();
 			// Navigation happens only if the save reported no error.
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				LinkLabel llblnk = (LinkLabel)sender;
 				if (llblnk.Tag.ToString().Trim() != "")

@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Unsaved input is saved before the link disposes this control. Navigation is blocked
             // if validation flags an error.
             this.VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lblSender = (LinkLabel)sender;
                 // An empty Tag means no target form, so nothing is navigated.

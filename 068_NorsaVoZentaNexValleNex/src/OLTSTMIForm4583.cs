@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Entries are saved before leaving. If the save sets mblnErrFlag, the link does
             // nothing and the user stays on this screen.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel link = (LinkLabel)sender;
                 if (link.Tag.ToString().Trim() != "")

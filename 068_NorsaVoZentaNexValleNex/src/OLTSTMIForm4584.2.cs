@@ -274,14 +274,15 @@ namespace NorsaVo.ZentaNex.ValleNex
             }
         }
         /// <summary>
-        /// Saves before leaving, and navigates only if the save left mblnErrFlag false. Each link
-        /// needs a non-null Tag; an empty or blank Tag keeps the user on this screen.
+        /// Saves before leaving, and navigates only if the save left mblnErrFlag and
+        /// mblnIsExceptionThrown false. Each link needs a non-null Tag; an empty or blank Tag keeps
+        /// the user on this screen.
         /// </summary>
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //We need to save whenever we use LinkLabel..
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel objLink = (LinkLabel)sender;
                 if (objLink.Tag.ToString().Trim() != "")

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Values are saved before leaving the screen. On a validation error the user stays on
             // this form.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel llb = (LinkLabel)sender;
                 if (llb.Tag.ToString().Trim() != "")

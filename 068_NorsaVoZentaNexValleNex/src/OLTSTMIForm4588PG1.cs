@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             // The page is saved before any navigation. A save error keeps the user on this page.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel objlnklbl = (LinkLabel)sender;
                 // A link with an empty Tag does nothing after the save. A null Tag would throw on

@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lbl = (LinkLabel)sender;
                 // The form number comes from the link's Tag ("4584" or "4595"). A blank Tag leaves

@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void LinkLabelClickEvent(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel lbl = (LinkLabel)sender;
                 if (lbl.Tag.ToString().Trim() != "")

@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel objSender = (LinkLabel)sender;
                 if (objSender.Tag.ToString().Trim() != "")

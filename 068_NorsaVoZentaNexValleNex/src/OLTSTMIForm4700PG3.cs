@@ -370,13 +370,13 @@ namespace NorsaVo.ZentaNex.ValleNex {
         #region "Event Handling Functions"
         /// <summary>
         /// The page is verified and saved first. Navigation happens only when that leaves
-        /// mblnErrFlag false.
+        /// mblnErrFlag and mblnIsExceptionThrown false.
         /// </summary>
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel objLinkLabel = (LinkLabel)sender;
                 // The link's Tag must be set, because a null Tag makes ToString throw. A blank Tag

@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // The page is saved before the link is followed. When the save sets the error flag,
             // the page stays open.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel llb = (LinkLabel)sender;
 

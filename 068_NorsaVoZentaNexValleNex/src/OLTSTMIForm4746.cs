@@ -334,13 +334,14 @@ namespace NorsaVo.ZentaNex.ValleNex
         }
 
         /// <summary>
-        /// Saves first and moves to the linked screen only if mblnErrFlag is not set after
-        /// VerifyAndSaveCustomerInfo returns. A failed save keeps the user on this screen.
+        /// Saves first and moves to the linked screen only if neither mblnErrFlag nor
+        /// mblnIsExceptionThrown is set after VerifyAndSaveCustomerInfo returns. A failed save keeps
+        /// the user on this screen.
         /// </summary>
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag != true)
+            if (mblnErrFlag != true && mblnIsExceptionThrown != true)
             {
                 LinkLabel UserControlLink = (LinkLabel)sender;
                 // A link with a blank Tag does nothing after the save. A null Tag throws

@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel objLblFormNo = (LinkLabel)sender;
                 if (objLblFormNo.Tag.ToString().Trim() != "")

@@ -268,10 +268,11 @@ namespace NorsaVo.ZentaNex.ValleNex
 		{
 			
 			// The current values are saved before leaving the panel. Navigation happens only if
-			// the save leaves mblnErrFlag false; otherwise the user stays here.
+			// the save leaves mblnErrFlag and mblnIsExceptionThrown false; otherwise the user stays
+			// here.
 			VerifyAndSaveCustomerInfo();
 			
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				// To check whether the link label is pressed and navigate into different screens
 				LinkLabel ett = (LinkLabel) sender;

@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // The screen is saved before leaving, and navigation only happens when the save raised
             // no error.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 System.Windows.Forms.LinkLabel link = (System.Windows.Forms.LinkLabel)sender;
                 // A blank Tag keeps the user on this screen.
