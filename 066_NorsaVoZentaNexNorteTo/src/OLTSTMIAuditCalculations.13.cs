@@ -686,12 +686,6 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             else
                 dblQualPropTaxCdt = dblSumSchColH;
 
-
-            if (dblAllQualCdtInd == 0)
-                dblQualPropTaxCdt = JALVOTIXRound(dblQualPropTaxCdt);
-            else if (dblAllQualCdtInd == 1)
-                dblQualPropTaxCdt = 0;
-
             dblQualPropTaxCdt = JALVOTIXRound(dblQualPropTaxCdt);
             #endregion
             dblResutcr5ln6 = dblTotTaxFrSchcr5 + dblQualPropTaxCdt;
