@@ -678,37 +678,14 @@ namespace NorsaVo.ZentaNex.ValleNex
                 strDefaultQry += ",mi_4700_P4_rents='0'";
                 strDefaultQry += ",mi_4700_P4_royalties='0'";
                 XMLFormConnect.XMLQuery(strDefaultQry);
-                // This removes the overrides on mi_scorp_4700 for the columns listed above.
-                string[] strOverrideColumns = { "mi_4700_P4_proceed_frm_sale", "mi_4700_P4_recp_gratuities", "mi_4700_P4_recp_grs_comm", "mi_4700_P4_recp_reimburse", "mi_4700_P4_grs_proceed", "mi_4700_P4_sale_scrap", "mi_4700_P4_bad_debt", "mi_4700_P4_divid_and_royal", "mi_4700_P4_sales_or_usetax", "mi_4700_P4_recp_sal_motor", "mi_4700_P4_recp_sale_beer", "mi_4700_P4_recp_sale_comm", "mi_4700_P4_recp_sale_elect", "mi_4700_P4_1976IL", "mi_4700_P4_R436", "mi_4700_P4_R426", "mi_4700_P4_any_substant", "mi_4700_P4_excise_tax", "mi_4700_P4_recp_sale_cigar", "mi_4700_P4_oth_recpt", "mi_4700_P4_div_int_inc", "mi_4700_P4_rents", "mi_4700_P4_royalties" };
-                foreach (string strOverrideColumn in strOverrideColumns)
+                // This removes the overrides and the scratch pad entries on mi_scorp_4700 for the
+                // columns listed above, at location "1001".
+                string[] strPart4Columns = { "mi_4700_P4_proceed_frm_sale", "mi_4700_P4_recp_gratuities", "mi_4700_P4_recp_grs_comm", "mi_4700_P4_recp_reimburse", "mi_4700_P4_grs_proceed", "mi_4700_P4_sale_scrap", "mi_4700_P4_bad_debt", "mi_4700_P4_divid_and_royal", "mi_4700_P4_sales_or_usetax", "mi_4700_P4_recp_sal_motor", "mi_4700_P4_recp_sale_beer", "mi_4700_P4_recp_sale_comm", "mi_4700_P4_recp_sale_elect", "mi_4700_P4_1976IL", "mi_4700_P4_R436", "mi_4700_P4_R426", "mi_4700_P4_any_substant", "mi_4700_P4_excise_tax", "mi_4700_P4_recp_sale_cigar", "mi_4700_P4_oth_recpt", "mi_4700_P4_div_int_inc", "mi_4700_P4_rents", "mi_4700_P4_royalties" };
+                foreach (string strPart4Column in strPart4Columns)
                 {
-                    BraneNo.DelOverrideFieldOnDelScreen("mi", "mi_scorp_4700", strOverrideColumn, "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("mi", "mi_scorp_4700", strPart4Column, "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", strPart4Column, "1001");
                 }
-                // Scratch pad entries are removed per column at location "1001", matching the
-                // column list of the update.
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_proceed_frm_sale", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_gratuities", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_grs_comm", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_reimburse", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_grs_proceed", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_sale_scrap", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_bad_debt", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_divid_and_royal", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_sales_or_usetax", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_sal_motor", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_sale_beer", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_sale_comm", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_sale_elect", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_1976IL", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_R436", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_R426", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_any_substant", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_excise_tax", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_recp_sale_cigar", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_oth_recpt", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_div_int_inc", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_rents", "1001");
-                BraneNo.DelWordPadFieldOnDelScreen("mi", "mi_scorp_4700", "mi_4700_P4_royalties", "1001");
 
                 // The refund meter is triggered before the reload, the same order used after a
                 // save.
