@@ -416,10 +416,9 @@ namespace NorsaVo.ELLAFEN
                     objStatesPdfProcess.StartInfo.FileName = BraneNo.gstrApplicationStartPath + "\\Instructions\\" + lnkLblTaxTableType.Tag;
                     objStatesPdfProcess.StartInfo.Arguments = "Acrobat";
                     objStatesPdfProcess.StartInfo.CreateNoWindow = false;
-                    // The process object is disposed here only if the viewer has already exited.
-                    // Otherwise it is left to the running process.
-                    objStatesPdfProcess.Start();
-                    if (objStatesPdfProcess.HasExited == true)
+                    // The process object is disposed here if no new viewer process was started or
+                    // the viewer has already exited. Otherwise it is left to the running process.
+                    if (!objStatesPdfProcess.Start() || objStatesPdfProcess.HasExited == true)
                     {
                         objStatesPdfProcess.Dispose();
                     }
