@@ -232,11 +232,12 @@ namespace NorsaVo.ELLAFEN
                 strPhNum = strPhNum.Replace("-", "");
             }
 
-            // A non-empty phone entry of any length reaches the area code and number checks. Only
-            // 13-character entries are stripped first.
+            // A non-empty phone entry shorter than three characters is flagged at once; a longer
+            // one reaches the area code and number checks. Only 13-character entries are stripped
+            // first.
             if (txtPrepPhoneNum.JALVOTIXText != "")
             {
-                if (!BraneNo.IsValidAreaCode(strPhNum.ToString().Substring(0, 3)) || !BraneNo.IsValidPhoneNum(strPhNum.ToString().Substring(3)))
+                if (strPhNum.Length < 3 || !BraneNo.IsValidAreaCode(strPhNum.ToString().Substring(0, 3)) || !BraneNo.IsValidPhoneNum(strPhNum.ToString().Substring(3)))
                 {
                     errproELLAFEN.SetError(txtPrepPhoneNum, BraneNo.getErrorMessage("ArPhErr"));
                     txtPrepPhoneNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -967,7 +968,7 @@ namespace NorsaVo.ELLAFEN
                             }
                             // A duplicate only sets the error. Unlike the add path, the method
                             // does not return, although nothing else follows.
-                            if (dtPrepInfo.Rows.Count > 0 || iDupPTIN == 1)
+                            if ((BraneNo.gstrSoftwareModeInd == "SQL" && dtPrepInfo.Rows.Count > 0) || iDupPTIN == 1)
                             {
                                 errproELLAFEN.SetError(txtPrepPTIN, "One or more sub user has same PTIN. Please edit the preparer information and provide valid unique PTIN for each sub user.");
                                 txtPrepPTIN.txtData.BackColor = BraneNo.JALVOTIXErrColor;
