@@ -140,8 +140,8 @@ namespace NorsaVo.ELLAFEN
 
         /// <summary>
         /// Hides the close button first. Afterwards, a missing preparer row, or blank names in the
-        /// demo version, leaves it hidden. The preparer check is the same as the first step of
-        /// fnGetPreRequestInfo.
+        /// demo version, leaves it hidden; otherwise it is shown. The preparer check is the same
+        /// as the first step of fnGetPreRequestInfo.
         /// </summary>
         private void fnShowGOtoButton()
         {
@@ -176,6 +176,8 @@ namespace NorsaVo.ELLAFEN
                     }
                 if ((dtbPreInfo.Rows.Count == 0) || (BraneNo.gblnIsProDemoVersion && (dtbPreInfo.Rows.Count > 0) && ((strLocPrepFName == "") || (strLocPrepLName == ""))))
                     cmdClose.Visible = false;
+                else
+                    cmdClose.Visible = true;
                 // The finally block still runs after this return and restores the file name.
                 return;
             }
