@@ -827,10 +827,8 @@ namespace NorsaVo.ELLAFEN
                             strCheckSMSSecure = string.Empty;
                             if (System.IO.File.Exists(strtempMax))
                             {
-                                // In XML mode the highest Secure Pass ID across the whole table is
-                                // used, not the highest for this user. When that record belongs to
-                                // another user, the query finds nothing and the cell shows "no".
-                                DataTable dtMaxSecurePass = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info", strArrMaxValue, strArrMaxAs, null);
+                                // In XML mode the highest Secure Pass ID of this user decides the cell.
+                                DataTable dtMaxSecurePass = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info", strArrMaxValue, strArrMaxAs, "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_userID='" + strPrepefXML + "'");
                                 if (dtMaxSecurePass.Rows.Count > 0)
                                 {
                                     strCheckSMSSecure = "select ELLAFEN_SecurePASS_InfoID,verified_ind,phone_num," +
@@ -929,17 +927,19 @@ namespace NorsaVo.ELLAFEN
                     string strfname = XMLConnect.gstrFileName;
                     XMLConnect.gstrFileName = "ELLAFEN30001";
                     string strELLAFEN_userID = "";
-                    // This lookup uses the Cell object of row 0, not its Value, and it only
-                    // updates strAdminPrepPTIN; strPrepName stays empty for every row in XML mode.
-                    DataTable dt = XMLConnect.XMLQuery("select ELLAFEN_userID,PROPrepRefXML from ellafen_master_auth where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & PROPrepRefXML='" + dgvPrepUserSummary.Rows[0].Cells["PROPrepXmlFname"].ToString() + "'");
+                    // This lookup reads the name of this row's preparer from its own file, and
+                    // updates strAdminPrepPTIN only for the admin row.
+                    DataTable dt = XMLConnect.XMLQuery("select ELLAFEN_userID,PROPrepRefXML from ellafen_master_auth where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & PROPrepRefXML='" + dtinfo.Rows[i]["PROPrepRefXML"].ToString() + "'");
                     if (dt.Rows.Count > 0)
                     {
                         strELLAFEN_userID = dt.Rows[0]["ELLAFEN_userID"].ToString();
                         XMLConnect.gstrFileName = dt.Rows[0]["PROPrepRefXML"].ToString();
-                        dt = XMLConnect.XMLQuery("select prepPTIN from ELLAFEN_prep_info where ELLAFEN_userID ='" + strELLAFEN_userID + "'");
+                        dt = XMLConnect.XMLQuery("select prepPTIN,prepLastName,prepFirstName,prepMiddleIni from ELLAFEN_prep_info where ELLAFEN_userID ='" + strELLAFEN_userID + "'");
                         if (dt.Rows.Count > 0)
                         {
-                            strAdminPrepPTIN = dt.Rows[0]["prepPTIN"].ToString();
+                            strPrepName = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["prepLastName"].ToString() + "," + dt.Rows[0]["prepFirstName"].ToString() + " " + dt.Rows[0]["prepMiddleIni"].ToString(), "TOORIGINAL");
+                            if (dtinfo.Rows[i]["ellafen_admin_ind"].ToString().Trim() == "1")
+                                strAdminPrepPTIN = dt.Rows[0]["prepPTIN"].ToString();
                         }
                     }
                     XMLConnect.gstrFileName = strfname;
@@ -1106,7 +1106,7 @@ namespace NorsaVo.ELLAFEN
                             dtsecurity.Clear();
                             if (System.IO.File.Exists(strtempMax))
                             {
-                                DataTable dtMaxSecurePass = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info",strArrMaxValue,strArrMaxAs,null);
+                                DataTable dtMaxSecurePass = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info",strArrMaxValue,strArrMaxAs,"ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_userID='" + strPrepefXML + "'");
                                 if (dtMaxSecurePass.Rows.Count > 0)
                                 {
                                     strCheckSMSSecure = "select ELLAFEN_SecurePASS_InfoID,verified_ind,phone_num," +
