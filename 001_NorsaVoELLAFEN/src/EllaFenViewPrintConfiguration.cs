@@ -294,6 +294,15 @@ namespace NorsaVo.ELLAFEN
                 }
                 else
                 {
+                    // As in SQL mode, the key row is created first: the file store's update does
+                    // not add a row that its where clause can match.
+                    strSQL = "select ELLAFEN_printer_configurationID from ELLAFEN_printer_configuration where " +
+                             "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & " +
+                             "tax_year='" + BraneNo.TaxYear + "'";
+                    if (XMLConnect.XMLQuery(strSQL).Rows.Count == 0)
+                    {
+                        XMLConnect.XMLQuery("insert into ELLAFEN_printer_configuration where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & tax_year='" + BraneNo.TaxYear + "'");
+                    }
                     strSQL = "";
                     strSQL = "update ELLAFEN_printer_configuration set ";
                     strSQL += this.chkPrepCopy.Checked == true ? "prep_copy_ind='1'," : "prep_copy_ind='0',";
@@ -304,11 +313,24 @@ namespace NorsaVo.ELLAFEN
                     strSQL += this.chkCustAddWMark.Checked == true ? "client_watermark_ind='1'," : "client_watermark_ind='0',";
                     strSQL += this.chkFilingCopy.Checked == true ? "file_copy_ind='1'," : "file_copy_ind='0',";
                     strSQL += this.chkFileSignOnly.Checked == true ? "file_singnature_ind='1'," : "file_singnature_ind='0',";
-                    strSQL += this.chkFileAddWMark.Checked == true ? "file_watermark_ind='1'" : "file_watermark_ind='0'";
+                    strSQL += this.chkFileAddWMark.Checked == true ? "file_watermark_ind='1'," : "file_watermark_ind='0',";
+                    string strOrder = "";
+                    for (int i = 0; i < dgvNewOrderViewPrintForm.Rows.Count; i++)
+                    {
+                        if (i > 0)
+                        {
+                            strOrder += "#";
+                        }
+                        strOrder += dgvNewOrderViewPrintForm.Rows[i].Cells[3].Value.ToString();
+                    }
+                    strSQL += "vieworprint_frm_order='" + strOrder + "'";
                     strSQL += " where " +
                               "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & " +
                               "tax_year='" + BraneNo.TaxYear + "'";
+                    XMLConnect.XMLQuery(strSQL);
                 }
+                talsaNorNew jalriFenWarSucc = new talsaNorNew("ELLAFEN Information", "Your default View/Print configuration successfully saved.", (int)WarningType.Information);
+                jalriFenWarSucc.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -318,8 +340,6 @@ namespace NorsaVo.ELLAFEN
             finally
             {
                 XMLConnect.gstrFileName = strTempFilename;
-                talsaNorNew jalriFenWarSucc = new talsaNorNew("ELLAFEN Information", "Your default View/Print configuration successfully saved.", (int)WarningType.Information);
-                jalriFenWarSucc.ShowDialog();
             }
 
         }
