@@ -126,7 +126,8 @@ namespace NorsaVo.ELLAFEN
                 blnProtectionFee = true;
 
 
-            rdoProtPlusAuditInd.CheckedIndex = 0;
+            if (dtResData.Rows.Count == 0 || mstrAuditType == "11")
+                rdoProtPlusAuditInd.CheckedIndex = 0;
             if (BraneNo.gstrSoftwareModeInd == "SQL")
             {
                 dtResData = objDBConnect.OLTDBQuery(@"select Master_efin,prim_contact_fname,prim_contact_lname from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' " +
@@ -303,6 +304,7 @@ namespace NorsaVo.ELLAFEN
                     "business_returns_ind,ero_name_conf_ind,ero_contact_fname,ero_contact_lname,ero_agree_ind,nameof_bank,bank_accname,bank_rtn,bank_dan,bank_acctype," +
                     "signature_person_fname,signature_person_lname from ELLAFEN_PPAgent_Info where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & taxyear='" + BraneNo.BankRegisterYear + "' " +
                     "& ero_efin = '" + mstrEnrollEfin + "'");
+                XMLConnect.gstrFileName = mstrCustomerFileName;
             }
 
 
