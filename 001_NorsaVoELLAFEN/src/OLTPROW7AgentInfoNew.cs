@@ -157,7 +157,7 @@ namespace NorsaVo.ELLAFEN
 
             if (BraneNo.gblnWarningConfirmInd)
             {
-                string tmpFileName = BraneNo.gstrRegionName;
+                string tmpFileName = XMLConnect.gstrFileName;
 
                 BraneNo.gstrRegionName = "OLTW7AgentInfoRetrive";
                 BraneNo.gblnIsApplicationBusy = true;
@@ -1018,6 +1018,14 @@ namespace NorsaVo.ELLAFEN
                             {
                                 blnWebServiceStatus = true;
                             }
+                            else
+                            {
+                                BraneNo.gblnIsApplicationBusy = false;
+
+                                talsaNorNew talsaNorNewOBJ = new talsaNorNew("ELLAFEN Information",
+                                                                            "Currently we are unable to process your request. Please try again later.", 1);
+                                talsaNorNewOBJ.ShowDialog();
+                            }
 
                             #endregion
                         }
@@ -1146,6 +1154,10 @@ namespace NorsaVo.ELLAFEN
                         BraneNo.gblnIsApplicationBusy = false;
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                     }
+                }
+                else
+                {
+                    XMLConnect.gstrFileName = tmpFileName;
                 }
                 #endregion
             }
