@@ -195,6 +195,7 @@ namespace NorsaVo.ELLAFEN
                         else
                         {
                             XMLConnect.gstrFileName = strOrgFileName;
+                            BraneNo.gblnIsApplicationBusy = false;
                             talsaNorNew frmWMsg = new talsaNorNew("OLTPRO Information", "Invalid file type to import. Select a valid pricing setup file to import.", 1);
                             frmWMsg.ShowDialog();
                         }
