@@ -323,7 +323,7 @@ namespace NorsaVo.ELLAFEN
                         if (Directory.Exists(strDucumentRootDataFolder))
                         {
                             DirectoryInfo info4 = new DirectoryInfo(strDucumentRootDataFolder);
-                            strDucumentRootDataFolder = info4.Parent.FullName;
+                            strDucumentRootDataFolder = info4.Parent != null ? info4.Parent.FullName : strDucumentRootDataFolder;
                         }
 
 
@@ -411,7 +411,7 @@ namespace NorsaVo.ELLAFEN
                                         {
                                             // if the data folder is given, split to get the root folder
                                             DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                                            strRootPath = info3.Parent.FullName + @"\";
+                                            strRootPath = (info3.Parent != null ? info3.Parent.FullName : strRootPath) + @"\";
                                         }
 
                                         // The instance name has to be resolved before the
@@ -813,7 +813,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\IMAGES"))
@@ -874,7 +874,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     // The fixed subfolder name contains a space: "BACKUP DATA".
@@ -937,7 +937,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\DOCUMENTS"))
@@ -999,7 +999,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\SIGNPAD"))
@@ -1062,7 +1062,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     // Downloads is the last check in this branch. The return below therefore skips
@@ -1130,7 +1130,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     // The rule is the opposite of network mode: a UNC root starting with \\ is
@@ -1200,7 +1200,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\IMAGES"))
@@ -1260,7 +1260,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\BACKUP DATA"))
@@ -1322,7 +1322,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\DOCUMENTS"))
@@ -1385,7 +1385,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\SIGNPAD"))
@@ -1448,7 +1448,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // if the data folder is given, split to get the root folder
                         DirectoryInfo info3 = new DirectoryInfo(strRootPath);
-                        strRootPath = info3.Parent.FullName;
+                        strRootPath = info3.Parent != null ? info3.Parent.FullName : strRootPath;
                     }
 
                     if (Directory.Exists(strRootPath + @"\DOWNLOADS"))
