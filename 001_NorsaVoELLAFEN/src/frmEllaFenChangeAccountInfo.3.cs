@@ -227,6 +227,7 @@ namespace NorsaVo.ELLAFEN
                     }
                     else
                     {
+                        XMLConnect.gstrFileName = "ELLAFEN30001";
                         dtblSelect = XMLConnect.XMLQuery("select PROPrepRefXML from ellafen_master_auth where accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'");
                     }
                     blnIsLocalCreValid = true;
