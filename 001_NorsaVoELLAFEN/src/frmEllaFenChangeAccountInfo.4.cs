@@ -190,7 +190,7 @@ namespace NorsaVo.ELLAFEN
 
                     //Add password.
                     objxmle = prorootxml.CreateElement("passwrd");
-                    objxmlt = prorootxml.CreateTextNode(BraneNo.HashStringText(lblAccountNameVal.Text.Trim(), txtPassword.JALVOTIXText.Trim(), 1));
+                    objxmlt = prorootxml.CreateTextNode(BraneNo.HashStringText(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), txtPassword.JALVOTIXText.Trim(), 1));
                     objxmle.AppendChild(objxmlt);
                     prorootxml.DocumentElement.AppendChild(objxmle);
                     objxmle = null;
@@ -221,7 +221,7 @@ namespace NorsaVo.ELLAFEN
                     else
                     {
                         XMLConnect.gstrFileName = "ELLAFEN30001";
-                        objprodt = XMLConnect.XMLQuery("select ELLAFEN_userID,uniqueMasterDBRefString from ellafen_master_auth where accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'");
+                        objprodt = XMLConnect.XMLQuery("select ELLAFEN_userID,uniqueMasterDBRefString from ellafen_master_auth where accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'");
                     }
                     if (objprodt.Rows.Count > 0)
                     {
@@ -458,7 +458,7 @@ namespace NorsaVo.ELLAFEN
                                                 sinsertsql = sinsertsql + "'" + BraneNo.gstrPROMasterID + "'";
                                                 sinsertsql = sinsertsql + ",'" + objPRODT.Rows[0]["ELLAFEN_userID"].ToString() + "'";
                                                 sinsertsql = sinsertsql + ",'" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
-                                                sinsertsql = sinsertsql + ",'" + BraneNo.HashStringText(lblAccountNameVal.Text.Trim(), txtPassword.JALVOTIXText.Trim(), 1) + "'";
+                                                sinsertsql = sinsertsql + ",'" + BraneNo.HashStringText(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), txtPassword.JALVOTIXText.Trim(), 1) + "'";
                                                 sinsertsql = sinsertsql + ",'" + objPRODT.Rows[0]["uniqueMasterDBRefString"].ToString() + "'";
                                                 sinsertsql = sinsertsql + ",'" + DateTime.Now.ToString() + "'";
                                                 sinsertsql = sinsertsql + ",'" + BraneNo.GetIPAddress() + "'";
