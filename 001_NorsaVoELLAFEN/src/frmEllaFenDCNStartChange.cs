@@ -135,10 +135,7 @@ namespace NorsaVo.ELLAFEN
             {
                   if (bgwkThread != null && bgwkThread.IsAlive == true)
                     {
-                        if (bgwkThread.ThreadState == ThreadState.Running)
-                        {
-                            bgwkThread.Abort();
-                        }
+                        bgwkThread.Abort();
                         bgwkThread = null;
                     }
                     if (bgwkThread != null)
