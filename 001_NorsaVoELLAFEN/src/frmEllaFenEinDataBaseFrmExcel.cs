@@ -141,9 +141,9 @@ namespace NorsaVo.ELLAFEN
                 var dst = new DataSet();
                 var connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;"; //for office 2003 and earlier
                 connectionString += "Data Source=" + txtFilePath.Text.Trim() + ";";
-                connectionString += "Extended Properties='';";
+                connectionString += "Extended Properties='";
                 connectionString += "Excel 8.0;"; 	//for office 2003 and earlier
-                connectionString += "HDR=YES;";
+                connectionString += "HDR=YES;';";
 
                 var dbFactory = DbProviderFactories.GetFactory("System.Data.OleDb");
                 var dbCommand = dbFactory.CreateCommand();
@@ -169,6 +169,7 @@ namespace NorsaVo.ELLAFEN
 
                 var dtblEinRef = XMLConnect.XMLQuery("select RefFileName,EIN_Prefix_Start,EIN_Prefix_End from ref_ref_EIN");
                 var strEinRefFileName = "";
+                var isEinRefFound = false;
                 var dtblEinAlreadyPresent = new DataTable();
 
                 var drr = dst.Tables[0].Select("", dst.Tables[0].Columns[0].ColumnName + " ASC");
@@ -186,13 +187,16 @@ namespace NorsaVo.ELLAFEN
                         if (strEinRefFileName != einPrefix)
                         {
                             var drrEIN = dtblEinRef.Select("EIN_Prefix_Start<='" + einPrefix + "' and EIN_Prefix_End >= '" + einPrefix + "'");
-                            if (drrEIN.Length == 1)
+                            isEinRefFound = drrEIN.Length == 1;
+                            if (isEinRefFound)
                             {
                                 XMLConnect.gstrFileName = drrEIN[0]["RefFileName"].ToString().Trim();
                                 dtblEinAlreadyPresent = XMLConnect.XMLQuery("select EIN from Emp_EIN_Det");
                             }
                             strEinRefFileName = einPrefix;
                         }
+                        if (!isEinRefFound)
+                            continue;
                         dst.Tables[0].Rows[i]["PROEinRefFileName"] = XMLConnect.gstrFileName;
                         var drr1 = dtblEinAlreadyPresent.Select("EIN='"+einValue+"'");
                         if (drr1.Length == 1)
