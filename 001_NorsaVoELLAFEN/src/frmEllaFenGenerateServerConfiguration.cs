@@ -213,8 +213,17 @@ namespace NorsaVo.ELLAFEN
                     else if (blnFireWallErr && !blnFireWallExit)
                     {
                         resolveFirewallSettings(mstrcolFirewallRules);
-                        llblFirewallStatus.Text = "Success";
-                        llblFirewallStatus.LinkColor = Color.Green;
+                        if (!blnFireWallErr)
+                        {
+                            llblFirewallStatus.Text = "Success";
+                            llblFirewallStatus.LinkColor = Color.Green;
+                        }
+                        else
+                        {
+                            llblFirewallStatus.Text = "Failed";
+                            llblFirewallStatus.LinkBehavior = LinkBehavior.AlwaysUnderline;
+                            llblFirewallStatus.LinkColor = Color.Red;
+                        }
                     }
                     else
                     {
@@ -254,6 +263,7 @@ namespace NorsaVo.ELLAFEN
         {
             try
             {
+                mblnIsMethodInvoked = true;
                 strWarningInfo = "";
                 llblGenerateConfStatus.Text = "Checking...";
                 FolderSharingAndSaveConfig();
@@ -412,25 +422,25 @@ namespace NorsaVo.ELLAFEN
             {
                 string stResult = "";
                 RegistryKey rk = Registry.LocalMachine;
-                rk = rk.OpenSubKey("SOFTWARE", true);
+                rk = rk.OpenSubKey("SOFTWARE", false);
                 if (rk.OpenSubKey("Microsoft") != null)
                 {
-                    rk = rk.OpenSubKey("Microsoft", true);
+                    rk = rk.OpenSubKey("Microsoft", false);
                     if (rk.OpenSubKey("Microsoft SQL Server") != null)
                     {
-                        rk = rk.OpenSubKey("Microsoft SQL Server", true);
+                        rk = rk.OpenSubKey("Microsoft SQL Server", false);
                         if (rk.OpenSubKey(BraneNo.gstrDBInstanceName) != null)
                         {
-                            rk = rk.OpenSubKey(BraneNo.gstrDBInstanceName, true);
+                            rk = rk.OpenSubKey(BraneNo.gstrDBInstanceName, false);
                             if (rk.OpenSubKey("MSSQLServer") != null)
                             {
-                                rk = rk.OpenSubKey("MSSQLServer", true);
+                                rk = rk.OpenSubKey("MSSQLServer", false);
                                 if (rk.OpenSubKey("SuperSocketNetLib") != null)
                                 {
-                                    rk = rk.OpenSubKey("SuperSocketNetLib", true);
+                                    rk = rk.OpenSubKey("SuperSocketNetLib", false);
                                     if (rk.OpenSubKey("TCP") != null)
                                     {
-                                        rk = rk.OpenSubKey("TCP", true);
+                                        rk = rk.OpenSubKey("TCP", false);
                                         strDynamicPort = rk.GetValue("TcpPort").ToString();
                                         blnFireWallErr = true;
                                     }
@@ -647,9 +657,7 @@ namespace NorsaVo.ELLAFEN
                         }
                         if (strStat == "G")
                             iRulesEnabled = iRulesEnabled + 1;
-                        else if (strStat == "Y")
-                            mstrcolFirewallRules.Add(strRulename);
-                        else if (strStat == "R")
+                        else
                             mstrcolFirewallRules.Add(strRulename);
                     }
                     if (iRulesEnabled == 4 && strLine == "Enable")
@@ -927,6 +935,7 @@ namespace NorsaVo.ELLAFEN
 
                 if (!blnCheckTextStorage)
                 {
+                    mblnGenConfigErr = true;
                     talsaNorNew oJALVOTIXWarningNew = new talsaNorNew("Warning", "Currently we are unable to generate configuration file.", 1);
                     oJALVOTIXWarningNew.ShowDialog();
                 }
