@@ -195,9 +195,9 @@ namespace NorsaVo.ELLAFEN
                     {
                         mintStepinc += 5;
                     }
-                    objMethodInvoker = new Thread(new ThreadStart(showStatus));
-                    objMethodInvoker.Name = "DownloadConfigurationFile";
-                    objMethodInvoker.Start();
+                    Thread objStatusThread = new Thread(new ThreadStart(showStatus));
+                    objStatusThread.Name = "DownloadConfigurationFile";
+                    objStatusThread.Start();
                 }
                 else if (mintStepinc >= 100)
                 {
@@ -551,11 +551,11 @@ namespace NorsaVo.ELLAFEN
                         dgvVersionInfo.Invoke((MethodInvoker)delegate
                         {
                             dgvVersionInfo.Rows.Add(EllaFenResource.tsfail, "Connecting to server", "FAILED");
+                            int index = dgvVersionInfo.Rows.Count - 1;
+                            dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
+                            dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Ping Failed.";
+                            dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Ping Failed.";
                         });
-                        int index = dgvVersionInfo.Rows.Count - 1;
-                        dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
-                        dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Ping Failed.";
-                        dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Ping Failed.";
                         dtErrorMessage.Rows.Add("PING", "Ping Failed.");
                     }
                     else
@@ -912,11 +912,11 @@ namespace NorsaVo.ELLAFEN
                         dgvVersionInfo.Invoke((MethodInvoker)delegate
                         {
                             dgvVersionInfo.Rows.Add(EllaFenResource.tsfail, "Authenticating Login", "FAILED");
+                            int index = dgvVersionInfo.Rows.Count - 1;
+                            dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
+                            dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Network Server not having shared folders.";
+                            dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Network Server not having shared folders.";
                         });
-                        int index = dgvVersionInfo.Rows.Count - 1;
-                        dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
-                        dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Network Server not having shared folders.";
-                        dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Network Server not having shared folders.";
                     }
                     else
                     {
@@ -938,11 +938,11 @@ namespace NorsaVo.ELLAFEN
                     dgvVersionInfo.Invoke((MethodInvoker)delegate
                     {
                         dgvVersionInfo.Rows.Add(EllaFenResource.tsfail, "Authenticating Login", "FAILED");
+                        int index = dgvVersionInfo.Rows.Count - 1;
+                        dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
+                        dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = ex.Message;
+                        dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = ex.Message;
                     });
-                    int index = dgvVersionInfo.Rows.Count - 1;
-                    dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
-                    dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = ex.Message;
-                    dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = ex.Message;
                 }
                 else
                 {
@@ -1013,11 +1013,11 @@ namespace NorsaVo.ELLAFEN
                                 dgvVersionInfo.Invoke((MethodInvoker)delegate
                                 {
                                     dgvVersionInfo.Rows.Add(EllaFenResource.tsfail, "Downloading Network Configuration File", "FAILED");
+                                    int index = dgvVersionInfo.Rows.Count - 1;
+                                    dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
+                                    dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Network Configuration File / path not found.";
+                                    dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Network Configuration File / path not found.";
                                 });
-                                int index = dgvVersionInfo.Rows.Count - 1;
-                                dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
-                                dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Network Configuration File / path not found.";
-                                dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Network Configuration File / path not found.";
                             }
                             else
                             {
@@ -1069,11 +1069,11 @@ namespace NorsaVo.ELLAFEN
                             dgvVersionInfo.Invoke((MethodInvoker)delegate
                             {
                                 dgvVersionInfo.Rows.Add(EllaFenResource.tsfail, "Downloading Network Configuration File", "FAILED");
+                                int index = dgvVersionInfo.Rows.Count - 1;
+                                dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
+                                dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = ex.Message;
+                                dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = ex.Message;
                             });
-                            int index = dgvVersionInfo.Rows.Count - 1;
-                            dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
-                            dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = ex.Message;
-                            dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = ex.Message;
                         }
                         else
                         {
@@ -1098,11 +1098,11 @@ namespace NorsaVo.ELLAFEN
                         dgvVersionInfo.Invoke((MethodInvoker)delegate
                         {
                             dgvVersionInfo.Rows.Add(EllaFenResource.tsfail, "Downloading Network Configuration File", "FAILED");
+                            int index = dgvVersionInfo.Rows.Count - 1;
+                            dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
+                            dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Server path not found.";
+                            dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Server path not found.";
                         });
-                        int index = dgvVersionInfo.Rows.Count - 1;
-                        dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
-                        dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = "Server path not found.";
-                        dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = "Server path not found.";
                     }
                     else
                     {
@@ -1124,11 +1124,11 @@ namespace NorsaVo.ELLAFEN
                     dgvVersionInfo.Invoke((MethodInvoker)delegate
                     {
                         dgvVersionInfo.Rows.Add(EllaFenResource.tsfail, "Downloading Network Configuration File", "FAILED");
+                        int index = dgvVersionInfo.Rows.Count - 1;
+                        dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
+                        dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = ex.Message;
+                        dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = ex.Message;
                     });
-                    int index = dgvVersionInfo.Rows.Count - 1;
-                    dgvVersionInfo.Rows[index].Cells["Status"].Style.ForeColor = cellContentClr(dgvVersionInfo.Rows[index].Cells["Status"].Value.ToString());
-                    dgvVersionInfo.Rows[index].Cells["Status"].ToolTipText = ex.Message;
-                    dgvVersionInfo.Rows[index].Cells["Status"].ErrorText = ex.Message;
                 }
                 else
                 {
