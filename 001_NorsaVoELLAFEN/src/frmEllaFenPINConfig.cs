@@ -154,7 +154,7 @@ namespace NorsaVo.ELLAFEN
             else
             {
                 // The XML path has no TOP/ORDER BY, so it first asks for the highest
-                // ELLAFEN_Security_pinID across the whole table and then selects the row matching
+                // ELLAFEN_Security_pinID of this master and user and then selects the row matching
                 // that ID together with this master and user.
                 System.Data.DataTable dtELLAFEN_security_pinMaxId = new System.Data.DataTable();
                 strXMLFileName = XMLConnect.gstrFileName;
@@ -164,7 +164,7 @@ namespace NorsaVo.ELLAFEN
                     string[] strFields = { "MAX(ELLAFEN_Security_pinID)" };
                     string[] strAliases = { "TabelID" };
 
-                    dtELLAFEN_security_pinMaxId = XMLConnect.aggregate2XMLData("ELLAFEN_Security_pin", strFields, strAliases, null);
+                    dtELLAFEN_security_pinMaxId = XMLConnect.aggregate2XMLData("ELLAFEN_Security_pin", strFields, strAliases, "ELLAFEN_masterID='" + mstrELLAFEN_masterID + "' and ELLAFEN_userID='" + mstrELLAFEN_userID + "'");
                     if (dtELLAFEN_security_pinMaxId.Rows.Count > 0)
                     {
                         // Conditions here are joined with "&" in the XML query syntax, unlike
