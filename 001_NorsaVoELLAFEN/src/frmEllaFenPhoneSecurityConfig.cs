@@ -536,7 +536,7 @@ namespace NorsaVo.ELLAFEN
                         strCalcColumn[0] = "TabelID";
                         DataTable objDT_MaxGAUTHID = XMLConnect.aggregate2XMLData("ELLAFEN_GoogleAuth_Config", strSelectedColumn, strCalcColumn, null);
                         if (objDT_MaxGAUTHID.Rows.Count > 0)
-                            strMainSelectQuery = "select verified_ind,ELLAFEN_GoogleAuth_ConfigID,activate_authorize_ind,SecretKey,disable_ind from ELLAFEN_GoogleAuth_Config where ELLAFEN_masterID='" + mstrELLAFEN_masterID + "' & ELLAFEN_userID = '" + mstrELLAFEN_userID + "' & ELLAFEN_SecurePASS_InfoID = '" + objDT_MaxGAUTHID.Rows[0]["TabelID"].ToString().Trim() + "'";
+                            strMainSelectQuery = "select verified_ind,ELLAFEN_GoogleAuth_ConfigID,activate_authorize_ind,SecretKey,disable_ind from ELLAFEN_GoogleAuth_Config where ELLAFEN_masterID='" + mstrELLAFEN_masterID + "' & ELLAFEN_userID = '" + mstrELLAFEN_userID + "' & ELLAFEN_GoogleAuth_ConfigID = '" + objDT_MaxGAUTHID.Rows[0]["TabelID"].ToString().Trim() + "'";
                     }
                     catch { }
                     objDT_GoogleAuthConfig = XMLConnect.XMLQuery(strMainSelectQuery);
