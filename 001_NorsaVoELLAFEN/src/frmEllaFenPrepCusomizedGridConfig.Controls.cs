@@ -315,7 +315,7 @@ namespace NorsaVo.ELLAFEN
                                                                                "County Name" , "City", "State", "Zip", "Country",                                                                             
                                                                                "Executor Name", "Executor SSN", "Executor Address", "Executor City", "Executor State", "Executor Zip",                                                                         
                                                                                "Executor Phone", "Return Created Date and Time", "Return Complete Date and Time", 
-                                                                               "Return Filed Status","Return Review Status", "Return Reviewed Date and Time", "Paid Status", "Paid Status","Paid / Invoiced Date and Time"}; //-------------------
+                                                                               "Return Review Status", "Return Reviewed Date and Time", "Paid Status", "Paid Status","Paid / Invoiced Date and Time"}; //-------------------
                     //---------------
                     strSortbyValues = strEllaFenF706ManageReturnssVal_A;
                     strSortbyText = strEllaFenF706ManageReturnssVal_D;
@@ -512,11 +512,10 @@ namespace NorsaVo.ELLAFEN
 
                     cboReportType.Items.Clear();
 
-                    // "f2290_state" comes before "f2290_city" in the keys, but the captions list
-                    // "City" before "State", so these two captions are attached to the opposite
-                    // keys.
+                    // "f2290_city" comes before "f2290_state" in the keys, matching the captions
+                    // "City" and "State" at the same positions.
                     string[] strEllaFenF2290ManageReturnssVal_A = new string[] {   "f2290_name", "f2290_ein", "f2290_phone", "f2290_veh_used_month", "f2290_veh_used_year",
-                                                                                    "f2290_addr", "f2290_state", "f2290_city", "f2290_zip", "f2290_foreign_country", 
+                                                                                    "f2290_addr", "f2290_city", "f2290_state", "f2290_zip", "f2290_foreign_country", 
                                                                                     "f2290_tax", "f2290_additional_tax", "f2290_total_tax", 
                                                                                     "f2290_credits", "f2290_elrevan_owe", 
                                                                                     "f2290_form8879Pin", "f2290_EFIN", 
