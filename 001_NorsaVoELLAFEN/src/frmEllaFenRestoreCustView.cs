@@ -98,11 +98,13 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         // The shared busy flag is set before the busy-status thread starts. It is
-                        // cleared again only after both copies finish.
+                        // cleared again after both copies finish, or when one of them fails.
                         BraneNo.gblnIsApplicationBusy = true;
                         this.ApplicationBusyThread = new Thread(ApplicationStatusCheck);
                         this.ApplicationBusyThread.Name = "Application Busy Status";
                         this.ApplicationBusyThread.Start();
+                        try
+                        {
                         // Each level under the backup path (Backup data, account name, RecoveryBK)
                         // is created in turn when absent, so a first restore works on a fresh
                         // install.
@@ -144,6 +146,14 @@ namespace NorsaVo.ELLAFEN
                         // Overwrite is true, so the chosen backup replaces the live customer file
                         // in the data folder under the original name and extension.
                         File.Copy(this.dgvResultsSummary.SelectedRows[0].Cells["FullFileName"].Value.ToString(), BraneNo.gstrApplicationServerPath + "\\data\\" + this.gstrOriginalFileName + XMLConnect.mstrCustomerInfoExt, true);
+                        }
+                        catch (Exception ex)
+                        {
+                            BraneNo.gblnIsApplicationBusy = false;
+                            BraneNo.fnBackupLogFile("Restore failed : " + ex.Message);
+                            this.errProBackup.SetError(this.txtFullFilePath, "File could not be restored, Please verify.");
+                            return;
+                        }
                         BraneNo.gblnIsApplicationBusy = false;
                         BraneNo.fnBackupLogFile("Files restored successfully");
                         talsaNorNew jalriFenBackupWarning = new talsaNorNew("ELLAFEN Information", "File restored successfully", 1);
