@@ -66,6 +66,8 @@ namespace NorsaVo.ELLAFEN
 
             txtHistory.Text = "";
             bool blnSelectedRows = false;
+            try
+            {
             // Walks every grid row and acts only on the ones checked for restore.
             for (int k = 0; k <= dgvResultsSummary1.Rows.Count - 1; k++)
             {
@@ -217,6 +219,9 @@ namespace NorsaVo.ELLAFEN
 
                 }
             }
+            }
+            finally
+            {
             // Cleared before the status thread is stopped, so anything polling the flag sees the
             // work as finished.
             BraneNo.gblnIsApplicationBusy = false;
@@ -227,6 +232,7 @@ namespace NorsaVo.ELLAFEN
             if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
             {
                 ApplicationBusyThread.Abort();
+            }
             }
 
             // The summary grid is reloaded only when at least one row was checked. A click with no
