@@ -179,6 +179,9 @@ namespace NorsaVo.ELLAFEN
                             case "8849":
                                 strTable = "ellafen_f8849_info";
                                 break;
+                            case "8038CP":
+                                strTable = "ellafen_f8038cp_info";
+                                break;
                         }
 
                         // An empty strTable, from a return type with no case in the switch,
