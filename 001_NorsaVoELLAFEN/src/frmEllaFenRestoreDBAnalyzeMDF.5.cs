@@ -68,8 +68,8 @@ namespace NorsaVo.ELLAFEN
                         // places.
                         this.cboSearchBy1.Items.Add("f990_nameof_oraganize", "Organization Name");
                         break;
-                    // This branch has no "F8038CP_EIN" case in ReloadDataTypeForSearchCombo, so
-                    // choosing this EIN key keeps whatever length and type the box had before.
+                    // This EIN key has a "F8038CP_EIN" case in ReloadDataTypeForSearchCombo, so
+                    // choosing it sets the box to the ID length and type.
                     case "8038CP":
                         this.cboSearchBy1.Items.Add("f8038cp_ein", "EIN");
                         this.cboSearchBy1.Items.Add("f8038cp_entity_name", "Organization Name");
@@ -220,6 +220,7 @@ namespace NorsaVo.ELLAFEN
                     case "F720_EIN":
                     case "F5500_EIN":
                     case "F8849_EIN":
+                    case "F8038CP_EIN":
                         this.txtSearchVal1.JALVOTIXMaxlength = 9;
                         this.txtSearchVal1.JALVOTIXTextBoxType = TextBoxType.NumericOnly;
                         break;
@@ -261,6 +262,7 @@ namespace NorsaVo.ELLAFEN
                     case "F720_EIN":
                     case "F5500_EIN":
                     case "F8849_EIN":
+                    case "F8038CP_EIN":
                         this.txtSearchVal2.JALVOTIXMaxlength = 9;
                         this.txtSearchVal2.JALVOTIXTextBoxType = TextBoxType.NumericOnly;
                         break;
