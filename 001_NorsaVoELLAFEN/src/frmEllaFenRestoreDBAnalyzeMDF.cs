@@ -440,12 +440,11 @@ namespace NorsaVo.ELLAFEN
                         strSelect = strSelect + " where ELLAFEN_masterID='" + gstrCustomPathMasterID.Replace("'", "''") + "'";
                         strSelect = strSelect + strFilter;
                         // A return counts as present when its identifier appears on the other side
-                        // under the other master, even if the names differ. Under standard SQL, a
-                        // NULL identifier in the subquery makes NOT IN match nothing, so that form
-                        // would contribute no rows.
+                        // under the other master, even if the names differ. NULL identifiers are
+                        // left out of the subquery so that NOT IN still matches the other rows.
                         strSelect = strSelect + " and " + strNotInCol + " not in(";
                         strSelect = strSelect + "select " + strNotInCol + " from " + gstrCurDatabaseName + ".dbo." + strFormTable;
-                        strSelect = strSelect + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "')";
+                        strSelect = strSelect + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and " + strNotInCol + " is not null)";
                     }
                     else
                     {
