@@ -221,6 +221,7 @@ namespace NorsaVo.ELLAFEN
                                 StringCollection strDestOnlData = new StringCollection();
                                 DataTable dtDestJalvotixData;
                                 bool isCheckPrint = false;
+                                int intTPGCheckCount = 0;
 
                                 NorsaVo.TalviRel.XMLConnect.gstrFileName = strDestJalvotixFilePath;
                                 string strColNames = "";
@@ -316,6 +317,7 @@ namespace NorsaVo.ELLAFEN
                                         strDestSpData.Add(strMergeQuery);
                                     }
                                 }
+                                intTPGCheckCount = strDestOnlData.Count;
                                 strColNames = "ind_bank_check_print_TPG";
                                 dtDestJalvotixData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select " + strColNames + "ID from " + strColNames + " where CustomerXMLRef='" + strCustomerXmlRef + "'");
                                 if (dtDestJalvotixData.Rows.Count > 0)
@@ -412,7 +414,7 @@ namespace NorsaVo.ELLAFEN
                                     {
                                         bool isExists = false;
                                         int iIndex = -1;
-                                        for (int c = 0; c < strDestOnlData.Count; c++)
+                                        for (int c = 0; c < intTPGCheckCount; c++)
                                         {
                                             if (strDestOnlData[c] == dtDestJalvotixData.Rows[r]["ind_bank_check_TPGID"].ToString())
                                             {
@@ -443,11 +445,11 @@ namespace NorsaVo.ELLAFEN
                                     {
                                         bool isExists = false;
                                         int iIndex = -1;
-                                        for (int c = 0; c < strDestOnlData.Count; c++)
+                                        for (int c = intTPGCheckCount; c < strDestOnlData.Count; c++)
                                         {
                                             if (strDestOnlData[c] == dtDestJalvotixData.Rows[r]["CHECKID"].ToString())
                                             {
-                                                iIndex = c;
+                                                iIndex = c - intTPGCheckCount;
                                                 isExists = true;
                                                 break;
                                             }
