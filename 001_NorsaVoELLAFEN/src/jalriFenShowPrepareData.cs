@@ -1819,7 +1819,7 @@ namespace NorsaVo.ELLAFEN
             this.dtpSearchFromVal.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpSearchFromVal.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpSearchFromVal.Location = new System.Drawing.Point(73, 56);
-            this.dtpSearchFromVal.MaxDate = new System.DateTime(2020, 12, 12, 0, 0, 0, 0);
+            this.dtpSearchFromVal.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.dtpSearchFromVal.MinDate = new System.DateTime(2002, 1, 1, 0, 0, 0, 0);
             this.dtpSearchFromVal.Name = "dtpSearchFromVal";
             this.dtpSearchFromVal.Size = new System.Drawing.Size(80, 20);
