@@ -606,10 +606,10 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                             ky_part2linenumstatementheader = ky_part2linenumstatementheader + FormatStmtContent("$ " + ky_taxable_pension_pri.ToString(), 17);
                         }
                         ky_part2linenumstatementheader = ky_part2linenumstatementheader + FormatStmtContent(ky_exempt_percent, 15) + " ";
-                        // The last column is headed "Yourself/spouse" and holds one amount: the
-                        // spouse amount under the same status and positive-value test, otherwise
-                        // the primary amount.
-                        if ((ky_filing_status == "joint" || ky_filing_status == "sep_combined") && kypart2_spouse_elrevan > 0) ky_part2linenumstatementheader = ky_part2linenumstatementheader + FormatStmtContent("$ " + kypart2_spouse_elrevan.ToString(), 15);
+                        // The last column is headed "Yourself/spouse": the primary amount followed
+                        // by the spouse amount under the same status and positive-value test,
+                        // otherwise the primary amount alone.
+                        if ((ky_filing_status == "joint" || ky_filing_status == "sep_combined") && kypart2_spouse_elrevan > 0) ky_part2linenumstatementheader = ky_part2linenumstatementheader + FormatStmtContent("$ " + kypart2_primary_elrevan.ToString(), 15) + FormatStmtContent("$ " + kypart2_spouse_elrevan.ToString(), 15);
                         else ky_part2linenumstatementheader = ky_part2linenumstatementheader + FormatStmtContent("$ " + kypart2_primary_elrevan.ToString(), 15);
                         mstrcolStmtContent.Add(ky_part2linenumstatementheader);
                     }
