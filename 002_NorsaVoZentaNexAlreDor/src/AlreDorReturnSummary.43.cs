@@ -143,10 +143,9 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 // place of state and address.
                 if (foreign_address_ind == 1)
                 {
-                    // The apartment number is joined directly to the street with no separator
-                    // between them.
+                    // The apartment number is joined to the street with a space between them.
                     if (apartment.Length > 0)
-                        mobjPDF.show_xy("APT " + apartment + address1, 102.0, 630.0);
+                        mobjPDF.show_xy("APT " + apartment + " " + address1, 102.0, 630.0);
                     else
                         mobjPDF.show_xy(address1, 102.0, 630.0);
                     // The country is cut to 45 characters to fit its line.
@@ -161,7 +160,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 else
                 {
                     if (apartment.Length > 0)
-                        mobjPDF.show_xy("APT " + apartment + address, 102.0, 630.0);
+                        mobjPDF.show_xy("APT " + apartment + " " + address, 102.0, 630.0);
                     else
                         mobjPDF.show_xy(address, 102.0, 630.0);
                     mobjPDF.show_xy(city, 60.0, 607.0);
