@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 
                         ky_ann_pay_small_colb = Math.Min(ky_ann_tot_sub_colb, ky_ann_pay_add_colb);
 
-                        ky_ann_tot_elrevan_colc = ky_ann_pay_small_colb;
+                        ky_ann_tot_elrevan_colc = ky_ann_pay_small_cola + ky_ann_pay_small_colb;
                         ky_ann_tot_sub_colc = ky_ann_tax_per_colc - ky_ann_tot_elrevan_colc;
 
                         if (ky_ann_tot_sub_colc < 0) ky_ann_tot_sub_colc = 0;
@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 
                         ky_ann_pay_small_colc = Math.Min(ky_ann_tot_sub_colc, ky_ann_pay_add_colc);
 
-                        ky_ann_tot_elrevan_cold = ky_ann_pay_small_colc;
+                        ky_ann_tot_elrevan_cold = ky_ann_pay_small_cola + ky_ann_pay_small_colb + ky_ann_pay_small_colc;
                         ky_ann_tot_sub_cold = ky_ann_tax_per_cold - ky_ann_tot_elrevan_cold;
 
                         if (ky_ann_tot_sub_cold < 0) ky_ann_tot_sub_cold = 0;
