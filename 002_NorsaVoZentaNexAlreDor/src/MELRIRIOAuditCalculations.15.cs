@@ -554,6 +554,10 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 // Each input goes through FormatAmount. The update below writes back these
                 // converted values, not the text that was read.
                 materi_supp = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpyr_materi_supp"].ToString());
+                coin_colle = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpyr_coin_colle"].ToString());
+                stamp_colle = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpyr_stamp_colle"].ToString());
+                art_works = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpr_art_works"].ToString());
+                othr_collec = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpyr_othr_collec"].ToString());
                 resear_lib = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpr_resear_lib"].ToString());
                 othr_tang_prop = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpr_othr_tang_prop"].ToString());
                 aircft_hire = BraneNo.FormatAmount(dtResData.Rows[0]["ky_taxpr_aircft_hire"].ToString());
