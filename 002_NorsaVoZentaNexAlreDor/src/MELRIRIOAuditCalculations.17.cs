@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
             for (int f1120s_tbl = 0; f1120s_tbl < f1120s_table_k1.Rows.Count; f1120s_tbl++)
             {
                 string str_k1_form_1120sid = f1120s_table_k1.Rows[f1120s_tbl]["k1_form_1120sID"].ToString();
-                string str_k1Qry1 = "select f1120s_other_ded_elrevan,k1_1120s_ded_sno from k1_1120s_other_deductions where k1_f1120_id='" + str_k1_form_1120sid.Replace("'", "''") + "'";
+                string str_k1Qry1 = "select f1120s_other_ded_elrevan,k1_1120s_ded_sno from k1_1120s_other_deductions where k1_f1120s_id='" + str_k1_form_1120sid.Replace("'", "''") + "'";
                 DataTable k1_f1120s_other_ded_table = XMLConnect.XMLQuery(str_k1Qry1);
                 for (int k1_f1120s_other_tbl = 0; k1_f1120s_other_tbl < k1_f1120s_other_ded_table.Rows.Count; k1_f1120s_other_tbl++)
                 {
