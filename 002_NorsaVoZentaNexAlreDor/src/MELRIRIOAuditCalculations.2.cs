@@ -168,10 +168,14 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 
             while (i < dt_state_ind_lable.Rows.Count)
             {
-                // Only the income base and tax paid are reset on each pass. The MO, MA, MT and AL
-                // figures keep whatever an earlier state in the list assigned to them.
+                // The income base, tax paid and the MO, MA, MT and AL figures are reset on each
+                // pass.
                 state_taxable_inc = 0;
                 state_osc_tax_paid = 0;
+                state_wages_commission_inc = 0;
+                state_other_income = 0;
+                state_regular_income = 0;
+                state_int_div_income = 0;
                 string stateinx = dt_state_ind_lable.Rows[i]["state"].ToString();
                 // For these states the income base is KY adjusted gross income.
                 if (stateinx == "AR" || stateinx == "AZ" || stateinx == "CA" || stateinx == "CO" || stateinx == "CT" || stateinx == "DE" || stateinx == "GA" || stateinx == "ID" || stateinx == "KS" || stateinx == "LA" || stateinx == "ME" || stateinx == "MN" || stateinx == "ND" || stateinx == "NE" || stateinx == "OR" || stateinx == "NJ" || stateinx == "RI" || stateinx == "SC" || stateinx == "UT" || stateinx == "VT")
