@@ -743,11 +743,10 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 string priDepIds = "";
                 depCountPri = 0;
                 depCountSp = 0;
-                // A "#" is added to the end of each stored list, so the IndexOf test below matches
-                // whole IDs as "id#". A shorter ID can still match the end of a longer one, for
-                // example "2#" inside "12#".
+                // A "#" is added to the end of each stored list, and to the start of the spouse
+                // list, so the IndexOf test below matches whole IDs as "#id#".
                 depIdsPri = depIdsPri + "#";
-                depIdsSp = depIdsSp + "#";
+                depIdsSp = "#" + depIdsSp + "#";
                 strQueryClause = "select customerID,ssn,first_name,last_name,relation from customer where dep_dependent='1'";
                 DataTable dtDependents = XMLFormConnect.XMLQuery(strQueryClause);
                 if (dtDependents.Rows.Count > 0)
@@ -760,7 +759,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                             string customerId = dtDependents.Rows[row]["customerID"].ToString().Trim();
                             // A dependent already in the spouse's list stays with the spouse.
                             // Every other dependent, including new ones, goes to the primary.
-                            if (depIdsSp.IndexOf(customerId + "#") >= 0)
+                            if (depIdsSp.IndexOf("#" + customerId + "#") >= 0)
                             {
                                 if (depCountSp == 0) spDepIds = dtDependents.Rows[row]["customerID"].ToString().Trim();
                                 else spDepIds = spDepIds + "#" + dtDependents.Rows[row]["customerID"].ToString().Trim();
@@ -2294,10 +2293,10 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
             // is read on the next line.
             MELRIRIOCalPTETCR();
             ptetCredit = BraneNo.JALVOTIXRound(dblKyPtetTaxWithheldTot);
-            // Payments = estimates, withholding, refundable credits, PTET credit and the amount
-            // already paid on the earlier return. The amount withheld elsewhere is not part of
-            // this total.
-            double totalPayments = JALVOTIXRound(estPaymentsRounded + taxWithheld + rehabCredit + filmCredit + developCredit + decontCredit + ptetCredit + amendedPaid);
+            // Payments = estimates, extension payment, withholding, refundable credits, PTET
+            // credit and the amount already paid on the earlier return. The amount withheld
+            // elsewhere is not part of this total.
+            double totalPayments = JALVOTIXRound(estPaymentsRounded + extPayment + taxWithheld + rehabCredit + filmCredit + developCredit + decontCredit + ptetCredit + amendedPaid);
             double line32Elrevan = 0d;
             double amountOverpaid = 0d;
             double additionalTaxDue = 0d;
