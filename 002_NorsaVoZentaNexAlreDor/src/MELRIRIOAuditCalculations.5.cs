@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 						strErr = strErr + ",ky_st_code = '" + strState1 + "'";
 						strErr = strErr + ",ky_st_wages = '" + dblW1 + "'";
 						strErr = strErr + ",ky_st_inc_withheld = '" + dbltax1 + "'";
-						strErr = strErr + ",ky_form_type = '1099r'";
+						strErr = strErr + ",ky_form_type = '1099nec'";
 						strErr = strErr + " where ky_fed_form_id='" + strNec + "' & ky_empyer_st_id_num='" + strStateNum1 + "'";
 
 						XMLFormConnect.XMLQuery(strErr);
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 						strErr = strErr + ",ky_st_code = '" + strState2 + "'";
 						strErr = strErr + ",ky_st_wages = '" + dblW2 + "'";
 						strErr = strErr + ",ky_st_inc_withheld = '" + dbltax2 + "'";
-						strErr = strErr + ",ky_form_type = '1099r'";
+						strErr = strErr + ",ky_form_type = '1099nec'";
 						strErr = strErr + " where ky_fed_form_id='" + strNec + "' & ky_empyer_st_id_num='" + strStateNum2 + "'";
 
 						XMLFormConnect.XMLQuery(strErr);
