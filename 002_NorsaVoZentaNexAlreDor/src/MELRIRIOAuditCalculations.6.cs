@@ -686,7 +686,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 /* field: st_edu_exp */
                 dblKYStaAdjust = BraneNo.FormatAmount(dtResData.Rows[0]["st_edu_exp"].ToString());
                 /* Sum field st_AMSA_ded */
-                dblKYStaAdjust = BraneNo.FormatAmount(dtResData.Rows[0]["st_AMSA_ded"].ToString());
+                dblKYStaAdjust += BraneNo.FormatAmount(dtResData.Rows[0]["st_AMSA_ded"].ToString());
                 /* field: st_busi_exp_reser_artist */
                 dblKYStaAdjust += BraneNo.FormatAmount(dtResData.Rows[0]["st_busi_exp_reser_artist"].ToString());
                 /* field: st_HSA_ded */
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 /* field: fed_edu_exp */
                 dblKYFedAdjust = BraneNo.FormatAmount(dtResData.Rows[0]["fed_edu_exp"].ToString());
                 /* Sum field fed_AMSA_ded */
-                dblKYFedAdjust = BraneNo.FormatAmount(dtResData.Rows[0]["fed_AMSA_ded"].ToString());
+                dblKYFedAdjust += BraneNo.FormatAmount(dtResData.Rows[0]["fed_AMSA_ded"].ToString());
                 /* Sum field fed_busi_exp_reser_artist */
                 dblKYFedAdjust += BraneNo.FormatAmount(dtResData.Rows[0]["fed_busi_exp_reser_artist"].ToString());
                 /* field: fed_HSA_ded */
@@ -1187,11 +1187,11 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 strSqlQueryResultjournal += " ,ky_knol_sub_carry_sp='0'";
                 XMLFormConnect.XMLQuery(strSqlQueryResultjournal);
             }
-            // The loss total computed above is added to state income, which then drives the
+            // The loss total computed above is subtracted from state income, which then drives the
             // recomputed percent and deduction choice.
             if (ky_nol_ind == 0)
             {
-                dblKYStaIncome += dblKYLN5TaxPri;
+                dblKYStaIncome -= dblKYLN5TaxPri;
             }
             // The percent and deduction choice are recalculated after the loss step. Unlike line
             // 750, this percent is not guarded against zero federal AGI.
