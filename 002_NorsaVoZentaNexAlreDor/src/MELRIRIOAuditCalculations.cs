@@ -252,8 +252,8 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
             {
 
                 BraneNo.gstrRegionName = "MELRIRIOCalculateSTKYReturn_1";
-                // The busy flag is cleared only at the end of the try block. If an exception
-                // occurs it stays true after the error report is shown.
+                // The busy flag is cleared at the end of the try block, or in the catch block
+                // before the error report is shown if an exception occurs.
                 BraneNo.gblnIsApplicationBusy = true;
                 if (BraneNo.gblnCanShowCalProgressBar)
                 {
@@ -780,6 +780,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
             {
                 // Any failure is reported with the region name set last, which marks the step
                 // where the calculation stopped.
+                BraneNo.gblnIsApplicationBusy = false;
                 draveLia objfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmSendErrorReport.ShowDialog();
             }
