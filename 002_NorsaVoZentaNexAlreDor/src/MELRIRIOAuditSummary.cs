@@ -447,12 +447,12 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                                     objStringCol.Add("Please enter valid date. Kentucky direct debit payment date should be the current date or on or before due date.");
                                 }
                             }
-                            // When ky_prev_tax_ret_ind is 0, a second check runs on the same count
-                            // from today to the entered date, this time flagging positive counts.
-                            // Both messages can appear for one date.
+                            // When ky_prev_tax_ret_ind is 0, a second check counts from the later of April 15
+                            // and today to the entered date, flagging positive counts.
+                            // At most one of the two messages appears for one date.
                             if (intPriorTaxRet == 0)
                             {
-                                iDayCount2 = BraneNo.NumofDays(iMonthCHC, iDateCHC, iYearCHC, iMonth, iDate, iYear);
+                                iDayCount2 = Math.Min(BraneNo.NumofDays(4, 15, BraneNo.TaxYear + 1, iMonth, iDate, iYear), BraneNo.NumofDays(iMonthCHC, iDateCHC, iYearCHC, iMonth, iDate, iYear));
                                 if (iDayCount2 > 0)
                                 {
                                     objStringCol.Add("Kentucky direct debit payment date should be the current date or on or before due date. Kindly save in Kentucky Banking Information page.");
