@@ -551,9 +551,9 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             ri_depre_aset = BraneNo.JALVOTIXRound(schL_build_othdeprci_colC);
             ri_depre_aset = GetOverRideAmount("ri_1120", "ri_depre_aset", "1001", ri_depre_aset);
 
-            // Total assets are taken from the schC section 965a column C figure, subject to
+            // Total assets are taken from the schL total assets column D figure, subject to
             // override.
-            ri_total_aset = BraneNo.JALVOTIXRound(f1120_sec_965a_frgn_corp_colC);
+            ri_total_aset = BraneNo.JALVOTIXRound(schL_tot_asset_colD);
             ri_total_aset = GetOverRideAmount("ri_1120", "ri_total_aset", "1001", ri_total_aset);
 
             //Getting Passthrough amount
@@ -811,12 +811,12 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             // Dividends received less the special deduction gives the balance counted as exempt.
             ri_bal_exem_div = BraneNo.JALVOTIXRound(ri_div_recd_shrs - ri_div_spcl_ded);
 
-            // The less-than-20% ownership amount is multiplied by 0.65. Example: 10,000 gives
-            // 6,500.
-            ri_less_70per_own = BraneNo.JALVOTIXRound(ri_less_20per_own * 0.65);
+            // The less-than-20% ownership amount is multiplied by 0.50. Example: 10,000 gives
+            // 5,000.
+            ri_less_70per_own = BraneNo.JALVOTIXRound(ri_less_20per_own * 0.50);
 
-            // The 20%-or-more ownership amount is multiplied by 0.50. Example: 10,000 gives 5,000.
-            ri_more_80per_own = BraneNo.JALVOTIXRound(ri_more_20per_own * 0.50);
+            // The 20%-or-more ownership amount is multiplied by 0.65. Example: 10,000 gives 6,500.
+            ri_more_80per_own = BraneNo.JALVOTIXRound(ri_more_20per_own * 0.65);
 
             ri_tot_exem_div_int = BraneNo.JALVOTIXRound(ri_bal_exem_div + ri_less_70per_own + ri_more_80per_own + ri_100per_own + ri_int_obli_gros_tax + ri_int_obli_us + ri_int_obli_poses_law);
             ri_exem_div_int = BraneNo.JALVOTIXRound(ri_tot_exem_div_int);
@@ -918,9 +918,9 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             ri_3468_income_tax = GetOverRideAmount("ri_3468", "ri_3468_income_tax", "1001", ri_3468_income_tax);
             ri_3468_min_tax = 400;
             // The maximum investment credit leaves the 400 minimum tax in place. When income tax
-            // is below 400, this value is negative, and both Math.Min results below can turn
-            // negative too.
+            // is below 400, this value is set to zero.
             ri_3468_max_invst_cdt = ri_3468_income_tax - ri_3468_min_tax;
+            if (ri_3468_max_invst_cdt < 0) ri_3468_max_invst_cdt = 0;
 
             ri_3468_tot_invest_cdt2 = Math.Round(ri_3468_tot_invest_cdt2);
             // The 4% credits are allowed first, against the full maximum. The 10% credits only get
@@ -942,8 +942,8 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             }
             ri_3468_invst_cdt_allow1 = Math.Min(ri_3468_half_tax, ri_3468_tot_invest_cdt1);
             ri_3468_invst_cdt_allow = ri_3468_invst_cdt_allow1 + ri_3468_invst_cdt_allow2;
-            // Only the combined allowance is clamped at zero. The per-type allowances and
-            // carryforwards are written as computed, even when negative.
+            // The combined allowance is clamped at zero. The per-type allowances and
+            // carryforwards are written as computed.
             if (ri_3468_invst_cdt_allow < 0) ri_3468_invst_cdt_allow = 0;
 
             ri_3468_cf_itc2 = ri_3468_tot_invest_cdt2 - ri_3468_invst_cdt_allow2;
