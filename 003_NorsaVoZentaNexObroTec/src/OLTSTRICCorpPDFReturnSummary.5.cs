@@ -31,8 +31,8 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 etlcall.Close();
             }
 
-            // Errors in this setup step are shown in a message box and are not rethrown. The steps
-            // after it still run.
+            // Errors in this setup step are shown in a message box and are not rethrown. The method
+            // then returns without drawing.
             try
             {
                 if (pdflib != null)
@@ -49,6 +49,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             catch (Exception ex0)
             {
                 System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex0.Message);
+                return;
             }
 
             try
@@ -58,9 +59,10 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             catch (Exception ex2)
             {
                 // If page 1 of the template cannot be opened, the error goes to the error-report
-                // dialog, and the method carries on.
+                // dialog, and the method returns.
                 NorsaVo.TalviRel.draveLia FSER = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex2.Message.ToString());
                 FSER.ShowDialog();
+                return;
             }
 
             try
@@ -79,6 +81,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             catch (Exception ex1)
             {
                 System.Windows.Forms.MessageBox.Show("FormatStatement" + ex1.Message);
+                return;
             }
 
             // 690 is the top of the body area, just below the name and EIN header line at 717.
