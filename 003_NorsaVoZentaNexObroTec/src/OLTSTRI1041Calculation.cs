@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 strQuery = "";
                 strQuery = "select ri_non_res_ind,ri_fed_tot_inc_fid,ri_modi_inc_inc,ri_modi_dec_inc,ri_fed_tot_ded,ri_1041_inc_tax,ri_small_busi_trst_tax,ri_other_tax,";
                 strQuery += "ri_alter_min_tax,ri_allo_fed_cdts,ri_cdt_paid_oth_st,ri_other_cdts,ri_alter_flat_tax,ri_inc_tax_witheld,";
-                strQuery += "ri_cdt_cary_frwd,ri_nonres_withold,ri_withold_pass_enty,ri_other_payment,ri_interest_due,ri_elrevan_ovrpay_est_tax";
+                strQuery += "ri_cdt_cary_frwd,ri_nonres_withold,ri_withold_pass_enty,ri_other_payment,ri_interest_due,ri_elrevan_ovrpay_est_tax,ri_1041_prev_overpay";
                 strQuery += " from ri_1041";
                 dtResData = XMLFormConnect.XMLQuery(strQuery);
                 // Every table here is read from its first row only. An empty table leaves the
@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                     ri_other_payment = BraneNo.FormatAmount(dtResData.Rows[0]["ri_other_payment"].ToString());
                     ri_interest_due = BraneNo.FormatAmount(dtResData.Rows[0]["ri_interest_due"].ToString());
                     ri_elrevan_ovrpay_est_tax = BraneNo.FormatAmount(dtResData.Rows[0]["ri_elrevan_ovrpay_est_tax"].ToString());
+                    ri_1041_prev_overpay = BraneNo.FormatAmount(dtResData.Rows[0]["ri_1041_prev_overpay"].ToString());
                 }
 
                 strQuery = "";
@@ -914,7 +915,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 ri_div_ohter_modi = BraneNo.JALVOTIXRound(ri_div_ohter_modi, 4);
                 ri_tenta_cdt = BraneNo.JALVOTIXRound(ri_flat_after_allo * ri_div_ohter_modi);
                 ri_ft_max_cdt = BraneNo.JALVOTIXMaxMin("min", ri_flat_after_allo, ri_tenta_cdt, ri_tax_due_paid);
-                ri_ft_aftr_oth_st_cdt = BraneNo.JALVOTIXRound(ri_ft_max_cdt - ri_flat_after_allo);
+                ri_ft_aftr_oth_st_cdt = BraneNo.JALVOTIXRound(ri_flat_after_allo - ri_ft_max_cdt);
             }
             else
             {
