@@ -316,10 +316,9 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                        StateYval = StateYval - 24;
                    }
                }
-               // Nonresident rows (nonres_ind '1') start at y = 321, so they continue directly
-               // below the resident block. Four rows reach 321, 297, 273, 249, just above the
-               // totals line at 247.
-               double NonResStateYval = 321;
+               // Nonresident rows (nonres_ind '1') start at y = 321, or one slot lower when a
+               // fourth resident row took 321, so the first is not drawn over that row.
+               double NonResStateYval = Math.Min(321, StateYval);
                dtResData = XMLFormConnect.XMLQuery("select ri_sch2_per,ri_sch2_fed_inc,ri_sch2_modi_inc,ri_sch2_modified_inc,ri_sch2_src_inc,ri_sch2_nonres_ind from ri_1041_sch2 where ri_sch2_nonres_ind='1'");
                if (dtResData.Rows.Count > 0)
                {
