@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                         partner_zip_val = dtResultSet.Rows[i]["f1065_part_zip"].ToString();
                         string f1065_ey_profit_share = dtResultSet.Rows[i]["f1065_ey_profit_share"].ToString();
                         strForm1065ID = dtResultSet.Rows[i]["k1_form_1065ID"].ToString();
-                        DataTable rdr2 = XMLFormConnect.XMLQuery("select ri_1065_partnerID from ri_1065_partner where ri_1065_partnerID=" + strForm1065ID);
+                        DataTable rdr2 = XMLFormConnect.XMLQuery("select ri_1065_partnerID from ri_1065_partner where k1_form_ID='" + strForm1065ID + "'");
 
                         dblTotalProPer += BraneNo.FormatAmount(f1065_ey_profit_share);
                         if (dblTotalProPer > 100)
@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                                 dblSourceVal = dblSourceVal / 100;
                             }
                             strInsQuery += ",ri_shre_src_inc='" + dblSourceVal + "'";
-                            strInsQuery += " where ri_1065_partnerID='" + strForm1065ID.ToString() + "'";
+                            strInsQuery += " where k1_form_ID='" + strForm1065ID.ToString() + "'";
                             XMLFormConnect.XMLQuery(strInsQuery);
                         }
                         else
