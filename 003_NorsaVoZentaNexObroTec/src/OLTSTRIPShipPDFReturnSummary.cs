@@ -1893,7 +1893,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 mobjPDF.show_boxed(disPDFElrevan(ri_schk1_ele_tax_paid.ToString()), 470, 465, 100, 13, "right", "");
                 mobjPDF.show_boxed(disPDFElrevan(ri_schk1_2276_crd.ToString()), 470, 413, 100, 13, "right", "");
                 mobjPDF.show_boxed(disPDFElrevan(ri_schk1_286b_crd.ToString()), 470, 395, 100, 13, "right", "");
-                mobjPDF.show_boxed(disPDFElrevan(ri_schk1_job_incen.ToString()), 470, 377, 100, 13, "right", "");
+                mobjPDF.show_boxed(disPDFElrevan(ri_schk1_low_hous_crd.ToString()), 470, 377, 100, 13, "right", "");
                 mobjPDF.show_boxed(disPDFElrevan(ri_schk1_job_incen.ToString()), 470, 359, 100, 13, "right", "");
                 mobjPDF.show_boxed(disPDFElrevan(ri_schk1_rebld_txcdt.ToString()), 470, 342, 100, 13, "right", "");
                 mobjPDF.show_boxed(disPDFElrevan(ri_schk1_8201_crd.ToString()), 470, 323, 100, 13, "right", "");
@@ -1976,9 +1976,9 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
         ShowBoxedValues(548, 333, ri_2220_total_elrevan_colB, 5.1, 'R');
         ShowBoxedValues(454, 309, ri_2220_except_tax_colA, 5.1, 'R');
         ShowBoxedValues(548, 309, ri_2220_except_tax_colB, 5.1, 'R');
-        if (Convert.ToDouble(ri_2220_except_tax_colA) > Convert.ToDouble(ri_2220_total_elrevan_colA))
+        if (FormatDouble(ri_2220_except_tax_colA) > FormatDouble(ri_2220_total_elrevan_colA))
         {
-            if (Convert.ToDouble(ri_2220_except_tax_colB) > Convert.ToDouble(ri_2220_total_elrevan_colB))
+            if (FormatDouble(ri_2220_except_tax_colB) > FormatDouble(ri_2220_total_elrevan_colB))
             {
                 ShowBoxedValues(454, 238, ri_2220_under_pay_colA, 5.1, 'R');
                 ShowBoxedValues(548, 238, ri_2220_under_pay_colB, 5.1, 'R');
@@ -2575,7 +2575,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
         else ri_1065_data += crLf;
         if (ri_sales_under_44a2ib.Length == 9)
         {
-            ri_1065_data = ri_1065_data + Math.Abs(BraneNo.FormatAmount(ri_sales_under_44a2ib)) + crLf;
+            ri_1065_data = ri_1065_data + ri_sales_under_44a2ib + crLf;
         }
         else ri_1065_data += crLf;
         if (BraneNo.FormatAmount(ri_federal_tax_inc) != 0)
@@ -2639,6 +2639,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
         {
             ri_1065_data = ri_1065_data + ri_appor_ratio + crLf;
         }
+        else ri_1065_data += crLf;
         if (BraneNo.FormatAmount(ri_appor_ri_inc) != 0)
         {
             ri_1065_data = ri_1065_data + Math.Abs(BraneNo.FormatAmount(ri_appor_ri_inc)) + crLf;
