@@ -670,7 +670,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             strQueryClause += ",ca_gross_elrevan_rec,ca_other_inc,ca_contribution,ca_disbursement,ca_compe_trustees,ca_other_sal_wages,ca_exp_disbu_interest";
             strQueryClause += ",ca_taxes,ca_rents,ca_depreciation,ca_oth_expenses_dis,ca_tot_gross_sales,ca_tot_expenses_disb,ca_group_filing_ind,ca_org_group_ecemp_ind";
             strQueryClause += ",ca_gross_salesP1,ca_tot_gross_recei,ca_tot_cost,ca_tot_gross_inc,ca_tot_expendis,ca_exc_recei_expen,ca_balance_due,ca_990_amended_ind";
-            strQueryClause += ",ca_org_chge_activity_ind,ca_exempt_sestion_ind,ca_org_exem_under_ses_ind,ca_org_filing_fee_ind,ca_org_lim_liability_ind,ca_org_taxable_inc_ind,ca_org_under_audit_ind";
+            strQueryClause += ",ca_org_chge_activity_ind,ca_exempt_sestion_ind,ca_org_exem_under_ses_ind,ca_org_filing_fee_ind,ca_org_lim_liability_ind,ca_org_taxable_inc_ind,ca_org_under_audit_ind,ca_1023_1024_pen_ind";
             strQueryClause += ",ca_final_return_type_ind,ca_final_surrend_ind,ca_final_merged_ind,ca_disposition_month,ca_disposition_day,ca_disposition_year,ca_990T_form_ind,ca_990PF_form_ind,ca_schH_form_ind,ca_990_oth_series_ind,ca_discus_preparer_ind,ca_filed_irs_month,ca_filed_irs_day,ca_filed_irs_year,ca_pmb_number";
             strQueryClause += " from ca_199";
             BraneNo.gstrRegionName = "CA PDF990-0002";
@@ -700,6 +700,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 ca_org_lim_liability_ind = BraneNo.FormatInt(dtResData.Rows[0]["ca_org_lim_liability_ind"].ToString());
                 ca_org_taxable_inc_ind = BraneNo.FormatInt(dtResData.Rows[0]["ca_org_taxable_inc_ind"].ToString());
                 ca_org_under_audit_ind = BraneNo.FormatInt(dtResData.Rows[0]["ca_org_under_audit_ind"].ToString());
+                ca_1023_1024_pen_ind = BraneNo.FormatInt(dtResData.Rows[0]["ca_1023_1024_pen_ind"].ToString());
                 ca_discus_preparer_ind = BraneNo.FormatInt(dtResData.Rows[0]["ca_discus_preparer_ind"].ToString());
                 // The parent name is formatted before it is cut to 26 characters on the form.
                 ca_parent_name = BraneNo.FormatName(dtResData.Rows[0]["ca_parent_name"].ToString()).ToString();
@@ -2021,10 +2022,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
             mstrOriPDFName += "CA_3885F.pdf";
-            // The record ID must be at least four characters long, because characters 3 and 4
-            // become the file suffix. For example, an ID of "CA12xyz" writes "...CA_3885F-12.pdf",
-            // so each record gets its own output file.
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885F-" + strRecID.Substring(2, 2) + ".pdf";
+            // The record ID becomes the file suffix. For example, an ID of "12" writes
+            // "...CA_3885F-12.pdf", so each record gets its own output file.
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885F-" + strRecID + ".pdf";
 
             CreatePDF();
             try
@@ -2154,6 +2154,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         mobjPDF.show_boxed(ca_amortize_percent, 420, intTmpPosY1 - 1, 92, 12, "right", "");
                         mobjPDF.show_boxed(ca_amort_this_yr_elrevan, 479, intTmpPosY1 - 1, 92, 12, "right", "");
                         intTmpPosY1 = intTmpPosY1 - 12;
+                        intRL++;
                     }
                 }
 
