@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             // Nonbusiness income before apportionment. This sum is subtracted from total net
             // income on line 15 to leave business income.
-            ca_tot_nonbusi_inc = Math.Round(ca_SchR_line2_div + ca_SchR_line3_int + ca_schR3_net_inc_colC + ca_SchR_line5_royal + ca_SchR_line6_frm_schr4 + ca_SchR_line7_gain + ca_SchR_line8_misc_inc);
+            ca_tot_nonbusi_inc = Math.Round(ca_SchR_line2_div + ca_SchR_line3_int + ca_SchR_line4_frm_schr3 + ca_SchR_line5_royal + ca_SchR_line6_frm_schr4 + ca_SchR_line7_gain + ca_SchR_line8_misc_inc);
 
             ca_SchR_line10_inc = Math.Round(ca_SchR_line10_inc);
             ca_SchR_line11_inc = Math.Round(ca_SchR_line11_inc);
