@@ -782,9 +782,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 }
                                 elect_cdt_fut_yr_cd_srctcp = Math.Round(row_1);
                                 elect_cdt_fut_yr_cd_srctcp = GetOverRideAmount("ca_3531", "ca_3531_cdt_elected", ca_3531_id, elect_cdt_fut_yr_cd_srctcp);
-                                // The row's carryover is its claimed total less that same claim,
-                                // less the ca_3544 amount, less the election, floored at zero.
-                                elect_cdt_fut_yr_scorp = carryover_cdt_CA3532 - (claimed_cdt_alloc_CA3532 + claimed_cdt_scorp + elect_cdt_fut_yr_cd_srctcp);
+                                // The row's carryover is its usable amount less the claim, less
+                                // the ca_3544 amount, less the election, floored at zero.
+                                elect_cdt_fut_yr_scorp = tot_avail_cdt_CA3532_p2 - (claimed_cdt_alloc_CA3532 + claimed_cdt_scorp + elect_cdt_fut_yr_cd_srctcp);
                                 if (elect_cdt_fut_yr_scorp < 0)
                                     elect_cdt_fut_yr_scorp = 0;
 
@@ -806,7 +806,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         // the last ca_3531 row only. The amount claimed this year adds up the
                         // claims from every row.
                         ca_corp_cdt_amount = Math.Round(claimed_cdt_alloc_CA3532);
-                        ca_corp_this_yr_cdt = Math.Round(current_yr_cdt_srctcp + prior_yr_cdt_CA3532);
+                        ca_corp_this_yr_cdt = Math.Round(current_yr_cdt_srctcp);
                         ca_corp_cdt_carryover = Math.Round(elect_cdt_fut_yr_scorp);
                         ca_corp_pri_yr_cdt = Math.Round(prior_yr_cdt_CA3532);
                     }
@@ -1038,9 +1038,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             pass_thro_cdt_CA3820 = FormatAmount(dtResData.Rows[i]["ca_3820_pass_thru_cdt"].ToString());
                             cdt_carryover_previous_yr_CA3820 = FormatAmount(dtResData.Rows[i]["ca_3820_cdt_carry_py"].ToString());
 
-                            // The employee worksheet rows are selected from ca_3820, but the
-                            // computed figures are written to ca_3820_wkst.
-                            dtpromptUpdate = XMLFormConnect.XMLQuery("select ca_3820_wkstID,ca_3820_wkst_tot_wags,ca_3820_wkst_grp_helth,ca_3820_wkst_chi_befit,ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820 where ca_3820_id = '" + ca_3820_id.ToString() + "'");
+                            total_emp_exp_CA3897_line_20 = 0;
+                            // The employee worksheet rows are selected from ca_3820_wkst, and the
+                            // computed figures are written back to ca_3820_wkst.
+                            dtpromptUpdate = XMLFormConnect.XMLQuery("select ca_3820_wkstID,ca_3820_wkst_tot_wags,ca_3820_wkst_grp_helth,ca_3820_wkst_chi_befit,ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820_wkst where ca_3820_id = '" + ca_3820_id.ToString() + "'");
                             for (int k = 0; k < dtpromptUpdate.Rows.Count; k++)
                             {
                                 taxi_id = dtpromptUpdate.Rows[k]["ca_3820_wkstID"].ToString();
@@ -1785,11 +1786,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                             }
                             over_elect_cdt = Math.Round(over_elect_cdt);
-                            // The elected amount is looked up and stored, but it is not subtracted
-                            // in the carryover below.
+                            // The elected amount is looked up, stored, and subtracted in the
+                            // carryover below.
                             over_elect_cdt = GetOverRideAmount("ca_3523", "ca3523_cdt_elected", "1001", over_elect_cdt);
 
-                            carryover_dis = prior_yr_cdt_CA3523 - (claimd_res_cdt_CA3523 + ca3523_ftb3544_cdt_elrevan);
+                            carryover_dis = prior_yr_cdt_CA3523 - (claimd_res_cdt_CA3523 + ca3523_ftb3544_cdt_elrevan + over_elect_cdt);
                             carryover_dis = Math.Round(carryover_dis);
                             if (carryover_dis < 0)
                                 carryover_dis = 0;
