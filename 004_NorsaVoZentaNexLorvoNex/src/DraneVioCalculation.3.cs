@@ -15,6 +15,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             this.ApplicationBusyThread = new Thread(new ThreadStart(this.ApplicationStatusCheck));
             this.ApplicationBusyThread.Name = "Application Busy Status";
             this.ApplicationBusyThread.Start();
+            try
+            {
             if (BraneNo.gstrStateFormType == "STRETURN")
             {
                 this.strSqlQuery = "select ord_bus_incloss";
@@ -676,6 +678,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             else if (BraneNo.gstrStateFormType == "STEXT")
             {
                 this.ObjZALDATIACorpCalculation.CA3539();
+            }
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
             }
         }
     }
