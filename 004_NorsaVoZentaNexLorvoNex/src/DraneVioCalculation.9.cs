@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     caline17b = Math.Round(caline17b);
                     caline17binc = caline17b + fedline17bidsi;
                     caline17binc = Math.Round(caline17binc);
-                    fedline17cidsi = ca_schK_div_paid_fed;
+                    fedline17cidsi = Math.Round(ca_schK_div_paid_fed * share_per);
                     caline17c = ca_schK_div_paid * share_per;
                     caline17c = Math.Round(caline17c);
                     caline17cinc = caline17c + fedline17cidsi;
