@@ -67,8 +67,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 }
 
 
-                // Each failure is only shown to the user, and processing continues with whatever
-                // handles were obtained.
+                // If the output or template cannot be opened the error is shown and nothing more is
+                // done; later failures are only shown to the user, and processing continues with
+                // whatever handles were obtained.
                 try
                 {
                     if (pdflib != null)
@@ -85,6 +86,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 catch (Exception err)
                 {
                     MessageBox.Show("CreateStmtPDF" + err.Message);
+                    return;
                 }
                 try
                 {
