@@ -614,14 +614,14 @@ public partial class OLTSTCASCorpPDFReturnSummary
 		}
 
 		// A title longer than 16 characters is split in two. The first 16 characters are written
-		// at x 291 and the rest at x 275, both in 10 point on the same line, after which the font
-		// goes back to 12 point.
+		// at x 291 and the rest straight after them, both in 10 point on the same line, after which
+		// the font goes back to 12 point.
 		if(f1120s_officer_title.Length > 16)
 		{
 			mdblPDFfontSize = 10.0;
 			mobjPDF.setfont(mintPDFfont,mdblPDFfontSize);					
 			mobjPDF.show_xy(f1120s_officer_title.Substring(0,16),291,150);
-			mobjPDF.show_xy(f1120s_officer_title.Substring(16),275,150);
+			mobjPDF.show(f1120s_officer_title.Substring(16));
 			mdblPDFfontSize = 12.0;
 			mobjPDF.setfont(mintPDFfont,mdblPDFfontSize);
 		}

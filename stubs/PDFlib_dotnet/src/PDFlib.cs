@@ -37,6 +37,7 @@ namespace PDFlib_dotnet
         private XColor fillColor = XColors.Black, strokeColor = XColors.Black;
         private XGraphicsPath path;
         private XPoint current;
+        private XPoint textPosition;
 
         static PDFlib()
         {
@@ -219,6 +220,13 @@ namespace PDFlib_dotnet
         public void show_xy(string text, double x, double y)
         {
             Graphics.DrawString(text ?? "", CurrentFont, new XSolidBrush(fillColor), x, Y(y), XStringFormats.BaseLineLeft);
+            textPosition = new XPoint(x + Graphics.MeasureString(text ?? "", CurrentFont).Width, y);
+        }
+
+        /// <summary>Text at the current text position: where the last show_xy or show ended.</summary>
+        public void show(string text)
+        {
+            show_xy(text, textPosition.X, textPosition.Y);
         }
 
         /// <summary>
