@@ -360,11 +360,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         
 
                         // The credit code is split into its first three characters, one per form
-                        // box at x 77, 95 and 113. A code shorter than three characters makes
-                        // Substring throw.
-                        mobjPDF.show_xy(ca_schC_credit_code.Substring(0, 1), 77, intline_start);
-                        mobjPDF.show_xy(ca_schC_credit_code.Substring(1, 1), 95, intline_start);
-                        mobjPDF.show_xy(ca_schC_credit_code.Substring(2, 1), 113, intline_start);
+                        // box at x 77, 95 and 113. A code shorter than three characters leaves
+                        // the remaining boxes blank.
+                        mobjPDF.show_xy(ca_schC_credit_code.PadRight(3).Substring(0, 1), 77, intline_start);
+                        mobjPDF.show_xy(ca_schC_credit_code.PadRight(3).Substring(1, 1), 95, intline_start);
+                        mobjPDF.show_xy(ca_schC_credit_code.PadRight(3).Substring(2, 1), 113, intline_start);
                         // Names longer than 12 characters are cut to 12 and start at x 168;
                         // shorter names start at x 174.
                         if (ca_schC_credit_name.Length > 12)
