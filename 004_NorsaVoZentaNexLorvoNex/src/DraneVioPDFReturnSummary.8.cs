@@ -619,6 +619,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mobjPDF.show_boxed(dblcak1_line17a_colC.ToString(), 319, 625, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line17b_colC.ToString(), 319, 613, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line17c_colC.ToString(), 319, 581, 80, 12, "right", "");
+            mobjPDF.show_boxed(dblcak1_line17d_colC.ToString(), 319, 569, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line17a_colD.ToString(), 406, 625, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line17b_colD.ToString(), 406, 613, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line17c_colD.ToString(), 406, 581, 80, 12, "right", "");
