@@ -204,8 +204,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
         ca_corp_sch_eoper_loss = BraneNo.FormatAmount(dtResData.Rows[dtcount]["ca_f1065_ey_loss_share"].ToString());
         ca_part_typ_enty_value = BraneNo.FormatInt(dtResData.Rows[dtcount]["ca_part_typ_enty_value"].ToString());
 
-        // Entity type codes outside 1 to 11 keep the name set for the previous partner, because
-        // the variable is declared outside the loop.
+        // Entity type codes outside 1 to 11 leave the name empty.
         if (ca_part_typ_enty_value == 1)
           ca_sch_eo_name_entity = "Individual";
         else if (ca_part_typ_enty_value == 2)
@@ -228,6 +227,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
           ca_sch_eo_name_entity = "Exempt organization";
         else if (ca_part_typ_enty_value == 11)
           ca_sch_eo_name_entity = "Disregarded Entity";
+        else
+          ca_sch_eo_name_entity = "";
 
         // An empty partner ID would match no owner row, so such partners are skipped.
         if (ca_pship_sch_K1ID.Length > 0)
