@@ -555,7 +555,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 						ca3820_passthru_cdt = FormatAmount(dtResData.Rows[i]["ca_3820_pass_thru_cdt"].ToString());
 						ca3820_cdt_carry_py = FormatAmount(dtResData.Rows[i]["ca_3820_cdt_carry_py"].ToString());
 						DataTable dtWork = XMLFormConnect.XMLQuery("select ca_3820_wkstID,ca_3820_wkst_tot_wags,ca_3820_wkst_grp_helth,ca_3820_wkst_chi_befit," +
-							"ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820 where ca_3820_id = '" + ca_3820ID.ToString() + "'");
+							"ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820_wkst where ca_3820_id = '" + ca_3820ID.ToString() + "'");
+						ca3820_tot_emp_exp = 0;
 						for (int i2 = 0; i2 < dtWork.Rows.Count; i2++) {
 							ca_3820_wkstID = dtWork.Rows[i2]["ca_3820_wkstID"].ToString();
 							ca_3820_wkst_tot_wags = FormatAmount(dtWork.Rows[i2]["ca_3820_wkst_tot_wags"].ToString());
@@ -577,8 +578,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 							}
 							ca_3820_wkst_qece_emp_cmp = JALVOTIXRound(ca_3820_wkst_allow_hrs * ca_3820_wkst_qece_num);
 
-							// This total is not reset between ca_3820 rows, so a later row's
-							// expenditure includes the employees of every earlier row.
+							// This total is reset for each ca_3820 row, so a row's expenditure
+							// includes only its own employees.
 							ca3820_tot_emp_exp += JALVOTIXRound(ca_3820_wkst_qece_emp_cmp);
 
 							set_clause = "update ca_3820_wkst set ";
