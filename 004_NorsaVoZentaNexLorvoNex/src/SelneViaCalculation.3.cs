@@ -1109,6 +1109,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             }
             else if (BraneNo.gstrStateFormType == "STEXT")
             {
+              try
+              {
 
                 double dbl_ca_exten_elrevan = 0.00; string strSelect = ""; string strRouting = ""; string strAcc = ""; string strPayt = "";
                 int intbank_inf = 0; strSelect = "select ";
@@ -1138,6 +1140,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 }
                 strQ += " where state='CA'";
                 XMLFormConnect.XMLQuery(strQ);
+              }
+              finally
+              {
+                BraneNo.gblnIsApplicationBusy = false;
+              }
             }
         }
         #endregion
