@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 {
                     ddlschK_elective_tax_share = ddlschK_elective_tax_share + BraneNo.FormatAmount(dsKr.Rows[iKr]["ca_elective_tax"].ToString());
                 }
-                ddlschK_elective_tax_share = GetOverRideAmount("ca_scorp_sch_K1", "cak1_lne13d_frm3804colE", intSchK1Id.ToString(), ddlschK_elective_tax_share);
+                ddlschK_elective_tax_share = GetOverRideAmount("ca_pship_sch_K1", "cak1_lne15f_frm3804colE", intSchK1Id.ToString(), ddlschK_elective_tax_share);
                 currnt_wthheldtax_sum = ddlschK_elective_tax_share;
                 currnt_hsgcredit_sum = BraneNo.JALVOTIXRound(dlSec179Exp + currnt_wthheldtax_sum);
 
