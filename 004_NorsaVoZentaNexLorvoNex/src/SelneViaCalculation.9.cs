@@ -29,7 +29,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ca_schT_share_inc = FormatAmount(dtSchTData.Rows[iRow1]["ca_schT_share_inc"].ToString());
                     ca_schT_withheld = FormatAmount(dtSchTData.Rows[iRow1]["ca_schT_withheld"].ToString());
                     
-                    ca_schT_tax_rate = Convert.ToDouble(dtSchTData.Rows[iRow1]["ca_schT_tax_rate"].ToString());
+                    string strTaxRate = Convert.ToString(dtSchTData.Rows[iRow1]["ca_schT_tax_rate"]);
+                    ca_schT_tax_rate = string.IsNullOrWhiteSpace(strTaxRate) ? 0 : Convert.ToDouble(strTaxRate);
 
                     // Tax rate is stored as a percentage. For example, a share of 10000 at 7 gives
                     // 700, and with 500 withheld column G is 200.
@@ -107,7 +108,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             ca_SchR_line7_gain = Math.Round(ca_SchR_line7_gain);
             ca_SchR_line8_misc_inc = Math.Round(ca_SchR_line8_misc_inc);            
-            ca_tot_nonbusi_inc =Math.Round( ca_SchR_line2_div + ca_SchR_line3_int + ca_schR3_net_inc_colC + ca_SchR_line5_royal + ca_SchR_line6_frm_schr4 + ca_SchR_line7_gain + ca_SchR_line8_misc_inc);
+            ca_tot_nonbusi_inc =Math.Round( ca_SchR_line2_div + ca_SchR_line3_int + ca_SchR_line4_frm_schr3 + ca_SchR_line5_royal + ca_SchR_line6_frm_schr4 + ca_SchR_line7_gain + ca_SchR_line8_misc_inc);
 
             ca_SchR_line10_inc = Math.Round(ca_SchR_line10_inc);
             ca_SchR_line11_inc = Math.Round(ca_SchR_line11_inc);
