@@ -58,6 +58,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             try
             {
