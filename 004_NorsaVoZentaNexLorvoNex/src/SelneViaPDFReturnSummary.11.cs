@@ -632,15 +632,15 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 else
                     mobjPDF.show_xy(straddress, 36, 133);
 
-                // In the domestic branch this method tests and prints strPartnershipStno after
-                // "STE". The other vouchers use strPartnershipSuiteno here.
-                if (strPartnershipStno != "")
+                // In the domestic branch this method tests and prints strPartnershipSuiteno after
+                // "STE", as the other vouchers do.
+                if (strPartnershipSuiteno != "")
                 {
                     mobjPDF.show_xy("STE", 302, 133);
-                    if (strPartnershipStno.Length > 5)
-                        mobjPDF.show_xy(strPartnershipStno.Substring(0, 5), 352, 133);
+                    if (strPartnershipSuiteno.Length > 5)
+                        mobjPDF.show_xy(strPartnershipSuiteno.Substring(0, 5), 352, 133);
                     else
-                        mobjPDF.show_xy(strPartnershipStno, 352, 133);
+                        mobjPDF.show_xy(strPartnershipSuiteno, 352, 133);
                 }
 
 
