@@ -585,6 +585,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         dblODeduction += dblF32;
                         mstrcolStmtContent.Add(strLine);
                     }
+                    if (dblF4562 > 0)
+                    {
+                        strODeduction = "Other deductions comes from Federal Form 4562";
+                        strLine = FormatStmtContent(strODeduction, 70);
+                        strLine += dblF4562.ToString();
+                        dblODeduction += dblF4562;
+                        mstrcolStmtContent.Add(strLine);
+                    }
                     // The vehicle expense amount is listed for any non-zero value, so a negative
                     // amount is shown and lowers the TOTAL. For example, -50 against 400 gives
                     // 350.
