@@ -960,6 +960,16 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             mstrcolStmtContent.Add(sqlstr);
                         }
 
+                        if (dblFed4562 > 0)
+                        {
+                            ctDescription = "Other deductions comes from Federal Form 4562";
+                            sqlstr = FormatStmtContent(ctDescription, 70);
+                            sqlstr += dblFed4562.ToString();
+                            dblGrandTotal += dblFed4562;
+
+                            mstrcolStmtContent.Add(sqlstr);
+                        }
+
                         if (dblRepairs > 0)
                         {
                             ctDescription = "REPAIRS AND MAINTENANCE(Federal Form 1065 Page1 Line 11)";
@@ -1044,7 +1054,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         szmem_ssn = dtParTable.Rows[ins6]["ca_schT_mem_ssn"].ToString();
                         ctschT_share_inc = FormatAmount(dtParTable.Rows[ins6]["ca_schT_share_inc"].ToString());
                         ctschT_withheld = FormatAmount(dtParTable.Rows[ins6]["ca_schT_withheld"].ToString());
-                        dblschT_tax_rate = Convert.ToDouble(dtParTable.Rows[ins6]["ca_schT_tax_rate"].ToString());
+                        double.TryParse(dtParTable.Rows[ins6]["ca_schT_tax_rate"].ToString(), out dblschT_tax_rate);
                         ctschT_ColE = FormatAmount(dtParTable.Rows[ins6]["ca_pship_schT_colE"].ToString());
                         ctschT_Colg = FormatAmount(dtParTable.Rows[ins6]["ca_pship_schT_colg"].ToString());
                         // The count check runs after the fifth row has been read, so the note
