@@ -396,8 +396,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             DataTable dtConnection = XMLFormConnect.XMLQuery("select domestic_LLC_ind from pship_schB");
 
 
-            // With no pship_schB row, neither template name is appended, so CreatePDF gets the
-            // folder paths alone, not a file name.
+            // With no pship_schB row, the 565 partnership template is used.
             if (dtConnection.Rows.Count > 0)
             {
                 if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
@@ -411,6 +410,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_Pship_SchD.pdf";
                 }
 
+            }
+            else
+            {
+                mstrOriPDFName = mstrOriPDFName + "CA_Pship_SchD.pdf";
+                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_Pship_SchD.pdf";
             }
 
             CreatePDF();
@@ -430,10 +434,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-            // dtConnection.Rows[0] is read here without the Rows.Count check made above, so an
-            // empty pship_schB result throws at this point rather than falling back to the
-            // partnership layout.
-            if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+            // An empty pship_schB result falls back to the partnership layout.
+            if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
             {
 
                 if (strPartnershipname.Length > 32)
@@ -538,7 +540,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 else if (dtResData.Rows.Count > 15)
                 {
                     string strScheduleDStat = "";
-                    if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                    if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(568) Short-Term STATEMENT ", 95);
                     else
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(565) Short-Term STATEMENT ", 95);
@@ -601,7 +603,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                 // The short-term totals are written whether or not any rows exist; the LLC form
                 // places them 2 points lower.
-                if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
                 {
                     mobjPDF.show_boxed(ca_short_gain_loss.ToString(), 475, 428, 100, 13, "right", "");
                     mobjPDF.show_boxed(ca_short_3805E_gains.ToString(), 475, 416, 100, 13, "right", "");
@@ -625,7 +627,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 strProperty += " from ca_pship_schd_property where ca_term_ind='L'";
                 dtResData = XMLFormConnect.XMLQuery(strProperty);
                 //problem in long term display changing the rowpostion
-                if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
                     rowpostion2 = 316;
                 else
                     rowpostion2 = 318;
@@ -674,7 +676,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 else if (dtResData.Rows.Count > 15)
                 {
                     string strScheduleDStat = "";
-                    if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                    if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(568) Long-Term STATEMENT ", 95);
                     else
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(565) Long-Term STATEMENT ", 95);
@@ -727,7 +729,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                     //For LLC
 
-                    if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                    if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
                         mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 50, 316);
                     else mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 50, 318);
 
@@ -735,7 +737,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                 // The LLC form places the long-term totals 4 to 5 points lower than the
                 // partnership form.
-                if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
                 {
                     mobjPDF.show_boxed(ca_long_gain_loss.ToString(), 475, 133, 100, 13, "right", "");
                     mobjPDF.show_boxed(ca_long_3805E_gains.ToString(), 475, 120, 100, 13, "right", "");
