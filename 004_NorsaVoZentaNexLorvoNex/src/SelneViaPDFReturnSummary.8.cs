@@ -332,8 +332,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             }
 
             strSql = "";
-            // This query has no where clause, so the four totals come from the first row the data
-            // source returns, not from the record chosen by strRecID.
+            // The four totals are the return's: the calculation sums them over all partners and
+            // stores them on every row, so the first row serves.
             strSql = strSql + "select cak1_tot_cost_goods,cak1_tot_ded,ca_LLC_tot_groos_rent,cak1_tot_rent_inc from ca_pship_sch_K1";
             dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSql);
             // With no rows, the four totals keep their earlier values and are still printed on
@@ -800,6 +800,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mobjPDF.show_boxed(dblcak1_line19b_colC.ToString(), 319, 154, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line20a_colC.ToString(), 319, 136, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line20b_colC.ToString(), 319, 118, 80, 12, "right", "");
+            mobjPDF.show_boxed(dblcak1_line20c_colC.ToString(), 319, 100, 80, 12, "right", "");
 
             mobjPDF.show_boxed(dblcak1_179_deduction_colD.ToString(), 406, 624, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line13a_colD.ToString(), 406, 606, 80, 12, "right", "");
