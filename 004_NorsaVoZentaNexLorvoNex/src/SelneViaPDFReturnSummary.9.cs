@@ -793,6 +793,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mobjPDF.show_boxed(dblcak1_line19b_colC.ToString(), 319, 160, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line20a_colC.ToString(), 319, 142, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line20b_colC.ToString(), 319, 124, 80, 12, "right", "");
+            mobjPDF.show_boxed(dblcak1_line20c_colC.ToString(), 319, 106, 80, 12, "right", "");
 
             mobjPDF.show_boxed(dblcak1_179_deduction_colD.ToString(), 406, 630, 80, 12, "right", "");
             mobjPDF.show_boxed(dblcak1_line13a_colD.ToString(), 406, 612, 80, 12, "right", "");
