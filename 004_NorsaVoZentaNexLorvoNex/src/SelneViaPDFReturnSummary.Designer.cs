@@ -83,12 +83,12 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 if (domestic_LLC_ind == 1)
                 {
                     row_start = 607;
-                    row_offsets = 0;
+                    row_offsets = row_start;
                 }
                 else
                 {
                     row_start = 617;
-                    row_offsets = 0;
+                    row_offsets = row_start;
                 }
 
                 string strDepr = "select ca_date_in_service,ca_cost_basis,ca_prop_depr_elrevan,ca_classification,ca_method_use,ca_property_desc";
