@@ -454,7 +454,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     if (ca_3805V_cur_yr_loss_colB >= 0)
                     {
                         ca_3805V_cur_yr_loss_colB = Math.Round(ca_designat_DIS_colB);
-                        ca_3805V_cur_yr_loss_colB = 0;
                         ca_nonbus_exces_loss_colB = 0;
                         ca_nonbus_exces_gain_colB = 0;
                         ca_nonbusi_inc_gain_colB = 0;
