@@ -477,6 +477,25 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         ca_part3_tax_on_dist = 0;
 
 
+                    ca_p2_secB_inc_avg_fac = 0;
+                    ca_p2_secB_avg_distri = 0;
+                    ca_p2_secB_recom_tax_colA = 0;
+                    ca_p2_secB_recom_tax_colB = 0;
+                    ca_p2_secB_recom_tax_colC = 0;
+                    ca_p2_secB_recom_tax_colD = 0;
+                    ca_p2_secB_addi_tax_colA = 0;
+                    ca_p2_secB_addi_tax_colB = 0;
+                    ca_p2_secB_addi_tax_colC = 0;
+                    ca_p2_secB_addi_tax_colD = 0;
+                    ca_p2_secB_net_tax_colA = 0;
+                    ca_p2_secB_net_tax_colB = 0;
+                    ca_p2_secB_net_tax_colC = 0;
+                    ca_p2_secB_net_tax_colD = 0;
+                    ca_p2_secB_tax_dist_colA = 0;
+                    ca_p2_secB_tax_dist_colB = 0;
+                    ca_p2_secB_tax_dist_colC = 0;
+                    ca_p2_secB_tax_dist_colD = 0;
+
                     //********************* For Part 3, B ************************//
                     ca_p3_secB_recom_tax_colA = 0;
                     ca_p3_secB_recom_tax_colB = 0;
@@ -705,6 +724,28 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ca_part3_tax_on_dist = TalviRel.BraneNo.JALVOTIXRound (ca_p3_secB_sub_taxy_colA + ca_p3_secB_sub_taxy_colB + ca_p3_secB_sub_taxy_colC + ca_p3_secB_sub_taxy_colD);
                     if (ca_part3_tax_on_dist < 0)
                         ca_part3_tax_on_dist = 0;
+
+                    ca_part2_secA_avg_distri = 0;
+                    ca_p2_secA_recom_tax_colA = 0;
+                    ca_p2_secA_recom_tax_colB = 0;
+                    ca_p2_secA_recom_tax_colC = 0;
+                    ca_p2_secA_recom_tax_colD = 0;
+                    ca_p2_secA_recom_tax_colE = 0;
+                    ca_p2_secA_addi_tax_colA = 0;
+                    ca_p2_secA_addi_tax_colB = 0;
+                    ca_p2_secA_addi_tax_colC = 0;
+                    ca_p2_secA_addi_tax_colD = 0;
+                    ca_p2_secA_addi_tax_colE = 0;
+                    ca_p2_secA_net_tax_colA = 0;
+                    ca_p2_secA_net_tax_colB = 0;
+                    ca_p2_secA_net_tax_colC = 0;
+                    ca_p2_secA_net_tax_colD = 0;
+                    ca_p2_secA_net_tax_colE = 0;
+                    ca_p2_secA_tax_dist_colA = 0;
+                    ca_p2_secA_tax_dist_colB = 0;
+                    ca_p2_secA_tax_dist_colC = 0;
+                    ca_p2_secA_tax_dist_colD = 0;
+                    ca_p2_secA_tax_dist_colE = 0;
 
                     //********************* For Part 3, A ************************//
                     ca_p3_secA_recom_tax_colA = 0;
