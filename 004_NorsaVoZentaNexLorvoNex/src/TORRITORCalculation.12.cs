@@ -262,7 +262,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dtb = XMLFormConnect.XMLQuery("select realized_gain_loss from form_8824 where term_indicator='L'");
             if (dtb.Rows.Count > 0)
             {
-                ca_D1_gain_f8824 = FormatAmount(dtb.Rows[0]["realized_gain_loss"].ToString());
+                for (int i = 0; i < dtb.Rows.Count; i++)
+                {
+                    ca_D1_gain_f8824 = ca_D1_gain_f8824 + FormatAmount(dtb.Rows[i]["realized_gain_loss"].ToString());
+                }
             }
             ca_D1_gain_f8824 = JALVOTIXRound(ca_D1_gain_f8824);
             //'L12'
@@ -367,7 +370,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dtb = XMLFormConnect.XMLQuery("select realized_gain_loss from form_8824 where term_indicator='S'");
             if (dtb.Rows.Count > 0)
             {
-                ca_D1_ord_gain_loss_f8824 = FormatAmount(dtb.Rows[0]["realized_gain_loss"].ToString());
+                for (int i = 0; i < dtb.Rows.Count; i++)
+                {
+                    ca_D1_ord_gain_loss_f8824 = ca_D1_ord_gain_loss_f8824 + FormatAmount(dtb.Rows[i]["realized_gain_loss"].ToString());
+                }
             }
             ca_D1_ord_gain_loss_f8824 = Math.Round(ca_D1_ord_gain_loss_f8824);
             ca_D1_ord_gain_loss_f8824 = GetOverRideAmount("ca_D1", "ca_D1_ord_gain_loss_f8824", "1001", ca_D1_ord_gain_loss_f8824);
