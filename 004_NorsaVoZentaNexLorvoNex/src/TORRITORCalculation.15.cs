@@ -1051,7 +1051,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         ca3820pass_through = FormatAmount(dtResData.Rows[i]["ca_3820_pass_thru_cdt"].ToString());
                         ca3820cdt_carry_py = FormatAmount(dtResData.Rows[i]["ca_3820_cdt_carry_py"].ToString());
 
-                        DataTable emp_DtRes = XMLFormConnect.XMLQuery("select ca_3820_wkstID,ca_3820_wkst_tot_wags,ca_3820_wkst_grp_helth,ca_3820_wkst_chi_befit,ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820 where ca_3820_id = '" + ca3820tdrID.ToString() + "'");
+                        PayAsAbleTot = 0;
+                        DataTable emp_DtRes = XMLFormConnect.XMLQuery("select ca_3820_wkstID,ca_3820_wkst_tot_wags,ca_3820_wkst_grp_helth,ca_3820_wkst_chi_befit,ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820_wkst where ca_3820_id = '" + ca3820tdrID.ToString() + "'");
                         for (int j = 0; j < emp_DtRes.Rows.Count; j++)
                         {
                             string ca3820wkstID = emp_DtRes.Rows[j]["ca_3820_wkstID"].ToString();
@@ -1072,9 +1073,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             if (Payabletot < 23.25) AllowPayablehouse = 0;
                             else AllowPayablehouse = Math.Min(54.25, Payabletot);
                             double AllowPayable = JALVOTIXRound(AllowPayablehouse * qece_num);
-                            // PayAsAbleTot is not reset between parent rows, so each parent's
-                            // total includes the worksheet amounts of the parents processed before
-                            // it.
+                            // PayAsAbleTot is reset for each parent row, so each parent's
+                            // total includes only its own worksheet amounts.
                             PayAsAbleTot = PayAsAbleTot + JALVOTIXRound(AllowPayable);
 
                             set_clause = "update ca_3820_wkst set ";
@@ -1371,11 +1371,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 double ca_3531_cdt_alloc_elrevan = BraneNo.FormatDouble(Dt.Rows[j]["ca_3531_cdt_alloc_elrevan"].ToString());
 
                                 double ca3531_PT_CdtClaimed;
-                                // Each allocation row is claimed against the remaining tax. That
-                                // remaining tax is reduced only after all rows for this form have
-                                // been summed, so every row here is compared with the same amount.
-                                if (ca_3531_cdt_alloc_elrevan > this.remain_avail_CA_cdt_elrevan)
-                                    ca3531_PT_CdtClaimed = Math.Round(this.remain_avail_CA_cdt_elrevan);
+                                // Each allocation row is claimed against the tax left after the
+                                // earlier rows' claims for this form. The remaining tax itself is
+                                // reduced only after all rows for this form have been summed.
+                                if (ca_3531_cdt_alloc_elrevan > this.remain_avail_CA_cdt_elrevan - ca3531PT4CdtClaimed)
+                                    ca3531_PT_CdtClaimed = Math.Round(this.remain_avail_CA_cdt_elrevan - ca3531PT4CdtClaimed);
                                 else
                                     ca3531_PT_CdtClaimed = ca_3531_cdt_alloc_elrevan;
 
