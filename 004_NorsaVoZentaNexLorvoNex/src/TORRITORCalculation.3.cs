@@ -317,60 +317,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 }
                 #endregion
 
-                #region 3870 Calculations
-
-                double dblORSubTotal = 0;
-                double dblORTotCredit = 0;
-                double dblORCreditOnTax = 0;
-
-                dblORSubTotal = 0;
-                dblORTotCredit = 0;
-                dblORCreditOnTax = 0;
-
-                strSelectQry = "select ca_3870_ele_ref_fuyramt from ca_3870_info";
-                dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSelectQry);
-
-                if (dtResData.Rows.Count > 0)
-                {
-                    if (dblCa541TotalTax > 5000000)
-                    {
-                        for (int iRowNo = 0; iRowNo <= dtResData.Rows.Count - 1; iRowNo++)
-                        {
-                            dblORSubTotal = dblORSubTotal + BraneNo.FormatAmount(dtResData.Rows[iRowNo]["ca_3870_ele_ref_fuyramt"].ToString());
-                        }
-                        if (dtResData.Rows.Count > 0)
-                        {
-                            dblORTotCredit = JALVOTIXRound(dblORSubTotal);
-                            dblORCreditOnTax = JALVOTIXRound(dblORTotCredit * 0.20, 2);
-                            strQueryClause = "select ca_3870ID from ca_3870";
-                            dtResData = XMLFormConnect.XMLQuery(strQueryClause);
-                            if (dtResData.Rows.Count == 0)
-                            {
-                                dtResData = XMLFormConnect.XMLQuery("insert into ca_3870");
-                            }
-
-                            strUpdateQuery = "update ca_3870 set ";
-                            strUpdateQuery = strUpdateQuery + " ca_3870_ele_ref_cdt_elrevan ='" + dblORTotCredit.ToString() + "'";
-                            strUpdateQuery = strUpdateQuery + ",ca_3870_annu_ref_cdt_elrevan ='" + dblORCreditOnTax.ToString() + "'";
-                            XMLFormConnect.XMLQuery(strUpdateQuery);
-                        }
-                    }
-                    else
-                    {
-                        XMLFormConnect.XMLQuery("update ca_3870 set ca_3870_annu_ref_cdt_elrevan ='0'");
-                        XMLFormConnect.XMLQuery("update ca_3870_info set ca_3870_ele_ref_fuyramt ='0'");
-                    }
-
-                }
-                else
-                {
-                    dtResData = XMLFormConnect.XMLQuery("delete from ca_3870");
-                }
-
-
-
-                #endregion
-
                 #region Trust Line 4-10 Calculations
 
                 if (intCAScheduleGInd == 1)
@@ -756,6 +702,58 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 dblCa541QsfTax = BraneNo.JALVOTIXRound(dblCa541QsfTax);
                 dblCa541TotalTax = dblCa541RegularTax + dblCa541OtherTaxesTot + dblCa541QsfTax;
                 dblCa541TotalTax = BraneNo.JALVOTIXRound(dblCa541TotalTax);
+
+                #region 3870 Calculations
+
+                double dblORSubTotal = 0;
+                double dblORTotCredit = 0;
+                double dblORCreditOnTax = 0;
+
+                dblORSubTotal = 0;
+                dblORTotCredit = 0;
+                dblORCreditOnTax = 0;
+
+                strSelectQry = "select ca_3870_ele_ref_fuyramt from ca_3870_info";
+                dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSelectQry);
+
+                if (dtResData.Rows.Count > 0)
+                {
+                    if (dblCa541TotalTax > 5000000)
+                    {
+                        for (int iRowNo = 0; iRowNo <= dtResData.Rows.Count - 1; iRowNo++)
+                        {
+                            dblORSubTotal = dblORSubTotal + BraneNo.FormatAmount(dtResData.Rows[iRowNo]["ca_3870_ele_ref_fuyramt"].ToString());
+                        }
+                        if (dtResData.Rows.Count > 0)
+                        {
+                            dblORTotCredit = JALVOTIXRound(dblORSubTotal);
+                            dblORCreditOnTax = JALVOTIXRound(dblORTotCredit * 0.20, 2);
+                            strQueryClause = "select ca_3870ID from ca_3870";
+                            dtResData = XMLFormConnect.XMLQuery(strQueryClause);
+                            if (dtResData.Rows.Count == 0)
+                            {
+                                dtResData = XMLFormConnect.XMLQuery("insert into ca_3870");
+                            }
+
+                            strUpdateQuery = "update ca_3870 set ";
+                            strUpdateQuery = strUpdateQuery + " ca_3870_ele_ref_cdt_elrevan ='" + dblORTotCredit.ToString() + "'";
+                            strUpdateQuery = strUpdateQuery + ",ca_3870_annu_ref_cdt_elrevan ='" + dblORCreditOnTax.ToString() + "'";
+                            XMLFormConnect.XMLQuery(strUpdateQuery);
+                        }
+                    }
+                    else
+                    {
+                        XMLFormConnect.XMLQuery("update ca_3870 set ca_3870_annu_ref_cdt_elrevan ='0'");
+                        XMLFormConnect.XMLQuery("update ca_3870_info set ca_3870_ele_ref_fuyramt ='0'");
+                    }
+
+                }
+                else
+                {
+                    dtResData = XMLFormConnect.XMLQuery("delete from ca_3870");
+                }
+
+                #endregion
 
                 if (intDecedentEstateInd == 1)
                     intCa541DeceEstInd = 1;
