@@ -126,12 +126,12 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dblCa541CapGainLoss = BraneNo.JALVOTIXRound(dblCa541CapGainLoss);
             dblCa541AdjTotInc = BraneNo.JALVOTIXRound(dblCa541AdjTotInc);
             
-            // The adjusted total income keeps the state return figure when it is positive, or when
+            // The adjusted total income keeps the state return figure when it is zero or positive, or when
             // it is negative but the capital gain or loss is not. When both are negative it takes
             // the negative value of smaller size: for example, total income -5000 with capital
             // loss -2000 gives -2000, so the capital loss caps how far the income can go below
             // zero.
-            if (dblCa541AdjTotInc > 0)
+            if (dblCa541AdjTotInc >= 0)
                 dblCaAdjTotIncome = dblCa541AdjTotInc;
             else if ((dblCa541CapGainLoss >= 0) && ( dblCa541AdjTotInc < 0))
                 dblCaAdjTotIncome = dblCa541AdjTotInc;
