@@ -1552,9 +1552,7 @@ namespace NorsaVo.ELLAFEN
 			if(Directory.Exists(strParentPath))
 			{
 				DirectoryInfo objFolderInfo = new DirectoryInfo(strParentPath);
-				// DirectoryInfo.Parent is null for a drive or share root, so a storage folder must
-				// sit below a root for this line to succeed.
-				strParentPath = objFolderInfo.Parent.FullName + "\\";
+				strParentPath = objFolderInfo.Parent != null ? objFolderInfo.Parent.FullName + "\\" : objFolderInfo.FullName;
 			}
 			return strParentPath;
 		}
@@ -1568,7 +1566,7 @@ namespace NorsaVo.ELLAFEN
 			if(Directory.Exists(strParentPath))
 			{
 				DirectoryInfo objFolderInfo = new DirectoryInfo(strParentPath);
-				strParentPath = objFolderInfo.Parent.FullName + "\\";
+				strParentPath = objFolderInfo.Parent != null ? objFolderInfo.Parent.FullName + "\\" : objFolderInfo.FullName;
 			}
 			else if(strParentPath.Length > 0)
 			{
