@@ -247,6 +247,7 @@ namespace NorsaVo.ELLAFEN {
 
 
 
+										NorsaVo.TalviRel.XMLConnect.gstrFileName = savedfilename;
 										NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
 										this.Dispose();
 										NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("ELLAFEN Information", "your account password changed successfully.", 1);
