@@ -224,10 +224,7 @@ namespace NorsaVo.ELLAFEN
             {
                  if (bgwkThread != null && bgwkThread.IsAlive == true)
                     {
-                        if (bgwkThread.ThreadState == ThreadState.Running)
-                        {
-                            bgwkThread.Abort();
-                        }
+                        bgwkThread.Abort();
                         bgwkThread = null;
                     }
                     if (bgwkThread != null)
@@ -264,10 +261,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     if (bgwkThread.IsAlive == true)
                     {
-                        if (bgwkThread.ThreadState == ThreadState.Running)
-                        {
-                            bgwkThread.Abort();
-                        }
+                        bgwkThread.Abort();
                         bgwkThread = null;
                     }
                 }
