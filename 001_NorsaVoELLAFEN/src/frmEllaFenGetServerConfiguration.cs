@@ -215,7 +215,7 @@ namespace NorsaVo.ELLAFEN
         /// </summary>
         private void cmdClose_Click(object sender, EventArgs e)
         {
-            if (objMethodInvoker != null && objMethodInvoker.IsAlive && objMethodInvoker.ThreadState == ThreadState.Running)
+            if (objMethodInvoker != null && objMethodInvoker.IsAlive)
             {
                 objMethodInvoker.Abort();
             }
@@ -230,7 +230,7 @@ namespace NorsaVo.ELLAFEN
         /// </summary>
         private void cmdCancel_Click(object sender, EventArgs e)
         {
-            if (objMethodInvoker != null && objMethodInvoker.IsAlive && objMethodInvoker.ThreadState == ThreadState.Running)
+            if (objMethodInvoker != null && objMethodInvoker.IsAlive)
             {
                 objMethodInvoker.Abort();
             }
