@@ -877,5 +877,26 @@ namespace NorsaVo.Tests
             Assert.Equal("ACCEPTED", Convert.ToString(dgvEfins.Rows[0].Cells[4].Value));
             Assert.Equal("$25.00", Convert.ToString(dgvEfins.Rows[0].Cells[5].Value));
         }
+
+        [Fact]
+        public void StorageFolderAtTheDrivesRootIsReportedOnSave()
+        {
+            // The storage dialog of the setup screen, with the drive's root chosen for each folder.
+            string strRoot = Path.GetPathRoot(mstrFolder);
+            frmELLAFENProductConfigPath frmPaths = new frmELLAFENProductConfigPath("STANDALONE", "local#" + string.Join("#", Enumerable.Repeat(strRoot, 6)) + "#");
+            try
+            {
+                frmPaths.Show();
+                Click(frmPaths, "cmdSave");
+
+                Assert.True((bool)Field(frmPaths, "blnErrFlag"));
+                Assert.Contains("txtFilePath:", Marked(frmPaths));
+                Assert.False(BraneNo.gblnPriorYearPathValues);
+            }
+            finally
+            {
+                frmPaths.Dispose();
+            }
+        }
     }
 }
