@@ -66,16 +66,16 @@ namespace NorsaVo.ELLAFEN
 
                         if (BraneNo.gstrSoftwareModeInd == "SQL")
                         {
-                            string strPwdcase = BraneNo.DoAccPwdResetProcess(lblAccountNameVal.Text.Trim()) ? "collate Latin1_General_CS_AS" : string.Empty;
+                            string strPwdcase = BraneNo.DoAccPwdResetProcess(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim()) ? "collate Latin1_General_CS_AS" : string.Empty;
                             string strchkadmsql = "select ellafen_master_authID from ellafen_master_auth where ";
                             strchkadmsql += "passwrd='" + txtoldpasswrd.JALVOTIXText.Trim().Replace("'", "''") + "'";
-                            strchkadmsql += " and ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'";
+                            strchkadmsql += " and ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
                             dtstr = objDBConnect.OLTDBQuery(strchkadmsql);
                             if (dtstr.Rows.Count == 0)
                             {
                                 strchkadmsql = "select ellafen_master_authID from ellafen_master_auth where ";
-                                strchkadmsql += "passwrd='" + BraneNo.HashStringText(lblAccountNameVal.Text.Trim(), txtoldpasswrd.JALVOTIXText.Trim(), 1) + "' " + strPwdcase;
-                                strchkadmsql += " and ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'";
+                                strchkadmsql += "passwrd='" + BraneNo.HashStringText(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), txtoldpasswrd.JALVOTIXText.Trim(), 1) + "' " + strPwdcase;
+                                strchkadmsql += " and ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
                                 dtstr = objDBConnect.OLTDBQuery(strchkadmsql);
                             }
                         }
@@ -85,7 +85,7 @@ namespace NorsaVo.ELLAFEN
                             XMLConnect.gstrFileName = "ELLAFEN30001";
                             string strchkadmxml = "select ellafen_master_authID from ellafen_master_auth where ";
                             strchkadmxml += "passwrd='" + BraneNo.PasswordReplaceText(txtoldpasswrd.JALVOTIXText.Trim(), "TOXML") + "'";
-                            strchkadmxml += " & accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'";
+                            strchkadmxml += " & accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
                             dtstr = XMLConnect.XMLQuery(strchkadmxml);
                             XMLConnect.gstrFileName = strflname;
                         }
@@ -115,10 +115,10 @@ namespace NorsaVo.ELLAFEN
                     DataTable dtset1 = new DataTable();
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {
-                        string strPwdcase = BraneNo.DoAccPwdResetProcess(lblAccountNameVal.Text.Trim()) ? "collate Latin1_General_CS_AS" : string.Empty;
+                        string strPwdcase = BraneNo.DoAccPwdResetProcess(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim()) ? "collate Latin1_General_CS_AS" : string.Empty;
                         string strchkadmsql = "select ellafen_master_authID from ellafen_master_auth where ";
-                        strchkadmsql += "passwrd='" + BraneNo.HashStringText(lblAccountNameVal.Text.Trim(), txtPassword.JALVOTIXText.Trim(), 1) + "' " + strPwdcase;
-                        strchkadmsql += " and ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'";
+                        strchkadmsql += "passwrd='" + BraneNo.HashStringText(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), txtPassword.JALVOTIXText.Trim(), 1) + "' " + strPwdcase;
+                        strchkadmsql += " and ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
                         dtset1 = objDBConnect.OLTDBQuery(strchkadmsql);
 
                     }
@@ -128,7 +128,7 @@ namespace NorsaVo.ELLAFEN
                         XMLConnect.gstrFileName = "ELLAFEN30001";
                         string strchkadmxml = "select ellafen_master_authID from ellafen_master_auth where ";
                         strchkadmxml += "passwrd='" + BraneNo.PasswordReplaceText(txtPassword.JALVOTIXText.Trim(), "TOXML") + "'";
-                        strchkadmxml += " & accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'";
+                        strchkadmxml += " & accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
                         dtset1 = XMLConnect.XMLQuery(strchkadmxml);
                         XMLConnect.gstrFileName = strflname;
                     }
@@ -151,10 +151,10 @@ namespace NorsaVo.ELLAFEN
                     bool blnlast5 = false;
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {
-                        string strPwdcase = BraneNo.DoAccPwdResetProcess(lblAccountNameVal.Text.Trim()) ? "collate Latin1_General_CS_AS" : string.Empty;
+                        string strPwdcase = BraneNo.DoAccPwdResetProcess(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim()) ? "collate Latin1_General_CS_AS" : string.Empty;
 
                         string strchkadmsql = "select passwrd from ellafen_password_new where ";
-                        strchkadmsql += "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'";
+                        strchkadmsql += "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
                         dtset1 = objDBConnect.OLTDBQuery(strchkadmsql);
                         if (dtset1.Rows.Count > 1)
                         {
@@ -163,7 +163,7 @@ namespace NorsaVo.ELLAFEN
                             {
                                 if (intt == 5) break;
                                 DataRow dr = dtset1.Rows[i];
-                                string strpwd = BraneNo.HashStringText(lblAccountNameVal.Text.Trim(), txtPassword.JALVOTIXText.Trim(), 1);
+                                string strpwd = BraneNo.HashStringText(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), txtPassword.JALVOTIXText.Trim(), 1);
                                 if (dr["passwrd"].ToString().Trim() == strpwd)
                                 {
                                     blnlast5 = true;
@@ -177,7 +177,7 @@ namespace NorsaVo.ELLAFEN
                         string strflname = XMLConnect.gstrFileName;
                         XMLConnect.gstrFileName = "ELLAFEN30001";
                         string strchkadmxml = "select passwrd from ellafen_password_new where ";
-                        strchkadmxml += "accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Trim(), "TOXML") + "'";
+                        strchkadmxml += "accName='" + BraneNo.AddOrRemoveSplChar(lblAccountNameVal.Text.Replace("[ADMIN]", "").Trim(), "TOXML") + "'";
                         dtset1 = XMLConnect.XMLQuery(strchkadmxml);
                         if (dtset1.Rows.Count > 1)
                         {
