@@ -252,5 +252,21 @@ namespace NorsaVo.Tests
             Assert.Contains("KNOB CREEK LP", strSecond);
             Assert.DoesNotContain("BLUEGRASS", strSecond);
         }
+
+        [Fact]
+        public void EachOtherStatesCreditRowCarriesOnlyThatStatesIncome()
+        {
+            // Alabama is given Kentucky's adjusted gross income as regular income; New Jersey,
+            // listed after it, is given it as taxable income only.
+            AddClientReturn("DSKPROCLIENT6", KentuckyReturn
+                + "<ind_label_state><ind_label_stateID>1002</ind_label_stateID><state>AL</state><state_filing_ind>1</state_filing_ind></ind_label_state>"
+                + "<ind_label_state><ind_label_stateID>1003</ind_label_stateID><state>NJ</state><state_filing_ind>1</state_filing_ind></ind_label_state>");
+            new OLTSTKYAuditCalculations().CalculateSTKYReturn();
+
+            StateOSCPopulateCommontable objAL = new StateOSCPopulateCommontable("AL").getStateInfoFromTable().Single(objRow => objRow.state_abbr == "KY");
+            StateOSCPopulateCommontable objNJ = new StateOSCPopulateCommontable("NJ").getStateInfoFromTable().Single(objRow => objRow.state_abbr == "KY");
+            Assert.Equal(new double[] { 52000, 52000 }, new[] { objAL.state_regular_income, objNJ.state_taxable_inc });
+            Assert.Equal(0, objNJ.state_regular_income);
+        }
     }
 }
