@@ -393,7 +393,7 @@ namespace NorsaVo.ELLAFEN
                                     {
                                         string[] aggCol = new string[] { "MAX(ELLAFEN_SecurePASS_InfoID)" };
                                         string[] aggColAlias = new string[] { "TabelID" };
-                                        DataTable aggDt = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info", aggCol, aggColAlias, null);
+                                        DataTable aggDt = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info", aggCol, aggColAlias, "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_userID='" + BraneNo.gstrPROUserID + "'");
                                         if (aggDt.Rows.Count > 0)
                                         {
                                             sttQuery = "select phone_num,email,verified_ind,activate_authorize_ind from ELLAFEN_SecurePASS_Info where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID = '" + BraneNo.gstrPROUserID + "' & ELLAFEN_SecurePASS_InfoID = '" + aggDt.Rows[0]["TabelID"].ToString().Trim() + "'";
@@ -430,7 +430,7 @@ namespace NorsaVo.ELLAFEN
                                     {
                                         string[] aggCol = new string[] { "MAX(ELLAFEN_GoogleAuth_ConfigID)" };
                                         string[] aggColAlias = new string[] { "TabelID" };
-                                        DataTable aggDt = XMLConnect.aggregate2XMLData("ELLAFEN_GoogleAuth_Config", aggCol, aggColAlias, null);
+                                        DataTable aggDt = XMLConnect.aggregate2XMLData("ELLAFEN_GoogleAuth_Config", aggCol, aggColAlias, "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_userID='" + BraneNo.gstrPROUserID + "'");
                                         if (aggDt.Rows.Count > 0)
                                         {
                                             sttQuery = "select verified_ind,activate_authorize_ind,disable_ind from ELLAFEN_GoogleAuth_Config where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID = '" + BraneNo.gstrPROUserID + "' & ELLAFEN_GoogleAuth_ConfigID = '" + aggDt.Rows[0]["TabelID"].ToString().Trim() + "'";

@@ -509,7 +509,7 @@ namespace NorsaVo.ELLAFEN
                         strSelectedColumn[0] = "MAX(ELLAFEN_SecurePASS_InfoID)";
                         strCalcColumn = new string[1];
                         strCalcColumn[0] = "TabelID";
-                        DataTable objDT_MaxSecurityID = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info", strSelectedColumn, strCalcColumn, null);
+                        DataTable objDT_MaxSecurityID = XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info", strSelectedColumn, strCalcColumn, "ELLAFEN_masterID='" + mstrELLAFEN_masterID + "' and ELLAFEN_userID='" + mstrELLAFEN_userID + "'");
                         if (objDT_MaxSecurityID.Rows.Count > 0)
                             strMainSelectQuery = "select verified_ind,phone_num,ELLAFEN_SecurePASS_InfoID,activate_authorize_ind,email,trans_index_num from ELLAFEN_SecurePASS_Info where ELLAFEN_masterID='" + mstrELLAFEN_masterID + "' & ELLAFEN_userID = '" + mstrELLAFEN_userID + "' & ELLAFEN_SecurePASS_InfoID = '" + objDT_MaxSecurityID.Rows[0]["TabelID"].ToString().Trim() + "'";
                     }
@@ -534,7 +534,7 @@ namespace NorsaVo.ELLAFEN
                         strSelectedColumn[0] = "MAX(ELLAFEN_GoogleAuth_ConfigID)";
                         strCalcColumn = new string[1];
                         strCalcColumn[0] = "TabelID";
-                        DataTable objDT_MaxGAUTHID = XMLConnect.aggregate2XMLData("ELLAFEN_GoogleAuth_Config", strSelectedColumn, strCalcColumn, null);
+                        DataTable objDT_MaxGAUTHID = XMLConnect.aggregate2XMLData("ELLAFEN_GoogleAuth_Config", strSelectedColumn, strCalcColumn, "ELLAFEN_masterID='" + mstrELLAFEN_masterID + "' and ELLAFEN_userID='" + mstrELLAFEN_userID + "'");
                         if (objDT_MaxGAUTHID.Rows.Count > 0)
                             strMainSelectQuery = "select verified_ind,ELLAFEN_GoogleAuth_ConfigID,activate_authorize_ind,SecretKey,disable_ind from ELLAFEN_GoogleAuth_Config where ELLAFEN_masterID='" + mstrELLAFEN_masterID + "' & ELLAFEN_userID = '" + mstrELLAFEN_userID + "' & ELLAFEN_GoogleAuth_ConfigID = '" + objDT_MaxGAUTHID.Rows[0]["TabelID"].ToString().Trim() + "'";
                     }
