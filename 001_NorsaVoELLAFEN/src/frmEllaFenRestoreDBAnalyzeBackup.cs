@@ -92,6 +92,8 @@ namespace NorsaVo.ELLAFEN
             this.ApplicationBusyThread.Start();
             #endregion
 
+            try
+            {
             dgvResultsSummary.Rows.Clear();
             string strSearchCondition = "";
             if ((strCalledFrom == "SEARCH") && (((object)cboSearchBy1.Value).ToString().Trim() != "") && (txtSearchVal1.JALVOTIXText.Trim() != ""))
@@ -279,10 +281,13 @@ namespace NorsaVo.ELLAFEN
 
             }
             BraneNo.fnBackupLogFile("Analyze with backup data folder shows :" + dgvResultsSummary.Rows.Count + " returns");
-
+            }
+            finally
+            {
             #region Application Busy Status
             BraneNo.gblnIsApplicationBusy = false;
             #endregion
+            }
         }
 
         private void ApplicationStatusCheck()
