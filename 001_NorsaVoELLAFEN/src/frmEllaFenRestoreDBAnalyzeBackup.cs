@@ -857,6 +857,8 @@ namespace NorsaVo.ELLAFEN
 
             txtHistory.Text = "";
             bool blnrestore = false;
+            try
+            {
             for (int intResCount = 0; intResCount < dgvResultsSummary.Rows.Count; intResCount++)
             {
                 if ((dgvResultsSummary["chkSelectRow", intResCount].Value).ToString() == "1")
@@ -961,11 +963,14 @@ namespace NorsaVo.ELLAFEN
                     }
                 }
             }
-
+            }
+            finally
+            {
             #region Application Busy Status
             BraneNo.gblnIsApplicationBusy = false;
             if (this.ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running) this.ApplicationBusyThread.Abort();
             #endregion            
+            }
 
             if (blnrestore)
             {

@@ -92,6 +92,8 @@ namespace NorsaVo.ELLAFEN
 
             txtHistory.Text = "";
             bool blnRestoreDone = false;
+            try
+            {
             for (int irow = 0; irow < dgvResultsSummary2.Rows.Count; irow++)
             {
                 // A row counts as selected only when its check cell text is exactly "1".
@@ -234,12 +236,16 @@ namespace NorsaVo.ELLAFEN
                     }
                 }
             }
+            }
+            finally
+            {
             // The flag is cleared first so the status thread can stop on its own. It is aborted
             // only if it is still running at this moment.
             BraneNo.gblnIsApplicationBusy = false;
             if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
             {
                 ApplicationBusyThread.Abort();
+            }
             }
 
             // The summary is reloaded only when at least one row was selected, so an empty
