@@ -932,6 +932,9 @@ namespace NorsaVo.ELLAFEN
                             case "8849":
                                 strTableName = "ellafen_f8849_info";
                                 break;
+                            case "8038CP":
+                                strTableName = "ellafen_f8038cp_info";
+                                break;
                         }
 
                         System.Data.DataRow[] rowsTable;
