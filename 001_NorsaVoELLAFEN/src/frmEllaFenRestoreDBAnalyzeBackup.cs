@@ -791,6 +791,7 @@ namespace NorsaVo.ELLAFEN
                     case "F720_EIN":
                     case "F5500_EIN":
                     case "F8849_EIN":
+                    case "F8038CP_EIN":
                         {
                             txtSearchVal1.JALVOTIXMaxlength = 9;
                             txtSearchVal1.JALVOTIXTextBoxType = TextBoxType.NumericString;
