@@ -454,7 +454,7 @@ namespace NorsaVo.ELLAFEN
                         strSelect = strSelect + strFilter;
                         strSelect = strSelect + " and " + strNotInCol + " not in(";
                         strSelect = strSelect + "select " + strNotInCol + " from " + gstrCurDatabaseName + ".dbo." + strFormTable;
-                        strSelect = strSelect + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "')";
+                        strSelect = strSelect + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and " + strNotInCol + " is not null)";
                     }                    
                     DataTable dt = OLTDBQuery(strSelect);
                     if (dt.Rows.Count > 0)
@@ -588,7 +588,7 @@ namespace NorsaVo.ELLAFEN
                         strSelect = strSelect + strFilter;
                         strSelect = strSelect + " and " + strNotInCol + " not in(";
                         strSelect = strSelect + "select " + strNotInCol + " from " + gstrTmpDBName + ".dbo." + strFormTable2;
-                        strSelect = strSelect + " where ELLAFEN_masterID='" + gstrCustomPathMasterID.Replace("'", "''") + "')";
+                        strSelect = strSelect + " where ELLAFEN_masterID='" + gstrCustomPathMasterID.Replace("'", "''") + "' and " + strNotInCol + " is not null)";
                     }
                     else
                     {
@@ -598,7 +598,7 @@ namespace NorsaVo.ELLAFEN
                         strSelect = strSelect + strFilter;
                         strSelect = strSelect + " and " + strNotInCol + " not in(";
                         strSelect = strSelect + "select " + strNotInCol + " from " + gstrTmpDBName + ".dbo." + strFormTable2;
-                        strSelect = strSelect + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "')";
+                        strSelect = strSelect + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and " + strNotInCol + " is not null)";
                     }
                     
                     DataTable dt = OLTDBQuery(strSelect);
