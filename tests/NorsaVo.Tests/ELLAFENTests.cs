@@ -898,5 +898,23 @@ namespace NorsaVo.Tests
                 frmPaths.Dispose();
             }
         }
+
+        [Fact]
+        public void SecurePasswordPageShowsThePreparersOwnRowsWhenAnotherPreparerSavedLater()
+        {
+            XMLConnect.gstrFileName = "ELLAFEN30020";
+            foreach (string strRow in new[] { "PREPDEMO2025' & phone_num='2145550101' & verified_ind='2", "PREPSUB2025' & phone_num='9725550199' & verified_ind='0" })
+            {
+                XMLConnect.XMLQuery("insert into ELLAFEN_SecurePASS_Info where ELLAFEN_masterID='200001' & ELLAFEN_userID='" + strRow + "' & email='ann@leetax.com' & activate_authorize_ind='0' & trans_index_num='1'");
+            }
+            foreach (string strRow in new[] { "PREPDEMO2025' & verified_ind='1", "PREPSUB2025' & verified_ind='0" })
+            {
+                XMLConnect.XMLQuery("insert into ELLAFEN_GoogleAuth_Config where ELLAFEN_masterID='200001' & ELLAFEN_userID='" + strRow + "' & activate_authorize_ind='0' & disable_ind='0' & SecretKey='JBSWY3DPEHPK3PXP'");
+            }
+
+            EllaFenPhoneSecurityConfig objSecurity = Open(new EllaFenPhoneSecurityConfig("USERMGMT", "DEMO2025"));
+            Assert.Equal("2145550101", Find<Label>(objSecurity, "lblGivenPhoneNum").Text);
+            Assert.Equal("Disable", Find<Control>(objSecurity, "cmdGAuthActivate").Text);
+        }
     }
 }
