@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
             for (int j = 0; j < dt1120SdedAB.Rows.Count; j++)
             {
                 string ID = dt1120SdedAB.Rows[j]["k1_form_1120sID"].ToString();
-                string Query = "select f1120s_other_ded_elrevan,k1_1120s_ded_sno from k1_1120s_other_deductions where k1_f1120_id='" + ID + "'";
+                string Query = "select f1120s_other_ded_elrevan,k1_1120s_ded_sno from k1_1120s_other_deductions where k1_f1120s_id='" + ID + "'";
                 DataTable dt1120sOGdedAB = new DataTable();
                 dt1120sOGdedAB = NorsaVo.TalviRel.XMLConnect.XMLQuery(Query);
                 for (int i = 0; i < dt1120sOGdedAB.Rows.Count; i++)
