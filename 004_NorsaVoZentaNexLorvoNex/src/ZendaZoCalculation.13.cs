@@ -1959,8 +1959,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         ca_3820_work_forc_exp = FormatAmount(dtResData.Rows[i]["ca_3820_wrk_forcsafety"].ToString());
                         ca_3820_pass_thru_cdt = FormatAmount(dtResData.Rows[i]["ca_3820_pass_thru_cdt"].ToString());
                         get_phyID = XMLFormConnect.XMLQuery(
-                                    "select ca_3820_wkstID,ca_3820_wkst_tot_wags,ca_3820_wkst_grp_helth,ca_3820_wkst_chi_befit,ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820 where ca_3820_id = '" +
+                                    "select ca_3820_wkstID,ca_3820_wkst_tot_wags,ca_3820_wkst_grp_helth,ca_3820_wkst_chi_befit,ca_3820_wkst_retri_pen,ca_3820_wkst_qece_num from ca_3820_wkst where ca_3820_id = '" +
                                     ca_3820ID + "'");
+                        ca_3820_emp_expenditur = 0;
                         for (int j = 0; j < get_phyID.Rows.Count; j++)
                         {
                             ca_3820_wkstID = get_phyID.Rows[j]["ca_3820_wkstID"].ToString();
