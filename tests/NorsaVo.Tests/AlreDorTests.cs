@@ -268,5 +268,22 @@ namespace NorsaVo.Tests
             Assert.Equal(new double[] { 52000, 52000 }, new[] { objAL.state_regular_income, objNJ.state_taxable_inc });
             Assert.Equal(0, objNJ.state_regular_income);
         }
+
+        [Fact]
+        public void APartYearReturnKeepsItsEducatorExpensesAndSubtractsItsLossCarryforward()
+        {
+            // Part of the year in Kentucky: 30000 of the 52000 of wages there, and 250 of educator
+            // expenses.
+            AddClientReturn("DSKPROCLIENT6", KentuckyReturn.Replace("<state_filing_ind>0</state_filing_ind>", "<state_filing_ind>1</state_filing_ind>")
+                .Replace("<total_income>", "<line7_WagesSalTip>52000</line7_WagesSalTip><total_income>").Replace("</tot_adj_gross_inc>", "</tot_adj_gross_inc><edu_exp>250</edu_exp>")
+                + "<ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>KY</st_partyear_state><st_partyear_res_ind>1</st_partyear_res_ind><st_wages_salaries_tips_adj>30000</st_wages_salaries_tips_adj><st_edu_exp_adj>250</st_edu_exp_adj></ind_state_info>"
+                + "<ky_sch_knol><ky_sch_knolID>1001</ky_sch_knolID><ky_nol_pre_carry>1000</ky_nol_pre_carry></ky_sch_knol>");
+
+            new OLTSTKYAuditCalculations().CalculateSTKYReturn();
+
+            // The 250 of educator expenses are adjustments on both sides, and the 1000 carried
+            // forward comes off the 30000 of Kentucky income.
+            Assert.Equal(new object[] { "250", "250", "29000", "28750" }, XMLFormConnect.XMLQuery("select ky_py_adjus_fed,ky_py_adjus_sta,ky_py_income_sta,ky_py_adj_income_sta from ky_740").Rows[0].ItemArray);
+        }
     }
 }
