@@ -123,5 +123,32 @@ namespace NorsaVo.Tests
             StringCollection colForms = new OLTSTCA1041PDFReturnSummary("CA5805", "").getStateFormNames();
             Assert.Contains("ca_5805_penalty: 137", NorteToTests.PdfText(colForms[0].Split('#')[1]));
         }
+
+        internal const string PartnershipReturn = "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>SIERRA PARTNERS</partnership_name><partnership_EIN>957777777</partnership_EIN></pship_label>" + CaliforniaReturn;
+
+        [Fact]
+        public void APartnershipsScheduleTRowWithNoTaxRateEnteredOwesNoTax()
+        {
+            OpenBusinessReturn("1065", PartnershipReturn + "<ca_pship_568><ca_pship_568ID>1001</ca_pship_568ID></ca_pship_568>"
+                + "<ca_pship_schT><ca_pship_schTID>1001</ca_pship_schTID><ca_schT_share_inc>4000</ca_schT_share_inc></ca_pship_schT>"
+                + "<ca_pship_schT><ca_pship_schTID>1002</ca_pship_schTID><ca_schT_share_inc>10000</ca_schT_share_inc><ca_schT_tax_rate>7</ca_schT_tax_rate><ca_schT_withheld>500</ca_schT_withheld></ca_pship_schT>");
+            BraneNo.fnstateCorpEntirecalculation();
+            // 7% of 10000 is 700, less 500 withheld.
+            Assert.Equal(new object[] { "0", "700" }, new[] { Stored("ca_pship_schT", "ca_pship_schT_colE", " where ca_pship_schTID='1001'")[0], Stored("ca_pship_schT", "ca_pship_schT_colE", " where ca_pship_schTID='1002'")[0] });
+            Assert.Equal("200", Stored("ca_pship_568", "ca_schT_tot_colg")[0]);
+        }
+
+        [Fact]
+        public void EachForm3820OfAPartnershipTakesTheExpenditureOfItsOwnEmployeeWorksheet()
+        {
+            OpenBusinessReturn("1065", PartnershipReturn + "<ca_organizer><ca_organizerID>1001</ca_organizerID><ca_F3820_file_ind>1</ca_F3820_file_ind></ca_organizer>"
+                + "<ca_3820><ca_3820ID>1001</ca_3820ID><ca_3820_tcr_tax_ind>1</ca_3820_tcr_tax_ind></ca_3820>"
+                + "<ca_3820><ca_3820ID>1002</ca_3820ID><ca_3820_tcr_tax_ind>1</ca_3820_tcr_tax_ind></ca_3820>"
+                + "<ca_3820_wkst><ca_3820_wkstID>1001</ca_3820_wkstID><ca_3820_id>1001</ca_3820_id><ca_3820_wkst_tot_wags>5000</ca_3820_wkst_tot_wags><ca_3820_wkst_qece_num>100</ca_3820_wkst_qece_num></ca_3820_wkst>"
+                + "<ca_3820_wkst><ca_3820_wkstID>1002</ca_3820_wkstID><ca_3820_id>1002</ca_3820_id><ca_3820_wkst_tot_wags>3000</ca_3820_wkst_tot_wags><ca_3820_wkst_qece_num>100</ca_3820_wkst_qece_num></ca_3820_wkst>");
+            BraneNo.fnstateCorpEntirecalculation();
+            // 50.00 and 30.00 of compensation an employee, each allowed for its 100 employees.
+            Assert.Equal(new object[] { "5000", "3000" }, new[] { Stored("ca_3820", "ca_3820_emp_expenditur", " where ca_3820ID='1001'")[0], Stored("ca_3820", "ca_3820_emp_expenditur", " where ca_3820ID='1002'")[0] });
+        }
     }
 }
