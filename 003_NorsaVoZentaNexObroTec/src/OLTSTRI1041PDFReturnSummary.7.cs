@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 				objPDF.open_file(mstrOutPDFName);
 				intOriPDFpdi = objPDF.open_pdi(mstrOriPDFName,"",0);
 			}
-			catch(Exception eError){MessageBox.Show("CreateStmtPDF"+eError.Message);}
+			catch(Exception eError){MessageBox.Show("CreateStmtPDF"+eError.Message);return;}
 
 			// Without a template page nothing can be placed, so the failure is reported through
 			// the error report dialog.
@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 			{
 				draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,e.Message.ToString());
 				frmErrorReport.ShowDialog();
+				return;
 			}
 
 			try
@@ -284,7 +285,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 
 				objPDF.setfont(intDynamicPDFfont,10);
 			}
-			catch(Exception eError){MessageBox.Show("FormatStatement"+eError.Message);}
+			catch(Exception eError){MessageBox.Show("FormatStatement"+eError.Message);return;}
 
 			int xPos=0;
 			int yPos=0;

@@ -1146,6 +1146,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
@@ -1156,6 +1157,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             {
                 draveLia objJalvotixSndErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objJalvotixSndErr.ShowDialog();
+                return;
             }
             try
             {
@@ -1171,6 +1173,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("FormatStatement" + ex.Message);
+                return;
             }
 
             // The year and title use mstrPDFfontFace at 18pt and 14pt; the body returns to 10pt

@@ -1833,6 +1833,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("CreateStmtPDF" + e.Message);
+                return;
             }
             try
             {
@@ -1842,6 +1843,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             {
                 draveLia sndFrm2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 sndFrm2.ShowDialog();
+                return;
             }
             try
             {
@@ -1859,6 +1861,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             catch (Exception exPDF)
             {
                 MessageBox.Show("FormatStatement" + exPDF.Message);
+                return;
             }
 
             // This assignment reuses the class field mintPDFdoc as a font handle.
