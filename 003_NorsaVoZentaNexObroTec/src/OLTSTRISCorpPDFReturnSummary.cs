@@ -2456,6 +2456,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 ri_schk1_bon_dep = BraneNo.FormatAmount(dtRes.Rows[j]["ri_schk1_bon_dep"].ToString());
                 ri_schk1_paychk_loan = BraneNo.FormatAmount(dtRes.Rows[j]["ri_schk1_paychk_loan"].ToString());
                 ri_schk1_cash_basis = BraneNo.FormatAmount(dtRes.Rows[j]["ri_schk1_cash_basis"].ToString());
+                ri_schk1_pas_ent_tax = BraneNo.FormatAmount(dtRes.Rows[j]["ri_schk1_pas_ent_tax"].ToString());
                 ri_schk1_inc_obl_us = BraneNo.FormatAmount(dtRes.Rows[j]["ri_schk1_inc_obl_us"].ToString());
                 ri_schk1_ele_ded = BraneNo.FormatAmount(dtRes.Rows[j]["ri_schk1_ele_ded"].ToString());
                 ri_schk1_qal_inv = BraneNo.FormatAmount(dtRes.Rows[j]["ri_schk1_qal_inv"].ToString());
