@@ -95,8 +95,8 @@ public partial class OLTSTRICCorpPDFReturnSummary
             ShowBoxedValues(454, 309, ri_2220_except_tax_colA, 5.1, 'R');
             ShowBoxedValues(548, 309, ri_2220_except_tax_colB, 5.1, 'R');
 
-            if (Convert.ToDouble(ri_2220_except_tax_colA) > Convert.ToDouble(ri_2220_total_elrevan_colA) &&
-                Convert.ToDouble(ri_2220_except_tax_colB) > Convert.ToDouble(ri_2220_total_elrevan_colB))
+            if (BraneNo.FormatDouble(ri_2220_except_tax_colA) > BraneNo.FormatDouble(ri_2220_total_elrevan_colA) &&
+                BraneNo.FormatDouble(ri_2220_except_tax_colB) > BraneNo.FormatDouble(ri_2220_total_elrevan_colB))
             {
                 ShowBoxedValues(454, 238, ri_2220_under_pay_colA, 5.1, 'R');
                 ShowBoxedValues(548, 238, ri_2220_under_pay_colB, 5.1, 'R');
