@@ -3219,7 +3219,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 
             if (BraneNo.FormatAmount(ri_sales_under_44a2ib) != 0)
             {
-                ri_1120s_data += Math.Abs(BraneNo.FormatAmount(ri_sales_under_44a2ib)) + crLf;
+                ri_1120s_data += ri_sales_under_44a2ib + crLf;
             }
             else ri_1120s_data += crLf;
 
