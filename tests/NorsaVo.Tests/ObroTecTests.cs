@@ -46,6 +46,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheCCorporationsTotalAssetsExemptDividendsAndInvestmentCreditCarryforwardsFollowTheirSchedules()
+        {
+            WriteReturn("1120", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc_bfrded>100000</taxable_inc_bfrded></ccorp_return>"
+                + "<ccorp_schL><ccorp_schLID>1001</ccorp_schLID><schL_tot_asset_colD>500000</schL_tot_asset_colD></ccorp_schL>"
+                + "<ccorp_schC><ccorp_schCID>1001</ccorp_schCID><f1120_sec_965a_frgn_corp_colC>7000</f1120_sec_965a_frgn_corp_colC></ccorp_schC>"
+                + "<ri_1120><ri_1120ID>1001</ri_1120ID><ri_less_20per_own>10000</ri_less_20per_own><ri_more_20per_own>10000</ri_more_20per_own></ri_1120>"
+                + "<ri_3468_property><ri_3468_propertyID>1001</ri_3468_propertyID><ri_3468_basis_credit>10000</ri_3468_basis_credit><ri_3468_itc_perc_ind>1</ri_3468_itc_perc_ind></ri_3468_property>");
+            new OLTSTRICCorpCalculation().CalculateSTRICCorpReturn();
+            Assert.Equal(new object[] { "500000", "5000", "6500" }, Figures("select ri_total_aset,ri_less_70per_own,ri_more_80per_own from ri_1120"));
+            // Without Rhode Island receipts the tax is the 400 minimum, which leaves no room for the credits.
+            Assert.Equal(new object[] { "0", "0", "1000", "0" }, Figures("select ri_3468_max_invst_cdt,ri_3468_cf_itc2,ri_3468_cf_itc1,ri_3468_invst_cdt_allow from ri_3468"));
+        }
+
+        [Fact]
         public void TheSCorporationPaysTheMinimumTaxForItselfAndEachQSubAndViewFormsWritesItsForm1120S()
         {
             WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>PAWTUCKET TOOLS INC</scorp_name><scorp_EIN>050123456</scorp_EIN></scorp_label>"
