@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.OLTSTRICorpPDFAudit;
@@ -85,6 +86,18 @@ namespace NorsaVo.Tests
             Assert.Contains("NEWPORT PARTNERS", strForm);
             foreach (string strFigure in new[] { "61234", "400", "250" })
                 Assert.Contains(Boxed(strFigure), strForm.Replace("\n", ""));
+        }
+
+        [Fact]
+        public void ThePartnersK1ShowsItsLowIncomeHousingAndJobCreationCreditsInTheirBoxes()
+        {
+            WriteReturn("1065", "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>NEWPORT PARTNERS</partnership_name><partnership_EIN>050444555</partnership_EIN></pship_label>"
+                + "<ri_1065><ri_1065ID>1001</ri_1065ID></ri_1065>"
+                + "<ri_schk1><ri_schk1ID>1001</ri_schk1ID><ri_schk1_prtnr_name>JOHN SMITH</ri_schk1_prtnr_name><ri_schk1_low_hous_crd>1234</ri_schk1_low_hous_crd><ri_schk1_job_incen>5678</ri_schk1_job_incen></ri_schk1>");
+            new OLTSTRIPShipPDFReturnSummary("RISCHK1", "");
+            string strForm = EvdaRixTests.PdfText(Directory.GetFiles(Path.Combine(BraneNo.gstrApplicationStartPath, "Returns", "050444555"), "*.pdf").Single());
+            Assert.Contains("JOHN SMITH", strForm);
+            Assert.Contains("\n1234\n5678\n", strForm);
         }
 
         [Fact]
