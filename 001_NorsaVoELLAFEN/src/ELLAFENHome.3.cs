@@ -364,7 +364,7 @@ namespace NorsaVo.ELLAFEN
 									DataTable rsmaxid;
 									string[] strfield = {"MAX(ELLAFEN_SecurePASS_InfoID)"};
 									string[] strGroupBy = {"TabelID"};
-									rsmaxid = NorsaVo.TalviRel.XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info",strfield,strGroupBy,null);
+									rsmaxid = NorsaVo.TalviRel.XMLConnect.aggregate2XMLData("ELLAFEN_SecurePASS_Info",strfield,strGroupBy,"ELLAFEN_masterID='"+ NorsaVo.TalviRel.BraneNo.gstrPROMasterID +"' and ELLAFEN_userID='"+ NorsaVo.TalviRel.BraneNo.gstrPROUserID +"'");
 									if(rsmaxid.Rows.Count > 0)
 									{
 										strQry = "select phone_num,email,verified_ind,activate_authorize_ind from ELLAFEN_SecurePASS_Info where ELLAFEN_masterID='"+ NorsaVo.TalviRel.BraneNo.gstrPROMasterID +"' & ELLAFEN_userID = '"+ NorsaVo.TalviRel.BraneNo.gstrPROUserID +"' & ELLAFEN_SecurePASS_InfoID = '"+ rsmaxid.Rows[0]["TabelID"].ToString().Trim() +"'";
