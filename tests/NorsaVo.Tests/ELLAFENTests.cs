@@ -862,6 +862,28 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ViewPrintChoicesAreSavedAndShownAgain()
+        {
+            EllaFenViewPrintConfiguration objViewPrint = Open(new EllaFenViewPrintConfiguration());
+            Find<CheckBox>(objViewPrint, "chkPrepCopy").Checked = true;
+            string strMessages = ClickClosingMessages(Find<UltraButton>(objViewPrint, "cmdSaveVieworPrint"));
+            Assert.Equal("Your default View/Print configuration successfully saved.|", strMessages);
+            Assert.Equal("1", Value("ELLAFEN30003", "select prep_copy_ind from ELLAFEN_printer_configuration", "prep_copy_ind"));
+            Assert.True(Find<CheckBox>(Open(new EllaFenViewPrintConfiguration()), "chkPrepCopy").Checked);
+        }
+
+        [Fact]
+        public void ProtectionPlusShowsItsStoredAuditChoiceAndGivesBackTheOpenFile()
+        {
+            XMLConnect.gstrFileName = "ELLAFEN30005";
+            XMLConnect.XMLQuery("insert into prot_plus_enroll where taxyear='" + BraneNo.BankRegisterYear + "' & pp_enroll_efin='123456' & delete_ind='0' & prot_plus_audit_ind='0' & prot_plus_pricing='59.95' & prot_plus_addon='0' & prot_plus_tot_fee='59.95'");
+            XMLConnect.gstrFileName = "PREPDEMO2025";
+            EllaFenProtectionPlus objPlus = Open(new EllaFenProtectionPlus("123456", "EDIT", "1"));
+            Assert.Equal("0", Convert.ToString(Find<UltraOptionSet>(objPlus, "rdoProtPlusAuditInd").Value));
+            Assert.Equal("PREPDEMO2025", XMLConnect.gstrFileName);
+        }
+
+        [Fact]
         public void AdminEFINShowsItsBankEnrollmentStatusAndFees()
         {
             EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
