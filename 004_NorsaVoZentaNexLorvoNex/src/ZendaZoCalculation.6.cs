@@ -186,7 +186,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dsResults = XMLFormConnect.XMLQuery("select realized_gain_loss from form_8824 where term_indicator='L'");
             if (dsResults.Rows.Count > 0)
             {
-                ca_D1_gain_f8824 = FormatAmount(dsResults.Rows[0]["realized_gain_loss"].ToString());
+                for (int i = 0; i < dsResults.Rows.Count; i++)
+                {
+                    ca_D1_gain_f8824 = ca_D1_gain_f8824 + FormatAmount(dsResults.Rows[i]["realized_gain_loss"].ToString());
+                }
             }
 
             ca_D1_gain_f8824 = JALVOTIXRound(ca_D1_gain_f8824);
@@ -295,7 +298,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dsResults = XMLFormConnect.XMLQuery("select realized_gain_loss from form_8824 where term_indicator='S'");
             if (dsResults.Rows.Count > 0)
             {
-                ca_D1_ord_gain_loss_f8824 = FormatAmount(dsResults.Rows[0]["realized_gain_loss"].ToString());
+                for (int i = 0; i < dsResults.Rows.Count; i++)
+                {
+                    ca_D1_ord_gain_loss_f8824 = ca_D1_ord_gain_loss_f8824 + FormatAmount(dsResults.Rows[i]["realized_gain_loss"].ToString());
+                }
             }
             ca_D1_ord_gain_loss_f8824 = Math.Round(ca_D1_ord_gain_loss_f8824);
             ca_D1_ord_gain_loss_f8824 = GetOverRideAmount("ca_D1", "ca_D1_ord_gain_loss_f8824", "1001", ca_D1_ord_gain_loss_f8824);
