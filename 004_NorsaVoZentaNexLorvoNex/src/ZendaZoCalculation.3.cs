@@ -17,7 +17,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             ApplicationBusyThread = new Thread(ApplicationStatusCheck);
             ApplicationBusyThread.Name = "Application Busy Status"; 
             ApplicationBusyThread.Start();
-            
+            try
+            {
             if (BraneNo.gstrStateFormType == "STRETURN")
             {
                 //If there is no installment sale record, the 3805E data is deleted
@@ -343,6 +344,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             else if (BraneNo.gstrStateFormType == "STEXT")
             {
                 ObjZALDATIACorpCalculation.CA3539();
+            }
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
             }
         }
     }
