@@ -137,10 +137,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrEIN + @"\";
             mstrOriPDFName = mstrOriPDFName + @"CA_3885F.pdf";
 
-            // Characters 2 and 3 of the record id make each output file name unique. This needs an
-            // id of at least 4 characters. Two records whose ids share those characters write to
-            // the same file, and the later one replaces the earlier.
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + @"CA_3885F-" + strRecID.Substring(2, 2) + ".pdf";
+            // The record id makes each output file name unique.
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + @"CA_3885F-" + strRecID + ".pdf";
 
             CreatePDF();
 
