@@ -221,13 +221,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 					
 				}
 				lmobjPDF.set_parameter("license", mstrPDFLicence);
-				// If opening either file fails, the error is shown and the later steps still run.
+				// If opening either file fails, the error is shown and nothing more is done.
 				lintpdfoutput = lmobjPDF.open_file(mstrOutPDFName);	// Output PDF file 
 				lintpdfInput = lmobjPDF.open_pdi(mstrOriPDFName, "", 0);
 			}
 			catch (Exception objException)
 			{
 				MessageBox.Show("CreateStmtPDF" + objException.Message); 
+				return;
 			}
 			try
 			{
