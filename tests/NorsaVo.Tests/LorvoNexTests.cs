@@ -112,6 +112,52 @@ namespace NorsaVo.Tests
             Assert.Contains("12680", strForm100);
         }
 
+        // An S corporation of the state with 60000 of ordinary business income.
+        internal const string SCorpReturn =
+            "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>COAST DAIRY INC</scorp_name><scorp_EIN>954444444</scorp_EIN><scorp_state>CA</scorp_state></scorp_label>"
+            + "<scorp_return><scorp_returnID>1001</scorp_returnID><ord_bus_incloss>60000</ord_bus_incloss></scorp_return>" + CaliforniaReturn
+            + "<ca_scorp_100S><ca_scorp_100SID>1001</ca_scorp_100SID></ca_scorp_100S>";
+
+        [Fact]
+        public void AnSCorporationsScheduleROverrideOfRentalIncomeCountsAsNonbusinessIncome()
+        {
+            OpenBusinessReturn("1120S", SCorpReturn + "<ca_scorp_sch_Q><ca_scorp_sch_QID>1001</ca_scorp_sch_QID><ca_schq_p_ind>1</ca_schq_p_ind></ca_scorp_sch_Q>"
+                + "<ca_corp_schR><ca_corp_schRID>1001</ca_corp_schRID></ca_corp_schR>"
+                + "<ca_override><ca_overrideID>1001</ca_overrideID><table_name>ca_corp_schR</table_name><field_name>ca_SchR_line4_frm_schr3</field_name><parent_id>1001</parent_id><override_elrevan>10000</override_elrevan></ca_override>");
+            BraneNo.fnstateCorpEntirecalculation();
+            // 60000 of net income less 10000 of rental income entered on line 4 leaves 50000 of business income.
+            Assert.Equal(new object[] { "10000", "50000" }, Stored("ca_corp_schR", "ca_SchR_line4_frm_schr3,ca_SchR_line15_tot_inc"));
+        }
+
+        [Fact]
+        public void ScheduleD1AddsUpEveryLikeKindExchange()
+        {
+            const string Exchanges = "<ca_D1><ca_D1ID>1001</ca_D1ID></ca_D1>"
+                + "<form_8824><form_8824ID>1001</form_8824ID><term_indicator>S</term_indicator><realized_gain_loss>1000</realized_gain_loss></form_8824>"
+                + "<form_8824><form_8824ID>1002</form_8824ID><term_indicator>S</term_indicator><realized_gain_loss>2500</realized_gain_loss></form_8824>"
+                + "<form_8824><form_8824ID>1003</form_8824ID><term_indicator>L</term_indicator><realized_gain_loss>400</realized_gain_loss></form_8824>"
+                + "<form_8824><form_8824ID>1004</form_8824ID><term_indicator>L</term_indicator><realized_gain_loss>600</realized_gain_loss></form_8824>";
+            OpenBusinessReturn("1120S", SCorpReturn + Exchanges);
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "1000", "3500" }, Stored("ca_D1", "ca_D1_gain_f8824,ca_D1_ord_gain_loss_f8824"));
+            // The corporation files Schedule D-1 when its organizer says so.
+            OpenBusinessReturn("1120", CCorpReturn + Exchanges + "<ca_organizer><ca_organizerID>1001</ca_organizerID><ca_schD1_file_ind>1</ca_schD1_file_ind></ca_organizer>");
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "1000", "3500" }, Stored("ca_D1", "ca_D1_gain_f8824,ca_D1_ord_gain_loss_f8824"));
+        }
+
+        [Fact]
+        public void AnExtensionCalculationLeavesTheApplicationNotBusy()
+        {
+            BraneNo.gstrStateFormType = "STEXT";
+            OpenBusinessReturn("1120S", SCorpReturn);
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.False(BraneNo.gblnIsApplicationBusy);
+            OpenBusinessReturn("1120", CCorpReturn);
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.False(BraneNo.gblnIsApplicationBusy);
+        }
+
         [Fact]
         public void AFiduciarysForm5805IsListedAndWrittenWithItsStoredFigures()
         {
