@@ -159,6 +159,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AnExemptOrganizationsForm3885FPrintsNoMoreAmortizationRowsThanItsThreeLines()
+        {
+            OpenBusinessReturn("990", "<f990_label><f990_labelID>1001</f990_labelID><f990_nameof_oraganize>BAY ARTS FUND</f990_nameof_oraganize><f990_ein>955555555</f990_ein></f990_label>" + CaliforniaReturn
+                + "<ca3885P><ca3885PID>1001</ca3885PID></ca3885P>"
+                // Four amortization rows, COST 1 to COST 4, for the form's three row lines.
+                + string.Concat(Enumerable.Range(1, 4).Select(i => "<ca_3885P_amort_property><ca_3885P_amort_propertyID>100" + i + "</ca_3885P_amort_propertyID><ca3885P_id>1001</ca3885P_id><ca_descrip_of_cost>COST " + i + "</ca_descrip_of_cost><ca_amortize_elrevan>900</ca_amortize_elrevan></ca_3885P_amort_property>")));
+            StringCollection colForms = new OLTSTCA990PDFReturnSummary("CA3885F", "1001").getStateFormNames();
+            string strForm = NorteToTests.PdfText(colForms[0].Split('#')[1]);
+            Assert.Contains("COST 3", strForm);
+            Assert.DoesNotContain("COST 4", strForm);
+        }
+
+        [Fact]
         public void AFiduciarysForm5805IsListedAndWrittenWithItsStoredFigures()
         {
             OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
