@@ -668,9 +668,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 ca_3531_cdt_allocID = get_cdtID.Rows[j]["ca_3531_cdt_allocID"].ToString();
                                 ca_3531_cdt_alloc_elrevan =
                                     BraneNo.FormatDouble(get_cdtID.Rows[j]["ca_3531_cdt_alloc_elrevan"].ToString());
-                                if (ca_3531_cdt_alloc_elrevan > remain_avail_CA_cdt_elrevan)
+                                if (ca_3531_cdt_alloc_elrevan > remain_avail_CA_cdt_elrevan - ca3531_cdt_claimed_tot)
                                 {
-                                    ca3531_cdt_claimed_specific = System.Math.Round(remain_avail_CA_cdt_elrevan);
+                                    ca3531_cdt_claimed_specific = System.Math.Round(remain_avail_CA_cdt_elrevan - ca3531_cdt_claimed_tot);
                                 }
                                 else
                                 {
