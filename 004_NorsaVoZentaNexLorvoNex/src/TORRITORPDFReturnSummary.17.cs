@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try

@@ -56,6 +56,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch(Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF"+ex.Message);
+                return;
             }
             try
             {
