@@ -209,5 +209,17 @@ namespace NorsaVo.Tests
             // 50.00 and 30.00 of compensation an employee, each allowed for its 100 employees.
             Assert.Equal(new object[] { "5000", "3000" }, new[] { Stored("ca_3820", "ca_3820_emp_expenditur", " where ca_3820ID='1001'")[0], Stored("ca_3820", "ca_3820_emp_expenditur", " where ca_3820ID='1002'")[0] });
         }
+
+        [Fact]
+        public void AFiduciarysScheduleD1CountsEveryLikeKindExchange()
+        {
+            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+                + "<form_8824><form_8824ID>1001</form_8824ID><term_indicator>L</term_indicator><realized_gain_loss>1000</realized_gain_loss></form_8824>"
+                + "<form_8824><form_8824ID>1002</form_8824ID><term_indicator>L</term_indicator><realized_gain_loss>2500</realized_gain_loss></form_8824>"
+                + "<form_8824><form_8824ID>1003</form_8824ID><term_indicator>S</term_indicator><realized_gain_loss>300</realized_gain_loss></form_8824>"
+                + "<form_8824><form_8824ID>1004</form_8824ID><term_indicator>S</term_indicator><realized_gain_loss>400</realized_gain_loss></form_8824>");
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "3500", "700" }, Stored("ca_D1", "ca_D1_gain_f8824,ca_D1_ord_gain_loss_f8824"));
+        }
     }
 }
