@@ -221,5 +221,18 @@ namespace NorsaVo.Tests
             BraneNo.fnstateCorpEntirecalculation();
             Assert.Equal(new object[] { "3500", "700" }, Stored("ca_D1", "ca_D1_gain_f8824,ca_D1_ord_gain_loss_f8824"));
         }
+
+        [Fact]
+        public void AFiduciarysLumpSumDistributionGivenAsAPercentageWithoutAnAnnuityHasNoActuarialValue()
+        {
+            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+                + "<form_4972><form_4972ID>1001</form_4972ID><f4972_distribution_entireblnce>1</f4972_distribution_entireblnce><f4972_benificry_ind>1</f4972_benificry_ind><f4972_recieved_ind>0</f4972_recieved_ind>"
+                + "<f4972_prevuse_ind>0</f4972_prevuse_ind><f4972_receive_benify_ind>0</f4972_receive_benify_ind><f4972_rollv_ditribution>0</f4972_rollv_ditribution><f4972_part2_ind>1</f4972_part2_ind><f4972_yeare_ind>1</f4972_yeare_ind></form_4972>"
+                + "<r1099><r1099ID>1001</r1099ID><exclude_f4972_ind>1</exclude_f4972_ind><tax_elrevan>20000</tax_elrevan><per_of_tot_dist>50</per_of_tot_dist></r1099>");
+            BraneNo.fnstateCorpEntirecalculation();
+            // 20000 taxable as 50% of the distribution gives 40000 of ordinary income, and line 11
+            // stays 0 with no annuity to divide by.
+            Assert.Equal(new object[] { "0", "40000" }, Stored("ca_schedule_G1", "curr_act_val_annu,adj_tot_taxable_elrevan"));
+        }
     }
 }
