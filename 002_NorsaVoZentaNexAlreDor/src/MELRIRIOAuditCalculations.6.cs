@@ -1570,9 +1570,9 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
             MELRIRIOCalPTETCR();
             dblKYPtetCredit = BraneNo.JALVOTIXRound(dblKyPtetTaxWithheldTot);
 
-            // Payments include withholding, estimates, withholding from elsewhere, refundable
-            // credits, the pass-through credit and amounts paid on the original return.
-            double dblKYLN22_M = JALVOTIXRound(dblKYF_13 + dblKYF_15 + dblKYWithheld + dblKYRehabCredit + dblKYFilmCredit + dblKYDevelopCredit + dblKYDecontCredit + dblKYPtetCredit + ky_amd_elrevan_paid);
+            // Payments include withholding, estimates, the extension payment, withholding from
+            // elsewhere, refundable credits, the pass-through credit and amounts paid on the original return.
+            double dblKYLN22_M = JALVOTIXRound(dblKYF_13 + dblKYF_15 + dblKYPaymentExt + dblKYWithheld + dblKYRehabCredit + dblKYFilmCredit + dblKYDevelopCredit + dblKYDecontCredit + dblKYPtetCredit + ky_amd_elrevan_paid);
 
             double dblKYLN24_M = 0;
             double KYLN14_pc = 0;
