@@ -20,7 +20,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 ApplicationBusyThread.Name = "Application Busy Status";
                 ApplicationBusyThread.Start();
             }
-
+            try
+            {
             if (NorsaVo.TalviRel.BraneNo.gstrStateFormType == "STRETURN")
             {
                 double nHldVar = 0;
@@ -2933,7 +2934,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             {
                 ZALDATIACal3563();
             }
-
+            }
+            finally
+            {
+                NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
 
