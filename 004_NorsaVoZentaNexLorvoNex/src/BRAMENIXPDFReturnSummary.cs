@@ -2304,6 +2304,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             try
             {
