@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         mobjPDF.show_boxed(ca_amortize_percent, 477, intYPosition - 2, 35, 12, "right", "");
                         mobjPDF.show_boxed(ca_amort_this_yr_elrevan, 516, intYPosition - 2, 60, 12, "right", "");
                         intYPosition = intYPosition - 12;
+                        intCount++;
                     }
                 }
 
