@@ -860,14 +860,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                   }
               }
 
-              // An officer title longer than 16 characters is drawn in two parts at 10 points. The
-              // second part starts left of the first, at x 275, so the two parts can overlap.
+              // An officer title longer than 16 characters is drawn in two parts at 10 points, the
+              // second straight after the first.
               if (strOfficerTitle.Length > 16)
               {
                   mdblPDFfontSize = 10;
                   mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
                   mobjPDF.show_xy(strOfficerTitle.Substring(0, 16), 291, 163);
-                  mobjPDF.show_xy(strOfficerTitle.Substring(16), 275, 163);
+                  mobjPDF.show(strOfficerTitle.Substring(16));
                   mdblPDFfontSize = 12;
                   mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
               }
