@@ -405,7 +405,7 @@ namespace NorsaVo.ELLAFEN
 									DataTable rsmaxid;
 									string[] strfield = {"MAX(ELLAFEN_GoogleAuth_ConfigID)"};
 									string[] strGroupBy = {"TabelID"};
-									rsmaxid = NorsaVo.TalviRel.XMLConnect.aggregate2XMLData("ELLAFEN_GoogleAuth_Config",strfield,strGroupBy,null);
+									rsmaxid = NorsaVo.TalviRel.XMLConnect.aggregate2XMLData("ELLAFEN_GoogleAuth_Config",strfield,strGroupBy,"ELLAFEN_masterID='"+ NorsaVo.TalviRel.BraneNo.gstrPROMasterID +"' and ELLAFEN_userID='"+ NorsaVo.TalviRel.BraneNo.gstrPROUserID +"'");
 									if(rsmaxid.Rows.Count > 0)
 									{
 										strQry = "select verified_ind,activate_authorize_ind,disable_ind from ELLAFEN_GoogleAuth_Config where ELLAFEN_masterID='"+ NorsaVo.TalviRel.BraneNo.gstrPROMasterID +"' & ELLAFEN_userID = '"+ NorsaVo.TalviRel.BraneNo.gstrPROUserID +"' & ELLAFEN_GoogleAuth_ConfigID = '"+ rsmaxid.Rows[0]["TabelID"].ToString().Trim() +"'";
