@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                 // This ratio is stored without rounding so the full precision carries into line
                 // 124.
-                ca_part2_ln14 = ca_schJ_alloc_elrevan / ca_part2_ln10;
+                ca_part2_ln14 = FnDivide(ca_schJ_alloc_elrevan, ca_part2_ln10);
 
                 ca_part2_ln14_2 = ca_part2_ln14 * ca_tax_undist_netinc;
                 ca_part2_ln14_2 = BraneNo.JALVOTIXRound(ca_part2_ln14_2);
