@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dblCaCapGainsCompElrevanII = GetOverRideAmount("ca_fidu_sch_p_part2", "ca_cap_gains_comp_elrevan_ii", "1001", dblCaCapGainsCompElrevanII);
             dblCaCapGainsCompElrevanII = TalviRel.BraneNo.JALVOTIXRound(dblCaCapGainsCompElrevanII);
 
-            dblCaDistNetAmti = dblCaAdjElrevanIncFrmParti + dblCaAdjTaxExemInt + dblCaNetCapGainsScD + dblCaCapGainsAllocScA + dblCaCapGainsPaidChar - dblCaCapGainsCompElrevanI + dblCaCapGainsCompElrevanII;
+            dblCaDistNetAmti = dblCaAdjElrevanIncFrmParti + dblCaAdjTaxExemInt + dblCaNetCapGainsScD + dblCaCapGainsAllocScA + dblCaCapGainsPaidChar + dblCaCapGainsCompElrevanI + dblCaCapGainsCompElrevanII;
             dblCaDistNetAmti = TalviRel.BraneNo.JALVOTIXRound(dblCaDistNetAmti);
 
             dblCaIncReqDistScB = dblCaIncReqDistriCurr;
