@@ -77,6 +77,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                 strF1041BenIn = dtResData.Rows[irow]["f1041_ben_in"].ToString();
                 strF1041BenName = dtResData.Rows[irow]["f1041_ben_busi_name"].ToString();
+                if (strF1041BenName == "")
+                    strF1041BenName = dtResData.Rows[irow]["f1041_ben_name"].ToString();
                 strF1041BenAddress = dtResData.Rows[irow]["f1041_ben_address"].ToString();
                 strF1041BenCity = dtResData.Rows[irow]["f1041_ben_city"].ToString();
                 strF1041BenState = dtResData.Rows[irow]["f1041_ben_state"].ToString();
@@ -562,6 +564,18 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dtResData = XMLFormConnect.XMLQuery(strQueryClause);
             for (int irow = 0; irow < dtResData.Rows.Count; irow++)
             {
+                ca_fidu_schedule_k1ID = Convert.ToInt32(dtResData.Rows[irow]["ca_fidu_schedule_k1ID"].ToString());
+                dblCaAdjTrustPayEst = FormatAmount(dtResData.Rows[irow]["ca_adj_trust_pay_est"].ToString());
+                dblCaTotLawTrustPayEst = BraneNo.JALVOTIXRound(FormatAmount(dtResData.Rows[irow]["ca_fed_k1_trust_pay_est"].ToString()) + dblCaAdjTrustPayEst);
+                dblCaFedK1TotWithHold = FormatAmount(dtResData.Rows[irow]["ca_fed_k1_tot_with_hold"].ToString());
+                dblCaAdjTotWithHold = FormatAmount(dtResData.Rows[irow]["ca_adj_tot_with_hold"].ToString());
+                dblCaTotLawTotWithHold = BraneNo.JALVOTIXRound(dblCaFedK1TotWithHold + dblCaAdjTotWithHold);
+                dblCaFedK1TaxPaidOtSt = FormatAmount(dtResData.Rows[irow]["ca_fed_k1_tax_paid_ot_st"].ToString());
+                dblCaAdjTaxPaidOtSt = FormatAmount(dtResData.Rows[irow]["ca_adj_tax_paid_ot_st"].ToString());
+                dblCaTotLawTaxPaidOtSt = BraneNo.JALVOTIXRound(dblCaFedK1TaxPaidOtSt + dblCaAdjTaxPaidOtSt);
+                dblCaFedK1OthCred = FormatAmount(dtResData.Rows[irow]["ca_fed_k1_oth_cred"].ToString());
+                dblCaAdjOthCred = FormatAmount(dtResData.Rows[irow]["ca_adj_oth_cred"].ToString());
+                dblCaTotLawOthCred = BraneNo.JALVOTIXRound(dblCaFedK1OthCred + dblCaAdjOthCred);
                  updateQuery = "update ca_fidu_schedule_k1 set ";
                 updateQuery = updateQuery + "ca_adj_trust_pay_est='" + dblCaAdjTrustPayEst.ToString() + "'";
                 updateQuery = updateQuery + ",ca_tot_law_trust_pay_est='" + dblCaTotLawTrustPayEst.ToString() + "'";
