@@ -215,6 +215,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             net_invest_inc = invest_inc_sum - invest_expense;
             net_invest_inc = JALVOTIXRound(net_invest_inc);
+            if (net_invest_inc < 0.0)
+                net_invest_inc = 0.0;
 
             // The carryforward is the excess of total expense over net investment income, floored
             // at zero. Example: expense 3000 and net income 1800 carry 1200 forward.
@@ -223,8 +225,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             if (disallw_carryto_nxtyr < 0.0)
                 disallw_carryto_nxtyr = 0.0;
 
-            // The deduction is the smaller of total expense and net investment income. If net
-            // income is negative, the deduction is negative too.
+            // The deduction is the smaller of total expense and net investment income. Net
+            // income is floored at zero above, so the deduction is never negative.
             invest_int_exp_deduct = Math.Min(tot_invest_exp, net_invest_inc);
             invest_int_exp_deduct = JALVOTIXRound(invest_int_exp_deduct);
 
@@ -233,11 +235,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             ca_invest_exp_exp_adj = 0.0;
 
 
-            // Results are saved only when the deduction is non-zero. A zero deduction leaves any
-            // existing ca_form_3526 row unchanged, including the carryforward.
-            if (invest_int_exp_deduct != 0.0)
+            // Results are saved when the deduction is non-zero or a ca_form_3526 row already
+            // exists, so an existing row is refreshed even when the deduction is zero.
+            dtResData = XMLFormConnect.XMLQuery("select ca_form_3526ID from ca_form_3526");
+            if (invest_int_exp_deduct != 0.0 || dtResData.Rows.Count > 0)
             {
-                dtResData = XMLFormConnect.XMLQuery("select ca_form_3526ID from ca_form_3526");
                 // This creates the single row first, so the update below has something to change.
                 if (dtResData.Rows.Count == 0)
                 {
