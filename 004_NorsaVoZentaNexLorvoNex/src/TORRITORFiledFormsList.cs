@@ -963,7 +963,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 				string CaConReturnIsPresentOrNot = "select ca_f8879_fidID from ca_f8879_fid";
 				DataTable dtFid8879 = XMLFormConnect.XMLQuery(CaConReturnIsPresentOrNot);
 				//to check whether form 8879 is to be printed or not
-				if ((no8879_ind1 == 0 && f8879_paper_file_ind1 == 0) || dt.Rows.Count > 0)
+				if ((no8879_ind1 == 0 && f8879_paper_file_ind1 == 0) || dtFid8879.Rows.Count > 0)
 				{
 					mdtFiledTvwNodes.Rows.Add("8879", "8879", "E-file Signature Authorization for Fiduciaries.");
 					mdtFiledForms.Rows.Add("CA 8879-FID", "CA8879", "CA_fid_8879.pdf", "0","0","","","");
@@ -1155,6 +1155,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ST_dtblPDFSubList.Rows.Add("CA 5806", "CA5806", "CA_5806.pdf", "0");
                     break;
                 case "3503":
+                case "CAForm3503":
                     ST_dtblPDFSubList.Rows.Add("CA Form 541", "CA541GI", "CA_541.pdf", "0");
                     ST_dtblPDFSubList.Rows.Add("Form CA 3503", "CA3503", "CA_3503.pdf", "0");
                     break;
@@ -1195,13 +1196,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ST_dtblPDFSubList.Rows.Add("CA 3540", "CA3540", "CA_3540.pdf", "0");
                     break;
                 case "3554":
-                    // These two cases list the 100S PDF as the related main form instead of the
+                case "CA3554":
+                    // This case lists the 100S PDF as the related main form instead of the
                     // 541.
                     ST_dtblPDFSubList.Rows.Add("CA Form 100S", "CA100S", "CA_100S.pdf", "0");
                     ST_dtblPDFSubList.Rows.Add("Form CA 3554", "CA3554", "CA_3554.pdf", "0");
                     break;
                 case "3804CR":
-                    ST_dtblPDFSubList.Rows.Add("CA Form 100S", "CA100S", "CA_100S.pdf", "0");
+                    ST_dtblPDFSubList.Rows.Add("CA Form 541", "CA541GI", "CA_541.pdf", "0");
                     ST_dtblPDFSubList.Rows.Add("Form CA 3804CR", "CA3804CR", "ca_3804cr.pdf", "0");
                     break;
                 case "3541":
