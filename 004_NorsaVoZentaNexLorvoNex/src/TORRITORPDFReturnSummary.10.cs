@@ -183,11 +183,15 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 // Looks up the 541T beneficiary amount that is linked to this K-1 through
                 // k1_form_1041_id.
                 DataTable dt1 = XMLFormConnect.XMLQuery("select ca_541t_benef_taxamt from ca_fidu_541t_benef where ca_fidk1_id='" + k1_form_1041_id.ToString() + "'");
-                // When no 541T row exists, ca_541t_benef_taxamtF541TK1 keeps its previous value
-                // and is still added in below.
+                // When no 541T row exists, ca_541t_benef_taxamtF541TK1 is set to zero before it is
+                // added in below.
                 if (dt1.Rows.Count > 0)
                 {
                     ca_541t_benef_taxamtF541TK1 = FormatAmount(dt1.Rows[0]["ca_541t_benef_taxamt"].ToString());
+                }
+                else
+                {
+                    ca_541t_benef_taxamtF541TK1 = FormatAmount("0");
                 }
                 // The source-column amount on the trust payments row is this record's source
                 // estimate plus the 541T beneficiary amount. It overwrites the value read from
