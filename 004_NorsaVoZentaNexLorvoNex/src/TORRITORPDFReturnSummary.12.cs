@@ -182,8 +182,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             this.mobjPDF.show_xy(ca_541_name_est_rtrust, 41, 665);
             // This splits a nine-digit identifier into 3-2-4 groups, so "123456789" prints as
             // "123-45-6789". The fixed Substring offsets assume at least five characters; a
-            // shorter value throws here.
-            this.mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 420, 685);
+            // shorter value leaves the field blank.
+            if (ca_541_federal_ein_no.Length >= 5)
+                this.mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 420, 685);
             // This marks the checkbox at a fixed position on the template. The fractional
             // coordinates place the mark inside the printed box.
             this.mobjPDF.show_xy("x", 546.2, 700.5);
@@ -326,7 +327,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             this.mobjPDF.show_xy(ca_541_name_est_rtrust, 38, 670);
             // This is a fixed checkbox mark. Every 3507 produced has it checked.
             this.mobjPDF.show_xy("x", 544.8, 700);
-            this.mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 424, 689);
+            if (ca_541_federal_ein_no.Length >= 5)
+                this.mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 424, 689);
             
             // The 3507 amount boxes are 52 points wide, narrower than the other forms. Long
             // amounts may not fit and so may not be shown.
@@ -448,7 +450,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             }
 
             this.mobjPDF.show_xy(ca_541_name_est_rtrust, 36, 686);
-            this.mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 445, 686);
+            if (ca_541_federal_ein_no.Length >= 5)
+                this.mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 445, 686);
 
             this.mobjPDF.show_boxed(ca_3510_prior_schp_combin.ToString(), 470, 635, 80, 12, "right", "");
             this.mobjPDF.show_boxed(ca_3510_adj_tax_preferenc.ToString(), 470, 623, 80, 12, "right", "");
