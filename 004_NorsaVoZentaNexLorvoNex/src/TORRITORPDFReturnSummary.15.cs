@@ -25,13 +25,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             //Open template
             try
             {
-                // Page 1 of the template opened by CreatePDF; a failure is only shown to the user
-                // and drawing carries on with whatever handle mintPDFpdi holds.
+                // Page 1 of the template opened by CreatePDF; a failure is shown to the user
+                // and the form is skipped without drawing or being listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception oExcep)
             {
                 MessageBox.Show("ShowCA5805F" + oExcep.Message);
+                return;
             }
 
             FormatPDFPage();
