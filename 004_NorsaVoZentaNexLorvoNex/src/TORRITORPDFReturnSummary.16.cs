@@ -244,53 +244,53 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 // empty field, prints Section A.
                 ca_part2_secB_ind = FormatInt(dtResData.Rows[y]["ca_part2_secB_ind"].ToString());
 
-                // These Part III fields are taken from the first result row, not from row y.
-                ca_p3_secA_recom_tax_colA = dtResData.Rows[0]["ca_p3_secA_recom_tax_colA"].ToString();
-                ca_p3_secA_recom_tax_colB = dtResData.Rows[0]["ca_p3_secA_recom_tax_colB"].ToString();
-                ca_p3_secA_recom_tax_colC = dtResData.Rows[0]["ca_p3_secA_recom_tax_colC"].ToString();
-                ca_p3_secA_recom_tax_colD = dtResData.Rows[0]["ca_p3_secA_recom_tax_colD"].ToString();
-                ca_p3_secA_recom_tax_colE = dtResData.Rows[0]["ca_p3_secA_recom_tax_colE"].ToString();
-                ca_p3_secA_sub_ln_colA = dtResData.Rows[0]["ca_p3_secA_sub_ln_colA"].ToString();
-                ca_p3_secA_sub_ln_colB = dtResData.Rows[0]["ca_p3_secA_sub_ln_colB"].ToString();
-                ca_p3_secA_sub_ln_colC = dtResData.Rows[0]["ca_p3_secA_sub_ln_colC"].ToString();
-                ca_p3_secA_sub_ln_colD = dtResData.Rows[0]["ca_p3_secA_sub_ln_colD"].ToString();
-                ca_p3_secA_sub_ln_colE = dtResData.Rows[0]["ca_p3_secA_sub_ln_colE"].ToString();
-                ca_p3_secA_mul_ln_colA = dtResData.Rows[0]["ca_p3_secA_mul_ln_colA"].ToString();
-                ca_p3_secA_mul_ln_colB = dtResData.Rows[0]["ca_p3_secA_mul_ln_colB"].ToString();
-                ca_p3_secA_mul_ln_colC = dtResData.Rows[0]["ca_p3_secA_mul_ln_colC"].ToString();
-                ca_p3_secA_mul_ln_colD = dtResData.Rows[0]["ca_p3_secA_mul_ln_colD"].ToString();
-                ca_p3_secA_mul_ln_colE = dtResData.Rows[0]["ca_p3_secA_mul_ln_colE"].ToString();
-                ca_SecA_men_hel_inc_colA = dtResData.Rows[0]["ca_SecA_men_hel_inc_colA"].ToString();
-                ca_SecA_men_hel_inc_colB = dtResData.Rows[0]["ca_SecA_men_hel_inc_colB"].ToString();
-                ca_SecA_men_hel_inc_colC = dtResData.Rows[0]["ca_SecA_men_hel_inc_colC"].ToString();
-                ca_SecA_men_hel_inc_colD = dtResData.Rows[0]["ca_SecA_men_hel_inc_colD"].ToString();
-                ca_SecA_men_hel_inc_colE = dtResData.Rows[0]["ca_SecA_men_hel_inc_colE"].ToString();
-                ca_p3_secA_sub_taxy_colA = dtResData.Rows[0]["ca_p3_secA_sub_taxy_colA"].ToString();
-                ca_p3_secA_sub_taxy_colB = dtResData.Rows[0]["ca_p3_secA_sub_taxy_colB"].ToString();
-                ca_p3_secA_sub_taxy_colC = dtResData.Rows[0]["ca_p3_secA_sub_taxy_colC"].ToString();
-                ca_p3_secA_sub_taxy_colD = dtResData.Rows[0]["ca_p3_secA_sub_taxy_colD"].ToString();
-                ca_p3_secA_sub_taxy_colE = dtResData.Rows[0]["ca_p3_secA_sub_taxy_colE"].ToString();
-                ca_part3_tax_on_dist = dtResData.Rows[0]["ca_part3_tax_on_dist"].ToString();
-                ca_p3_secB_recom_tax_colA = dtResData.Rows[0]["ca_p3_secB_recom_tax_colA"].ToString();
-                ca_p3_secB_recom_tax_colB = dtResData.Rows[0]["ca_p3_secB_recom_tax_colB"].ToString();
-                ca_p3_secB_recom_tax_colC = dtResData.Rows[0]["ca_p3_secB_recom_tax_colC"].ToString();
-                ca_p3_secB_recom_tax_colD = dtResData.Rows[0]["ca_p3_secB_recom_tax_colD"].ToString();
-                ca_p3_secB_sub_ln_colA = dtResData.Rows[0]["ca_p3_secB_sub_ln_colA"].ToString();
-                ca_p3_secB_sub_ln_colB = dtResData.Rows[0]["ca_p3_secB_sub_ln_colB"].ToString();
-                ca_p3_secB_sub_ln_colC = dtResData.Rows[0]["ca_p3_secB_sub_ln_colC"].ToString();
-                ca_p3_secB_sub_ln_colD = dtResData.Rows[0]["ca_p3_secB_sub_ln_colD"].ToString();
-                ca_p3_secB_mul_ln_colA = dtResData.Rows[0]["ca_p3_secB_mul_ln_colA"].ToString();
-                ca_p3_secB_mul_ln_colB = dtResData.Rows[0]["ca_p3_secB_mul_ln_colB"].ToString();
-                ca_p3_secB_mul_ln_colC = dtResData.Rows[0]["ca_p3_secB_mul_ln_colC"].ToString();
-                ca_p3_secB_mul_ln_colD = dtResData.Rows[0]["ca_p3_secB_mul_ln_colD"].ToString();
-                ca_SecB_men_hel_inc_colA = dtResData.Rows[0]["ca_SecB_men_hel_inc_colA"].ToString();
-                ca_SecB_men_hel_inc_colB = dtResData.Rows[0]["ca_SecB_men_hel_inc_colB"].ToString();
-                ca_SecB_men_hel_inc_colC = dtResData.Rows[0]["ca_SecB_men_hel_inc_colC"].ToString();
-                ca_SecB_men_hel_inc_colD = dtResData.Rows[0]["ca_SecB_men_hel_inc_colD"].ToString();
-                ca_p3_secB_sub_taxy_colA = dtResData.Rows[0]["ca_p3_secB_sub_taxy_colA"].ToString();
-                ca_p3_secB_sub_taxy_colB = dtResData.Rows[0]["ca_p3_secB_sub_taxy_colB"].ToString();
-                ca_p3_secB_sub_taxy_colC = dtResData.Rows[0]["ca_p3_secB_sub_taxy_colC"].ToString();
-                ca_p3_secB_sub_taxy_colD = dtResData.Rows[0]["ca_p3_secB_sub_taxy_colD"].ToString();
+                // These Part III fields are taken from row y, like the fields above.
+                ca_p3_secA_recom_tax_colA = dtResData.Rows[y]["ca_p3_secA_recom_tax_colA"].ToString();
+                ca_p3_secA_recom_tax_colB = dtResData.Rows[y]["ca_p3_secA_recom_tax_colB"].ToString();
+                ca_p3_secA_recom_tax_colC = dtResData.Rows[y]["ca_p3_secA_recom_tax_colC"].ToString();
+                ca_p3_secA_recom_tax_colD = dtResData.Rows[y]["ca_p3_secA_recom_tax_colD"].ToString();
+                ca_p3_secA_recom_tax_colE = dtResData.Rows[y]["ca_p3_secA_recom_tax_colE"].ToString();
+                ca_p3_secA_sub_ln_colA = dtResData.Rows[y]["ca_p3_secA_sub_ln_colA"].ToString();
+                ca_p3_secA_sub_ln_colB = dtResData.Rows[y]["ca_p3_secA_sub_ln_colB"].ToString();
+                ca_p3_secA_sub_ln_colC = dtResData.Rows[y]["ca_p3_secA_sub_ln_colC"].ToString();
+                ca_p3_secA_sub_ln_colD = dtResData.Rows[y]["ca_p3_secA_sub_ln_colD"].ToString();
+                ca_p3_secA_sub_ln_colE = dtResData.Rows[y]["ca_p3_secA_sub_ln_colE"].ToString();
+                ca_p3_secA_mul_ln_colA = dtResData.Rows[y]["ca_p3_secA_mul_ln_colA"].ToString();
+                ca_p3_secA_mul_ln_colB = dtResData.Rows[y]["ca_p3_secA_mul_ln_colB"].ToString();
+                ca_p3_secA_mul_ln_colC = dtResData.Rows[y]["ca_p3_secA_mul_ln_colC"].ToString();
+                ca_p3_secA_mul_ln_colD = dtResData.Rows[y]["ca_p3_secA_mul_ln_colD"].ToString();
+                ca_p3_secA_mul_ln_colE = dtResData.Rows[y]["ca_p3_secA_mul_ln_colE"].ToString();
+                ca_SecA_men_hel_inc_colA = dtResData.Rows[y]["ca_SecA_men_hel_inc_colA"].ToString();
+                ca_SecA_men_hel_inc_colB = dtResData.Rows[y]["ca_SecA_men_hel_inc_colB"].ToString();
+                ca_SecA_men_hel_inc_colC = dtResData.Rows[y]["ca_SecA_men_hel_inc_colC"].ToString();
+                ca_SecA_men_hel_inc_colD = dtResData.Rows[y]["ca_SecA_men_hel_inc_colD"].ToString();
+                ca_SecA_men_hel_inc_colE = dtResData.Rows[y]["ca_SecA_men_hel_inc_colE"].ToString();
+                ca_p3_secA_sub_taxy_colA = dtResData.Rows[y]["ca_p3_secA_sub_taxy_colA"].ToString();
+                ca_p3_secA_sub_taxy_colB = dtResData.Rows[y]["ca_p3_secA_sub_taxy_colB"].ToString();
+                ca_p3_secA_sub_taxy_colC = dtResData.Rows[y]["ca_p3_secA_sub_taxy_colC"].ToString();
+                ca_p3_secA_sub_taxy_colD = dtResData.Rows[y]["ca_p3_secA_sub_taxy_colD"].ToString();
+                ca_p3_secA_sub_taxy_colE = dtResData.Rows[y]["ca_p3_secA_sub_taxy_colE"].ToString();
+                ca_part3_tax_on_dist = dtResData.Rows[y]["ca_part3_tax_on_dist"].ToString();
+                ca_p3_secB_recom_tax_colA = dtResData.Rows[y]["ca_p3_secB_recom_tax_colA"].ToString();
+                ca_p3_secB_recom_tax_colB = dtResData.Rows[y]["ca_p3_secB_recom_tax_colB"].ToString();
+                ca_p3_secB_recom_tax_colC = dtResData.Rows[y]["ca_p3_secB_recom_tax_colC"].ToString();
+                ca_p3_secB_recom_tax_colD = dtResData.Rows[y]["ca_p3_secB_recom_tax_colD"].ToString();
+                ca_p3_secB_sub_ln_colA = dtResData.Rows[y]["ca_p3_secB_sub_ln_colA"].ToString();
+                ca_p3_secB_sub_ln_colB = dtResData.Rows[y]["ca_p3_secB_sub_ln_colB"].ToString();
+                ca_p3_secB_sub_ln_colC = dtResData.Rows[y]["ca_p3_secB_sub_ln_colC"].ToString();
+                ca_p3_secB_sub_ln_colD = dtResData.Rows[y]["ca_p3_secB_sub_ln_colD"].ToString();
+                ca_p3_secB_mul_ln_colA = dtResData.Rows[y]["ca_p3_secB_mul_ln_colA"].ToString();
+                ca_p3_secB_mul_ln_colB = dtResData.Rows[y]["ca_p3_secB_mul_ln_colB"].ToString();
+                ca_p3_secB_mul_ln_colC = dtResData.Rows[y]["ca_p3_secB_mul_ln_colC"].ToString();
+                ca_p3_secB_mul_ln_colD = dtResData.Rows[y]["ca_p3_secB_mul_ln_colD"].ToString();
+                ca_SecB_men_hel_inc_colA = dtResData.Rows[y]["ca_SecB_men_hel_inc_colA"].ToString();
+                ca_SecB_men_hel_inc_colB = dtResData.Rows[y]["ca_SecB_men_hel_inc_colB"].ToString();
+                ca_SecB_men_hel_inc_colC = dtResData.Rows[y]["ca_SecB_men_hel_inc_colC"].ToString();
+                ca_SecB_men_hel_inc_colD = dtResData.Rows[y]["ca_SecB_men_hel_inc_colD"].ToString();
+                ca_p3_secB_sub_taxy_colA = dtResData.Rows[y]["ca_p3_secB_sub_taxy_colA"].ToString();
+                ca_p3_secB_sub_taxy_colB = dtResData.Rows[y]["ca_p3_secB_sub_taxy_colB"].ToString();
+                ca_p3_secB_sub_taxy_colC = dtResData.Rows[y]["ca_p3_secB_sub_taxy_colC"].ToString();
+                ca_p3_secB_sub_taxy_colD = dtResData.Rows[y]["ca_p3_secB_sub_taxy_colD"].ToString();
 
                 // The estate or trust name and EIN printed at the top come from ca_541 fields set
                 // outside this method. They are the same on every row's form.
@@ -298,7 +298,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 // The nine-digit EIN is shown as 3-2-4 digits. For example, "123456789" prints as
                 // "123-45-6789". Substring(5) takes the rest, so a longer value prints in full
                 // after the second dash.
-                mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 420.3, 686.3);
+                if (ca_541_federal_ein_no.Length >= 5)
+                    mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 420.3, 686.3);
+                else
+                    mobjPDF.show_xy(ca_541_federal_ein_no, 420.3, 686.3);
 
                 mobjPDF.show_xy(ca_5870A_trust_name, 36.24, 663.15);
                 // The 3-2-4 split is applied only to a nine-character FEIN. Any other length
