@@ -646,6 +646,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 				catch (System.Exception excep)
 				{
 					MessageBox.Show("CreateStmtPDF" + excep.Message);
+					return;
 				}
 
 				// read the PDF file for form template
