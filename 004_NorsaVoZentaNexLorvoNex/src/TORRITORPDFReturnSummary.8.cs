@@ -179,12 +179,12 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     intYPlotting = intYPlotting - 24;
                     intYPlot2 = intYPlot2 - 24;
                     dblTotAlloct += 1;
+                    dblTotAllocn += NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dblAlloct);
 
                 }
             }
             // This tests the row count, not the printed count, so the statement holds exactly the
-            // rows the page loop skipped; with ten or fewer rows nothing is written and
-            // dblTotAllocn stays 0.
+            // rows the page loop skipped; with ten or fewer rows nothing is written.
             if (dtResData.Rows.Count > 10)
             {
                 string strHeading = FormatStmtContent("ALLOCATION OF ESTIMATED TAX PAYMENTS TO BENEFICIARIES", 80);
@@ -201,9 +201,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     strBeneTIN = dtResData.Rows[j]["ca_541t_benef_ssn_fein"].ToString();
                     dblAlloct = BraneNo.FormatAmount(dtResData.Rows[j]["ca_541t_benef_taxamt"].ToString());
                     strPercent = dtResData.Rows[j]["ca_541t_benef_perctag"].ToString();
-                    // Only statement rows add to dblTotAllocn, each rounded first, so the total
-                    // printed at 190 covers the overflow rows alone and leaves out the ten on the
-                    // page.
+                    // Statement rows add to dblTotAllocn, each rounded first, after the rows on
+                    // the page, so the total printed at 190 covers every beneficiary.
                     dblTotAllocn += NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dblAlloct);
                     strHeading = FormatStmtContent(strBeneName, 30);
                     strHeading += FormatStmtContent(strBeneTIN, 25);
