@@ -317,8 +317,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 						ca_add_ln10_ln11_ln12 = ca_adjust_basis + ca_commiss_exp_sale + ca_inc_recap_frm_schD1;
 						ca_add_ln10_ln11_ln12 = Math.Round(ca_add_ln10_ln11_ln12);
 						ca_sub_ln13_ln5 = ca_sell_price_inc_mort - ca_add_ln10_ln11_ln12;
-						ca_3805E_noteligi_ind = "0";
-						if (ca_sub_ln13_ln5 < 0)
+						ca_3805E_noteligi_ind = ca_sub_ln13_ln5 < 0 ? "1" : "0";
 						{
 							strCAQuery = "update ca_3805E set ";
 							strCAQuery = strCAQuery + "ca_3805E_noteligi_ind='" + ca_3805E_noteligi_ind.ToString() + "'";
@@ -381,11 +380,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 					schd_3805E_elrevan = Math.Round(ca_fin_elrevan_frln26_3805E);
 					
 					ca3805E_part3_file_ind= "0";
-					if (ca_was_sold_rel_party == "1" && 
-						(ca_final_pay_taxyr_ind != "1" || 
+					if (ca_was_sold_rel_party == "1" && ca_final_pay_taxyr_ind != "1" && 
+						(ca_was_mark_sec == "1" || 
 						BraneNo.TaxYear >= ca_soldyear && 
-						BraneNo.TaxYear <= ca_soldyear + 2 && 
-						ca_final_pay_taxyr_ind != "1"))
+						BraneNo.TaxYear <= ca_soldyear + 2))
 					{
 						ca3805E_part3_file_ind= "1";
 						if (ca_resel_disp_duryr_ind == "1")
@@ -415,7 +413,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 						if (ca_sub_ln33_ln32 < 0)
 							ca_sub_ln33_ln32 = 0;
 						ca_sub_ln33_ln32 = Math.Round(ca_sub_ln33_ln32);
-						ca_mul_ln34_ln19 = ca_sub_ln33_ln32 * ca_gross_prof_per / 100;
+						ca_mul_ln34_ln19 = ca_sub_ln33_ln32 * ca_gross_prof_per;
 						ca_mul_ln34_ln19 = Math.Round(ca_mul_ln34_ln19);
 						ca_ordi_inc_part_ln35 = Math.Round(ca_ordi_inc_part_ln35);
 						ca_elrevan_frln37_3805E = ca_mul_ln34_ln19 - ca_ordi_inc_part_ln35;
