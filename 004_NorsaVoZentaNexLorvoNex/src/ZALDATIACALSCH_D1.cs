@@ -150,6 +150,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     }
                     if (caD1_recap_cdt_claim_ind == "1")
                     {
+                        original_cdt = 0;
+                        tent_recap_tax = 0;
                         dt = XMLFormConnect.XMLQuery("SELECT original_cdt,tent_recap_tax from recap_invest_property where related_4797_id='" + ca_D1_prop_id + "'");
                         if (dt.Rows.Count > 0)
                         {
@@ -176,8 +178,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     
                     // Term and section code set the schedule part: long-term Section 1231 items
                     // and long-term losses go to P1, other long-term gains go to P3, and
-                    // short-term items go to P2. Any other term keeps the part set for the
-                    // previous item, because the field is not reset between rows.
+                    // short-term items go to P2. Any other term leaves the item in no part.
+                    which_part_ind = "";
                     if (caD1_prop_term_ind == "LONG" || caD1_prop_term_ind == "LONGCAT")
                     {
                         if (caD1_irs_code == "Section 1231")
