@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                     ca_limit_busi_income = JALVOTIXRound(ca_lambra_busi_income - ca_tax_credit_colF);
                                 if (ca_limit_busi_income < 0)
                                     ca_limit_busi_income = 0;
-                                ca_tax_credit_colH = JALVOTIXRound(ca_total_tax_colE - ca_usetax_cdt_colF);
+                                ca_tax_credit_colH = JALVOTIXRound(ca_total_tax_colE - ca_tax_credit_colF);
                             }
                         }
                     }
