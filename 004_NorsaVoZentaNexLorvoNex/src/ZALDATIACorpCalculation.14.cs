@@ -148,8 +148,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     XMLFormConnect.XMLQuery("delete from ca_3840 where ca_3840ID='" + ca_3840ID.ToString() + "'");
                     XMLFormConnect.XMLQuery("delete from ca_override where table_name='ca_3840' & parent_id ='" + ca_3840ID + "'");
                     XMLFormConnect.XMLQuery("delete from ca_scratchpad_info where table_name='ca_3840' & parent_id ='" + ca_3840ID + "'");
-                    XMLFormConnect.XMLQuery("delete from ca_3840_prop_given where ca_3840_prop_givenID='" + ca_3840ID.ToString() + "'");
-                    XMLFormConnect.XMLQuery("delete from ca_3840_prop_receiv where ca_3840_prop_receivID='" + ca_3840ID.ToString() + "'");
+                    XMLFormConnect.XMLQuery("delete from ca_3840_prop_given where ca_prpgv_f3840_id='" + ca_3840ID.ToString() + "'");
+                    XMLFormConnect.XMLQuery("delete from ca_3840_prop_receiv where ca_prprec_f3840_id='" + ca_3840ID.ToString() + "'");
                 }
             }
 
@@ -252,30 +252,29 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         i_1 = Convert.ToInt32(dt3.Rows[0]["ca_3840ID"].ToString());
 
                     ca_3840_FMV_prop_givenup = JALVOTIXRound(FMV_prop_givenup);
-                    // The override lookups for the source fields use the fixed key "1001" rather
-                    // than this row's ID, so one override value applies to every linked ca_3840
-                    // row.
-                    v_FMV_prop_givenup = GetOverRideAmount("ca_3840", "ca_3840_FMV_prop_givenup", "1001", ca_3840_FMV_prop_givenup);
+                    // The override lookups for the source fields are keyed by this row's ID, so
+                    // each linked ca_3840 row keeps its own override values.
+                    v_FMV_prop_givenup = GetOverRideAmount("ca_3840", "ca_3840_FMV_prop_givenup", i_1.ToString(), ca_3840_FMV_prop_givenup);
 
                     ca_3840_adj_basis_givenup = JALVOTIXRound(adj_basis_givenup);
-                    v_adj_basis_givenup = GetOverRideAmount("ca_3840", "ca_3840_adj_basis_givenup", "1001", ca_3840_adj_basis_givenup);
+                    v_adj_basis_givenup = GetOverRideAmount("ca_3840", "ca_3840_adj_basis_givenup", i_1.ToString(), ca_3840_adj_basis_givenup);
 
                     // Gain or loss on the property given up is the FMV minus the adjusted basis,
                     // both after any override. Example: 50,000 and 30,000 give 20,000.
                     ca_3840_gain_loss_givenup = JALVOTIXRound(v_FMV_prop_givenup - v_adj_basis_givenup);
 
                     ca_3840_cash_FMV_liable = JALVOTIXRound(cash_FMV_net_liable);
-                    ca_3840_cash_FMV_liable = GetOverRideAmount("ca_3840", "ca_3840_cash_FMV_liable", "1001", ca_3840_cash_FMV_liable);
+                    ca_3840_cash_FMV_liable = GetOverRideAmount("ca_3840", "ca_3840_cash_FMV_liable", i_1.ToString(), ca_3840_cash_FMV_liable);
 
                     ca_3840_FMV_prop_received = JALVOTIXRound(FMV_prop_received);
-                    ca_3840_FMV_prop_received = GetOverRideAmount("ca_3840", "ca_3840_FMV_prop_received", "1001", ca_3840_FMV_prop_received);
+                    ca_3840_FMV_prop_received = GetOverRideAmount("ca_3840", "ca_3840_FMV_prop_received", i_1.ToString(), ca_3840_FMV_prop_received);
 
                     // The amount realized is cash and liabilities plus the FMV of the property
                     // received.
                     ca_3840_amount_realized = JALVOTIXRound(ca_3840_cash_FMV_liable + ca_3840_FMV_prop_received);
 
                     ca_3840_adj_basis_receiv = JALVOTIXRound(adj_basis_received);
-                    ca_3840_adj_basis_receiv = GetOverRideAmount("ca_3840", "ca_3840_adj_basis_receiv", "1001", ca_3840_adj_basis_receiv);
+                    ca_3840_adj_basis_receiv = GetOverRideAmount("ca_3840", "ca_3840_adj_basis_receiv", i_1.ToString(), ca_3840_adj_basis_receiv);
 
                     // The realized gain subtracts the adjusted basis of the property received.
                     // Example: 10,000 cash plus 80,000 FMV, less 60,000 basis, gives 30,000.
@@ -288,7 +287,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     if (ca_3840_small_gain_liable < 0) ca_3840_small_gain_liable = 0;
 
                     ca_3840_ord_under_recap = JALVOTIXRound(ord_inc_under_recap);
-                    ca_3840_ord_under_recap = GetOverRideAmount("ca_3840", "ca_3840_ord_under_recap", "1001", ca_3840_ord_under_recap);
+                    ca_3840_ord_under_recap = GetOverRideAmount("ca_3840", "ca_3840_ord_under_recap", i_1.ToString(), ca_3840_ord_under_recap);
 
                     // Ordinary income under recapture is subtracted and the result floored at
                     // zero. The recognized gain then adds the recapture back. Example: 10,000 and
@@ -307,7 +306,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ca_3840_basis_prop_rec = JALVOTIXRound(ca_3840_adj_basis_receiv + ca_3840_recognized_gain - ca_3840_cash_FMV_liable);
 
                     ca_3840_source_defer_gain = JALVOTIXRound(ca_3840_deffer_gain_loss);
-                    // Only the source deferred gain is overridden per row, keyed by this row's ID.
+                    // The source deferred gain is also overridden per row, keyed by this row's ID.
                     ca_3840_source_defer_gain = GetOverRideAmount("ca_3840", "ca_3840_source_defer_gain", i_1.ToString(), ca_3840_source_defer_gain);
 
                     strcmd = "";
