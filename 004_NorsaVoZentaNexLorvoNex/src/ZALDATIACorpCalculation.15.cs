@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 int loop_cnt = 1;
 
                 amCnter = amended_ctr;
-                while (loop_cnt <= amCnter)
+                while (loop_cnt <= amended_ctr)
                 {
                     // Each amended copy sits in the data folder as the main file name plus "AMD"
                     // and its number plus the customer-info extension, so the probe has to use
@@ -164,15 +164,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             break;
                         }
                     }
-                    // The upper bound shrinks while loop_cnt grows, so the loop stops once the two
-                    // counters cross. For example, with amended_ctr = 4 only copies 1 and 2 are
-                    // probed.
+                    // The loop is bounded by amended_ctr, so every copy from 1 to amended_ctr is
+                    // probed. For example, with amended_ctr = 4 copies 1 to 4 are probed.
                     amCnter -= 1;
                     loop_cnt += 1;
                 }
 
                 // last Transmitted AMD Name
-                XMLConnect.gstrFileName = lastamdfilename;
+                XMLConnect.gstrFileName = string.IsNullOrEmpty(lastamdfilename) ? mainFileName + "AMD" + amended_ctr : lastamdfilename;
                 XMLFormConnect.LoadFileContentToMemory();
 
                 // Get PRior Values *************
