@@ -135,7 +135,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     income_id = dt.Rows[i]["income_id"].ToString();
                     wkth4_sch_formreported = dt.Rows[i]["wkth4_sch_formreported"].ToString();
                     wkth4_loss = BraneNo.FormatAmount(dt.Rows[i]["wkth4_loss"].ToString());
-                    if (dt.Rows[i]["wkth4_ratio"].ToString() != "") wkth4_ratio = Convert.ToDouble(dt.Rows[i]["wkth4_ratio"]);
+                    if (dt.Rows[i]["wkth4_ratio"].ToString() != "") wkth4_ratio = Convert.ToDouble(dt.Rows[i]["wkth4_ratio"]); else wkth4_ratio = 0;
                     wkth4_special_allowance = BraneNo.FormatAmount(dt.Rows[i]["wkth4_special_allowance"].ToString());
                     wkth4_sub_columnab = BraneNo.FormatAmount(dt.Rows[i]["wkth4_sub_columnab"].ToString());
 
@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     income_id = dt.Rows[i]["income_id"].ToString();
                     wkth5_sch_formreported = dt.Rows[i]["wkth5_sch_formreported"].ToString();
                     wkth5_loss = BraneNo.FormatAmount(dt.Rows[i]["wkth5_loss"].ToString());
-                    if (dt.Rows[i]["wkth5_ratio"].ToString() != "") wkth5_ratio = Convert.ToDouble(dt.Rows[i]["wkth5_ratio"]);
+                    if (dt.Rows[i]["wkth5_ratio"].ToString() != "") wkth5_ratio = Convert.ToDouble(dt.Rows[i]["wkth5_ratio"]); else wkth5_ratio = 0;
                     wkth5_unallowed_loss = BraneNo.FormatAmount(dt.Rows[i]["wkth5_unallowed_loss"].ToString());
 
                     if (income_id.Length > 0)
@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     {
                         strQuery = "select ca_wkth1_net_income,ca_wkth1_net_losse,ca_wkth1_unallowed_losse from ca_3801_wksht1";
                         DataTable wksh1 = XMLFormConnect.XMLQuery(strQuery);
+                        ca3801_wksh1_inc = 0; ca3801_wksh1_loss = 0; ca3801_wksh1_prior_loss = 0;
                         if (wksh1.Rows.Count > 0)
                         {
                             for (int j =0;j<wksh1.Rows.Count;j++)
@@ -290,6 +291,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                         strQuery = "select ca_wkth2_net_income,ca_wkth2_net_losse,ca_wkth2_unallowed_losse from ca_3801_wksht2";
                          DataTable wksh2 = XMLFormConnect.XMLQuery(strQuery);
+                         ca3801_wksh2_inc = 0; ca3801_wksh2_loss = 0; ca3801_wksh2_prior_loss = 0;
                          if (wksh2.Rows.Count > 0)
                          {
                              for (int j = 0; j < wksh2.Rows.Count; j++)
@@ -321,7 +323,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                              }
 
                             
-                             if (filingstatus == "separate" || filingstatus == "joint")
+                             if (filingstatus == "separate")
                                  ca3801_part2_line5 = 75000;
                              else
                                  ca3801_part2_line5 = 150000;
@@ -396,6 +398,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                      schd_f8582_ind = BraneNo.FormatAmount(sche_rs.Rows[j]["schdE_f8582_ind"].ToString());
                                      rE_alow = BraneNo.FormatAmount(sche_rs.Rows[j]["sche_rental_realestate"].ToString());
                                      schE_f8582_ind = BraneNo.FormatAmount(sche_rs.Rows[j]["f8582_pryr_unallow_loss_schE"].ToString());
+                                     ca_wkth2_gain = 0; ca_wkth2_loss = 0; ca_wkth5_allowed_loss = 0;
                                      rE_alow = rE_alow - schE_f8582_ind;
 
                             //select and update to form 3801 ,worksheet 6
@@ -455,6 +458,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                         activity_name = sch_rs.Rows[j]["schC_activity_name"].ToString();
                                         activity_id = BraneNo.FormatAmount(sch_rs.Rows[j]["scheduleCID"].ToString());
                                         passive_ind = BraneNo.FormatAmount(sch_rs.Rows[j]["schdC_f8582_ind"].ToString());
+                                        ca_wkth2_gain = 0; ca_wkth2_loss = 0; ca_wkth5_allowed_loss = 0;
                                         schE_f8582_ind = BraneNo.FormatAmount(sch_rs.Rows[j]["f8582_pryr_unallow_loss_schC"].ToString());
                                         rE_alow = BraneNo.FormatAmount(sch_rs.Rows[j]["schC_net_profit_loss"].ToString());
                                         rE_alow = rE_alow - schE_f8582_ind;
@@ -510,6 +514,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                         activity_name = schf_rs.Rows[j]["schF_activity_name"].ToString();
                                         activity_id = BraneNo.FormatAmount(schf_rs.Rows[j]["scheduleFID"].ToString());
                                         passive_ind = BraneNo.FormatAmount(schf_rs.Rows[j]["schF_f8582_ind"].ToString());
+                                        ca_wkth2_gain = 0; ca_wkth2_loss = 0; ca_wkth5_allowed_loss = 0;
                                         schE_f8582_ind = BraneNo.FormatAmount(schf_rs.Rows[j]["f8582_pryr_unallow_loss_schF"].ToString());
                                         rE_alow = BraneNo.FormatAmount(schf_rs.Rows[j]["net_farm_profit_loss"].ToString());
                                         rE_alow = rE_alow - schE_f8582_ind;
@@ -567,6 +572,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                         activity_name = sch4835_rs.Rows[j]["f4835_activity_name"].ToString();
                                         activity_id = BraneNo.FormatAmount(sch4835_rs.Rows[j]["frm4835ID"].ToString());
                                         passive_ind = BraneNo.FormatAmount(sch4835_rs.Rows[j]["f4835_f8582_ind"].ToString());
+                                        ca_wkth2_gain = 0; ca_wkth2_loss = 0; ca_wkth5_allowed_loss = 0;
                                         schE_f8582_ind = BraneNo.FormatAmount(sch4835_rs.Rows[j]["f8582_pryr_unallow_loss_F4835"].ToString());
                                         rE_alow = BraneNo.FormatAmount(sch4835_rs.Rows[j]["net_farm_profit_loss"].ToString());
                                         some_at_risk = BraneNo.FormatInt(sch4835_rs.Rows[j]["some_at_risk_ind"].ToString());
