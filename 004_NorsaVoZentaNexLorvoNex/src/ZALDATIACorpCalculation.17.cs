@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ca_3554_cdt_elected = GetOverRideAmount("ca_3554", "ca_3554_cdt_elected", "1001", ca_3554_cdt_elected);
                     #endregion
 
-                    ca_3554_credi_cary_over = JALVOTIXRound(ca3554_cdt_claimed - ((ca3554_cdt_claimed + ca_3554_tot_cdtamt + ca_3554_cdt_elected)));
+                    ca_3554_credi_cary_over = JALVOTIXRound(ca_3554_tot_emp_credit - ((ca3554_cdt_claimed + ca_3554_tot_cdtamt + ca_3554_cdt_elected)));
                     // Carryover is not allowed to be negative.
                     if (ca_3554_credi_cary_over < 0)
                         ca_3554_credi_cary_over = 0;
