@@ -16,6 +16,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
             #endregion
+            try
+            {
 
             #region To Get Corporate Information
 
@@ -29,9 +31,13 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             #endregion
             #region CHECK IF THE APPLICATION IS BUSY
-            // Cleared only on the normal path; if the query or the field read throws, the busy
-            // flag stays true and nothing here stops the watcher thread.
+            // Cleared in a finally block, so the busy flag is reset even if the query or the
+            // field read throws.
+            }
+            finally
+            {
             NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
             #endregion
         }
     }
