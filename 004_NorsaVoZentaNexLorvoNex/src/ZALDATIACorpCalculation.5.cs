@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 if (BraneNo.gstrProductFormType == "1065")
                 {
                     string entityvalue = "";
+                    int ownerRow = 0;
                     query = "select ca_f1065_partner_name,ca_part_typ_enty_value,cak1_table2_buss_inc from ca_pship_sch_K1";
                     // dtResData is overwritten here with the owner rows, so the worksheet row read
                     // earlier is no longer reachable. Every field needed from it has already been
@@ -210,15 +211,15 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         // total.
                         if (entityvalue == "2")
                         {
-                            // The sub-table row is found by parent id and form number, and only
-                            // its first match is used. Every qualifying owner updates that same
-                            // row, so it ends up holding the last owner's name and amount.
+                            // The sub-table rows are found by parent id and form number, in stored
+                            // order. Each qualifying owner updates its own row in turn, and a new
+                            // row is inserted when none is left for it.
                             // ca_total_gain_loss, by contrast, adds up the amounts of all
                             // qualifying owners.
                             DataTable dt2 = XMLFormConnect.XMLQuery("select ca_cdt_wksht3_secC_part2ID from ca_cdt_wksht3_secC_part2 where ca_parent_id = '" + ca_parent_id.ToString().Replace("'", "''") + "' and ca_form_no = '" + strCAFormname.ToString().Replace("'", "''") + "'");
-                            if (dt2.Rows.Count > 0)
+                            if (dt2.Rows.Count > ownerRow)
                             {
-                                ca_cdt_wksht31ID = dt2.Rows[0]["ca_cdt_wksht3_secC_part2ID"].ToString();
+                                ca_cdt_wksht31ID = dt2.Rows[ownerRow]["ca_cdt_wksht3_secC_part2ID"].ToString();
                             }
                             else
                             {
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             updateQry = updateQry + ",ca_form_no='" + strCAFormname.ToString().Replace("'", "''") + "'";
                             updateQry = updateQry + ",ca_parent_id='" + ca_parent_id.ToString().Replace("'", "''") + "'";
                             updateQry = updateQry + " where ca_cdt_wksht3_secC_part2ID =" + ca_cdt_wksht31ID.ToString();
+                            ownerRow++;
                             XMLFormConnect.XMLQuery(updateQry);
                             // This running total includes only the qualifying owners, and it feeds
                             // the grand total below.
@@ -250,6 +252,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 else if (BraneNo.gstrProductFormType == "1120S")
                 {
                     string estate_trust_ind = "";
+                    int shareRow = 0;
                     query = "select cak1_estate_trust_ind,ca_f1120_share_name,cak1_table2_buss_inc from ca_scorp_sch_K1";
                     dtResData = XMLFormConnect.XMLQuery(query);
                     for (var i = 0; i < dtResData.Rows.Count; i++)
@@ -264,9 +267,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             // This is the same find-or-insert-then-update pattern as the
                             // partnership branch, but it uses a different sub-table and id column.
                             DataTable dt2 = XMLFormConnect.XMLQuery("select ca_cdt_wksht31ID from ca_cdt_wksht31 where ca_parent_id = '" + ca_parent_id.ToString().Replace("'", "''") + "' and ca_form_no = '" + strCAFormname.ToString().Replace("'", "''") + "'");
-                            if (dt2.Rows.Count > 0)
+                            if (dt2.Rows.Count > shareRow)
                             {
-                                ca_cdt_wksht31ID = dt2.Rows[0]["ca_cdt_wksht31ID"].ToString();
+                                ca_cdt_wksht31ID = dt2.Rows[shareRow]["ca_cdt_wksht31ID"].ToString();
                             }
                             else
                             {
@@ -282,6 +285,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             updateQry = updateQry + ",ca_form_no='" + strCAFormname.ToString().Replace("'", "''") + "'";
                             updateQry = updateQry + ",ca_parent_id='" + ca_parent_id.ToString().Replace("'", "''") + "'";
                             updateQry = updateQry + " where ca_cdt_wksht31ID =" +ca_cdt_wksht31ID.ToString();
+                            shareRow++;
                             XMLFormConnect.XMLQuery(updateQry);
                             ca_total_gain_loss += ca_cap_gain_loss;
                         }
