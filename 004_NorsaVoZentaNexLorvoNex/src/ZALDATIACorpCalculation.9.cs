@@ -10,9 +10,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
          /// Computes the enterprise-zone credit worksheet for every ca_3805Z schedule and writes
          /// the results back to that schedule's row. ca_remain_cdt_elrevan is the credit limit still
          /// available on an 1120 or 1120S return. On 1120 it is reduced by each credit taken, but
-         /// only this method's local copy changes, so the caller's value is left as it was. Many
-         /// results are class fields that are never reset for each schedule, so a schedule that
-         /// skips a branch keeps and stores the previous schedule's values.
+         /// only this method's local copy changes, so the caller's value is left as it was. The
+         /// worksheet column fields are reset for each schedule, but other results are class fields
+         /// that are not, so a schedule that skips a branch keeps and stores the previous
+         /// schedule's values for them.
          /// </summary>
          public void CA3805Z(double ca_remain_cdt_elrevan)
         {
@@ -61,6 +62,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 // row stores 0 and not the previous schedule's value.
                 ca_tot_asset = 0.00;
                 ca_3805Z_tot_assert_val = 0.00;
+                ca_hiring_cdt_colD = 0; ca_usetax_cdt_colD = 0;
+                ca_hiring_totcdt_colE = 0; ca_usetax_totcdt_colE = 0;
+                ca_hiring_totcdt_colF = 0; ca_usetax_cdt_colF = 0; ca_usetax_cdt_colFA = 0;
+                ca_hiring_totcdt_colG = 0; ca_usetax_cdt_colG = 0;
+                ca_hiring_totcdt_colH = 0; ca_usetax_cdt_colH = 0;
                 strQuery = "";
                 //Gross Annual Income and Assert Total Value
                 if (BraneNo.gstrProductFormType == "1120")
@@ -447,9 +453,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 ca_ezbusi_income_smalval = Math.Round(ca_ezbusi_income_smalval);
                                 ca_3805Z_hiring_tot_cdt = Math.Round(ca_3805Z_hiring_tot_cdt);//2.CD_COLD
                                 ca_hiring_cdt_colD = Math.Round(ca_tot_3544);//3.CD_COLC
-                                // Unlike the 1040 path, column E here adds ca_hiring_cdt and uses
-                                // ca_usetax_cdt in place of the schedule amounts. Neither is read
-                                // or set in this method.
+                                // Unlike the 1040 path, column E here adds ca_hiring_cdt, which is
+                                // not read or set in this method.
                                 ca_hiring_totcdt_colE = Math.Round(ca_hiring_cdt + ca_3805Z_hiring_tot_cdt - ca_hiring_cdt_colD);
                                 if (ca_hiring_totcdt_colE < 0)
                                     ca_hiring_totcdt_colE = 0;
@@ -488,7 +493,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                     ca_usetax_cdt_colFA = JALVOTIXRound(ca_ezbusi_income_smalval);
                                 ca_3805Z_usetax_cdt = Math.Round(ca_3805Z_usetax_cdt);//2.CD_COLD
                                 ca_usetax_cdt_colD = Math.Round(ca_tot_3544);//3.CD_COLC
-                                ca_usetax_totcdt_colE = Math.Round(ca_usetax_cdt - ca_usetax_cdt_colD);
+                                ca_usetax_totcdt_colE = Math.Round(ca_3805Z_usetax_cdt - ca_usetax_cdt_colD);
                                 if (ca_usetax_totcdt_colE < 0)
                                     ca_usetax_totcdt_colE = 0;
                                 ca_usetax_cdt_colG = Math.Min(ca_remain_cdt_elrevan, ca_usetax_cdt_colFA);
@@ -549,8 +554,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         // For an 1120S with tax over 800, the carried-in credit limit is split
                         // between hiring and sales-or-use-tax credits in proportion to their
                         // sizes. For example, hiring 6000, sales-or-use tax 4000 and limit 5000
-                        // give F = 3000 and 2000. If only one credit exists, all of it goes to F
-                        // and G is 0, whatever the limit. If the limit is 0, F is 0 and the whole
+                        // give F = 3000 and 2000. If only one credit exists, F is that credit up
+                        // to the limit and G carries the rest. If the limit is 0, F is 0 and the whole
                         // credit carries over in G.
                         if (ca_corp_tax_income > 800)
                         {
@@ -568,7 +573,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                     if (ca_3805Z_hiring_tot_cdt > 0 && ca_3805Z_usetax_cdt > 0)
                                         ca_hiring_totcdt_colF = JALVOTIXRound(ca_3805Z_hiring_tot_cdt / ca_tot_prioryr_credit * ca_credit_caryover_scorp);
                                     else
-                                        ca_hiring_totcdt_colF = JALVOTIXRound(ca_3805Z_hiring_tot_cdt);
+                                        ca_hiring_totcdt_colF = JALVOTIXRound(Math.Min(ca_3805Z_hiring_tot_cdt, ca_credit_caryover_scorp));
                                     ca_hiring_totcdt_colG = Math.Round(ca_3805Z_hiring_tot_cdt - ca_hiring_totcdt_colF);
                                     if (ca_hiring_totcdt_colG < 0)
                                         ca_hiring_totcdt_colG = 0;
@@ -576,7 +581,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                     if (ca_3805Z_hiring_tot_cdt > 0 && ca_3805Z_usetax_cdt > 0)
                                         ca_usetax_cdt_colF = JALVOTIXRound(ca_3805Z_usetax_cdt / ca_tot_prioryr_credit * ca_credit_caryover_scorp);
                                     else
-                                        ca_usetax_cdt_colF = JALVOTIXRound(ca_3805Z_usetax_cdt);
+                                        ca_usetax_cdt_colF = JALVOTIXRound(Math.Min(ca_3805Z_usetax_cdt, ca_credit_caryover_scorp));
                                     ca_usetax_cdt_colG = Math.Round(ca_3805Z_usetax_cdt - ca_usetax_cdt_colF);
                                     if (ca_usetax_cdt_colG < 0)
                                         ca_usetax_cdt_colG = 0;
