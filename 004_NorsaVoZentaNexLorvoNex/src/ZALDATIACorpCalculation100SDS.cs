@@ -773,10 +773,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ca_5806_season_net_incB = ca_5806_season_ln51a_colB - ca_5806_season_rtc_dedB;
                     ca_5806_season_net_incC = ca_5806_season_ln51a_colC - ca_5806_season_rtc_dedC;
                     ca_5806_season_net_incD = ca_5806_season_ln51a_colD - ca_5806_season_rtc_dedD;
-                    ca_5806_season_tax_colA = ca_5806_season_net_incA * dblAmount;
-                    ca_5806_season_tax_colB = ca_5806_season_net_incB * dblAmount;
-                    ca_5806_season_tax_colC = ca_5806_season_net_incC * dblAmount;
-                    ca_5806_season_tax_colD = ca_5806_season_net_incD * dblAmount;
+                    ca_5806_season_tax_colA = ca_5806_season_net_incA * dblAmount / 100;
+                    ca_5806_season_tax_colB = ca_5806_season_net_incB * dblAmount / 100;
+                    ca_5806_season_tax_colC = ca_5806_season_net_incC * dblAmount / 100;
+                    ca_5806_season_tax_colD = ca_5806_season_net_incD * dblAmount / 100;
                     // Lines 53 to 57 repeat the averaging for columns A to C using the line-45
                     // rows. Column D has no such ratio.
                     ca_5806_season_ln53_colA = JALVOTIXRound(((ca_5806_taxinc_ln45a_colA) / (ca_5806_taxinc_ln45a_colD)), 4);
@@ -1004,16 +1004,16 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ca_5806_partIII_ln21_colD = JALVOTIXRound(ca_5806_partIII_ln21_colD);
                     ca_5806_partIII_ln22_colA = lngSIX7tyDays * ca_5806_numdays_ln17_colA * ca_5806_under_over_payA;
                     ca_5806_partIII_ln22_colA = JALVOTIXRound(ca_5806_partIII_ln22_colA);
-                    ca_5806_partIII_ln22a_clB = lngSIX7tyDays * ca_5806_numdays_ln17_colB * ca_5806_under_over_payB;
-                    ca_5806_partIII_ln22a_clB = JALVOTIXRound(ca_5806_partIII_ln22a_clB);
-                    ca_5806_partIII_ln22a_clC = lngSIX7tyDays * ca_5806_numdays_ln17_colC * ca_5806_under_over_payC;
-                    ca_5806_partIII_ln22a_clC = JALVOTIXRound(ca_5806_partIII_ln22a_clC);
-                    ca_5806_partIII_ln22a_clD = lngSIX7tyDays * ca_5806_numdays_ln17_colD * ca_5806_under_over_payD;
-                    ca_5806_partIII_ln22a_clD = JALVOTIXRound(ca_5806_partIII_ln22a_clD);
-                    ca_5806_partIII_ln22a_clA = ca_5806_partIII_ln18_colA + ca_5806_partIII_ln19_colA + ca_5806_partIII_ln20_colA + ca_5806_partIII_ln21_colA + ca_5806_partIII_ln21_colA;
-                    ca_5806_partIII_ln22a_clB = ca_5806_partIII_ln18_colB + ca_5806_partIII_ln19_colB + ca_5806_partIII_ln20_colB + ca_5806_partIII_ln21_colB + ca_5806_partIII_ln21_colB;
-                    ca_5806_partIII_ln22a_clC = ca_5806_partIII_ln18_colC + ca_5806_partIII_ln19_colC + ca_5806_partIII_ln20_colC + ca_5806_partIII_ln21_colC + ca_5806_partIII_ln21_colC;
-                    ca_5806_partIII_ln22a_clD = ca_5806_partIII_ln18_colD + ca_5806_partIII_ln19_colD + ca_5806_partIII_ln20_colD + ca_5806_partIII_ln21_colD + ca_5806_partIII_ln21_colD;
+                    ca_5806_partIII_ln22_colB = lngSIX7tyDays * ca_5806_numdays_ln17_colB * ca_5806_under_over_payB;
+                    ca_5806_partIII_ln22_colB = JALVOTIXRound(ca_5806_partIII_ln22_colB);
+                    ca_5806_partIII_ln22_colC = lngSIX7tyDays * ca_5806_numdays_ln17_colC * ca_5806_under_over_payC;
+                    ca_5806_partIII_ln22_colC = JALVOTIXRound(ca_5806_partIII_ln22_colC);
+                    ca_5806_partIII_ln22_colD = lngSIX7tyDays * ca_5806_numdays_ln17_colD * ca_5806_under_over_payD;
+                    ca_5806_partIII_ln22_colD = JALVOTIXRound(ca_5806_partIII_ln22_colD);
+                    ca_5806_partIII_ln22a_clA = ca_5806_partIII_ln18_colA + ca_5806_partIII_ln19_colA + ca_5806_partIII_ln20_colA + ca_5806_partIII_ln21_colA + ca_5806_partIII_ln22_colA;
+                    ca_5806_partIII_ln22a_clB = ca_5806_partIII_ln18_colB + ca_5806_partIII_ln19_colB + ca_5806_partIII_ln20_colB + ca_5806_partIII_ln21_colB + ca_5806_partIII_ln22_colB;
+                    ca_5806_partIII_ln22a_clC = ca_5806_partIII_ln18_colC + ca_5806_partIII_ln19_colC + ca_5806_partIII_ln20_colC + ca_5806_partIII_ln21_colC + ca_5806_partIII_ln22_colC;
+                    ca_5806_partIII_ln22a_clD = ca_5806_partIII_ln18_colD + ca_5806_partIII_ln19_colD + ca_5806_partIII_ln20_colD + ca_5806_partIII_ln21_colD + ca_5806_partIII_ln22_colD;
                     // The total penalty is the sum of the four column totals, rounded once at the
                     // end.
                     ca_5806_tot_est_penlt_due = JALVOTIXRound(ca_5806_partIII_ln22a_clA + ca_5806_partIII_ln22a_clB + ca_5806_partIII_ln22a_clC + ca_5806_partIII_ln22a_clD);
