@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
         #region CA_3540
         /// <summary>
         /// Fills the credit carryover and recapture summary. One to five carryover rows are printed
-        /// on the form itself; any other count goes to a separate statement, and the form then
+        /// on the form itself; more rows go to a separate statement, and the form then
         /// shows the statement number. Recapture amounts come from the first row of ca_3540_recap.
         /// </summary>
         public void ShowCA3540()
@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             dtResData = XMLFormConnect.XMLQuery(queryclause);
             // The form has room for five rows. Only counts from 1 to 5 are drawn on the form;
-            // other counts take the statement path below.
+            // larger counts take the statement path below.
             if (dtResData.Rows.Count > 0 && dtResData.Rows.Count < 6)
             {
                 for (int i = 0; i < dtResData.Rows.Count && i < 5; i++)
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     }
                 }
             }
-            else
+            else if (dtResData.Rows.Count > 0)
             {
                 string temp = "";
                 // Statement columns are padded to widths of 9, 19, 11, 13, 12 and 12, which is 76
