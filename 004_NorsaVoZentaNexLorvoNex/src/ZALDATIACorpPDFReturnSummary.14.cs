@@ -37,15 +37,17 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             dtResData = XMLFormConnect.XMLQuery(strSql);
             ca_3834im_count = dtResData.Rows.Count;
 
-            // One loop pass for each row of the longer table, so both tables get printed even when
-            // their row counts differ. With 2 regular rows and 3 impact rows the loop runs 3
-            // times. When both tables are empty the loop never runs, yet the file is still closed
+            // The loop bound covers the longer table, and passes beyond the rows of the table for
+            // the chosen method end the loop. With 2 regular rows and 3 impact rows the loop runs
+            // up to 3 times. When both tables are empty the loop never runs, yet the file is still closed
             // and added to the list.
             ca_3834_rows_count = Math.Max(ca_3834rm_count, ca_3834im_count);
             strSql = "";
 
             for (int i = 0; i < ca_3834_rows_count; i++)
             {
+                if (i > 0 && ((ca_3834_type_method == 0 && i >= ca_3834rm_count) || (ca_3834_type_method == 1 && i >= ca_3834im_count)))
+                    break;
                 // Only the first pass prints the header block; later passes print only the column
                 // data.
                 if (i == 0)
@@ -245,7 +247,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
 
                 // When this table has fewer rows than the loop count, the fields keep the values
-                // read on the last pass, and those values are printed again.
+                // read on the last pass; the loop ends above before its method prints them again.
                 if (i < ca_3834rm_count)
                 {
 
@@ -358,8 +360,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     mobjPDF.close_pdi_page(mintPDFPage);
                 }
 
-                // Under the impact method this table fills page 2. As with the regular table, a
-                // missing row leaves the values from the last row read.
+                // Under the impact method this table fills page 2. As with the regular table, the
+                // loop ends above once its rows are used up.
                 if (i < ca_3834im_count)
                 {
 
