@@ -154,9 +154,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 mobjPDF.show_boxed(ca_3541_Cdt_AppAgst_Sale, 441, 231, 115, 16, "right", "");
                 mobjPDF.show_xy(ca_3541_Cdt_Cer_No_Apld, 165, 221);
                 mobjPDF.show_boxed(ca3541_tot_credit_sold, 441, 196, 115, 16, "right", "");
-                // This box is 177 points wide, so its right edge is at 618 and its figure ends
-                // further right than the 115-point amount boxes above.
-                mobjPDF.show_boxed(ca3541_tot_avail_cdt, 441, 159, 177, 16, "right", "");
+                // This box is 115 points wide, so its right edge is at 556 like the amount boxes
+                // above.
+                mobjPDF.show_boxed(ca3541_tot_avail_cdt, 441, 159, 115, 16, "right", "");
                 // This box is 123 points wide, ending at 564, eight points right of the 556 edge
                 // used by most page 1 amounts.
                 mobjPDF.show_boxed(ca3541_cdt_claimed, 441, 105, 123, 16, "right", "");
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 mobjPDF.show_boxed(ca3541_exces_cdt, 444, 468, 114, 17, "right", "");
                 mobjPDF.show_boxed(ca3541_exces_cdt, 488, 383, 84, 17, "right", "");
                 //----------------------------------------------------------------------------
-                inty = 263;
+                inty = 353;
                 DataTable dtAssigneeData = XMLFormConnect.XMLQuery("select ca_3541_Assingnee_Name,ca_3541_Assingnee_FEN,ca_3541_Assignee_CorpNo,ca_3541_Assingnee_SOS,ca_3541_Asigne_cred_CerNo,ca_3541_Elrevan_Cred_Asind,ca_3541_Elrevan_Avl_Asind from ca_3541_Assignee");
                 if (dtAssigneeData.Rows.Count > 0 && dtAssigneeData.Rows.Count <= 5)
                 {
