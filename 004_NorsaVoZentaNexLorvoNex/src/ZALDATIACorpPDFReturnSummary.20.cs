@@ -372,11 +372,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             //Multiple lines
             strSqlQry = "select ca_3811_acq_year,ca_3811_acq_mon,ca_3811_acq_day,ca_3811_type_donat_proc,ca_3811_qty_donated,ca_3811_loc_country,ca_3811_esti_cost,ca_3811_fruitsID from ca_3811_fruits";
             dtResData = XMLFormConnect.XMLQuery(strSqlQry);
-            // Fewer than 23 donation rows print directly on the form, one row every 18 points from
-            // y = 600 downward, so the 22nd and last row lands at 600 - 21*18 = 222. Twenty-three
+            // Fewer than 22 donation rows print directly on the form, one row every 18 points from
+            // y = 600 downward, so the 21st and last row lands at 600 - 20*18 = 240. Twenty-two
             // or more rows go to a statement page instead, and only a reference is printed on the
             // form.
-            if (dtResData.Rows.Count < 23)
+            if (dtResData.Rows.Count < 22)
             {
 
 
