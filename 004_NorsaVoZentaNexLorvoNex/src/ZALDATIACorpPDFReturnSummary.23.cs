@@ -198,7 +198,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     {
                         // Only the first four characters are kept, one for each box on the form.
                         // The boxes sit 16 points apart, at x = 227, 243, 259 and 275.
-                        if (ca_3809_Taxpayer_SIC.Length > 4) ca_3809_Taxpayer_SIC = ca_3809_Taxpayer_SIC.Trim().Substring(0, 4);
+                        if (ca_3809_Taxpayer_SIC.Length > 4) ca_3809_Taxpayer_SIC = ca_3809_Taxpayer_SIC.Trim().PadRight(4).Substring(0, 4);
+                        else ca_3809_Taxpayer_SIC = ca_3809_Taxpayer_SIC.PadRight(4);
                         mobjPDF.show_xy(ca_3809_Taxpayer_SIC.Substring(0, 1), 227, 646);
                         mobjPDF.show_xy(ca_3809_Taxpayer_SIC.Substring(1, 1), 243, 646);
                         mobjPDF.show_xy(ca_3809_Taxpayer_SIC.Substring(2, 1), 259, 646);
