@@ -305,6 +305,12 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     mobjPDF.show_boxed(ca_modify_taxable_inc, 486, 399, 85, 30, "right", "");   //Modified net loss amounts for current year/  unused net loss for carryover
                 }
             }
+            if (dtResData.Rows.Count < 1)
+            {
+                mobjPDF.close();
+                mstrcolSTForms.Add("CA F3809WKSHII" + " - " + strRecID + "#" + mstrOutPDFName);//only show right form names
+                return;
+            }
             int ctrbank;
             ctrbank = 333;
             string carry_prior_year;
