@@ -463,15 +463,16 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             ca_prpgv_owner_state = dtResData.Rows[k]["ca_prpgv_owner_state"].ToString();
                             ca_prpgv_owner_zip = dtResData.Rows[k]["ca_prpgv_owner_zip"].ToString();
                             ca_prpgv_owner_desc = dtResData.Rows[k]["ca_prpgv_owner_desc"].ToString();
+                            ca_prpgv_owner_county = dtResData.Rows[k]["ca_prpgv_owner_county"].ToString();
+                            ca_prpgv_parcel_numb = dtResData.Rows[k]["ca_prpgv_parcel_numb"].ToString();
                             
                             strOutTxt = "";
                             string propdesc;
                             // Without a street address, the statement shows desc + parcel + "," +
                             // county. The city, state and zip are dropped.
                             propdesc = ca_prpgv_owner_desc + " " + ca_prpgv_owner_addr + " " + ca_prpgv_owner_city + " " + ca_prpgv_owner_state + " " + ca_prpgv_owner_zip;
-                            // The loop in this overflow branch does not read the parcel number or
-                            // county. The fallback text uses the values left over from earlier
-                            // assignments.
+                            // The loop in this overflow branch reads the parcel number and
+                            // county, so the fallback text uses the current row.
                             if (ca_prpgv_owner_addr == "")
                                 propdesc = ca_prpgv_owner_desc + " " + ca_prpgv_parcel_numb + "," + ca_prpgv_owner_county;
                             strOutTxt = FormatStmtContent(ca_prpgv_owner_percent, 20);
@@ -658,8 +659,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             ca_prprec_owner_state = dtResData.Rows[k]["ca_prprec_owner_state"].ToString();
                             ca_prprec_owner_zip = dtResData.Rows[k]["ca_prprec_owner_zip"].ToString();
                             ca_prprec_owner_desc = dtResData.Rows[k]["ca_prprec_owner_desc"].ToString();
-                            // This overflow loop reads the county and parcel number, unlike Part
-                            // I, so its fallback description uses the current row.
+                            // This overflow loop reads the county and parcel number, as Part I's
+                            // does, so its fallback description uses the current row.
                             ca_prprec_owner_county = dtResData.Rows[k]["ca_prprec_owner_county"].ToString();
                             ca_prprec_parcel_numb = dtResData.Rows[k]["ca_prprec_parcel_numb"].ToString();
                             
