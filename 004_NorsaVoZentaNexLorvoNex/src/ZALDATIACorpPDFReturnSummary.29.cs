@@ -21,10 +21,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             mstrOriPDFName = mstrOriPDFName + "CA_3805E" + ".pdf";
 
-            // The output file name takes characters 2 and 3 of the record id, so str must be at
-            // least 4 characters long or Substring throws; two records whose ids share those
-            // characters write to the same file.
-            mstrOutPDFName = mstrOutPDFName + this.mstrOutPDFPrefix + "CA_3805E-" + str.Substring(2, 2) + ".pdf";
+            // The output file name takes the whole record id, so each record writes to its own
+            // file.
+            mstrOutPDFName = mstrOutPDFName + this.mstrOutPDFPrefix + "CA_3805E-" + str + ".pdf";
 
             CreatePDF();
             try
