@@ -2395,7 +2395,7 @@ ca_qual_taxpayer_name = "";
 			// The form and its statements are merged only when there is exactly one state form, at
 			// least one statement, and the key is not STATEWKSH. The form's pages come first, then
 			// each statement in list order. With two or more forms this block adds nothing.
-			if ((mstrcolSTForms.Count == 1) && 
+			if ((mstrcolSTForms != null) && (mstrcolSTForms.Count == 1) && 
 				(mstrcolStmts.Count >0) &&
 				(strPdfKey.Trim().ToUpper() != "STATEWKSH"))
 			{												 
