@@ -424,9 +424,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 				{
 					ca_3805V_year = dt.Rows[p]["ca_3805V_year"].ToString();
 					// The row code is taken from the first non-empty of disaster code, SIC/sollavik
-					// code and entity ID, in that order. If all three are empty, code keeps the
-					// value from the previous row (or earlier call), so a row without a code
-					// repeats the last one.
+					// code and entity ID, in that order. If all three are empty, the code printed
+					// for the row is blank.
+					code = "";
 					if (dt.Rows[p]["ca_3805V_disaster_code"].ToString() != "") code = dt.Rows[p]["ca_3805V_disaster_code"].ToString();
 					else if (dt.Rows[p]["ca_3805V_SIC_sollavik_code"].ToString() != "") code = dt.Rows[p]["ca_3805V_SIC_sollavik_code"].ToString();
 					else if (dt.Rows[p]["ca_3805V_entity_id_no"].ToString() != "") code = dt.Rows[p]["ca_3805V_entity_id_no"].ToString();
@@ -474,8 +474,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 				{
 					mstrcolStmtContent.Add(FormatStmtContent("PART III - Prior Year NOLs", 80));
 
-					// The statement lists the available balance under the "Amount Used" heading;
-					// the year and the prior-year carryover amount are not included.
+					// The statement lists the amount used under the "Amount Used" heading; the
+					// year, the prior-year carryover amount and the available balance are not included.
 					string strStmtContent = FormatStmtContent("Code  ", 15);
 					strStmtContent = strStmtContent + FormatStmtContent("Type NOL", 15);
 					strStmtContent = strStmtContent + FormatStmtContent("Initial Loss", 15);
@@ -487,6 +487,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 					{
 
 						ca_3805V_year = dt.Rows[p]["ca_3805V_year"].ToString();
+						code = "";
 						if (dt.Rows[p]["ca_3805V_disaster_code"].ToString() != "") code = dt.Rows[p]["ca_3805V_disaster_code"].ToString();
 						else if (dt.Rows[p]["ca_3805V_SIC_sollavik_code"].ToString() != "") code = dt.Rows[p]["ca_3805V_SIC_sollavik_code"].ToString();
 						else if (dt.Rows[p]["ca_3805V_entity_id_no"].ToString() != "") code = dt.Rows[p]["ca_3805V_entity_id_no"].ToString();
@@ -507,7 +508,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 						strStmtContent = FormatStmtContent(code, 15);
 						strStmtContent = strStmtContent + FormatStmtContent(ca_3805V_prior_NOL_type.ToUpper(), 15);
 						strStmtContent = strStmtContent + FormatStmtContent(ca_3805V_prior_NOL_loss.ToString(), 15);
-						strStmtContent = strStmtContent + FormatStmtContent(ca_3805V_available_bal.ToString(), 15);
+						strStmtContent = strStmtContent + FormatStmtContent(ca_amount_used_cur_yr, 15);
 						strStmtContent = strStmtContent + FormatStmtContent(ca_3805_carry_over.ToUpper(), 10);
 						mstrcolStmtContent.Add(strStmtContent);
 					}
@@ -538,10 +539,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 			dt = XMLFormConnect.XMLQuery(queryclause);
 
 			// The arrays hold 100 entries, so more than 100 current-year rows would index past
-			// their end. When a row has no code at all, strcodecur stays null for that row and the
-			// Length checks below would throw.
+			// their end. When a row has no code at all, strcodecur holds an empty string for
+			// that row.
 			for (int p = 0; p < dt.Rows.Count; p++)
 			{
+				strcodecur[p] = "";
 				if (dt.Rows[p]["ca_3805V_disaster_code"].ToString() != "") strcodecur[p] = dt.Rows[p]["ca_3805V_disaster_code"].ToString();
 				else if (dt.Rows[p]["ca_3805V_SIC_sollavik_code"].ToString() != "") strcodecur[p] = dt.Rows[p]["ca_3805V_SIC_sollavik_code"].ToString();
 				else if (dt.Rows[p]["ca_3805V_entity_id_no"].ToString() != "") strcodecur[p] = dt.Rows[p]["ca_3805V_entity_id_no"].ToString();
