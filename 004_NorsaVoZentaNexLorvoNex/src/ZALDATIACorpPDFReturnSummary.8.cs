@@ -823,7 +823,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                                         strPrepName = strPrepName.Trim().Substring(0, 35);
                                                 }
                                                 mobjPDF.show_xy(strPrepName + "," + ca_preparer_title, 247, 74);
-                                                mobjPDF.show_xy(strPrepPhone, 479, 122);
+                                                mobjPDF.show_xy(strPrepPhone, 479, 62);
 						mobjPDF.show_xy(strPrepAreaCd, 453, 62);
 						mobjPDF.show_xy(ca_escrow_company_name, 114, 62);
 					}
