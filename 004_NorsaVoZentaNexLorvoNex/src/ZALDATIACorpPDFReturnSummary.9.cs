@@ -231,10 +231,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 					strTemp =strTemp + FormatStmtContent("INCOME TAXABLE BY OTHER STATE", 30);
 					mstrcolStmtContent.Add(strTemp);
 					
-					// The first two detail rows are left off the statement, so it starts at the
-					// third row; with four rows, only rows three and four are listed. Nothing from
-					// the detail table is drawn on the page here, only the statement reference.
-					for(intlooptemp=2; intlooptemp<dttempdt.Rows.Count;intlooptemp++)
+					// Every detail row is listed on the statement, starting at the first row.
+					// Nothing from the detail table is drawn on the page here, only the statement
+					// reference.
+					for(intlooptemp=0; intlooptemp<dttempdt.Rows.Count;intlooptemp++)
 					{
 						double_tax_inc_desc = dttempdt.Rows[intlooptemp]["double_tax_inc_desc"].ToString();
 						inc_taxable_by_ca = dttempdt.Rows[intlooptemp]["inc_taxable_by_ca"].ToString();
