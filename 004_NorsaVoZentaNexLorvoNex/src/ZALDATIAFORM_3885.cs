@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 strPropertyType = dtTmpResults.Rows[j]["property_type"].ToString();
                                 strOthProperType = dtTmpResults.Rows[j]["oth_proper_type"].ToString();
 
+                                intTaxPlacedYear = intCurrTaxYear;
                                 if (FormatInt(dtTmpResults.Rows[j]["date_year"].ToString()) < intTaxPlacedYear)
                                     intTaxPlacedYear = FormatInt(dtTmpResults.Rows[j]["date_year"].ToString());
                                 strBusiEndMonth = intTaxPlacedYear.ToString();
@@ -490,6 +491,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 intF4562SuvInd = FormatInt(dtTmpResults.Rows[j]["f4562_suv_ind"].ToString());
 
                                 // From ca-depreciation
+                                ca_depr_value_ind = "";
                                 if (NorsaVo.TalviRel.BraneNo.gstrProductFormType == "1120S")
                                 {
                                     strTmpData = "select ca_schB_depri_method,ca_schB_depr_value_ind,ca_schB_classification,ca_schB_depri_cost,ca_schB_depri_currentElrevan,ca_schB_depri_allowed";
