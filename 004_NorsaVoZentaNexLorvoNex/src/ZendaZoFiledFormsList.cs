@@ -1106,6 +1106,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     dtStatePdfCntrl1.Rows.Add("CA Form 100", "CA100", "CA_100.pdf", "0");
                     dtStatePdfCntrl1.Rows.Add("Form CA 3527", "CA3527", "CA_3527.pdf", "0");
                     break;
+                case "CA3554":
                 case "3554":
                     dtStatePdfCntrl1.Rows.Add("CA Form 100S", "CA100S", "CA_100S.pdf", "0");
                     dtStatePdfCntrl1.Rows.Add("Form CA 3554", "CA3554", "CA_3554.pdf", "0");
