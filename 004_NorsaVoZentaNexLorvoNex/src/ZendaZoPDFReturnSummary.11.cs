@@ -168,6 +168,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         strContent += FormatStmtContent("OWNERSHIP%", 15);
                         strContent += FormatStmtContent("CURR OWNERSHIP%", 18);
                         strContent += FormatStmtContent("DISA BALANCE", 15);
+                        strContent += FormatStmtContent("CUR YR CAP CONTRI", 18);
+                        strContent += FormatStmtContent("DISA BAL EOTY", 15);
                         mstrcolStmtContent.Add(strContent);
 
                         for (int i = 0; i < myDataTableca3726disa.Rows.Count; i++)
@@ -178,6 +180,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             ca_3726_cur_own_percent = myDataTableca3726disa.Rows[i]["ca_3726_cur_own_percent"].ToString();
 
                             ca_3726_disa_bal = BraneNo.FormatAmount(myDataTableca3726disa.Rows[i]["ca_3726_disa_bal"].ToString());
+                            ca_3726_cur_yr_cap_contri = BraneNo.FormatAmount(myDataTableca3726disa.Rows[i]["ca_3726_cur_yr_cap_contri"].ToString());
+                            ca_3726_disa_bal_EOTY = BraneNo.FormatAmount(myDataTableca3726disa.Rows[i]["ca_3726_disa_bal_EOTY"].ToString());
 
                             strContent = "";
                             // The widths of the data cells differ slightly from the heading widths
@@ -187,6 +191,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             strContent += FormatStmtContent(ca_3726_own_percent_dist.ToString(), 16);
                             strContent += FormatStmtContent(ca_3726_cur_own_percent.ToString(), 18);
                             strContent += FormatStmtContent(ca_3726_disa_bal.ToString(), 16);
+                            strContent += FormatStmtContent(ca_3726_cur_yr_cap_contri.ToString(), 18);
+                            strContent += FormatStmtContent(ca_3726_disa_bal_EOTY.ToString(), 16);
                             mstrcolStmtContent.Add(strContent);
                         }
                         // The lines collected so far are written as a statement. The list is then
