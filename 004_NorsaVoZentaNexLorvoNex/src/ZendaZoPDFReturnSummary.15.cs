@@ -63,6 +63,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             double dbLineTop;
             string strSQLLn;
             DataTable dtRes2LnCnt;
+            int intPartIIRowCnt = 0;
 
             ///////Part I worksheet
             if (dtResData.Rows.Count > 0)
@@ -153,6 +154,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 strSQLTmp = "select ca_date_in_service,ca_cost_basis,ca_prop_depr_elrevan,ca_classification,ca_method_use,ca_property_desc,ca_depri_allowable,ca_add_depreciation,ca_date_year";
                 strSQLTmp = strSQLTmp + " from ca_3885P_property where ca3885P_id='" + ca3885PID + "'";
                 dtRes1 = XMLFormConnect.XMLQuery(strSQLTmp);
+                intPartIIRowCnt = dtRes1.Rows.Count;
                 // Part II has room for five rows on the form. With six or more rows, only the
                 // statement reference is printed.
                 if (dtRes1.Rows.Count > 5)
@@ -322,7 +324,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
                 mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
                 mstrOriPDFName = mstrOriPDFName + "CA_3885_PartIwrksheet.pdf";
-                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885_PartIwrksheet.pdf";
+                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885_PartIwrksheet-" + strRecID + ".pdf";
                 CreatePDF();
                 int intRowCtrTmp;
                 try
@@ -380,7 +382,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             strSQLTmp1 = "select ca_date_in_service,ca_cost_basis,ca_prop_depr_elrevan,ca_classification,ca_method_use,ca_property_desc,ca_depri_allowable,ca_add_depreciation,ca_date_year";
             strSQLTmp1 = strSQLTmp1 + " from ca_3885P_property where ca3885P_id='" + ca3885PID + "' & ca_prop_depr_elrevan>'0'";
             dtRes1 = XMLFormConnect.XMLQuery(strSQLTmp1);
-            if (dtRes1.Rows.Count > 5)
+            if (intPartIIRowCnt > 5)
             {
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
                 mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
