@@ -53,11 +53,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             SqlStmt = "select f4797_desc_pr from form_4797_property_det where which_part_ind='P3'";
             tmpStmtdt = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(SqlStmt);
             int reccount = tmpStmtdt.Rows.Count;
-            // reccount / 4 is whole-number division, so profnum is reccount / 4 rounded down. For
-            // example, 3 rows give 0, 4 rows give 1 and 9 rows give 2.
-            profnum = (Convert.ToInt16(Math.Ceiling((double)(reccount / 4))));
+            // (reccount - 1) / 4 is whole-number division, so profnum is the index of the last
+            // page. For example, 0 to 4 rows give 0, 8 rows give 1 and 9 rows give 2.
+            profnum = (Convert.ToInt16(Math.Ceiling((double)((reccount - 1) / 4))));
             // The bound is inclusive, so profnum + 1 pages are produced, each holding the rows at
-            // indexes partsnum * 4 to partsnum * 4 + 3. For example, 4 rows give two pages and 9
+            // indexes partsnum * 4 to partsnum * 4 + 3. For example, 4 rows give one page and 9
             // rows give three.
             while (partsnum <= profnum)
             {
