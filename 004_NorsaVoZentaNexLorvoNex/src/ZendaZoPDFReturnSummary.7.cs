@@ -188,10 +188,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                       else
                           mobjPDF.show_xy(strCcorpSuiteno, 360, 637);
                   }
-                  // A city longer than 17 characters is cut and drawn at y 625. A shorter city is
-                  // drawn at y 570, so the two branches place the city at different heights.
+                  // A city longer than 17 characters is cut. Both branches draw the city at y 570,
+                  // on the same line as the state and ZIP.
                   if (strCcorpCity.Length > 17)
-                      mobjPDF.show_xy(strCcorpCity.Substring(0, 17), 50, 625);
+                      mobjPDF.show_xy(strCcorpCity.Substring(0, 17), 50, 570);
                   else
                       mobjPDF.show_xy(strCcorpCity, 50, 570);
                   mobjPDF.show_xy(strCcorpState, 440, 570);
@@ -620,9 +620,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                   if (ca_busi_address1 != "" && ca_busi_city != "" && ca_busi_zip != "")
                       strBusiAddress = ca_busi_address1 + " " + ca_busi_address2 + ", " + ca_busi_apartment + " " + ca_busi_city + ", " + ca_busi_state + " " + ca_busi_zip + ca_busi_zip_ext;
               }
-              // An address of 72 characters or more is cut to 55 characters. Addresses of 56 to 71
-              // characters are drawn in full, so the two limits do not match.
-              if (strBusiAddress.Length < 72)
+              // An address of 56 characters or more is cut to 55 characters. Shorter addresses are
+              // drawn in full.
+              if (strBusiAddress.Length < 56)
                   mobjPDF.show_xy(strBusiAddress, 190, 470);
               else
                   mobjPDF.show_xy(strBusiAddress.Substring(0, 55), 190, 470);
@@ -1562,11 +1562,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
               mobjPDF.show_boxed(ca_bal_yrbegin.ToString(), 216.5, 485, 100, mdblPDFfontSize + 1, "right", "");
               mobjPDF.show_boxed(ca_M2ntinc_per_book.ToString(), 216.5, 471, 100, mdblPDFfontSize + 1, "right", "");
               // A description longer than 25 characters is split into two lines. The first line
-              // holds characters 0 to 23 and the second starts at index 25, so the character at
-              // index 24 is never printed.
+              // holds characters 0 to 24 and the second starts at index 25, so every character is
+              // printed.
               if (ca_oth_incs_itmze_desc.Length > 25)
               {
-                  mobjPDF.show_xy(ca_oth_incs_itmze_desc.Substring(0, 24).ToString(), 48, 446);
+                  mobjPDF.show_xy(ca_oth_incs_itmze_desc.Substring(0, 25).ToString(), 48, 446);
                   mobjPDF.show_xy(ca_oth_incs_itmze_desc.Substring(25).ToString(), 48, 435);
               }
               else
@@ -1577,8 +1577,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
               mobjPDF.show_boxed(ca_dist_stock.ToString(), 472, 473, 100, mdblPDFfontSize + 1, "right", "");
               mobjPDF.show_boxed(ca_dist_prprty.ToString(), 472, 461, 100, mdblPDFfontSize + 1, "right", "");
               // The description is first cut to 21 characters. A description longer than 8
-              // characters is then split: characters 0 to 6 go on the first line and the text from
-              // index 8 on goes on the second, so the character at index 7 is never printed.
+              // characters is then split: characters 0 to 7 go on the first line and the text from
+              // index 8 on goes on the second, so every character is printed.
               if (ca_oth_decs_itmze_desc.Length > 21)
               {
                   ca_oth_decs_itmze_desc = ca_oth_decs_itmze_desc.Substring(0, 21);
@@ -1586,7 +1586,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
               }
               if (ca_oth_decs_itmze_desc.Length > 8)
               {
-                  mobjPDF.show_xy(ca_oth_decs_itmze_desc.Substring(0, 7).ToString(), 430, 452);
+                  mobjPDF.show_xy(ca_oth_decs_itmze_desc.Substring(0, 8).ToString(), 430, 452);
                   mobjPDF.show_xy(ca_oth_decs_itmze_desc.Substring(8).ToString(), 332, 441);
               }
               else
