@@ -258,9 +258,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     }
                     GenerateStmt(mstrcolStmtContent, false);
                     mstrcolStmtContent.Clear();
-                    // The statement reference is printed at y=174, just below where the H100w rows
-                    // would start.
-                    mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 80, 174);
+                    // The statement reference is printed at y=217, on the first H100w amount line.
+                    mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 80, 217);
                 }
             }
             // The water's-edge deduction total is printed whether or not any H100w rows exist. Its
