@@ -123,6 +123,7 @@ namespace NorsaVo.ZentaNex.MN
 					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
+						objPdfProcess = new System.Diagnostics.Process();
 
 					}
 
