@@ -420,13 +420,14 @@ namespace NorsaVo.ZentaNex.MN
                     strSqlQuery = strSqlQuery + ",mn_cdt_tax_paid_wis_old='" + EscapeSql(txtMnCdtTaxPaidWisOld.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",mn_busi_inv_cdt_old='" + EscapeSql(txtMnBusiInvCdtOld.JALVOTIXText) + "'"; 
                     // Exceptions from the update are caught and logged, not rethrown. blnErrFlag
-                    // stays false, so the caller still moves on to the next page after a failed
+                    // is then set, so the caller stays on this page after a failed
                     // write.
                     XMLConnect.XMLQuery(strSqlQuery);
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
