@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.MN
                 catch (Exception eMNSerDt)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, eMNSerDt.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
