@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception exception)
                 {
+                    this.blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
                 }
             }
