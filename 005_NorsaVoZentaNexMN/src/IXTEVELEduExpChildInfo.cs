@@ -211,6 +211,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (System.Exception expError)
                 {
+                    this.blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, expError.Message.ToString());
                 }
             }
