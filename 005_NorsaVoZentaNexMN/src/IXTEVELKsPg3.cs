@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception er)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName,
                                                                  TalviRel.BraneNo.gstrControlName,
                                                                  er.Message.ToString());
