@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception Ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
