@@ -44,6 +44,17 @@ namespace NorsaVo.ZentaNex.MN
             #region "Retrieve Federal Adjusted Gross Income"
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
             DataTable dt_potential_deduction;
+            lblFederalTuitionFeesElrevan.Text = "$ 0";
+            lblFederalEducatorExpensesElrevan.Text = "$ 0";
+            lblFederalStudentLoanInteElrevan.Text = "$ 0";
+            lblFederalIraDeduction.Text = "$ 0";
+            lblFederalAlimonyPaidElrevan.Text = "$ 0";
+            lblFederalAdjustmentsElrevan.Text = "$ 0";
+            lblFederalMovingExpensesElrevan.Text = "$ 0";
+            lblFederalSelfEmpHealthInsuDedElrevan.Text = "$ 0";
+            lblFederalSelfEmpSepSimplePlanElrevan.Text = "$ 0";
+            lblFederalEarlyWithPenaltyElrevan.Text = "$ 0";
+            lblFederalDomesticProductionDedElrevan.Text = "$ 0";
             try
             {
                 // Federal totals come from ind_agincome. Only the first row returned is read.
@@ -51,8 +62,8 @@ namespace NorsaVo.ZentaNex.MN
                 strSqlQuery += " from ind_agincome";
                 dt_potential_deduction = XMLConnect.XMLQuery(strSqlQuery);
 
-                // The federal labels are filled only when a row exists. Otherwise they keep their
-                // designer text.
+                // The federal labels are filled only when a row exists. Otherwise they keep the
+                // "$ 0" set before the query.
                 if (dt_potential_deduction.Rows.Count > 0)
                 {
                     // The two-character "$ " prefix matters: showControls and ValidateInputs strip
