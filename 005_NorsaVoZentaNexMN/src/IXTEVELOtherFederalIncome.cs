@@ -110,14 +110,15 @@ namespace NorsaVo.ZentaNex.MN
             // during saving.
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
             DataTable dtIndIncome;
+            foreach (Label lblFederal in new Label[] { lblFederalCapitalGainElrevan, lblFederalAlimonyElrevan, lblFederalTaxableRefundsElrevan, lblFederalRentRoyaltiesElrevan, lblFederalOtherGainsElrevan, lblFederalOtherIncomeElrevan, lblFederalSsBenefits, lblFederalUnempComp, lblFederalTaxableInterest })
+                lblFederal.Text = "$ 0";
             try
             {
                 strSqlQuery = "select taxable_refunds,alimony,capital_gains,ss_benefits,";
                 strSqlQuery += "supp_income,other_gains,other_inc,unemp_comp,taxable_int";
                 strSqlQuery += " from ind_income";
                 dtIndIncome = XMLConnect.XMLQuery(strSqlQuery);
-                // With no ind_income row, the federal labels keep their designer text and no "$ "
-                // prefix is added.
+                // With no ind_income row, the federal labels keep their starting text of "$ 0".
                 if (dtIndIncome.Rows.Count > 0)
                 {
                     lblFederalCapitalGainElrevan.Text = "$ " + FormatDouble(dtIndIncome.Rows[0]["capital_gains"].ToString()).ToString();
@@ -388,6 +389,11 @@ namespace NorsaVo.ZentaNex.MN
 
             return strAmountValTemp;
         }
+        private bool IsNotAmount(string strAmountVal)
+        {
+            double dblParsed;
+            return strAmountVal.Trim() != "" && !double.TryParse(strAmountVal, out dblParsed);
+        }
         #endregion
         #region--FormatAmount Function--
         /// <summary>
@@ -560,7 +566,7 @@ namespace NorsaVo.ZentaNex.MN
                 errproGeneralSec.SetError(txtSpCapitalGain, "");
                 txtSpCapitalGain.JALVOTIXErrorFlag = 0;
                 txtPriCapitalGain.JALVOTIXErrorFlag = 0;
-                if (txtPriCapitalGain.JALVOTIXText == "" || txtPriCapitalGain.JALVOTIXText.Length == 0 || txtSpCapitalGain.JALVOTIXText == "" || txtSpCapitalGain.JALVOTIXText.Length == 0)
+                if (txtPriCapitalGain.JALVOTIXText == "" || txtPriCapitalGain.JALVOTIXText.Length == 0 || txtSpCapitalGain.JALVOTIXText == "" || txtSpCapitalGain.JALVOTIXText.Length == 0 || IsNotAmount(txtPriCapitalGain.JALVOTIXText) || IsNotAmount(txtSpCapitalGain.JALVOTIXText))
                 {
                     // The error icon is always placed on the spouse box, but both boxes are
                     // coloured.
@@ -640,7 +646,7 @@ namespace NorsaVo.ZentaNex.MN
                 errproGeneralSec.SetError(txtSpSuppIncome, "");
                 txtSpSuppIncome.JALVOTIXErrorFlag = 0;
                 txtPriSuppIncome.JALVOTIXErrorFlag = 0;
-                if (txtPriSuppIncome.JALVOTIXText == "" || txtPriSuppIncome.JALVOTIXText.Length == 0 || txtSpSuppIncome.JALVOTIXText == "" || txtSpSuppIncome.JALVOTIXText.Length == 0)
+                if (txtPriSuppIncome.JALVOTIXText == "" || txtPriSuppIncome.JALVOTIXText.Length == 0 || txtSpSuppIncome.JALVOTIXText == "" || txtSpSuppIncome.JALVOTIXText.Length == 0 || IsNotAmount(txtPriSuppIncome.JALVOTIXText) || IsNotAmount(txtSpSuppIncome.JALVOTIXText))
                 {
                     errproGeneralSec.SetError(txtSpSuppIncome, BraneNo.getErrorMessage("ElrevanMisMatch"));
                     txtSpSuppIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -667,7 +673,7 @@ namespace NorsaVo.ZentaNex.MN
                 errproGeneralSec.SetError(txtSpOtherGains, "");
                 txtSpOtherGains.JALVOTIXErrorFlag = 0;
                 txtPriOtherGains.JALVOTIXErrorFlag = 0;
-                if (txtPriOtherGains.JALVOTIXText == "" || txtPriOtherGains.JALVOTIXText.Length == 0 || txtSpOtherGains.JALVOTIXText == "" || txtSpOtherGains.JALVOTIXText.Length == 0)
+                if (txtPriOtherGains.JALVOTIXText == "" || txtPriOtherGains.JALVOTIXText.Length == 0 || txtSpOtherGains.JALVOTIXText == "" || txtSpOtherGains.JALVOTIXText.Length == 0 || IsNotAmount(txtPriOtherGains.JALVOTIXText) || IsNotAmount(txtSpOtherGains.JALVOTIXText))
                 {
                     errproGeneralSec.SetError(txtSpOtherGains, BraneNo.getErrorMessage("ElrevanMisMatch"));
                     txtSpOtherGains.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -693,7 +699,7 @@ namespace NorsaVo.ZentaNex.MN
                 errproGeneralSec.SetError(txtSpOtherIncome, "");
                 txtSpOtherIncome.JALVOTIXErrorFlag = 0;
                 txtPriOtherIncome.JALVOTIXErrorFlag = 0;
-                if (txtPriOtherIncome.JALVOTIXText == "" || txtPriOtherIncome.JALVOTIXText.Length == 0 || txtSpOtherIncome.JALVOTIXText == "" || txtSpOtherIncome.JALVOTIXText.Length == 0)
+                if (txtPriOtherIncome.JALVOTIXText == "" || txtPriOtherIncome.JALVOTIXText.Length == 0 || txtSpOtherIncome.JALVOTIXText == "" || txtSpOtherIncome.JALVOTIXText.Length == 0 || IsNotAmount(txtPriOtherIncome.JALVOTIXText) || IsNotAmount(txtSpOtherIncome.JALVOTIXText))
                 {
                     errproGeneralSec.SetError(txtSpOtherIncome, BraneNo.getErrorMessage("ElrevanMisMatch"));
                     txtSpOtherIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -719,7 +725,7 @@ namespace NorsaVo.ZentaNex.MN
                 errproGeneralSec.SetError(txtSpSsBenefits, "");
                 txtSpSsBenefits.JALVOTIXErrorFlag = 0;
                 txtPriSsBenefits.JALVOTIXErrorFlag = 0;
-                if (txtPriSsBenefits.JALVOTIXText == "" || txtPriSsBenefits.JALVOTIXText.Length == 0 || txtSpSsBenefits.JALVOTIXText == "" || txtSpSsBenefits.JALVOTIXText.Length == 0)
+                if (txtPriSsBenefits.JALVOTIXText == "" || txtPriSsBenefits.JALVOTIXText.Length == 0 || txtSpSsBenefits.JALVOTIXText == "" || txtSpSsBenefits.JALVOTIXText.Length == 0 || IsNotAmount(txtPriSsBenefits.JALVOTIXText) || IsNotAmount(txtSpSsBenefits.JALVOTIXText))
                 {
                     errproGeneralSec.SetError(txtSpSsBenefits, BraneNo.getErrorMessage("ElrevanMisMatch"));
                     txtSpSsBenefits.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -771,7 +777,7 @@ namespace NorsaVo.ZentaNex.MN
                 errproGeneralSec.SetError(txtSpInt, "");
                 txtSpInt.JALVOTIXErrorFlag = 0;
                 txtPriInt.JALVOTIXErrorFlag = 0;
-                if (txtPriInt.JALVOTIXText == "" || txtPriInt.JALVOTIXText.Length == 0 || txtSpInt.JALVOTIXText == "" || txtSpInt.JALVOTIXText.Length == 0)
+                if (txtPriInt.JALVOTIXText == "" || txtPriInt.JALVOTIXText.Length == 0 || txtSpInt.JALVOTIXText == "" || txtSpInt.JALVOTIXText.Length == 0 || IsNotAmount(txtPriInt.JALVOTIXText) || IsNotAmount(txtSpInt.JALVOTIXText))
                 {
                     errproGeneralSec.SetError(txtSpInt, BraneNo.getErrorMessage("ElrevanMisMatch"));
                     txtSpInt.txtData.BackColor = BraneNo.JALVOTIXErrColor;
