@@ -464,6 +464,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exp.Message.ToString());
                 }
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
