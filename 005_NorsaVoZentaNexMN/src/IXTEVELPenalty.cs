@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.MN
                 double mn15_tot_wlthld = 0.0;
                 double mn15_rfnd_cdt = 0.0;
                 double mn15_inc_tax = 0.0;
-                double mn15_with_cdts = 0.0;
+                mn15_with_cdts = 0.0;
                 double mn15_ln3_elrevan = 0.0;
                 double mn15_ln4_elrevan = 0.0;
 
