@@ -431,11 +431,12 @@ namespace NorsaVo.ZentaNex.MN
             {
                 // The flag is dropped while VerifyAndSaveCustomerInfo runs and restored
                 // afterwards, so the save does not see the navigation-link state. The block below
-                // still relies on it being true.
+                // still relies on it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //Do the save and verify the error. This will be used when Navigation link is clicked, Tabchange, X is clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
