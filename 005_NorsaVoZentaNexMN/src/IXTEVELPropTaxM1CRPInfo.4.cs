@@ -172,10 +172,11 @@ namespace NorsaVo.ZentaNex.MN
             {
                 // Cleared for the duration of the save and restored afterward, so
                 // VerifyAndSaveCustomerInfo runs with the link flag off while the checks below
-                // still see it as set.
+                // still see whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
