@@ -303,11 +303,11 @@ namespace NorsaVo.ZentaNex.MN
                     strSqlQuery = strSqlQuery + ",mn_pr_wksht_tot_cont='" + txtMnPrRetAcnt.JALVOTIXText + "'";
                     if (chkMnPrDisabledVetInd.Checked)
                     {
-                        strSqlQuery = strSqlQuery + ",mn_pr_disabled_vet_ind='1";
+                        strSqlQuery = strSqlQuery + ",mn_pr_disabled_vet_ind='1'";
                     }
                     else
                     {
-                        strSqlQuery = strSqlQuery + ",mn_pr_disabled_vet_ind='0";
+                        strSqlQuery = strSqlQuery + ",mn_pr_disabled_vet_ind='0'";
                     }
                     XMLConnect.XMLQuery(strSqlQuery);
 
