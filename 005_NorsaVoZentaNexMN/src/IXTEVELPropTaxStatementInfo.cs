@@ -149,9 +149,10 @@ namespace NorsaVo.ZentaNex.MN
 				}
 				catch (Exception ex)
 				{
-					// Errors are recorded and not rethrown, so the caller gets no sign from this
-					// method that the save failed.
+					// Errors are recorded and not rethrown; blnErrFlag is set so the caller can see
+					// that the save failed.
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					this.blnErrFlag = true;
 				}
 			}
 		}
