@@ -252,8 +252,8 @@ namespace NorsaVo.ZentaNex.MN
         {
             VerifyAndSaveCustomerInfo();
             // Validation and saving both happen inside VerifyAndSaveCustomerInfo. A save exception
-            // is logged rather than rethrown, so the screen still moves on to the summary when
-            // validation passed.
+            // is logged and sets the error flag, so the screen stays open instead of moving on to
+            // the summary.
             if (blnErrFlag == false)
             {
                 IXTEVELSchM1PSCSumm objIXTEVELPSCSum = new IXTEVELSchM1PSCSumm();
@@ -333,6 +333,7 @@ namespace NorsaVo.ZentaNex.MN
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
 
 
