@@ -154,10 +154,10 @@ namespace NorsaVo.ZentaNex.MN
                 catch (Exception myException)
                 {
                     // Failures are logged under the region name set above and not shown to the
-                    // user. Save and Continue still leaves the screen because the error flag stays
-                    // false.
+                    // user. The error flag is set so Save and Continue keeps the screen open.
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, 
                         TalviRel.BraneNo.gstrControlName, myException.Message.ToString());
+                    blnErrFlag = true;
                 }
                 
             }
