@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.MN
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
