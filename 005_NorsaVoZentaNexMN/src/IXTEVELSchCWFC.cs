@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception exception1)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception1.Message.ToString());
                 }
             }
