@@ -214,9 +214,8 @@ namespace NorsaVo.ZentaNex.MN
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag reflects validation only. An exception during the save is logged in
-            // VerifyAndSaveCustomerInfo and does not set the flag, so navigation to the summary
-            // still happens.
+            // blnErrFlag reflects validation and the save. An exception during the save is logged
+            // in VerifyAndSaveCustomerInfo and sets the flag, so this page stays in place.
             if (blnErrFlag == false)
             {
                 IXTEVELSchLKSumm MNSchLKSumm = new IXTEVELSchLKSumm();
@@ -324,6 +323,7 @@ namespace NorsaVo.ZentaNex.MN
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
