@@ -378,6 +378,13 @@ namespace NorsaVo.ZentaNex.MN
                         XMLConnect.XMLQuery("insert into mn_ed_expenses where mn_ed_exp_type='M1ED' & mn_ln8_chld_ssn='" + Convert.ToString(this.cboMnEdChldSsn.Value) + "' & mn_ed_exp_ind='1'");
                     }
                     
+                    string strOldChldSsn = Convert.ToString(this.cboMnEdChldSsn.Value);
+                    DataTable dtbl5 = XMLConnect.XMLQuery("select mn_ed_chld_ssn from mn_k12 where mn_k12ID='" + K12CdtID.ToString() + "'");
+                    if (dtbl5.Rows.Count > 0 && dtbl5.Rows[0]["mn_ed_chld_ssn"].ToString() != "")
+                    {
+                        strOldChldSsn = dtbl5.Rows[0]["mn_ed_chld_ssn"].ToString();
+                    }
+
                     //Update record in MN_K12 Table 0
                     String strUpdTable0 = "update mn_k12 set";
                     
@@ -414,7 +421,7 @@ namespace NorsaVo.ZentaNex.MN
                     strUpdTable1 = strUpdTable1 + ",mn_ed_exp_type='M1ED'";
                     strUpdTable1 = strUpdTable1 + ",mn_ed_exp_ind= '1'";
                     strUpdTable1 = strUpdTable1 + ",mn_ed_exp_comp_ind= '1'";
-                    strUpdTable1 = strUpdTable1 + " where mn_ln8_chld_ssn='" + Convert.ToString(this.cboMnEdChldSsn.Value) + "'";
+                    strUpdTable1 = strUpdTable1 + " where mn_ln8_chld_ssn='" + strOldChldSsn + "'";
                     XMLConnect.XMLQuery(strUpdTable1);
                     
                 CalculateRefundMeter();
