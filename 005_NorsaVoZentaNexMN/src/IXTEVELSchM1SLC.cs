@@ -134,6 +134,9 @@ namespace NorsaVo.ZentaNex.MN
 
         private void cmdOLTSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
+            ValidateInputs("ALL");
+            if (this.txtMnSlcPostSecPr.JALVOTIXErrorFlag == 1 || this.txtMnSlcPostSecSp.JALVOTIXErrorFlag == 1)
+                return;
             VerifyAndSaveCustomerInfo();
             var nextForm = (UserControl)IXTEVELCreditsFlowNav.getNextCreditPage(70);
             nextForm.Location = new Point(0, 1);
