@@ -369,6 +369,7 @@ namespace NorsaVo.ZentaNex.MN
                     XMLConnect.XMLQuery("update mn_1 set" +
                                         " mn_fed_bonus_subtract='" + EscapeSqlValue(txtMnFedBonusSubtract.JALVOTIXText) + "'" +
                                         ",mn_mut_fnd_div_us='" + EscapeSqlValue(txtMnMutFndDivUs.JALVOTIXText) + "'"+
+                                        ",mn_charitable_cont='" + EscapeSqlValue(txtMnCharitableCont.JALVOTIXText) + "'" +
                                         ",mn_jobz_inc_exempt='" + EscapeSqlValue(txtMnJobzIncExempt.JALVOTIXText) + "'");
 
 
