@@ -207,6 +207,7 @@ public class IXTEVELFormM1UEVehicle:System.Windows.Forms.UserControl
 			catch (Exception exc)
 			{
 	            NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+				blnErrFlag = true;
 			}
 		}
 	}
