@@ -837,7 +837,7 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
                 strNMform1Data = strNMform1Data + " " + crLf;
 
             // The donation lines are filled only when some refund is donated. The else loop writes
-            // 18 empty lines (151 through 168) to hold their place.
+            // 19 empty lines (151 through 169) to hold their place.
             if (nm_refund_donations > 0)
             {
                 // Wildlife and Environmental Account - Refund Section
@@ -957,7 +957,7 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
             else
             {
                 // none of above are zero, thus all of them are set to blank
-                for (int tempIndex = 151; tempIndex <= 168; tempIndex++)
+                for (int tempIndex = 151; tempIndex <= 169; tempIndex++)
                 {
                     // Each pass adds one empty line. The loop bounds only set the count.
                     strNMform1Data = strNMform1Data + crLf;
@@ -965,7 +965,7 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
             }
             // The additions and deductions detail is written only without the royalty option and
             // when there is a deduction or addition total. Both else branches write 26 empty lines
-            // (168 through 193).
+            // (170 through 195).
             if (nm_royalty_inc_ind == 0)
             {
                 if (nm_ded_exemp_fed_inc > 0 || nm_tot_addition > 0)
