@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         if (dtResData.Rows.Count > 0)
                         {
                             mintRecordID = Convert.ToInt32(dtResData.Rows[0]["ma_eelihcID"].ToString());
+                            mstrAction = "EDIT";
                         }
                     }
                     strQueryClause = "update ma_eelihc set ";
