@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
     if (BraneNo.FormatAmount(txtMaFilmIncCdt.Text) > 0)
     {
-     if (txtMaFilmIncCdtCertno.Text.Length != 10)
+     if (txtMaFilmIncCdtCertno.Text.Trim().Length != 10)
      {
       dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number with 10 digits", "C" });
 
@@ -144,8 +144,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
      }
      else
      {
-      // The length test above uses the untrimmed text, so a value padded with spaces can pass it,
-      // then trim to under 10 and skip this format check.
+      // The length test above uses the trimmed text, so a value padded with spaces is measured
+      // without its padding before this format check.
       if (txtMaFilmIncCdtCertno.Text.Trim().Length == 10)
       {
        string strItemValue = "";
