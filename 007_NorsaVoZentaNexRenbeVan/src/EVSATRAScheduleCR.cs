@@ -64,8 +64,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				var draveLiaobj = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
 				draveLiaobj.ShowDialog();
 				this.Dispose();
+				return;
 			}
-			// These badges run after the try block, so they still run when loading failed and the
+			// These badges run after the try block and are skipped when loading failed and the
 			// control has been disposed. Override checks use lowercase "ma"; worksheet checks
 			// below use "MA". Keep each group's casing as it is when adding fields.
 			NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ma", "ma_scorp_cr", "ma_eco_opp_cdt", "1001", this.txtMaEcoOppCdt);
@@ -177,11 +178,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				}
 				catch (Exception e)
 				{
-					// Unlike the other handlers, this one leaves mblnIsExceptionThrown unset, yet
-					// the refund meter step below still runs after the control is disposed.
+					// Setting the flag stops cmdSave_Click from reloading values into the disposed
+					// control; the refund meter step below is skipped.
+					this.mblnIsExceptionThrown = true;
 					var draveLiaobj = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
 					draveLiaobj.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
