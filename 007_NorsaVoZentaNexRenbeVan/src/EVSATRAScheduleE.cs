@@ -168,10 +168,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 BraneNo.gstrRegionName = "IXTEVELUpdate";
                 try
                 {
-                    // The federal add-back adjustment is forced to zero before the update, so
-                    // whatever the user typed into that field is never stored and the column is
-                    // always written as 0.
-                    txtMaFedAddBackAdj.Text = "0";
                     //To Update the Table
                     string strSqlQuery = "update ma_scorp_e set";
                     strSqlQuery += " ma_mun_bond_int='" + BraneNo.FormatAmount(txtMaMunBondInt.Text) +"'";
