@@ -199,10 +199,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
             }
             if (strCheckName == "ALL")
             {
-                // This second pass checks the city text itself. It runs after the pair checks and
-                // resets the same box's colour and marker before its own test.
-                txtMaBusinessCty1.Appearance.BackColor = Color.White;
-                this.errproSTMA.SetError(txtMaBusinessCty1, "");
+                // This second pass checks the city text itself. It runs after the pair checks and,
+                // when the city has text, resets the same box's colour and marker before its own test.
+                if (txtMaBusinessCty1.Text.Trim().Length > 0)
+                {
+                    txtMaBusinessCty1.Appearance.BackColor = Color.White;
+                    this.errproSTMA.SetError(txtMaBusinessCty1, "");
+                }
                 // Empty text is never run through IsValidTextArea, so a blank city passes this
                 // check. A result of 0 from IsValidTextArea is treated as invalid text. One row
                 // can add two "CityErr" rows to the table, one from the pair check and one from
