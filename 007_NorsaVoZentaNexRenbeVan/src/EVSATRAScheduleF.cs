@@ -130,8 +130,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception exception)
                 {
+                    this.mblnIsExceptionThrown = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     base.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
