@@ -35,11 +35,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.label27.Text = this.label27.Text.Replace("taxyear", Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear));
             this.label38.Text = this.label38.Text.Replace("taxyear-1", Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear - 1));
             this.label35.Text = this.label35.Text.Replace("taxyear", Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear));
-            // This pair is shifted one year further back than the labels above. The "taxyear-1"
-            // token here becomes TaxYear - 2 and "taxyear" becomes TaxYear - 1, so a tax year of
-            // 2023 shows 2021 and 2022.
-            this.label46.Text = this.label46.Text.Replace("taxyear-1", Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear - 2));
-            this.label43.Text = this.label43.Text.Replace("taxyear", Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear - 1));
+            // This pair follows the same years as the labels above. The "taxyear-1"
+            // token here becomes TaxYear - 1 and "taxyear" becomes TaxYear, so a tax year of
+            // 2023 shows 2022 and 2023.
+            this.label46.Text = this.label46.Text.Replace("taxyear-1", Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear - 1));
+            this.label43.Text = this.label43.Text.Replace("taxyear", Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear));
 
             // These labels hold both "$prevyr" and "$taxyr". Neither token contains the other, so
             // the two Replace calls can run in either order.
