@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             ma_fci_shar_name.Text = ma_fci_shar_name.NullText;
             ma_fci_shar_iden_num.Text = ma_fci_shar_iden_num.NullText;
+            ma_fci_no_forg_corp.Text = ma_fci_no_forg_corp.NullText;
             ma_fci_prin_name.Text = ma_fci_prin_name.NullText;
             ma_fci_prin_iden_num.Text = ma_fci_prin_iden_num.NullText;
             ma_fci_subpart_inc.Text = ma_fci_subpart_inc.NullText;
@@ -399,7 +400,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         ma_fci_shar_hold_ind.Checked = dtResData.Rows[0]["ma_fci_shar_hold_ind"].ToString().Trim() == "1" ? true : false;
                         // The stored option value is normalised through FormatInt, so an empty
                         // value becomes "0", which matches no item.
-                        ma_fci_comb_ind.Text = BraneNo.FormatInt(dtResData.Rows[0]["ma_fci_comb_ind"].ToString()).ToString();
+                        ma_fci_comb_ind.Value = BraneNo.FormatInt(dtResData.Rows[0]["ma_fci_comb_ind"].ToString()).ToString();
                         ma_fci_prin_name.Text = dtResData.Rows[0]["ma_fci_prin_name"].ToString();
                         ma_fci_prin_iden_num.Text = dtResData.Rows[0]["ma_fci_prin_iden_num"].ToString();
                         ma_fci_forg_corp_ind.Checked = dtResData.Rows[0]["ma_fci_forg_corp_ind"].ToString().Trim() == "1" ? true : false;
@@ -494,6 +495,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         {
                             //Get The ID Of The New Record//
                             mintRecordID = Convert.ToInt32(dtResData.Rows[0]["ma_schedule_fciID"].ToString());
+                            mstrAction = "EDIT";
                         }
                     }
 
