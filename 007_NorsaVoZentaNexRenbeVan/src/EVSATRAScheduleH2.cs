@@ -925,7 +925,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             // AutoScrollPosition reads back negative offsets but is set with positive ones, so the
             // current value is negated first. For example, scrolled 100 pixels down, Y reads -100
             // and PageDown sets 150.
-            if (GetScrollState((int)ScrollBars.Vertical)) //If Scrollbar Visble
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) //If Scrollbar Visble
             {
                 if (keyData == (Keys.PageDown)) //If PageDown Pressed
                 {
