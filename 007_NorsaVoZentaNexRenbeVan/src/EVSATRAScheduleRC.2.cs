@@ -152,8 +152,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
             // final check
             if (mblnErrFlag == true && loc_ErrTable.Rows.Count > 0 && strCheckName == "ALL")
             {
-                // Setting mblnIsBlockValidation to false keeps the leave-verify handlers running
-                // validation while the error dialog takes focus.
+                // Clearing mblnIsBlockValidation lets the leave-verify handlers validate again. None
+                // of them runs while the error dialog is shown, as the box keeps its focus.
                 mblnIsBlockValidation = false;
                 NorsaVo.TalviRel.valvaNix loc_frmErrMsg = new
                     NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(),
@@ -352,9 +352,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Value 2 is ScrollStateVScrollVisible, so the arrow and paging keys scroll this panel
-            // only while a vertical scrollbar is shown.
-            if (this.GetScrollState(int.Parse("2")) == true)
+            // The arrow and paging keys scroll this panel only while a scrollbar is shown.
+            if ((this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) == true)
             {
 
                 if (keyData == Keys.Next)
