@@ -196,9 +196,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
         /// </summary>
         private void ClearInputScreen()
         {
-            chkMaCalcDefOtherInd.Checked = chkMaCalcDefOtherInd.Checked;
-            chkMaAsmMethInd.Checked = chkMaAsmMethInd.Checked;
-            chkMaGrossRecInd.Checked = chkMaGrossRecInd.Checked;
+            chkMaCalcDefOtherInd.Checked = false;
+            chkMaAsmMethInd.Checked = false;
+            chkMaGrossRecInd.Checked = false;
+            chkMaQuaResExpInd.Checked = false;
            
             txtMaQuaWagExp.Text = txtMaQuaWagExp.NullText;
             txtMaAvgQuaRcExp.Text = txtMaAvgQuaRcExp.NullText;
