@@ -194,11 +194,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 catch (Exception exp)
                 {
                     NorsaVo.TalviRel.draveLia f1 = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     f1.ShowDialog();
                     // After a failed save the error report is shown and the panel disposes itself.
-                    // Execution still falls through to the 1041 update and the refund
-                    // recalculation below.
+                    // The 1041 update and the refund recalculation below are then skipped.
                     this.Dispose();
+                    return;
                 }
                 string strBankInfo = "";
                 #region 1041
