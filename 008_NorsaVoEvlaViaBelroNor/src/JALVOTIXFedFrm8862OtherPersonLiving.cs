@@ -550,6 +550,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         private void VerifyAndSaveCustomerInfo()
         {
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try
             {
                 string strSQLQuery = "update form_8862_qual_child_info set ";
@@ -653,6 +654,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName,
                                 ex.Message.ToString());
             }
