@@ -398,7 +398,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // Select the case where the controls tagged B, S back button is visible
             // contextmenu back becomes active. This behavior is exactly similar to the
             // actions of buttons tagged as B or S
-            if (this.Controls["cmdJALVOTIXBack"].Visible == true)
+            if (this.Controls["cmdJALVOTIXBack"] != null && this.Controls["cmdJALVOTIXBack"].Visible == true)
             {
                 cmdJALVOTIXBack_Click(sender, e);
             }
