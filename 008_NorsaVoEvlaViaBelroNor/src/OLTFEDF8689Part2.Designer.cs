@@ -114,6 +114,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             this.VerifyAndSaveCustomerInfo();
             if (blnErrFlag ==false)
             {
@@ -153,6 +154,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                             NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                             NorsaVo.TalviRel.BraneNo.gstrControlName,
                                             ex.Message.ToString());
+                            blnErrFlag = true;
                         }
                     }
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name);
