@@ -398,6 +398,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 							if (dtblInsert.Rows.Count > 0)
 							{
 								mdecRecordID = System.Convert.ToDecimal(dtblInsert.Rows[0]["form_8805ID"]);
+								mstrAction = "Edit";
 							}
 						}
 					string strSql;
@@ -621,6 +622,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
