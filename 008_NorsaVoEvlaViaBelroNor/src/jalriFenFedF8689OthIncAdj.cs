@@ -123,6 +123,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name);
