@@ -131,6 +131,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                             if (dtTable.Rows.Count > 0)
                             {
                                 gdecF8288ARecID = System.Convert.ToDecimal(dtTable.Rows[0]["form_8288aID"]);
+                                gstrAction = "Edit";
                             }
                         }
                     }
@@ -398,6 +399,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
