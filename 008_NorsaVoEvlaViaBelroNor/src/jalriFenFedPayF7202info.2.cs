@@ -40,6 +40,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         private void cmdF7202Ln38BAdd_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (mstrAction == "Add") { return; }
             // "ADD" with ID 0 opens an empty days entry under the current form_7202 record. The
             // last argument selects which line's list it belongs to.
             frmOLTF7202DaysIncluded frmDays = new frmOLTF7202DaysIncluded(mdecRecordID, "ADD", 0, "LINE38B");
@@ -81,6 +82,7 @@ namespace NorsaVo.EvlaVia.BelroNor
         private void cmdF7202Ln40BAdd_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (mstrAction == "Add") { return; }
             frmOLTF7202DaysIncluded frmDays = new frmOLTF7202DaysIncluded(mdecRecordID, "ADD", 0, "LINE40B");
             frmDays.ShowDialog();
             ReloadF7207Summarys();
@@ -365,6 +367,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                     lstrSaveToDatabase += " where form_7202ID='" + mdecRecordID.ToString() + "'";                    
 
                     XMLConnect.XMLQuery(lstrSaveToDatabase);
+                    mstrF7202WhoseInd = lstrWhoseInd;
 
                     // Flags that the return must be recalculated after this save. It is set only
                     // when the update call did not throw.
@@ -373,9 +376,10 @@ namespace NorsaVo.EvlaVia.BelroNor
                 }
                 catch (Exception ex)
                 {
-                    // A failed insert or update is logged here and not rethrown. blnErrFlag stays
-                    // false, so Save and Continue still closes the form.
+                    // A failed insert or update is logged here and not rethrown. blnErrFlag is
+                    // set, so Save and Continue keeps the form open.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
