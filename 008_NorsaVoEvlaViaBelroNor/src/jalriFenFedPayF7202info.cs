@@ -540,6 +540,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 			// VerifyAndSaveCustomerInfo is called before every add, edit and delete, even when
 			// nothing is selected.
 			VerifyAndSaveCustomerInfo();
+			if (mstrAction == "Add") { return; }
 			frmOLTF7202DaysIncluded frmF7202Ln4BAdd = new frmOLTF7202DaysIncluded(mdecRecordID,"ADD",0,"LINE4B");
 			frmF7202Ln4BAdd.ShowDialog();
 			// The list is rebuilt after the dialog closes, whether or not a row was saved.
@@ -591,6 +592,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 		private void cmdF7202Ln6BAdd_Click(object sender, System.EventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
+			if (mstrAction == "Add") { return; }
 			frmOLTF7202DaysIncluded frmF7202Ln6BAdd = new frmOLTF7202DaysIncluded(mdecRecordID,"ADD",0,"LINE6B");
 			frmF7202Ln6BAdd.ShowDialog();
 			ReloadF7207Summarys();
