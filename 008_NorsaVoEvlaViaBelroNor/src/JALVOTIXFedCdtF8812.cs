@@ -756,6 +756,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

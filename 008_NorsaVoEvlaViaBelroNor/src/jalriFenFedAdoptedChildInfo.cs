@@ -505,6 +505,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                                 // If the insert returns no rows, mdecRecordID keeps the value
                                 // passed to the constructor.
                                 mdecRecordID = Convert.ToDecimal(dttbl.Rows[0]["adopt_child_detID"]);
+                                mstrAction = "Edit";
                             }
                         }
 
@@ -608,6 +609,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                     {
                         //BraneNo.JALVOTIXStoreException
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                        blnErrFlag = true;
                     }
                 }
             } //end of Verify Inputs and Update the DB

@@ -198,6 +198,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                         if (dtOtherAdj.Rows.Count > 0)
                         {
                             mdecRecordID = Convert.ToDecimal(dtOtherAdj.Rows[0]["ind_other_paymentID"]);
+                            mstrAction = "Edit";
                         }
                     }
                     strQuery = "update ind_other_payment set ";
@@ -222,6 +223,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

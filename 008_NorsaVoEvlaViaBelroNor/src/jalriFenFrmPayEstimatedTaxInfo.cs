@@ -266,6 +266,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                             if (dtOR.Rows.Count > 0)
                             {
                                 mdecRecordID = Convert.ToDecimal(dtOR.Rows[0]["esti_tax_paymentsID"]);
+                                mstrAction = "Edit";
                             }
                         }
                         // The quarter is worked out from the saved date. Each test checks that the
@@ -330,6 +331,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                 catch (Exception e1)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e1.Message.ToString());
+                    blnErrFlag = true;
                 }        
             }
         }
