@@ -456,6 +456,34 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PaymentsChecklistShowsTheStoredVirginIslandsAllocationTick()
+        {
+            AddClientReturn("DSKPROCLIENT13", "<organiser_ind><organiser_indID>1001</organiser_indID><pay_elrevan_ind>1</pay_elrevan_ind><est_tax_ind>0</est_tax_ind><f1040_irc1341_org_ind>0</f1040_irc1341_org_ind><adop_cred_ind>0</adop_cred_ind>"
+                + "<f8288a_ind>0</f8288a_ind><f8805_ind>0</f8805_ind><form8962_ind>0</form8962_ind><f7202_ind>0</f7202_ind><add_child_tax_cred_ind>0</add_child_tax_cred_ind><f8689_ind>1</f8689_ind></organiser_ind>");
+            XMLConnect.gstrFileName = "DSKPROCLIENT13";
+            XMLFormConnect.LoadFileContentToMemory();
+            NorsaVo.EvlaVia.BelroNor.BelroNorChkList objChkList = new NorsaVo.EvlaVia.BelroNor.BelroNorChkList();
+            Assert.True(Find<CheckBox>(objChkList, "chkF8689Ind").Checked);
+        }
+
+        [Fact]
+        public void Form7202SavedByAnEditWithNoLineSelectedSavesAgainAndCloses()
+        {
+            AddClientReturn("DSKPROCLIENT14", "");
+            XMLConnect.gstrFileName = "DSKPROCLIENT14";
+            XMLFormConnect.LoadFileContentToMemory();
+            XMLConnect.XMLQuery("update ind_filing_status set filing_status='joint'");
+            NorsaVo.EvlaVia.BelroNor.jalriFenFedPayF7202info frm7202 = new NorsaVo.EvlaVia.BelroNor.jalriFenFedPayF7202info("Add", 0);
+            frm7202.Show();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm7202, "cboWhoseF7202").Value = "P";
+            Find<CheckBox>(frm7202, "chkP3CdtSickLeaveInd").Checked = true;
+            Find<UltraButton>(frm7202, "cmdF7202Ln38BEdit").PerformClick();
+            Find<UltraButton>(frm7202, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.True(frm7202.IsDisposed);
+            Assert.Equal(1, XMLConnect.XMLQuery("select form_7202ID from form_7202").Rows.Count);
+        }
+
+        [Fact]
         public void HelpFromTheMenuOfTheVersionScreenWithNoControlActiveThrowsNothing()
         {
             JALVOTIXFedChangeF1040Version objScreen = new JALVOTIXFedChangeF1040Version();
