@@ -133,6 +133,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleRCDeletedOnceConfirmedShowsItsBoxesUnchecked()
+        {
+            WriteReturn("1120S", "<ma_scorp_rc><ma_scorp_rcID>1001</ma_scorp_rcID><ma_gross_rec_ind>1</ma_gross_rec_ind><ma_qua_res_exp_ind>1</ma_qua_res_exp_ind></ma_scorp_rc>");
+            Control ctlRC = new EVSATRAScheduleRC();
+            Host(ctlRC);
+            Assert.True(Find<CheckBox>(ctlRC, "chkMaGrossRecInd").Checked);
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
+            };
+            tmrConfirm.Start();
+            ctlRC.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_scorp_rcID from ma_scorp_rc").Rows.Count);
+            Assert.False(Find<CheckBox>(ctlRC, "chkMaGrossRecInd").Checked);
+            Assert.False(Find<CheckBox>(ctlRC, "chkMaQuaResExpInd").Checked);
+        }
+
+        [Fact]
         public void CLIHCListOpensAnEntryFromAddAndReportsAnEntryWithoutRecipientSavingNothing()
         {
             WriteReturn("1120S", "");
