@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //if directly the active control has help file attached
-                if (this.ActiveControl.Name != "") strReadFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strReadFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 //else take the parent control help, if help is attached to parent control
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strReadFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -522,7 +522,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //if directly the active control has help file attached
-                if (this.ActiveControl.Name != "") strReadFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strReadFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 //else take the parent control help, if help is attached to parent control
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strReadFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
