@@ -81,9 +81,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex() {
             string strSelHelpKey = "";
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
-                // A named control uses only its own Tag. A null Tag converts to "", and then no
-                // help is shown even when the parent has a Tag.
-                if (ActiveControl.Name != "") strSelHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
+                // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strSelHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strSelHelpKey = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strSelHelpKey != "") {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strSelHelpKey;
@@ -97,7 +96,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             string strSelHelpKey = "";
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
-                if (ActiveControl.Name != "") strSelHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strSelHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strSelHelpKey = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strSelHelpKey != "") {
                     //List of JALVOTIXHelp Files Supported for this Form

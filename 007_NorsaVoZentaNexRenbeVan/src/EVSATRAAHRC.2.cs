@@ -375,9 +375,9 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         private void showHelpOnIndex() {
             string strHelpKey = "";		
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
-                // A control with a non-empty Name always uses its own Tag, even when that is null,
-                // so the parent's Tag is used only for unnamed controls.
-                if (ActiveControl.Name != "")
+                // A control with a non-empty Name and a Tag uses its own Tag; otherwise the parent's
+                // Tag is used.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpKey = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
                 DataTable dtHelpFiles = new DataTable();
                 dtHelpFiles.Columns.Add("FileName");
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpKey = Convert.ToString(ActiveControl.Parent.Tag).Trim();

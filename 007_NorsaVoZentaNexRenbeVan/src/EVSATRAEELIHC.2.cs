@@ -457,14 +457,14 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strHelpKey = "";
-            // This throws if no control is focused. If the active control has a name, only its own
-            // Tag is used, even when that Tag is null and the parent's is set.
+            // This throws if no control is focused. If the active control has a name and a Tag, its
+            // own Tag is used; otherwise the parent's.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null ||
                 this.ActiveControl.Parent.Tag != null))
             {
-                // An unnamed control falls back to its parent's Tag. That call to ToString throws
-                // if the control's own Tag was the non-null one and the parent's Tag is null.
-                if (this.ActiveControl.Name != "")
+                // An unnamed or untagged control falls back to its parent's Tag. That call to ToString
+                // throws if the control's own Tag was the non-null one and the parent's Tag is null.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             {
                 // This uses the same key choice as showHelpOnIndex, with the same null-Tag edge
                 // cases.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string sConTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sConTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sConTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string sConTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sConTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sConTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

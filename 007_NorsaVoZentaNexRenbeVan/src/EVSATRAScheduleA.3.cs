@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpTopic = "";
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpTopic = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTopic = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpTopic = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTopic = Convert.ToString(ActiveControl.Parent.Tag).Trim();

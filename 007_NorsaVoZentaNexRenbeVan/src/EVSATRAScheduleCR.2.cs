@@ -392,12 +392,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
   {
    string strTag = "";
 
-   // When the active control has a name, its own Tag is used even if that Tag is null.
-   // Convert.ToString turns null into "", so no help is shown. The parent's Tag is used only for a
-   // control with an empty name.
+   // When the active control has a name and a Tag, its own Tag is used. The parent's Tag is
+   // used for a control with an empty name or no Tag.
    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
    {
-    if (this.ActiveControl.Name != "")
+    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
      strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
     else if ((this.ActiveControl.Parent.Tag.ToString().Trim()) != "")
      strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -419,7 +418,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
    {
-    if (this.ActiveControl.Name != "")
+    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
      strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
     else if ((this.ActiveControl.Parent.Tag.ToString().Trim()) != "")
      strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

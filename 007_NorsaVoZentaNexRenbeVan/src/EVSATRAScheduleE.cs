@@ -378,11 +378,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             //Frame Case for processing UltraMaskedEditBox, UltraTextEditor, TextBox, Button, RadioButton and CheckBox
             string strHelpFiles = "";
-            // A control with a name takes its own Tag, even when that Tag is null, which gives an
-            // empty string. The parent's Tag is used only for unnamed controls.
+            // A control with a name and a Tag takes its own Tag. The parent's Tag is used for
+            // unnamed or untagged controls.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpFiles = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -414,11 +414,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strFieldName = "";
-            // Help uses the active control's tag when that control has a name. A nameless control
-            // falls back to its parent's tag. No help is shown if both are empty.
+            // Help uses the active control's tag when that control has a name and a tag. Any other
+            // control falls back to its parent's tag. No help is shown if both are empty.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFieldName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -11,7 +11,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strTag = "";
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTagString = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTagString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTagString = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTagString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -786,10 +786,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             string strTagVal = "";
             // Help uses the active control's Tag, or its parent's Tag when the control has no
-            // Name.
+            // Name or no Tag.
             if (ActiveControl != null && ((((Control)ActiveControl).Tag != null) || ((ActiveControl.Parent).Tag != null)))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -812,7 +812,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strTagVal = "";
             if (ActiveControl != null && ((((Control)ActiveControl).Tag != null) || ((ActiveControl.Parent).Tag != null)))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpFile = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpFile = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -872,9 +872,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpOnIndex = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name supplies its own Tag. The parent's Tag is used only for an
-                // unnamed control, such as an inner editor part.
-                if (this.ActiveControl.Name != "") strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                // A control with a name and a Tag supplies its own Tag. The parent's Tag is used for
+                // any other control, such as an inner editor part.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpOnIndex != "")
@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpOnIndex = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpOnIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpOnIndex != "")

@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string mstrFileName = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     mstrFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     mstrFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string mstrFileName = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     mstrFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     mstrFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

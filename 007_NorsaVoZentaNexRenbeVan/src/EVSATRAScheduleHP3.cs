@@ -479,11 +479,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            // A named control supplies its own Tag as the help index, even if that Tag is empty.
-            // The parent's Tag is used only when the control has no name.
+            // A named control with a Tag supplies its own Tag as the help index. The parent's Tag
+            // is used when the control has no name or no Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -976,7 +976,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 string strHelpIndex = "";
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -331,10 +331,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
             // When the active control has no Name, it is taken as the inner part of a composite
             // editor, and the help key is read from its parent's Tag. A named control with a null
-            // Tag gives "" through Convert.ToString, so no help is requested.
+            // Tag reads its parent's Tag too.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strControlTag = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpId = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpId = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

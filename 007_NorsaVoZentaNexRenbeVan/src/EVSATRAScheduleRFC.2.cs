@@ -555,11 +555,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
         void showHelpOnIndex()
         {
             String strFileName = "";
-            // The help file comes from the active control's Tag when that control has a name.
-            // Otherwise it comes from the parent's Tag.
+            // The help file comes from the active control's Tag when that control has a name and
+            // a Tag. Otherwise it comes from the parent's Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             String strFileName = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -21,10 +21,9 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         private void showHelpOnIndex() {
             string strHelpIndex = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))) {
-                // A control with a non-empty name always uses its own Tag, even a null one, which
-                // converts to "" and shows no help. The parent's Tag is read only when the active
-                // control's name is empty.
-                if (this.ActiveControl.Name != "")
+                // A control with a non-empty name and a Tag uses its own Tag. The parent's Tag is
+                // read when the active control's name is empty or it has no Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -43,7 +42,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string strHelpIndex = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))) {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

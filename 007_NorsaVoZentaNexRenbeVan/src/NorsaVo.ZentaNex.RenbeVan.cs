@@ -403,10 +403,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpChapFNo = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named control uses its own Tag. Only an unnamed control, such as the inner
-                // edit box of an UltraTextEditor, uses its parent's Tag. A null Tag becomes ""
-                // through Convert.ToString, and then no help is shown.
-                if (this.ActiveControl.Name != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named control with a Tag uses its own Tag. An unnamed control, such as the inner
+                // edit box of an UltraTextEditor, or an untagged one uses its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpChapFNo = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpChapFNo != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpChapFNo;
@@ -423,7 +422,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpChapFNo = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpChapFNo = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpChapFNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpChapFNo != "")
                 {
                     DataTable dtHelpList = new DataTable();

@@ -634,10 +634,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string mstrSearchStrings = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // An active control with a non-empty name always uses its own tag. The parent's
-                // tag is used only for an unnamed control, and then only if the parent's tag is
-                // not null.
-                if (this.ActiveControl.Name != "")
+                // An active control with a non-empty name and a tag uses its own tag. The parent's
+                // tag is used for an unnamed or untagged control.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     mstrSearchStrings = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     mstrSearchStrings = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (mstrSearchStrings != "")
@@ -657,7 +656,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string lstrSearchStrings = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrSearchStrings = Convert.ToString(this.ActiveControl.Tag).Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     lstrSearchStrings = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 

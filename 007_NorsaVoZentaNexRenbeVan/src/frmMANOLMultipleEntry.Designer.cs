@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strCheckSum = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strCheckSum = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strCheckSum = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strCheckSum = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strCheckSum != "")
