@@ -222,8 +222,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 2.
-                txtMaBusinessCty2.Appearance.BackColor = Color.White;
-                this.errproSTMA.SetError(txtMaBusinessCty2, "");
+                if (txtMaBusinessCty2.Text.Trim().Length > 0)
+                {
+                    txtMaBusinessCty2.Appearance.BackColor = Color.White;
+                    this.errproSTMA.SetError(txtMaBusinessCty2, "");
+                }
                 if (txtMaBusinessCty2.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty2.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -236,8 +239,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 3.
-                txtMaBusinessCty3.Appearance.BackColor = Color.White;
-                this.errproSTMA.SetError(txtMaBusinessCty3, "");
+                if (txtMaBusinessCty3.Text.Trim().Length > 0)
+                {
+                    txtMaBusinessCty3.Appearance.BackColor = Color.White;
+                    this.errproSTMA.SetError(txtMaBusinessCty3, "");
+                }
                 if (txtMaBusinessCty3.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty3.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -250,8 +256,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 4.
-                txtMaBusinessCty4.Appearance.BackColor = Color.White;
-                this.errproSTMA.SetError(txtMaBusinessCty4, "");
+                if (txtMaBusinessCty4.Text.Trim().Length > 0)
+                {
+                    txtMaBusinessCty4.Appearance.BackColor = Color.White;
+                    this.errproSTMA.SetError(txtMaBusinessCty4, "");
+                }
                 if (txtMaBusinessCty4.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty4.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -263,8 +272,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 5.
-                txtMaBusinessCty5.Appearance.BackColor = Color.White;
-                this.errproSTMA.SetError(txtMaBusinessCty5, "");
+                if (txtMaBusinessCty5.Text.Trim().Length > 0)
+                {
+                    txtMaBusinessCty5.Appearance.BackColor = Color.White;
+                    this.errproSTMA.SetError(txtMaBusinessCty5, "");
+                }
                 if (txtMaBusinessCty5.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty5.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty5.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -276,8 +288,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 6.
-                txtMaBusinessCty6.Appearance.BackColor = Color.White;
-                this.errproSTMA.SetError(txtMaBusinessCty6, "");
+                if (txtMaBusinessCty6.Text.Trim().Length > 0)
+                {
+                    txtMaBusinessCty6.Appearance.BackColor = Color.White;
+                    this.errproSTMA.SetError(txtMaBusinessCty6, "");
+                }
                 if (txtMaBusinessCty6.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty6.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty6.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
