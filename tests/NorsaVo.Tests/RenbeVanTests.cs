@@ -169,6 +169,42 @@ namespace NorsaVo.Tests
             Assert.Equal(0, Find<DataGridView>(ctlCLIHC, "dgvMACLIHCSummary").Rows.Count);
         }
 
+        [Fact]
+        public void ScheduleESavesTheFederalAddBackAdjustmentAndShowsItAgain()
+        {
+            WriteReturn("1120S", "<ma_scorp_e><ma_scorp_eID>1001</ma_scorp_eID></ma_scorp_e>");
+            Control ctlScheduleE = new EVSATRAScheduleE();
+            Host(ctlScheduleE);
+            Find<UltraMaskedEdit>(ctlScheduleE, "txtMaFedAddBackAdj").Text = "1200";
+            Find<UltraButton>(ctlScheduleE, "cmdSave").PerformClick();
+            Assert.Equal(1200, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_fed_add_back_adj from ma_scorp_e").Rows[0]["ma_fed_add_back_adj"].ToString()));
+            frmHost.Controls.Clear();
+            ctlScheduleE = new EVSATRAScheduleE();
+            Host(ctlScheduleE);
+            Assert.Equal(1200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleE, "txtMaFedAddBackAdj").Text));
+        }
+
+        [Fact]
+        public void ScheduleFCIShowsASavedShareholdersCombinedGroupThenAddsTheNextWithoutItsForeignCorporations()
+        {
+            WriteReturn("1120S", "");
+            Control ctlFCI = new EVSATRAScheduleFCI();
+            Host(ctlFCI);
+            Find<UltraButton>(ctlFCI, "cmdSchFCIAdd").PerformClick();
+            Find<Control>(ctlFCI, "ma_fci_shar_name").Text = "HARBOR HOLDINGS";
+            Find<UltraMaskedEdit>(ctlFCI, "ma_fci_shar_iden_num").Text = "041234567";
+            Find<Control>(ctlFCI, "ma_fci_no_forg_corp").Text = "3";
+            Find<UltraOptionSet>(ctlFCI, "ma_fci_comb_ind").Value = "3";
+            Find<UltraButton>(ctlFCI, "cmdSave").PerformClick();
+            DataGridView dgvFCI = Find<DataGridView>(ctlFCI, "dgvMASchFCISumm");
+            dgvFCI.Rows[0].Selected = true;
+            Find<UltraButton>(ctlFCI, "cmdSchFCIEdit").PerformClick();
+            Assert.Equal("3", Find<UltraOptionSet>(ctlFCI, "ma_fci_comb_ind").Value);
+            Find<UltraButton>(ctlFCI, "cmdCancel").PerformClick();
+            Find<UltraButton>(ctlFCI, "cmdSchFCIAdd").PerformClick();
+            Assert.Equal("0", Find<Control>(ctlFCI, "ma_fci_no_forg_corp").Text);
+        }
+
         /// <summary>Closes the next error list and gives back what it said.</summary>
         internal static Func<string> CloseNextErrorList()
         {
