@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 		}
 
 		/// <summary>
-		/// A named active control supplies its own Tag. An unnamed one, such as an editor's inner
+		/// A named active control with a Tag supplies its own Tag. Any other one, such as an editor's inner
 		/// text box, supplies its parent's Tag. An empty result shows nothing.
 		/// </summary>
 		private void showHelpOnIndex()
@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 			
 			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					strEventShowHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strEventShowHelp=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
 			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					strEventShowHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strEventShowHelp=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -1636,14 +1636,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strPageTag = "";
-            // Help uses the focused control's own Tag when it has a name; otherwise it uses its
-            // parent's Tag. A tag holding '#' yields one help file per segment.
+            // Help uses the focused control's own Tag when it has a name and a Tag; otherwise it
+            // uses its parent's Tag. A tag holding '#' yields one help file per segment.
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // Convert.ToString gives "" for a null Tag, so a control without a tag falls
-                    // through to no help.
                     strPageTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -1827,7 +1825,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             // focus.
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpPageID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

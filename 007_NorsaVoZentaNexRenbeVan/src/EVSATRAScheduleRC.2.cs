@@ -298,10 +298,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             string loc_strResurceID = "";
             // The first check only guards against a null tag on the control or its parent. A named
-            // control with a null tag gives "" through Convert.ToString and shows no help.
+            // control with a null tag takes its parent's tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     loc_strResurceID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     loc_strResurceID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -323,7 +323,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string loc_strResurceID = "";
              if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     loc_strResurceID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     loc_strResurceID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -29,10 +29,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
 
-                    // A named control supplies its own Tag. The parent's Tag is read only when the
-                    // active control's Name is empty. Convert.ToString turns a null Tag into "",
-                    // so a named control without a Tag shows no help.
-                    if (ActiveControl.Name != "")
+                    // A named control with a Tag supplies its own Tag; otherwise the parent's Tag
+                    // is read.
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                         strHelpFileForCorresFrm = System.Convert.ToString(ActiveControl.Tag).Trim();
 
                     else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -58,7 +57,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 string strHelpFileForCorresFrm = "";
                 if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
-                    if (ActiveControl.Name != "")
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                         strHelpFileForCorresFrm = System.Convert.ToString(ActiveControl.Tag).Trim();
 
                     else if (ActiveControl.Parent.Tag.ToString().Trim() != "")

@@ -18,9 +18,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
             var strHelpFiles = "";
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses only its own Tag, even when that Tag is empty. The
-                // parent's Tag is consulted only for unnamed controls.
-                if (ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag; otherwise the parent's Tag is
+                // consulted.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFiles = Convert.ToString(ActiveControl.Tag).Trim();
                 }

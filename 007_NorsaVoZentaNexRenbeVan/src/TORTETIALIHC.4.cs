@@ -24,9 +24,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strToolTip = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named control uses its own Tag, and an unnamed one falls back to its parent's
-                // Tag. Convert.ToString turns a null Tag into "", so no help is sent for it.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise it falls back to its
+                // parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strToolTip = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strToolTip = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strToolTip = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

@@ -886,11 +886,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strHelpIndexKey = "";
-            // The help key comes from the active control's Tag. If the control has no name, the
-            // key comes from its parent's Tag instead. A blank key shows no help.
+            // The help key comes from the active control's Tag. If the control has no name or no
+            // Tag, the key comes from its parent's Tag instead. A blank key shows no help.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndexKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpIndexKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -1001,7 +1001,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpIndexKey = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndexKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpIndexKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();

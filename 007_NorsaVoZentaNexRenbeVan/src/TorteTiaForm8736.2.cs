@@ -317,11 +317,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void showHelpOnIndex()
         {
             string strIndexParameter = "";
-            // A named active control uses its own Tag, which may be null and then yields an empty
-            // string. Only an unnamed control falls back to its parent's Tag.
+            // A named active control with a Tag uses its own Tag; otherwise it falls back to its
+            // parent's Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexParameter = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strIndexParameter = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             string strHelpFileName = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
