@@ -1103,8 +1103,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     dtStRelatedPDFs.Rows.Add(new object[] { "Form CA 3527", "CA3527", "CA_3527.pdf", "0" });
                     break;
                 case "3554":
+                case "CA3554":
                     dtStRelatedPDFs.Rows.Add(new object[] { "CA Form 100S", "CA100S", "CA_100S.pdf", "0" });
-                    dtStRelatedPDFs.Rows.Add(new object[] { "Form CA 3527", "CA3554", "CA_3554.pdf", "0" });
+                    dtStRelatedPDFs.Rows.Add(new object[] { "Form CA 3554", "CA3554", "CA_3554.pdf", "0" });
                     break;
                 case "CASCHR":
                     dtStRelatedPDFs.Rows.Add(new object[] { "CA Form 100S", "CA100S", "CA_100S.pdf", "0" });

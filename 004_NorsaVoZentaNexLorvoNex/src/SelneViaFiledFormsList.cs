@@ -969,8 +969,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     dt.Rows.Add("Form CA 3527", "CA3527", "CA_3527.pdf", "0");
                     break;
                 case "3554":
-                    dt.Rows.Add("CA Form 100S", "CA100S", "CA_100S.pdf", "0");
-                    dt.Rows.Add("Form CA 3527", "CA3554", "CA_3554.pdf", "0");
+                case "CA3554":
+                    dt.Rows.Add("CA Form 565", "CA565", "CA_565.pdf", "0");
+                    dt.Rows.Add("CA Form 568", "CA568", "CA_568.pdf", "0");
+                    dt.Rows.Add("Form CA 3554", "CA3554", "CA_3554.pdf", "0");
                     break;
                 case "CASCHB":
                     dt.Rows.Add("CA Form 568", "CA568", "CA_568.pdf", "0");

@@ -1197,9 +1197,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     break;
                 case "3554":
                 case "CA3554":
-                    // This case lists the 100S PDF as the related main form instead of the
-                    // 541.
-                    ST_dtblPDFSubList.Rows.Add("CA Form 100S", "CA100S", "CA_100S.pdf", "0");
+                    ST_dtblPDFSubList.Rows.Add("CA Form 541", "CA541GI", "CA_541.pdf", "0");
                     ST_dtblPDFSubList.Rows.Add("Form CA 3554", "CA3554", "CA_3554.pdf", "0");
                     break;
                 case "3804CR":
