@@ -97,8 +97,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             mobjPDF.show_xy(ca_541_name_est_rtrust, 40, 685);
             // The EIN is printed as three digits, a hyphen, two digits, a hyphen, then the rest.
-            // This needs at least 5 characters, or Substring throws.
-            mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 440, 685);
+            // A value shorter than 5 characters leaves the field blank.
+            if (ca_541_federal_ein_no.Length >= 5)
+                mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 440, 685);
             // Coordinates are PDF points from the bottom-left corner. Each amount is right-aligned
             // in a 75 point wide box, or 72 for the two inner-column lines.
             mobjPDF.show_boxed(dblinvest_int_exp_curyr.ToString(), 486, 670.5, 75, 12, "right", "");

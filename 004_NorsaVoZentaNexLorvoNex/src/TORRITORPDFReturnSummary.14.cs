@@ -35,10 +35,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             mobjPDF.show_xy(ca_541_name_est_rtrust, 46, 692);
-            // Substring(0,3), (3,2) and (5) assume the EIN has at least five characters; a shorter
-            // or empty value throws ArgumentOutOfRangeException before anything else is drawn.
+            // Substring(0,3), (3,2) and (5) need at least five characters; a shorter or empty
+            // value leaves the field blank.
             // Nine digits print as 3-2-4, so "123456789" becomes "123-45-6789".
-            mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 420, 692);
+            if (ca_541_federal_ein_no.Length >= 5)
+                mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 420, 692);
             mobjPDF.show_boxed(ca_D1_gross_proceeds.ToString(), 491, 649, 85, 11, "right", "");
 
             string strProDesc, strPropmon, strPropday, strPropyear, strProdatmon, strProdatday, strProdatyear, strPropProt, strPropCDep, strPropCBas, strPropABas, strPropElrevan;
@@ -362,7 +363,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             }
 
             mobjPDF.show_xy(ca_541_name_est_rtrust, 46, 686);
-            mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 424, 686);
+            if (ca_541_federal_ein_no.Length >= 5)
+                mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 424, 686);
             // Each yes/no question gets exactly one mark. Only "1" marks the first box (x =
             // 521.5), and any other value, including empty, marks the second box (x = 549.5).
             if (emp_qual_plan_kind_ind == "1")

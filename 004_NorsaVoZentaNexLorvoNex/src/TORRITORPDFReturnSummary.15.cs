@@ -121,9 +121,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
             mobjPDF.show_xy(ca_541_name_est_rtrust, 40, 681);
-            // Prints the identifier as 3-2-rest digits; Substring throws when the stored value is
-            // shorter than 5 characters, so it must already be digits without dashes.
-            mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 463, 681);
+            // Prints the identifier as 3-2-rest digits, so it must already be digits without
+            // dashes; a value shorter than 5 characters leaves the field blank.
+            if (ca_541_federal_ein_no.Length >= 5)
+                mobjPDF.show_xy(ca_541_federal_ein_no.Substring(0, 3) + "-" + ca_541_federal_ein_no.Substring(3, 2) + "-" + ca_541_federal_ein_no.Substring(5), 463, 681);
 
             // Each amount is right-aligned in a 68 by 12 point box whose left edge is at x; the
             // coordinates match the template's line positions in points from the bottom-left
