@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             // CreatePDF runs before page 1 is opened, because open_pdi_page reads from mintPDFpdi.
             CreatePDF();
             // If the template page cannot be opened, the error is shown in a message box and the
-            // method carries on drawing.
+            // form is skipped.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowCA541SchK1" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";

@@ -24,8 +24,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             // CreatePDF has to run before anything else, because open_pdi_page below uses mobjPDF
             // and mintPDFpdi.
             CreatePDF();
-            // If the page fails to open, the user sees a message and drawing still continues with
-            // whatever mintPDFPage holds.
+            // If the page fails to open, the user sees a message and the form is skipped.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -33,6 +32,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowCA3563" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowCA541SCHP" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";

@@ -42,9 +42,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             catch (Exception ex)
             {
-                // A failure is reported and then execution continues, so the steps below still
-                // run.
+                // A failure is reported and the form is skipped.
                 MessageBox.Show("Show CA 3461"+ex.Message);
+                return;
             }
 
             // FormatPDFPage runs before any text is written, so the page exists before show_xy and
@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowCA3503"+ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -288,6 +289,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowCA3507"+ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -377,6 +379,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("ShowCA3510"+ex.Message);
+                return;
             }
 
             FormatPDFPage();

@@ -29,13 +29,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             CreatePDF();
             try
             {
-                // If the template page cannot be opened, a message is shown and the code carries
-                // on. mintPDFPage then keeps whatever value it held before.
+                // If the template page cannot be opened, a message is shown and the form is
+                // skipped.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("ShowCA3526" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -150,6 +151,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowCA3885" + e.Message);
+                return;
             }
 
             FormatPDFPage();

@@ -19,16 +19,15 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             CreatePDF();
             try
             {
-                // If the template page cannot be opened, a message is shown and drawing still
-                // continues with the previous mintPDFPage value.
+                // If the template page cannot be opened, a message is shown and the form is
+                // skipped.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("ShowCASCHD1" + e.Message);
+                return;
             }
-            // FormatPDFPage is called even when opening the page failed, so every later draw call
-            // depends on a valid page handle.
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
             mdblPDFfontSize = 12.0;
@@ -307,6 +306,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("ShowCAScheduleG1" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";

@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 catch (Exception exc)
                 {
                     MessageBox.Show("ShowCA5870A" + exc.Message);
+                    return;
                 }
                 // FormatPDFPage has to run after the template page is open and before any text is
                 // placed, so that the text lands on the page just started.

@@ -38,12 +38,13 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             try
             {
                 // Only page 1 of the template is used. If the open fails, a message is shown and
-                // drawing goes on anyway.
+                // the form is skipped.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show CA 3843"+ex.Message);
+                return;
             }
             FormatPDFPage();
             

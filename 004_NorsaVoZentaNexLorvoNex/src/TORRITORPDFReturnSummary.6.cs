@@ -30,11 +30,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             try
             {
                 // Page 1 of the template is imported as a background, and the fields below are
-                // drawn over it. A failure here is only shown in a message box and is not
-                // rethrown, so the method carries on with whatever mintPDFPage holds.
+                // drawn over it. A failure here is shown in a message box and the form is
+                // skipped.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
-            catch (System.Exception eobjException) { System.Windows.Forms.MessageBox.Show("ShowCA541" + eobjException.Message); }
+            catch (System.Exception eobjException) { System.Windows.Forms.MessageBox.Show("ShowCA541" + eobjException.Message); return; }
 
             // Each page is prepared this way straight after its template page is opened and before
             // any text is placed on it. Pages 2, 3 and 4 repeat the same order.

@@ -29,13 +29,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             string strfirmDesigDetailInd="";
             try
             {
-                // If the page cannot be opened, the error is only shown in a message box and
-                // drawing still goes on with whatever page handle is left.
+                // If the page cannot be opened, the error is shown in a message box and the form
+                // is skipped.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Ex)
             {
                 MessageBox.Show( "ShowCA8453FID " + Ex.Message);
+                return;
             }
             // The template page must be placed before any text is drawn, or the filled values end
             // up on a blank page instead of over the form.
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowCA8879FID" + Ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -490,6 +492,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 catch (Exception Ex)
                 {
                     MessageBox.Show("ShowCA541ES" + Ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 

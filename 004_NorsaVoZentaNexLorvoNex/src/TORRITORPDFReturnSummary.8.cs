@@ -19,13 +19,13 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             CreatePDF();
             try
             {
-                // A failed open is only reported; drawing then continues on whatever page handle
-                // was last set, so the output can be empty or wrong.
+                // A failed open is reported and the form is skipped.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception er)
             {
                 MessageBox.Show("ShowCA541T" + er.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -256,6 +256,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             catch (Exception er)
             {
                 MessageBox.Show("ShowCA541SCHD" + er.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";

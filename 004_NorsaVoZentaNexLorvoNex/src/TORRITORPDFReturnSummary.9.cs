@@ -29,8 +29,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 			
 			CreatePDF();
 
-			// If the page fails to open, only a message is shown and drawing continues with
-			// whatever handle mintPDFPage holds.
+			// If the page fails to open, a message is shown and the form is skipped.
 			try
 			{
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -38,6 +37,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 			catch(Exception excp)
 			{
 				MessageBox.Show("ShowCA541schJ" + excp.Message);
+				return;
 			}
 
 			// The font must be loaded after FormatPDFPage starts the page. It is reset again for
