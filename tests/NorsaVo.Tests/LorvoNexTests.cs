@@ -147,6 +147,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form3805EPartIIITakesTheGrossProfitPercentageOfARelatedPartyResale()
+        {
+            // Sold to a related party last year, 40% gross profit, 10000 of resale price on Part III.
+            OpenBusinessReturn("1120S", SCorpReturn + "<install_sale_inc><install_sale_incID>1001</install_sale_incID><desc_of_property>LOT</desc_of_property><was_sold_rel_party>1</was_sold_rel_party>"
+                + "<date_sold_yyyy>" + (BraneNo.TaxYear - 1) + "</date_sold_yyyy><gross_prof_per>0.4</gross_prof_per><sell_price_rel_party>10000</sell_price_rel_party><cont_price_onln18>10000</cont_price_onln18></install_sale_inc>");
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "1", "4000" }, Stored("ca_3805E", "ca3805E_part3_file_ind,ca_mul_ln34_ln19"));
+        }
+
+        [Fact]
         public void AnExtensionCalculationLeavesTheApplicationNotBusy()
         {
             BraneNo.gstrStateFormType = "STEXT";
@@ -220,6 +230,19 @@ namespace NorsaVo.Tests
                 + "<form_8824><form_8824ID>1004</form_8824ID><term_indicator>S</term_indicator><realized_gain_loss>400</realized_gain_loss></form_8824>");
             BraneNo.fnstateCorpEntirecalculation();
             Assert.Equal(new object[] { "3500", "700" }, Stored("ca_D1", "ca_D1_gain_f8824,ca_D1_ord_gain_loss_f8824"));
+        }
+
+        [Fact]
+        public void EachFiduciaryScheduleK1KeepsItsOwnWithholdingAndItsIndividualBeneficiarysName()
+        {
+            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+                + "<k1_form_1041><k1_form_1041ID>1001</k1_form_1041ID><f1041_ben_name>ANN LEE</f1041_ben_name><aloc_state>CA</aloc_state></k1_form_1041>"
+                + "<k1_form_1041><k1_form_1041ID>1002</k1_form_1041ID><f1041_ben_busi_name>LEE FARMS</f1041_ben_busi_name><aloc_state>CA</aloc_state></k1_form_1041>"
+                + "<ca_fidu_schedule_k1><ca_fidu_schedule_k1ID>1001</ca_fidu_schedule_k1ID><k1_form_1041_id>1001</k1_form_1041_id><ca_adj_tot_with_hold>100</ca_adj_tot_with_hold></ca_fidu_schedule_k1>"
+                + "<ca_fidu_schedule_k1><ca_fidu_schedule_k1ID>1002</ca_fidu_schedule_k1ID><k1_form_1041_id>1002</k1_form_1041_id><ca_adj_tot_with_hold>200</ca_adj_tot_with_hold></ca_fidu_schedule_k1>");
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "ANN LEE", "100" }, Stored("ca_fidu_schedule_k1", "ca_beneficiary_name,ca_tot_law_tot_with_hold", " where ca_fidu_schedule_k1ID='1001'"));
+            Assert.Equal(new object[] { "LEE FARMS", "200" }, Stored("ca_fidu_schedule_k1", "ca_beneficiary_name,ca_tot_law_tot_with_hold", " where ca_fidu_schedule_k1ID='1002'"));
         }
 
         [Fact]
