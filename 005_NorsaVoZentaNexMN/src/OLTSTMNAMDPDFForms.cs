@@ -472,6 +472,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new System.Diagnostics.Process();
                 }
             }
             catch (Exception errExec)
