@@ -355,6 +355,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception objException)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
                 }
                 #endregion

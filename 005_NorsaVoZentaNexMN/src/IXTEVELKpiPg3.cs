@@ -136,6 +136,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
