@@ -444,5 +444,23 @@ namespace NorsaVo.Tests
             Assert.False(Find<Control>(ctlForms, "gbxPaymentVoucher").Visible);
             frmForms.Dispose();
         }
+
+        // The joint return's federal income and adjustment splits, which no menu item opens: they
+        // build while the return has no federal row yet, and an amount box that takes any text
+        // marks text that is no number instead of failing the save.
+        [Fact]
+        public void TheFederalSplitScreensOpenWithoutAFederalRowAndMarkAnAmountThatIsNoNumber()
+        {
+            OpenState("300");
+            Assert.Equal("$ 0", Find<Label>(new NorsaVo.ZentaNex.MN.IXTEVELOtherFederalAdjustments(), "lblFederalIraDeduction").Text);
+            Assert.Equal("$ 0", Find<Label>(new NorsaVo.ZentaNex.MN.IXTEVELOtherFederalIncome(), "lblFederalCapitalGainElrevan").Text);
+
+            XMLConnect.XMLQuery("update ind_income set taxable_refunds=0,alimony=0,capital_gains=500,ss_benefits=0,supp_income=0,other_gains=0,other_inc=0,unemp_comp=0,taxable_int=0");
+            Control ctlSplit = new NorsaVo.ZentaNex.MN.IXTEVELOtherFederalIncome();
+            frmHost.Controls.Add(ctlSplit);
+            Find<JALVOTIXTxtBox>(ctlSplit, "txtPriCapitalGain").JALVOTIXText = "ABC";
+            Find<UltraButton>(ctlSplit, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlSplit, "txtPriCapitalGain").JALVOTIXErrorFlag);
+        }
     }
 }
