@@ -22,10 +22,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
             mstrOriPDFName = mstrOriPDFName + "CA_3885.pdf";
-            // The file name takes the third and fourth characters of the record ID, so strRecID
-            // must be at least four characters long or Substring throws. Each record therefore
-            // gets its own CA_3885-xx.pdf in the EIN folder.
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885-" + strRecID.Substring(2, 2) + ".pdf";
+            // The file name takes the whole record ID, so each record gets its own
+            // CA_3885-<id>.pdf in the EIN folder.
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885-" + strRecID + ".pdf";
             CreatePDF();
             string strSQLTmp;
             DataTable dtRes1;
@@ -387,7 +386,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
                 mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
                 mstrOriPDFName = mstrOriPDFName + "CA_3885_PartIIwrksheet.pdf";
-                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885_PartIIwrksheet.pdf";
+                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885_PartIIwrksheet-" + strRecID + ".pdf";
                 CreatePDF();
                 int intRowCtrTmp;
                 try
@@ -465,7 +464,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
                 mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
                 mstrOriPDFName = mstrOriPDFName + "CA_3885_PartIVwrksheet.pdf";
-                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885_PartIVwrksheet.pdf";
+                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3885_PartIVwrksheet-" + strRecID + ".pdf";
                 CreatePDF();
                 int intRowCtrTmp;
                 try
