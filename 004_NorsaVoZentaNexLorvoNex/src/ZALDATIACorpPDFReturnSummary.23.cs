@@ -22,10 +22,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
             mstrOriPDFName += "CA_3809.pdf";
-            // The output name takes the third and fourth characters of the record id, so the id
-            // must be at least four characters long. For example, "CA07" produces "CA_3809-07.pdf"
-            // inside the EIN folder.
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3809-" + strRecID.Substring(2, 2) + ".pdf";
+            // The output name takes the whole record id, so each record writes to its own file.
+            // For example, "1007" produces "CA_3809-1007.pdf" inside the EIN folder.
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3809-" + strRecID + ".pdf";
 
             // The output document has to exist before any template page is opened and drawn on
             // below.

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOriPDFName = mstrOriPDFName + "ca_creditwkshIII.pdf";
 
             //include federal/state initials in PDF file
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "ca_creditwkshIII-" + strRecID.Substring(2, 2) + ".pdf";
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "ca_creditwkshIII-" + strRecID + ".pdf";
 
             CreatePDF();
 
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOriPDFName = mstrOriPDFName + "ca_creditwkshIV.pdf";
 
             //include federal/state initials in PDF file
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "ca_creditwkshIV-" + strRecID.Substring(2, 2) + ".pdf";
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "ca_creditwkshIV-" + strRecID + ".pdf";
 
             CreatePDF();
 

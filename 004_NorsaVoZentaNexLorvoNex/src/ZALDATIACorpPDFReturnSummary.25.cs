@@ -16,9 +16,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
             mstrOriPDFName += "CA_3840.pdf";
-            // Only the two characters at positions 2-3 of the record ID tell output files apart.
-            // Two IDs that share those characters write to the same PDF path.
-            mstrOutPDFName = mstrOutPDFName +mstrOutPDFPrefix+ "CA_3840-" + strRecID.Substring(2,2) + ".pdf";
+            // The whole record ID tells output files apart.
+            mstrOutPDFName = mstrOutPDFName +mstrOutPDFPrefix+ "CA_3840-" + strRecID + ".pdf";
             CreatePDF();
             // Single quotes are doubled so the ID fits inside the quoted SQL literal. Both
             // child-table queries further down reuse this escaped value.

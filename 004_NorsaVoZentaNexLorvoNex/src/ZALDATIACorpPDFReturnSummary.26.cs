@@ -17,10 +17,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + @"\" + "Returns" + @"\" + mstrEIN + @"\";
 
             mstrOriPDFName += "CA_3805Z.pdf";
-            // strRecID must be at least four characters long, or Substring throws. Characters 3
-            // and 4 become the file suffix, so "AB01xyz" gives "...CA_3805Z-01.pdf" under
-            // Returns\<EIN>\.
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + @"CA_3805Z" + "-" + strRecID.Substring(2, 2) + ".pdf";
+            // The whole record id becomes the file suffix, so "1001" gives "...CA_3805Z-1001.pdf"
+            // under Returns\<EIN>\.
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + @"CA_3805Z" + "-" + strRecID + ".pdf";
             // CreatePDF comes before any page is opened or drawn, and the output path is set
             // before it runs.
             CreatePDF();

@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             //设置原始pdf名
             mstrOriPDFName += @"CA_3554.pdf";
             //设置输出的pdf名
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3554-" + strRecID.Substring(2, 2) + ".pdf";
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_3554-" + strRecID + ".pdf";
             //建立PDF
             CreatePDF();
 

@@ -315,7 +315,7 @@ public partial class ZALDATIACorpPDFReturnSummary
         mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
         mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
         mstrOriPDFName = mstrOriPDFName + "CA_592B.pdf";
-        mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_592B-" + strRecID.Substring(2, 2) + ".pdf";
+        mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_592B-" + strRecID + ".pdf";
         CreatePDF();
         string strSelQry;
 
