@@ -499,9 +499,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 strBusinessAddr = ca_busi_address1 + " " + ca_busi_address2+", "+ca_busi_apartment 
                     + " " + ca_busi_city + ", " + ca_busi_state + " " + ca_busi_zip+ca_busi_zip_ext;
             }
-            // An address of 72 characters or more is cut to its first 55 characters. Shorter
+            // An address of 56 characters or more is cut to its first 55 characters. Shorter
             // addresses print in full.
-            if (strBusinessAddr.Length < 72)
+            if (strBusinessAddr.Length < 56)
                 mobjPDF.show_xy(strBusinessAddr, 178, 448);
             else
                 mobjPDF.show_xy(strBusinessAddr.Substring(0, 55), 178, 448);
@@ -1405,11 +1405,11 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mobjPDF.show_boxed(ca_M2ntinc_per_book.ToString(), 216.5, 469, 100, 13, "right", "");
 
             // A description over 25 characters is split into two lines. The first line takes
-            // characters 0 to 23, and the second starts at index 25, so the character at index 24
-            // is not printed.
+            // characters 0 to 24, and the second starts at index 25, so every character is
+            // printed.
             if (ca_oth_incs_itmze_desc.Length > 25)
             {
-                mobjPDF.show_xy(ca_oth_incs_itmze_desc.Substring(0, 24).ToString(), 48, 444);
+                mobjPDF.show_xy(ca_oth_incs_itmze_desc.Substring(0, 25).ToString(), 48, 444);
                 mobjPDF.show_xy(ca_oth_incs_itmze_desc.Substring(25).ToString(), 48, 433);
             }
             else
@@ -1420,16 +1420,16 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mobjPDF.show_boxed(ca_dist_stock.ToString(), 472, 471, 100, 13, "right", "");            
             mobjPDF.show_boxed(ca_dist_prprty.ToString(), 472, 459, 100, 13, "right", "");
             
-            // The description is first cut to 21 characters. If still over 8, characters 0 to 6 go
-            // on the first line and the text from index 8 goes on the next, so the character at
-            // index 7 is not printed.
+            // The description is first cut to 21 characters. If still over 8, characters 0 to 7 go
+            // on the first line and the text from index 8 goes on the next, so every character is
+            // printed.
             if (ca_oth_decs_itmze_desc.Length > 21)
             {
                 ca_oth_decs_itmze_desc = ca_oth_decs_itmze_desc.Substring(0, 21);
             }
             if (ca_oth_decs_itmze_desc.Length > 8)
             {
-                mobjPDF.show_xy(ca_oth_decs_itmze_desc.Substring(0, 7).ToString(), 430, 450);
+                mobjPDF.show_xy(ca_oth_decs_itmze_desc.Substring(0, 8).ToString(), 430, 450);
                 mobjPDF.show_xy(ca_oth_decs_itmze_desc.Substring(8).ToString(), 332, 439);
             }
             else
