@@ -77,6 +77,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form3885WithSixPropertiesOfWhichThreeDepreciateListsThoseThreeOnItsPartIIWorksheet()
+        {
+            string strProperties = "";
+            for (int i = 1; i <= 6; i++)
+                strProperties += "<ca_3885P_property><ca_3885P_propertyID>100" + i + "</ca_3885P_propertyID><ca3885P_id>1001</ca3885P_id><ca_property_desc>MACHINE " + i + "</ca_property_desc><ca_prop_depr_elrevan>" + (i <= 3 ? "500" : "0") + "</ca_prop_depr_elrevan></ca_3885P_property>";
+            WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>GOLDEN MILLS INC</ccorp_name><ccorp_EIN>951234567</ccorp_EIN></ccorp_label><ca3885P><ca3885PID>1001</ca3885PID></ca3885P>" + strProperties);
+            // Six rows send Part II to a statement; its worksheet lists the rows that depreciate.
+            new NorsaVo.ZentaNex.OLTSTCACorpPDFAudit.OLTSTCACCorpPDFReturnSummary("CA3885", "1001");
+            string strWorksheet = Assert.Single(System.IO.Directory.GetFiles(mstrFolder, "*CA_3885_PartIIwrksheet*", System.IO.SearchOption.AllDirectories));
+            Assert.Contains("MACHINE 3", NorteToTests.PdfText(strWorksheet));
+        }
+
+        [Fact]
         public void ScheduleHSavesADividendListsItAndShowsItAgain()
         {
             WriteReturn("1120", "<ca_ccorp_H100></ca_ccorp_H100><ca_ccorp_H100a></ca_ccorp_H100a>");
