@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     }
 
                     schP_cdt_amount = System.Math.Round(ca3507_avail_cdt);
-                    schP_this_yr_cdt = System.Math.Round(ca_3507_tot_avail_cdt);
+                    schP_this_yr_cdt = System.Math.Round(ca_3507_cdt_claimed);
                     schP_cdt_carryover = System.Math.Round(ca_3507_cdt_carryover);
                     schP_tax_balance = remain_avail_CA_cdt_elrevan;
                     break;
