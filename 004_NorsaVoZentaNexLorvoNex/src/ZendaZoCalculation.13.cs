@@ -1887,7 +1887,19 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             ca_3811_tot_avail_cdt = 0;
                         }
 
-                        ca_3811_credit_claim = JALVOTIXRound(ca_3811_tot_avail_cdt);
+                        if (ca_3811_tot_avail_cdt > remain_avail_CA_cdt_elrevan)
+                        {
+                            ca_3811_credit_claim = JALVOTIXRound(remain_avail_CA_cdt_elrevan);
+                        }
+                        else
+                        {
+                            ca_3811_credit_claim = JALVOTIXRound(ca_3811_tot_avail_cdt);
+                        }
+                        remain_avail_CA_cdt_elrevan = remain_avail_CA_cdt_elrevan - ca_3811_credit_claim;
+                        if (remain_avail_CA_cdt_elrevan < 0)
+                        {
+                            remain_avail_CA_cdt_elrevan = 0;
+                        }
                         ca_3811_total_credit = 0;
                         ca_3811_cdt_elected_tot = 0;
                         dtResData =
