@@ -1932,6 +1932,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     schP_cdt_amount = System.Math.Round(ca_3811_tot_avail_cdt);
                     schP_this_yr_cdt = System.Math.Round(ca_3811_credit_claim);
                     schP_cdt_carryover = System.Math.Round(ca_3811_carryover_cdt);
+                    schP_tax_balance = remain_avail_CA_cdt_elrevan;
                     break;
                 case "246":
                     ca_3820_emp_expenditur = 0;
@@ -2065,6 +2066,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     schP_cdt_amount = System.Math.Round(ca_3820_total_avail_cdt2);
                     schP_this_yr_cdt = System.Math.Round(ca_3820_cdt_claimed2);
                     schP_cdt_carryover = System.Math.Round(ca_3820_cdt_cf2);
+                    schP_tax_balance = remain_avail_CA_cdt_elrevan;
                     break;
                 case "247":
                     ca_3821_pass_thru_cdt = 0;
@@ -2132,6 +2134,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     schP_cdt_amount = System.Math.Round(ca_3821_total_avail_cdt2);
                     schP_this_yr_cdt = System.Math.Round(ca_3821_cdt_claimed2);
                     schP_cdt_carryover = System.Math.Round(ca_3821_cdt_cf2);
+                    schP_tax_balance = remain_avail_CA_cdt_elrevan;
                     break;
                 default:
                     break;
