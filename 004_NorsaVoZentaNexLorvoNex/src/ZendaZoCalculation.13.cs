@@ -1985,7 +1985,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                             ca_3820_wkst_qece_num = FormatAmount(get_phyID.Rows[j]["ca_3820_wkst_qece_num"].ToString());
                             ca_3820_wkst_tot_emp_comp = JALVOTIXRound(ca_3820_wkst_tot_wags + ca_3820_wkst_grp_helth +
                                                                  ca_3820_wkst_chi_befit + ca_3820_wkst_retri_pen);
-                            ca_3820_wkst_tot_emp_comp_temp = JALVOTIXRound(ca_3820_wkst_tot_emp_comp/ca_3820_wkst_qece_num,
+                            ca_3820_wkst_tot_emp_comp_temp = JALVOTIXRound(FnDivide(ca_3820_wkst_tot_emp_comp, ca_3820_wkst_qece_num),
                                 2);
                             if (ca_3820_wkst_tot_emp_comp_temp < 23.25)
                             {
