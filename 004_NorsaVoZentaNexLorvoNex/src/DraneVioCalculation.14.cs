@@ -1051,10 +1051,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 wages_retirement_pensio_CA3820 = FormatAmount(dtpromptUpdate.Rows[k]["ca_3820_wkst_retri_pen"].ToString());
                                 qual_emp_num_CA3820 = FormatAmount(dtpromptUpdate.Rows[k]["ca_3820_wkst_qece_num"].ToString());
                                 total_comp_CA3820 = JALVOTIXRound(wages_comp_CA3820 + wages_group_helth_insu_CA3820 + wages_childcare_ben_CA3820 + wages_retirement_pensio_CA3820);
-                                // Compensation per qualified unit, to two decimals. The divisor is
-                                // qual_emp_num_CA3820, so a zero count there feeds the division a
-                                // zero.
-                                total_comp_per_cmped_CA3820 = JALVOTIXRound(total_comp_CA3820 / qual_emp_num_CA3820, 2);
+                                // Compensation per qualified unit, to two decimals. A zero count in
+                                // qual_emp_num_CA3820 gives 0.
+                                total_comp_per_cmped_CA3820 = JALVOTIXRound(FnDivide(total_comp_CA3820, qual_emp_num_CA3820), 2);
                                 // Below 23.25 the allowance is 0. From 23.25 up it is the actual
                                 // figure, capped at 54.25. Example: 93000 / 2000 = 46.50 is
                                 // allowed in full, and 46.50 × 2000 = 93000.

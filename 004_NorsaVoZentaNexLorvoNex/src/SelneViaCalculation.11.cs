@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 							// figure is capped at 54.25. Example: 5000 total over 100 employees
 							// gives 50.00, so 50 × 100 = 5000 is allowed.
 							ca_3820_wkst_tot_comp = JALVOTIXRound(ca_3820_wkst_tot_wags + ca_3820_wkst_grp_helth + ca_3820_wkst_chi_befit + ca_3820_wkst_retri_pen);
-							ca_3820_wkst_emp_tot_cmp = JALVOTIXRound(ca_3820_wkst_tot_comp / ca_3820_wkst_qece_num, 2);
+							ca_3820_wkst_emp_tot_cmp = JALVOTIXRound(FnDivide(ca_3820_wkst_tot_comp, ca_3820_wkst_qece_num), 2);
 							if (ca_3820_wkst_emp_tot_cmp < 23.25) {
 								ca_3820_wkst_allow_hrs = 0;
 							} else {
