@@ -221,6 +221,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EachQualifyingPartnerKeepsItsOwnWorksheetIIIRowWhenCalculatedAgain()
+        {
+            OpenBusinessReturn("1065", PartnershipReturn + "<ca_cdt_wksht3><ca_cdt_wksht3ID>1001</ca_cdt_wksht3ID><ca_parent_id>1001</ca_parent_id><ca_form_no>3805Z</ca_form_no></ca_cdt_wksht3>"
+                + "<ca_pship_sch_K1><ca_pship_sch_K1ID>1001</ca_pship_sch_K1ID><ca_f1065_partner_name>BAY HOLDINGS</ca_f1065_partner_name><ca_part_typ_enty_value>2</ca_part_typ_enty_value><cak1_table2_buss_inc>300</cak1_table2_buss_inc></ca_pship_sch_K1>"
+                + "<ca_pship_sch_K1><ca_pship_sch_K1ID>1002</ca_pship_sch_K1ID><ca_f1065_partner_name>DELTA FARMS</ca_f1065_partner_name><ca_part_typ_enty_value>2</ca_part_typ_enty_value><cak1_table2_buss_inc>500</cak1_table2_buss_inc></ca_pship_sch_K1>");
+            new ZALDATIACorpCalculation().CAWorksheetIII("1001", "3805Z");
+            new ZALDATIACorpCalculation().CAWorksheetIII("1001", "3805Z");
+            Assert.Equal(new[] { "BAY HOLDINGS|300", "DELTA FARMS|500" }, XMLFormConnect.XMLQuery("select ca_name_entity,ca_cap_gain_loss from ca_cdt_wksht3_secC_part2").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + "|" + drRow[1]));
+        }
+
+        [Fact]
+        public void AnEmploymentCreditNotClaimedCarriesOver()
+        {
+            OpenBusinessReturn("1120", CCorpReturn + "<ca_3554><ca_3554ID>1001</ca_3554ID><ca_3554_creditcarryPY>4000</ca_3554_creditcarryPY></ca_3554>");
+            new ZALDATIACorpCalculation().CA3554();
+            Assert.Equal(new object[] { "4000", "0", "4000" }, Stored("ca_3554", "ca_3554_tot_emp_credit,ca3554_cdt_claimed,ca_3554_credi_cary_over"));
+        }
+
+        [Fact]
         public void AFiduciarysScheduleD1CountsEveryLikeKindExchange()
         {
             OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
