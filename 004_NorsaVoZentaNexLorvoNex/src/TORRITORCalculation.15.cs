@@ -1064,11 +1064,12 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
 
                             double PayAble = JALVOTIXRound(emp_wag + health_plan_elrevan + child_befit_elrevan + ret_plan_elrevan);
-                            // The compensation for each worksheet row is divided by qece_num and
-                            // rounded to cents. An average below 23.25 earns nothing, and anything
-                            // above that is capped at 54.25. For example, 100,000 over 2,000 gives
-                            // 50 and an allowed 100,000, while an average of 60 is cut to 54.25.
-                            double Payabletot = JALVOTIXRound(PayAble / qece_num, 2);
+                            // The compensation for each worksheet row is divided by qece_num (a
+                            // zero count gives 0) and rounded to cents. An average below 23.25 earns
+                            // nothing, and anything above that is capped at 54.25. For example,
+                            // 100,000 over 2,000 gives 50 and an allowed 100,000, while an average of
+                            // 60 is cut to 54.25.
+                            double Payabletot = JALVOTIXRound(FnDivide(PayAble, qece_num), 2);
                             double AllowPayablehouse;
                             if (Payabletot < 23.25) AllowPayablehouse = 0;
                             else AllowPayablehouse = Math.Min(54.25, Payabletot);
