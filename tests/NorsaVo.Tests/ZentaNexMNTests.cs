@@ -254,7 +254,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void TheSubtractionsPageReportsAnUnreimbursedExpenseOverTheLimitAndShowsWhatItSaved()
         {
-            UserControl objState = OpenState("300");
+            UserControl objState = OpenState("300", "<mn_1><mn_1ID>1001</mn_1ID><mn_m1sa_ind>0</mn_m1sa_ind></mn_1>");
             Control ctlSubtractions = Open(objState, "llblDeductionsNav");
             Find<JALVOTIXTxtBox>(ctlSubtractions, "txtUnreimbursedExp").JALVOTIXText = "10001";
             Assert.Same(ctlSubtractions, Click(objState, ctlSubtractions, "cmdJALVOTIXSaveandContinue"));
@@ -262,12 +262,28 @@ namespace NorsaVo.Tests
 
             Find<JALVOTIXTxtBox>(ctlSubtractions, "txtUnreimbursedExp").JALVOTIXText = "10000";
             Find<JALVOTIXTxtBox>(ctlSubtractions, "txtNationalGuardComp").JALVOTIXText = "2500";
+            Find<JALVOTIXTxtBox>(ctlSubtractions, "txtMnCharitableCont").JALVOTIXText = "800";
             Assert.Equal("OLTSTMNFormM1UE", Click(objState, ctlSubtractions, "cmdJALVOTIXSaveandContinue").Name);
             Assert.Equal("2500", Row("select national_guard_comp from mn_add_sub")["national_guard_comp"]);
+            Assert.Equal("800", Row("select mn_charitable_cont from mn_1")["mn_charitable_cont"]);
 
             Control ctlAgain = Open(objState, "llblDeductionsNav");
             Assert.Equal("10000", Find<JALVOTIXTxtBox>(ctlAgain, "txtUnreimbursedExp").JALVOTIXText);
             Assert.Equal("2500", Find<JALVOTIXTxtBox>(ctlAgain, "txtNationalGuardComp").JALVOTIXText);
+        }
+
+        [Fact]
+        public void TheStudentLoanCreditKeepsAPostsecondaryAmountOverTheLimitOnItsPage()
+        {
+            UserControl objState = OpenState("300");
+            Control ctlChecks = Open(objState, "llblCreditInfoNav");
+            Find<CheckBox>(ctlChecks, "chkMnM1SLCInd").Checked = true;
+            Control ctlLoan = Click(objState, ctlChecks, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTMNSchM1SLC", ctlLoan.Name);
+            Find<JALVOTIXTxtBox>(ctlLoan, "txtMnSlcPostSecPr").JALVOTIXText = "6000";
+            Assert.Same(ctlLoan, Click(objState, ctlLoan, "cmdOLTSaveandContinue"));
+            Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlLoan, "txtMnSlcPostSecPr").JALVOTIXErrorFlag);
+            Assert.Equal(0, XMLConnect.XMLQuery("select mn_slc_post_sec_pr from mn_m1slc").Rows.Count);
         }
 
         [Fact]
