@@ -750,8 +750,8 @@ namespace NorsaVo.EvlaVia.BelroNor
                 //If ActiveControl.Tag!=null Or ActiveControl.Parent.Tag!=null
                 if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
-                    //If ActiveControl.Name!=""
-                    if (this.ActiveControl.Name != "")
+                    //If ActiveControl.Name!="" and ActiveControl.Tag!=null
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         //assing Tag value in strValue
                         strValue = this.ActiveControl.Tag.ToString().Trim();
