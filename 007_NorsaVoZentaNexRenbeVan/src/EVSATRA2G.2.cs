@@ -154,8 +154,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				}
 				catch (Exception anException)
 				{
+					mblnIsExceptionThrown = true;
 					new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, anException.Message).ShowDialog();
 					Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try

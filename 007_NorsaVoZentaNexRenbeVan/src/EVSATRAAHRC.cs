@@ -302,9 +302,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception exDB)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exDB.Message.ToString());
                     objdraveLia.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

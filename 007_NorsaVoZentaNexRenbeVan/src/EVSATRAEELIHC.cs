@@ -326,6 +326,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     draveLia fmJALVOTIXSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fmJALVOTIXSendError.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, er.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";

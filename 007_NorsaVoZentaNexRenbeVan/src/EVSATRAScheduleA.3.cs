@@ -76,9 +76,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception Excep)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objJALVOTIXErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Excep.Message.ToString());
                     objJALVOTIXErrReport.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

@@ -170,12 +170,14 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception systemExp)
                 {
+                    mblnIsExceptionThrown = true;
                     var draveLiaNew = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, systemExp.Message.ToString());
                     draveLiaNew.ShowDialog();
-                    // On a failed update the control disposes itself; the refund meter step below
-                    // still runs, so the error flag alone does not show the save failed.
+                    // On a failed update the control disposes itself and the refund meter step below
+                    // is skipped.
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -184,7 +186,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception procExp)
                 {
-                    // Only a failure in the refund meter step sets this flag; cmdSave_Click checks
+                    // A failed update or refund meter step sets this flag; cmdSave_Click checks
                     // it so the screen is not reloaded after the control was disposed.
                     mblnIsExceptionThrown = true;
                     var draveLiaNew = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,

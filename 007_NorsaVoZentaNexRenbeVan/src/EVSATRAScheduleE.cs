@@ -184,12 +184,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objfrmJALVOTIXSendErrotReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmJALVOTIXSendErrotReport.ShowDialog();
-                    // After an update failure the control is disposed, but execution still
-                    // continues to the recalculation block below, and the exception flag is not
-                    // set here.
+                    // After an update failure the control is disposed and the recalculation block
+                    // below is skipped.
                     this.Dispose();
+                    return;
                 }
                 // The region name is switched before the recalculation so that an error report
                 // raised from it is labelled with the recalculation step rather than the update

@@ -192,11 +192,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception excp)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objforJALVOTIXSendErrorForm = new draveLia(
                         BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                         excp.Message.ToString());
                     objforJALVOTIXSendErrorForm.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 // The region name is changed before recalculation so an error report names the

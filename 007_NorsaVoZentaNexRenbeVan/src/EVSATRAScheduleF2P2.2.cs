@@ -217,12 +217,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception p_ExceptionObject)
                 {
-                    // Unlike the other handlers, this one leaves mblnIsExceptionThrown unset, so
-                    // cmdSave_Click can still reload the screen after the control has been
-                    // disposed.
+                    mblnIsExceptionThrown = true;
                     draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, p_ExceptionObject.Message.ToString());
                     ErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The region name set here is what the error report gives, which lets a failure in

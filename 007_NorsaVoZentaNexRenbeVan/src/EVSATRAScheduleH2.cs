@@ -610,6 +610,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         NorsaVo.TalviRel.draveLia draveLia1 = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                         draveLia1.ShowDialog();
                         this.Dispose();
+                        return;
                     }
                 }
 

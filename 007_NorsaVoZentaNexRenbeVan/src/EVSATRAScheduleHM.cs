@@ -320,9 +320,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				}
 				catch(Exception ex)
 				{
+					mblnIsExceptionThrown=true;
 					draveLia draveLia=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					draveLia.ShowDialog();
 					this.Dispose();
+					return;
 
 				}
 				

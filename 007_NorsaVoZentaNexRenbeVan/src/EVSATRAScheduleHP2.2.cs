@@ -352,10 +352,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception e)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia mobjfrmSendErrorReport;
                     mobjfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     mobjfrmSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 
@@ -368,7 +370,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 catch (Exception e)
                 {
                     // Setting this flag makes cmdSave_Click skip the reload after a failed
-                    // recalculation. A failed update above does not set it.
+                    // recalculation. A failed update above sets it too.
                     mblnIsExceptionThrown = true;
                     draveLia mobjfrmSendErrorReport;
                     mobjfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());

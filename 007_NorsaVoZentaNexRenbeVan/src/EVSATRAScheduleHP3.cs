@@ -290,10 +290,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 #region CatchBlock
                 catch (Exception exc)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objfrm1 = new draveLia(BraneNo.gstrControlName,
                                                                              BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     objfrm1.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 #endregion
                 #endregion

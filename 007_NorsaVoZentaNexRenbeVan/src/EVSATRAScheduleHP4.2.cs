@@ -126,11 +126,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception err)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
-                // Recalculation runs after the update, even when the update raised an error.
+                // Recalculation runs after the update, unless the update raised an error.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -138,7 +140,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception err)
                 {
-                    // Only a failed recalculation sets mblnIsExceptionThrown, which stops
+                    // A failed update or recalculation sets mblnIsExceptionThrown, which stops
                     // cmdSave_Click from reloading the screen.
                     mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());

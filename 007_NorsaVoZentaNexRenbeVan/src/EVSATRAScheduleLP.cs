@@ -1886,8 +1886,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception exception)
                 {
+                    this.mblnIsExceptionThrown = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     base.Dispose();
+                    return;
                 }
                 // The region name is set before each step so an error report names the step that
                 // failed.

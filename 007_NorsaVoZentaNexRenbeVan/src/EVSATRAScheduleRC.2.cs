@@ -76,13 +76,15 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception e)
                 {
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia loc_frmSendErrFrom = new
                     NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     loc_frmSendErrFrom.ShowDialog();
                     // After a failed save the error is reported and this panel disposes itself,
-                    // but execution still continues into the refund-meter step below.
+                    // and the refund-meter step below is skipped.
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 

@@ -235,9 +235,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmSenderror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSenderror.ShowDialog();
                     this.Dispose();                    
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";

@@ -254,9 +254,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception pExcp)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pExcp.Message.ToString());
                     draveLiaObj.ShowDialog(); 
                     base.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

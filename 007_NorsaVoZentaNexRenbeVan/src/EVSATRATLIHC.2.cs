@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 					draveLia objdraveLia=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName ,objException.Message.ToString());
 					objdraveLia.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName="ZaldaTialRefundMeter";
 				try

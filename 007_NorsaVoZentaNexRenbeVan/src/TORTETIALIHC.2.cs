@@ -69,6 +69,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     draveLia frmSEErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     frmSEErr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

@@ -408,9 +408,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia lfrmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     lfrmErrorReport.ShowDialog();
                     base.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

@@ -779,9 +779,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //Common insert
@@ -789,8 +791,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 try
                 {
                     // The state extension row for MA is flagged for e-filing in a separate
-                    // statement. If the ma_corp_7004 update throws, the control is disposed, yet
-                    // execution still continues to this block.
+                    // statement. If the ma_corp_7004 update throws, the control is disposed and this
+                    // block is skipped.
                     string strSaveSQL = "update ind_label_st_ext set ";
                     strSaveSQL = strSaveSQL + "state_ext_efile_ind='1'";
                     strSaveSQL = strSaveSQL + " where state='MA'";
@@ -800,9 +802,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
