@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				draveLia draveLiaobj = new draveLia(BraneNo.gstrControlName , BraneNo.gstrRegionName , XMLConnect.gstrFileName , excep.Message.ToString()) ;
 				draveLiaobj.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			
 			BraneNo.changeApprIfScracthPad("MA","ma_form2g", "ma_frm2g_divi_elrevan" , mintRecordID.ToString() , txtMaFrm2GDiviElrevan);

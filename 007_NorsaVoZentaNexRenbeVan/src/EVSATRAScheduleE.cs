@@ -65,11 +65,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
             {
                 // On a load failure the flag stops cmdSave_Click from reloading, and the control
                 // disposes itself after the report dialog closes. The approval-indicator calls
-                // below still run afterwards.
+                // below are then skipped.
                 mblnIsExceptionThrown = true;
                 draveLia objfrmJALVOTIXSendErrotReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmJALVOTIXSendErrotReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Each overridden field has its approval indicator marked 'Y'. These calls run after

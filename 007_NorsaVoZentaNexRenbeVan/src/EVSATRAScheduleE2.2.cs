@@ -79,9 +79,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 excp.Message.ToString());
                 objforJALVOTIXSendErrorForm.ShowDialog();
                 Dispose();
+                return;
             }
-            // Override and scratch-pad markers are applied after the try block. They still run
-            // when the load failed and the control was disposed.
+            // Override and scratch-pad markers are applied after the try block. They are
+            // skipped when the load failed and the control was disposed.
             BraneNo.changeApprIfOverride("ma", "ma_scorp_e2", "ma_e2_net_inc", "1001", txtMaE2NetInc);
             // Every field with a scratch pad uses approval code "1001", which must match
             // fieldApprCd in fnScratchPadValue.

@@ -205,6 +205,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				draveLia frmSenderror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				frmSenderror.ShowDialog();
 				Dispose();
+				return;
 			}
 			BraneNo.changeApprIfScracthPad("MA", "ma_scorp_f", "ma_prop_owned_ma", "1001", txtMaPropOwnedMa);
 			BraneNo.changeApprIfScracthPad("MA", "ma_scorp_f", "ma_prop_owned_all", "1001", txtMaPropOwnedAll);

@@ -82,6 +82,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, p_ExceptionObject.Message.ToString());
                 ErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Runs outside the try so the override marks are refreshed even when no row exists;

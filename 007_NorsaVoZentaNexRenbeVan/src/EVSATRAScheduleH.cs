@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErr.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             if (rdoMaCorpType.CheckedIndex == 3)

@@ -314,6 +314,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     // After the error report the control disposes itself. Its Disposed handler
                     // then writes the in-memory content to file.
                     this.Dispose();
+                    return;
                 }
 
                 //Show Audited Indicator & value

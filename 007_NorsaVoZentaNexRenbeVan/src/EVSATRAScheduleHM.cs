@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				draveLia draveLia=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				draveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			//Offline Versioning Attached					

@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 mobjfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 mobjfrmSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Runs whether or not a row was found. Each field is passed with its table, column and
             // parent id "1001".

@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 // After the error report, the control disposes itself. Dispose fires
                 // OLTSTM8_Disposed, which flushes the in-memory store to file.
                 this.Dispose();
+                return;
             }
             #endregion
             #region ScratchPadChangeApperance

@@ -374,6 +374,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 // The control disposes itself after the error dialog closes, so the caller must
                 // not assume the screen is still usable after construction.
                 this.Dispose();
+                return;
             }
 
             // These calls sit outside the try block, so they run after every load, including a

@@ -493,6 +493,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                 base.Dispose();
+                return;
             }
             this.ReloadLPIntmSummary();
             this.ReloadLPCompSummary();

@@ -310,9 +310,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
                                              XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
                 Dispose();
+                return;
             }
-            // The override and scratch-pad appearance is applied after the try block. It therefore
-            // runs whether the load succeeded, found no row, or failed. Each call names the
+            // The override and scratch-pad appearance is applied after the try block. It runs
+            // whether the load succeeded or found no row, and is skipped when it failed. Each call names the
             // field's table, its column and the control to restyle.
             BraneNo.changeApprIfOverride("ma", "ma_scorp_rc", "ma_tot_exc_bef", "1001", txtMaTotExcBef);
             BraneNo.changeApprIfOverride("ma", "ma_scorp_rc", "ma_bas_elrevan", "1001", txtMaBasElrevan);

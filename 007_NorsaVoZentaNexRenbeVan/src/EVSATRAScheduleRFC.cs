@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 draveLia frmSenderror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSenderror.ShowDialog();
                 this.Dispose();
+                return;
             }
             
 
@@ -113,6 +114,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 draveLia frmSenderror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSenderror.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             if (rdoMaRfcCreOrigPasInd.Value.ToString() == "0")

@@ -65,6 +65,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pExcp.Message.ToString());
                 draveLiaObj.ShowDialog();                
                 base.Dispose();
+                return;
             }
             
             ReloadSCSummary();

@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     draveLia obj1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     obj1.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             }
             catch (Exception ex)
@@ -141,6 +142,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 draveLia obj1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 obj1.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             
