@@ -85,8 +85,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             //Common related to all returns
             lblF8805.Enabled = true;
             chkForm8805Ind.Enabled = true;
-            // Both branches enable the 8689 controls. The else branch also clears the 8689 tick
-            // when a form type has been set, which overrides the value just loaded.
+            // Both branches enable the 8689 controls.
             if (strForm1040Ind == "1040")
             {
                 lblF8689.Enabled = true;
@@ -96,8 +95,6 @@ namespace NorsaVo.EvlaVia.BelroNor
             {
                 lblF8689.Enabled = true;
                 chkF8689Ind.Enabled = true;
-                if (strForm1040Ind != null)
-                    chkF8689Ind.Checked = false;
             }
                 
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
