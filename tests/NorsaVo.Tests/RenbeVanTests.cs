@@ -139,13 +139,7 @@ namespace NorsaVo.Tests
             Control ctlRC = new EVSATRAScheduleRC();
             Host(ctlRC);
             Assert.True(Find<CheckBox>(ctlRC, "chkMaGrossRecInd").Checked);
-            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
-                if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
-            };
-            tmrConfirm.Start();
+            ConfirmNextWarning();
             ctlRC.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_scorp_rcID from ma_scorp_rc").Rows.Count);
             Assert.False(Find<CheckBox>(ctlRC, "chkMaGrossRecInd").Checked);
@@ -203,6 +197,18 @@ namespace NorsaVo.Tests
             Find<UltraButton>(ctlFCI, "cmdCancel").PerformClick();
             Find<UltraButton>(ctlFCI, "cmdSchFCIAdd").PerformClick();
             Assert.Equal("0", Find<Control>(ctlFCI, "ma_fci_no_forg_corp").Text);
+        }
+
+        /// <summary>Answers Yes to the next warning that asks to confirm.</summary>
+        internal static void ConfirmNextWarning()
+        {
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
+            };
+            tmrConfirm.Start();
         }
 
         /// <summary>Closes the next error list and gives back what it said.</summary>
@@ -287,13 +293,7 @@ namespace NorsaVo.Tests
             Assert.Equal(1500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleA, "txtMaCash").Text));
             Assert.Equal(200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleA, "txtMaTresStock").Text));
 
-            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
-                if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
-            };
-            tmrConfirm.Start();
+            RenbeVanTests.ConfirmNextWarning();
             ctlScheduleA.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_scorp_aID from ma_scorp_a").Rows.Count);
             Assert.Equal(0, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleA, "txtMaCash").Text));
