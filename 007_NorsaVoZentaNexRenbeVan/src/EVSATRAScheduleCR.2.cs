@@ -144,8 +144,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
      }
      else
      {
-      // The length test above uses the trimmed text, so a value padded with spaces is measured
-      // without its padding before this format check.
       if (txtMaFilmIncCdtCertno.Text.Trim().Length == 10)
       {
        string strItemValue = "";

@@ -199,13 +199,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
             }
             if (strCheckName == "ALL")
             {
-                // This second pass checks the city text itself. It runs after the pair checks and,
-                // when the city has text, resets the same box's colour and marker before its own test.
-                if (txtMaBusinessCty1.Text.Trim().Length > 0)
-                {
-                    txtMaBusinessCty1.Appearance.BackColor = Color.White;
-                    this.errproSTMA.SetError(txtMaBusinessCty1, "");
-                }
+                // This second pass checks the city text itself. It runs after the pair checks, which
+                // have already reset the box and mark it only when it is empty.
                 // Empty text is never run through IsValidTextArea, so a blank city passes this
                 // check. A result of 0 from IsValidTextArea is treated as invalid text. One row
                 // can add two "CityErr" rows to the table, one from the pair check and one from
@@ -222,11 +217,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 2.
-                if (txtMaBusinessCty2.Text.Trim().Length > 0)
-                {
-                    txtMaBusinessCty2.Appearance.BackColor = Color.White;
-                    this.errproSTMA.SetError(txtMaBusinessCty2, "");
-                }
                 if (txtMaBusinessCty2.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty2.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -239,11 +229,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 3.
-                if (txtMaBusinessCty3.Text.Trim().Length > 0)
-                {
-                    txtMaBusinessCty3.Appearance.BackColor = Color.White;
-                    this.errproSTMA.SetError(txtMaBusinessCty3, "");
-                }
                 if (txtMaBusinessCty3.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty3.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -256,11 +241,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 4.
-                if (txtMaBusinessCty4.Text.Trim().Length > 0)
-                {
-                    txtMaBusinessCty4.Appearance.BackColor = Color.White;
-                    this.errproSTMA.SetError(txtMaBusinessCty4, "");
-                }
                 if (txtMaBusinessCty4.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty4.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty4.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -272,11 +252,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 5.
-                if (txtMaBusinessCty5.Text.Trim().Length > 0)
-                {
-                    txtMaBusinessCty5.Appearance.BackColor = Color.White;
-                    this.errproSTMA.SetError(txtMaBusinessCty5, "");
-                }
                 if (txtMaBusinessCty5.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty5.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty5.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -288,11 +263,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if (strCheckName == "ALL")
             {
                 // Same text check for the city in row 6.
-                if (txtMaBusinessCty6.Text.Trim().Length > 0)
-                {
-                    txtMaBusinessCty6.Appearance.BackColor = Color.White;
-                    this.errproSTMA.SetError(txtMaBusinessCty6, "");
-                }
                 if (txtMaBusinessCty6.Text.Trim().Length > 0 && BraneNo.IsValidTextArea(txtMaBusinessCty6.Text.Trim()) == 0)
                 {
                     txtMaBusinessCty6.Appearance.BackColor = BraneNo.JALVOTIXErrColor;

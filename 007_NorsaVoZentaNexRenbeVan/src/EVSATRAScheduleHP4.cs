@@ -377,8 +377,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 return;
             }
 
-            // These calls sit outside the try block, so they run after every load, including a
-            // reset from the context menu. Each call pairs a column with its field, and the
+            // These calls sit outside the try block, so they run after every load that did not fail,
+            // including a reset from the context menu. Each call pairs a column with its field, and the
             // pairing must match the query above.
             BraneNo.changeApprIfScracthPad("MA", "ma_scorp_h", "ma_cap_prop_value_beg", "1001", txtMaCapPropValueBeg);
             BraneNo.changeApprIfScracthPad("MA", "ma_scorp_h", "ma_cap_land_value_beg", "1001", txtMaCapLandValueBeg);
