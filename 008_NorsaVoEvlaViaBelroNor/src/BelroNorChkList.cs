@@ -17,7 +17,6 @@ namespace NorsaVo.EvlaVia.BelroNor
     public class BelroNorChkList : System.Windows.Forms.UserControl
     {
         bool blnErrFlag;
-        string strForm1040Ind;
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.CheckBox chkEstTaxPayInd;
         private System.Windows.Forms.LinkLabel llblClearAll;
@@ -85,17 +84,8 @@ namespace NorsaVo.EvlaVia.BelroNor
             //Common related to all returns
             lblF8805.Enabled = true;
             chkForm8805Ind.Enabled = true;
-            // Both branches enable the 8689 controls.
-            if (strForm1040Ind == "1040")
-            {
-                lblF8689.Enabled = true;
-                chkF8689Ind.Enabled = true;
-            }
-            else
-            {
-                lblF8689.Enabled = true;
-                chkF8689Ind.Enabled = true;
-            }
+            lblF8689.Enabled = true;
+            chkF8689Ind.Enabled = true;
                 
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             llblSelectAll.LinkClicked += new LinkLabelLinkClickedEventHandler(llblSelectAll_LinkClicked);
