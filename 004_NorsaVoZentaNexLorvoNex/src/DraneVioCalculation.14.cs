@@ -697,7 +697,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                         double tot_cdt_earn_CA3532 = 0;
                         double claimed_cdt_alloc_CA3532 = 0;
                         double cur_yr_cdt_CA3532 = 0;
-                        double carryover_cdt_CA3532 = 0;
                         double p1a_cdt_earn_CA3532 = 0;
                         double p1b_cdt_earn_CA3532 = 0;
                         double cdt_alloc_CA3532 = 0;
@@ -771,7 +770,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                                 current_yr_cdt_srctcp = current_yr_cdt_srctcp + Math.Round(claimed_cdt_alloc_CA3532);
 
                                 claimed_cdt_scorp = Math.Round(ca_3544_tot_cdtamt);
-                                carryover_cdt_CA3532 = Math.Round(claimed_cdt_alloc_CA3532);
 
                                 //Override
                                 double row_1 = 0;

@@ -394,22 +394,13 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             // The Schedule D layout is chosen from pship_schB.domestic_LLC_ind: "1" selects the
             // 568 LLC template, and anything else selects the 565 partnership template.
             DataTable dtConnection = XMLFormConnect.XMLQuery("select domestic_LLC_ind from pship_schB");
-
-
             // With no pship_schB row, the 565 partnership template is used.
-            if (dtConnection.Rows.Count > 0)
-            {
-                if (dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
-                {
-                    mstrOriPDFName = mstrOriPDFName + "CA_568_SchD.pdf";
-                    mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_568_SchD.pdf";
-                }
-                else
-                {
-                    mstrOriPDFName = mstrOriPDFName + "CA_Pship_SchD.pdf";
-                    mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_Pship_SchD.pdf";
-                }
+            bool blnLLC = dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1";
 
+            if (blnLLC)
+            {
+                mstrOriPDFName = mstrOriPDFName + "CA_568_SchD.pdf";
+                mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "CA_568_SchD.pdf";
             }
             else
             {
@@ -434,8 +425,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-            // An empty pship_schB result falls back to the partnership layout.
-            if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+            if (blnLLC)
             {
 
                 if (strPartnershipname.Length > 32)
@@ -540,7 +530,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 else if (dtResData.Rows.Count > 15)
                 {
                     string strScheduleDStat = "";
-                    if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                    if (blnLLC)
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(568) Short-Term STATEMENT ", 95);
                     else
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(565) Short-Term STATEMENT ", 95);
@@ -603,7 +593,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                 // The short-term totals are written whether or not any rows exist; the LLC form
                 // places them 2 points lower.
-                if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                if (blnLLC)
                 {
                     mobjPDF.show_boxed(ca_short_gain_loss.ToString(), 475, 428, 100, 13, "right", "");
                     mobjPDF.show_boxed(ca_short_3805E_gains.ToString(), 475, 416, 100, 13, "right", "");
@@ -627,7 +617,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 strProperty += " from ca_pship_schd_property where ca_term_ind='L'";
                 dtResData = XMLFormConnect.XMLQuery(strProperty);
                 //problem in long term display changing the rowpostion
-                if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                if (blnLLC)
                     rowpostion2 = 316;
                 else
                     rowpostion2 = 318;
@@ -676,7 +666,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 else if (dtResData.Rows.Count > 15)
                 {
                     string strScheduleDStat = "";
-                    if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                    if (blnLLC)
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(568) Long-Term STATEMENT ", 95);
                     else
                         strScheduleDStat = FormatStmtContent("CA ScheduleD(565) Long-Term STATEMENT ", 95);
@@ -729,7 +719,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                     //For LLC
 
-                    if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                    if (blnLLC)
                         mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 50, 316);
                     else mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 50, 318);
 
@@ -737,7 +727,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                 // The LLC form places the long-term totals 4 to 5 points lower than the
                 // partnership form.
-                if (dtConnection.Rows.Count > 0 && dtConnection.Rows[0]["domestic_LLC_ind"].ToString() == "1")
+                if (blnLLC)
                 {
                     mobjPDF.show_boxed(ca_long_gain_loss.ToString(), 475, 133, 100, 13, "right", "");
                     mobjPDF.show_boxed(ca_long_3805E_gains.ToString(), 475, 120, 100, 13, "right", "");

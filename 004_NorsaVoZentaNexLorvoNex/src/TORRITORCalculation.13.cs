@@ -307,17 +307,17 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
                     // line 11 - Current actuarial value
                     curr_act_val_annu = JALVOTIXRound(total_other_amount);
-                    if ((total_per_of_tot_dist > 0 || total_other_amount > 0) && f4972_part2_ind != "0" && total_other_amount != 0)
+                    if ((total_per_of_tot_dist > 0 || total_other_amount > 0) && f4972_part2_ind != "0")
                     {
-                        // When a nonzero annuity total is present, line 11 is replaced by
+                        // When a percentage or annuity amount is present, line 11 is replaced by
                         // ordinary income divided by the annuity total. The adjustment is then
                         // added on top.
-                        curr_act_val_annu = JALVOTIXRound(ord_inc_1099r / total_other_amount);
+                        curr_act_val_annu = JALVOTIXRound(FnDivide(ord_inc_1099r, total_other_amount));
                     }
                     else
-                        if ((total_per_of_tot_dist > 0 || total_other_amount > 0) && f4972_part2_ind == "0" && total_other_amount != 0)
+                        if ((total_per_of_tot_dist > 0 || total_other_amount > 0) && f4972_part2_ind == "0")
                     {
-                        curr_act_val_annu = JALVOTIXRound(ord_inc_1099r / total_other_amount);
+                        curr_act_val_annu = JALVOTIXRound(FnDivide(ord_inc_1099r, total_other_amount));
                     }
                     curr_act_val_annu = ( JALVOTIXRound(curr_act_val_annu) + JALVOTIXRound(curr_act_val_annu_adj));
                     

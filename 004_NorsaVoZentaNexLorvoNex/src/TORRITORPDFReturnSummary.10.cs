@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 }
                 else
                 {
-                    ca_541t_benef_taxamtF541TK1 = FormatAmount("0");
+                    ca_541t_benef_taxamtF541TK1 = 0;
                 }
                 // The source-column amount on the trust payments row is this record's source
                 // estimate plus the 541T beneficiary amount. It overwrites the value read from

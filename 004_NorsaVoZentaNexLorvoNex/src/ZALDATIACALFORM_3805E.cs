@@ -318,12 +318,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 						ca_add_ln10_ln11_ln12 = Math.Round(ca_add_ln10_ln11_ln12);
 						ca_sub_ln13_ln5 = ca_sell_price_inc_mort - ca_add_ln10_ln11_ln12;
 						ca_3805E_noteligi_ind = ca_sub_ln13_ln5 < 0 ? "1" : "0";
-						{
-							strCAQuery = "update ca_3805E set ";
-							strCAQuery = strCAQuery + "ca_3805E_noteligi_ind='" + ca_3805E_noteligi_ind.ToString() + "'";
-							strCAQuery += " where ca_3805EID= " + ca_3805EID;
-							XMLFormConnect.XMLQuery(strCAQuery);
-						}
+						strCAQuery = "update ca_3805E set ";
+						strCAQuery = strCAQuery + "ca_3805E_noteligi_ind='" + ca_3805E_noteligi_ind.ToString() + "'";
+						strCAQuery += " where ca_3805EID= " + ca_3805EID;
+						XMLFormConnect.XMLQuery(strCAQuery);
 						ca_main_home_gain = Math.Round(ca_main_home_gain);
 						ca_gross_profit = ca_sub_ln13_ln5 - ca_main_home_gain;
 						if (ca_gross_profit < 0)

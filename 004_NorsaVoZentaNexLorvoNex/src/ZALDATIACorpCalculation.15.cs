@@ -135,10 +135,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 string lastamdfilename = "";
                 string lastamdname = "";
 
-                int amCnter = 0;
                 int loop_cnt = 1;
 
-                amCnter = amended_ctr;
                 while (loop_cnt <= amended_ctr)
                 {
                     // Each amended copy sits in the data folder as the main file name plus "AMD"
@@ -166,7 +164,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     }
                     // The loop is bounded by amended_ctr, so every copy from 1 to amended_ctr is
                     // probed. For example, with amended_ctr = 4 copies 1 to 4 are probed.
-                    amCnter -= 1;
                     loop_cnt += 1;
                 }
 

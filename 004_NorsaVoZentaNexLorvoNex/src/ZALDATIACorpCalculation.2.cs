@@ -437,7 +437,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
         private double ca_eztax_income = 0;
         private double ca_ezbusi_income_smalval = 0;
         private double ca_hiring_cdt = 0;
-        private double ca_usetax_cdt = 0;
         private double ca_3805Z_hiring_tot_cdt = 0;
         private double ca_3805Z_usetax_cdt = 0;
         private double ca_hiring_cdt_colC = 0;

@@ -253,6 +253,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 
             if (dtResData.Rows.Count < 1)
              {         
+                mobjPDF.close();
+                mstrcolSTForms.Add("CA F3809WKSHII" + " - " + strRecID + "#" + mstrOutPDFName);//only show right form names
+                return;
             }
             else
             {
@@ -304,12 +307,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     mobjPDF.show_boxed(ca_secC_perc_frm_wksht3, 380, 411, 85, 30, "right", "");  //Sum of shareholder percentages of ownership
                     mobjPDF.show_boxed(ca_modify_taxable_inc, 486, 399, 85, 30, "right", "");   //Modified net loss amounts for current year/  unused net loss for carryover
                 }
-            }
-            if (dtResData.Rows.Count < 1)
-            {
-                mobjPDF.close();
-                mstrcolSTForms.Add("CA F3809WKSHII" + " - " + strRecID + "#" + mstrOutPDFName);//only show right form names
-                return;
             }
             int ctrbank;
             ctrbank = 333;
