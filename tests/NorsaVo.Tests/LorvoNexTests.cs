@@ -184,7 +184,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void AFiduciarysForm5805IsListedAndWrittenWithItsStoredFigures()
         {
-            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+            OpenBusinessReturn("1041", FiduciaryReturn
                 + "<ca_organizer><ca_organizerID>1001</ca_organizerID><ca_F5805_file_ind>1</ca_F5805_file_ind></ca_organizer>"
                 + "<ca_5805><ca_5805ID>1001</ca_5805ID><ca_5805_penalty>137</ca_5805_penalty></ca_5805>");
             using (jalriFenStateViewForms frmForms = new jalriFenStateViewForms("CA"))
@@ -193,6 +193,7 @@ namespace NorsaVo.Tests
             Assert.Contains("ca_5805_penalty: 137", NorteToTests.PdfText(colForms[0].Split('#')[1]));
         }
 
+        internal const string FiduciaryReturn = "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn;
         internal const string PartnershipReturn = "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>SIERRA PARTNERS</partnership_name><partnership_EIN>957777777</partnership_EIN></pship_label>" + CaliforniaReturn;
 
         [Fact]
@@ -242,7 +243,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void AFiduciarysScheduleD1CountsEveryLikeKindExchange()
         {
-            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+            OpenBusinessReturn("1041", FiduciaryReturn
                 + "<form_8824><form_8824ID>1001</form_8824ID><term_indicator>L</term_indicator><realized_gain_loss>1000</realized_gain_loss></form_8824>"
                 + "<form_8824><form_8824ID>1002</form_8824ID><term_indicator>L</term_indicator><realized_gain_loss>2500</realized_gain_loss></form_8824>"
                 + "<form_8824><form_8824ID>1003</form_8824ID><term_indicator>S</term_indicator><realized_gain_loss>300</realized_gain_loss></form_8824>"
@@ -254,7 +255,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void EachFiduciaryScheduleK1KeepsItsOwnWithholdingAndItsIndividualBeneficiarysName()
         {
-            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+            OpenBusinessReturn("1041", FiduciaryReturn
                 + "<k1_form_1041><k1_form_1041ID>1001</k1_form_1041ID><f1041_ben_name>ANN LEE</f1041_ben_name><aloc_state>CA</aloc_state></k1_form_1041>"
                 + "<k1_form_1041><k1_form_1041ID>1002</k1_form_1041ID><f1041_ben_busi_name>LEE FARMS</f1041_ben_busi_name><aloc_state>CA</aloc_state></k1_form_1041>"
                 + "<ca_fidu_schedule_k1><ca_fidu_schedule_k1ID>1001</ca_fidu_schedule_k1ID><k1_form_1041_id>1001</k1_form_1041_id><ca_adj_tot_with_hold>100</ca_adj_tot_with_hold></ca_fidu_schedule_k1>"
@@ -267,7 +268,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void AFiduciarysLumpSumDistributionGivenAsAPercentageWithoutAnAnnuityHasNoActuarialValue()
         {
-            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+            OpenBusinessReturn("1041", FiduciaryReturn
                 + "<form_4972><form_4972ID>1001</form_4972ID><f4972_distribution_entireblnce>1</f4972_distribution_entireblnce><f4972_benificry_ind>1</f4972_benificry_ind><f4972_recieved_ind>0</f4972_recieved_ind>"
                 + "<f4972_prevuse_ind>0</f4972_prevuse_ind><f4972_receive_benify_ind>0</f4972_receive_benify_ind><f4972_rollv_ditribution>0</f4972_rollv_ditribution><f4972_part2_ind>1</f4972_part2_ind><f4972_yeare_ind>1</f4972_yeare_ind></form_4972>"
                 + "<r1099><r1099ID>1001</r1099ID><exclude_f4972_ind>1</exclude_f4972_ind><tax_elrevan>20000</tax_elrevan><per_of_tot_dist>50</per_of_tot_dist></r1099>");
