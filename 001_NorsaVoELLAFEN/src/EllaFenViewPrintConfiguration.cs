@@ -248,6 +248,18 @@ namespace NorsaVo.ELLAFEN
             XMLConnect.gstrFileName = "ELLAFEN30003";
             try
             {
+                string strOrder = "";
+                // This joins the codes from the hidden column in grid order, for example
+                // "FEDFORMS#STFORMS#LETTER#BANKFORMS". Loading splits the value on the same
+                // '#'.
+                for (int i = 0; i < dgvNewOrderViewPrintForm.Rows.Count; i++)
+                {
+                    if (i > 0)
+                    {
+                        strOrder += "#";
+                    }
+                    strOrder += dgvNewOrderViewPrintForm.Rows[i].Cells[3].Value.ToString();
+                }
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
                     strSQL = "select ELLAFEN_printer_configurationID from ELLAFEN_printer_configuration";
@@ -274,18 +286,6 @@ namespace NorsaVo.ELLAFEN
                     strSQL += this.chkFilingCopy.Checked == true ? "file_copy_ind='1'," : "file_copy_ind='0',";
                     strSQL += this.chkFileSignOnly.Checked == true ? "file_singnature_ind='1'," : "file_singnature_ind='0',";
                     strSQL += this.chkFileAddWMark.Checked == true ? "file_watermark_ind='1'," : "file_watermark_ind='0',";
-                    string strOrder = "";
-                    // This joins the codes from the hidden column in grid order, for example
-                    // "FEDFORMS#STFORMS#LETTER#BANKFORMS". Loading splits the value on the same
-                    // '#'.
-                    for (int i = 0; i < dgvNewOrderViewPrintForm.Rows.Count; i++)
-                    {
-                        if (i > 0)
-                        {
-                            strOrder += "#";
-                        }
-                        strOrder += dgvNewOrderViewPrintForm.Rows[i].Cells[3].Value.ToString();
-                    }
                     strSQL += "vieworprint_frm_order='" + SqlText(strOrder) + "'";
                     strSQL += " where " +
                               "ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' and " +
@@ -314,15 +314,6 @@ namespace NorsaVo.ELLAFEN
                     strSQL += this.chkFilingCopy.Checked == true ? "file_copy_ind='1'," : "file_copy_ind='0',";
                     strSQL += this.chkFileSignOnly.Checked == true ? "file_singnature_ind='1'," : "file_singnature_ind='0',";
                     strSQL += this.chkFileAddWMark.Checked == true ? "file_watermark_ind='1'," : "file_watermark_ind='0',";
-                    string strOrder = "";
-                    for (int i = 0; i < dgvNewOrderViewPrintForm.Rows.Count; i++)
-                    {
-                        if (i > 0)
-                        {
-                            strOrder += "#";
-                        }
-                        strOrder += dgvNewOrderViewPrintForm.Rows[i].Cells[3].Value.ToString();
-                    }
                     strSQL += "vieworprint_frm_order='" + strOrder + "'";
                     strSQL += " where " +
                               "ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & " +

@@ -70,6 +70,7 @@ namespace NorsaVo.ELLAFEN
             }
 
 
+            rdoProtPlusAuditInd.CheckedIndex = 0;
             // With no enrollment row this is a first-time sign-up. Audit type "11" starts at a 0
             // fee. Any other type starts at 59.95, and the total equals the price because there is
             // no add-on yet.
@@ -126,8 +127,6 @@ namespace NorsaVo.ELLAFEN
                 blnProtectionFee = true;
 
 
-            if (dtResData.Rows.Count == 0 || mstrAuditType == "11")
-                rdoProtPlusAuditInd.CheckedIndex = 0;
             if (BraneNo.gstrSoftwareModeInd == "SQL")
             {
                 dtResData = objDBConnect.OLTDBQuery(@"select Master_efin,prim_contact_fname,prim_contact_lname from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' " +

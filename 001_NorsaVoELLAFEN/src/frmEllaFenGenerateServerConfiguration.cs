@@ -204,26 +204,13 @@ namespace NorsaVo.ELLAFEN
                     InitializeVariables();
 
                     //Checking Firewall status to ensure that procedure has to be followed or not
+                    if (blnFireWallErr && !blnFireWallExit)
+                        resolveFirewallSettings(mstrcolFirewallRules);
                     if (!blnFireWallErr && !blnFireWallExit)
                     {
                         llblFirewallStatus.Text = "Success";
                         llblFirewallStatus.LinkColor = Color.Green;
                         
-                    }
-                    else if (blnFireWallErr && !blnFireWallExit)
-                    {
-                        resolveFirewallSettings(mstrcolFirewallRules);
-                        if (!blnFireWallErr)
-                        {
-                            llblFirewallStatus.Text = "Success";
-                            llblFirewallStatus.LinkColor = Color.Green;
-                        }
-                        else
-                        {
-                            llblFirewallStatus.Text = "Failed";
-                            llblFirewallStatus.LinkBehavior = LinkBehavior.AlwaysUnderline;
-                            llblFirewallStatus.LinkColor = Color.Red;
-                        }
                     }
                     else
                     {

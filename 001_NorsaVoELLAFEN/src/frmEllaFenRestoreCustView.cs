@@ -149,12 +149,14 @@ namespace NorsaVo.ELLAFEN
                         }
                         catch (Exception ex)
                         {
-                            BraneNo.gblnIsApplicationBusy = false;
                             BraneNo.fnBackupLogFile("Restore failed : " + ex.Message);
                             this.errProBackup.SetError(this.txtFullFilePath, "File could not be restored, Please verify.");
                             return;
                         }
-                        BraneNo.gblnIsApplicationBusy = false;
+                        finally
+                        {
+                            BraneNo.gblnIsApplicationBusy = false;
+                        }
                         BraneNo.fnBackupLogFile("Files restored successfully");
                         talsaNorNew jalriFenBackupWarning = new talsaNorNew("ELLAFEN Information", "File restored successfully", 1);
                         jalriFenBackupWarning.ShowDialog();

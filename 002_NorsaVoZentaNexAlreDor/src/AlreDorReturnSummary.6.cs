@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 // The preparer record supplies the firm, address, phone and identifiers shown on
                 // the summary.
                 strQueryClause = "select ";
-                strQueryClause += "prep_info_id,firm_name,self_employ_ind,prep_add1,prep_add2,prep_city,prep_state,phone_nbr,area_cd,prep_ssn_ptin,EIN,prep_zip from prep_info";
+                strQueryClause += "prep_info_id,firm_name,self_employ_ind,prep_add1,prep_add2,prep_state,phone_nbr,area_cd,prep_ssn_ptin,EIN,prep_zip from prep_info";
 
                 dtResData = XMLFormConnect.XMLQuery(strQueryClause);
 
@@ -249,9 +249,6 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                     self_employ_ind = FormatInt(dtResData.Rows[0]["self_employ_ind"].ToString());
                     prep_add1 = dtResData.Rows[0]["prep_add1"].ToString();
                     prep_add2 = dtResData.Rows[0]["prep_add2"].ToString();
-                    // This reads the city column from the preparer select above into phone_nbr,
-                    // which is set again from the phone column two lines below.
-                    phone_nbr = dtResData.Rows[0]["prep_city"].ToString();
                     prep_state = dtResData.Rows[0]["prep_state"].ToString();
                     phone_nbr = dtResData.Rows[0]["phone_nbr"].ToString();
                     area_cd = dtResData.Rows[0]["area_cd"].ToString();
