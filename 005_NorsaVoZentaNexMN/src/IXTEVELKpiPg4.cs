@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.MN
 
         #region[==================To Save and Validate Customer Contact Info==================================================]
         /// <summary>
-        /// Moves on to the KPI summary only when validation passed. Otherwise the page stays with
+        /// Moves on to the KPI summary only when validation and the save passed. Otherwise the page stays with
         /// its error marks.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)

@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.MN
             // Save the customer details
             VerifyAndSaveCustomerInfo();
 
-            // The next page opens and this one is disposed only when validation passed. On error
+            // The next page opens and this one is disposed only when validation and the save passed. On error
             // the user stays here with the faulty fields marked.
             if (!blnErrFlag)
             {

@@ -44,17 +44,8 @@ namespace NorsaVo.ZentaNex.MN
             #region "Retrieve Federal Adjusted Gross Income"
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
             DataTable dt_potential_deduction;
-            lblFederalTuitionFeesElrevan.Text = "$ 0";
-            lblFederalEducatorExpensesElrevan.Text = "$ 0";
-            lblFederalStudentLoanInteElrevan.Text = "$ 0";
-            lblFederalIraDeduction.Text = "$ 0";
-            lblFederalAlimonyPaidElrevan.Text = "$ 0";
-            lblFederalAdjustmentsElrevan.Text = "$ 0";
-            lblFederalMovingExpensesElrevan.Text = "$ 0";
-            lblFederalSelfEmpHealthInsuDedElrevan.Text = "$ 0";
-            lblFederalSelfEmpSepSimplePlanElrevan.Text = "$ 0";
-            lblFederalEarlyWithPenaltyElrevan.Text = "$ 0";
-            lblFederalDomesticProductionDedElrevan.Text = "$ 0";
+            foreach (Label lblFederal in new Label[] { lblFederalTuitionFeesElrevan, lblFederalEducatorExpensesElrevan, lblFederalStudentLoanInteElrevan, lblFederalIraDeduction, lblFederalAlimonyPaidElrevan, lblFederalAdjustmentsElrevan, lblFederalMovingExpensesElrevan, lblFederalSelfEmpHealthInsuDedElrevan, lblFederalSelfEmpSepSimplePlanElrevan, lblFederalEarlyWithPenaltyElrevan, lblFederalDomesticProductionDedElrevan })
+                lblFederal.Text = "$ 0";
             try
             {
                 // Federal totals come from ind_agincome. Only the first row returned is read.

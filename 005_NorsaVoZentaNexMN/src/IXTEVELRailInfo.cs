@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.MN
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {          
             VerifyAndSaveCustomerInfo();
-            // This screen is replaced by the summary only when validation passed. Adding the
+            // This screen is replaced by the summary only when validation and the save passed. Adding the
             // summary before disposing this control keeps the parent from being left without a
             // screen.
             if (!blnErrFlag)

@@ -147,7 +147,6 @@ namespace NorsaVo.ZentaNex.MN
 
         private void VerifyAndSaveCustomerInfo()
         {
-            ValidateInputs("ALL");
             BraneNo.gstrRegionName = "OLTUpdate";
             try
             {
