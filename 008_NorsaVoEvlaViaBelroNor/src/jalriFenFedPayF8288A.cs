@@ -179,6 +179,7 @@ namespace NorsaVo.EvlaVia.BelroNor
                     pstrPayerName = pstrPayerName + " [";
                     pstrPayerName = pstrPayerName + dstJALVOTIXFedData.Rows[0]["ssn"].ToString();
                     pstrPayerName = pstrPayerName + "]";
+                    strPrSSN = dstJALVOTIXFedData.Rows[0]["ssn"].ToString();
                 }
             }
             if (mstrFilingStatus == "joint")
@@ -207,11 +208,14 @@ namespace NorsaVo.EvlaVia.BelroNor
 
             if (mstrFilingStatus == "joint")
             {
-                // On a joint return with no spouse row, pstrSpouseForeignPayer stays null, and
-                // calling ToString on it throws. The same happens to pstrPayerName when there is
-                // no primary row.
+                // On a joint return with no spouse row, pstrSpouseForeignPayer stays null and
+                // only the primary is listed. pstrPayerName stays null when there is no primary
+                // row, and calling ToString on it throws.
                 rdoF8288aWho.Items.Add(pstrPayerName.ToString().ToUpper().Trim());
-                rdoF8288aWho.Items.Add(pstrSpouseForeignPayer.ToString().ToUpper().Trim());
+                if (pstrSpouseForeignPayer != null)
+                {
+                    rdoF8288aWho.Items.Add(pstrSpouseForeignPayer.ToString().ToUpper().Trim());
+                }
             }
             else
             {
