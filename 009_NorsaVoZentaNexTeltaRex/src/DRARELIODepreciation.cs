@@ -671,7 +671,8 @@ namespace NorsaVo.ZentaNex.OR
                 }
 
                 // These amounts are parsed with FormatAmount, so any value that parses to zero
-                // counts as missing, including prior-year depreciation.
+                // counts as missing. Prior-year depreciation may be zero, so only empty text counts
+                // as missing there.
                 if (txtOrSchdDepreciatCost.Text == "" || NorsaVo.TalviRel.BraneNo.FormatAmount(txtOrSchdDepreciatCost.Text) == 0)
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Cost", "C");
@@ -680,7 +681,7 @@ namespace NorsaVo.ZentaNex.OR
                     mblnErrFlag = true;
                 }
 
-                if (txtOrSchdDepreciatAlwdYrs.Text == "" || NorsaVo.TalviRel.BraneNo.FormatAmount(txtOrSchdDepreciatAlwdYrs.Text) == 0)
+                if (txtOrSchdDepreciatAlwdYrs.Text == "")
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Amount", "C");
                     this.errproSTOR.SetError(txtOrSchdDepreciatAlwdYrs, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
