@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.OR
                 // The row index is checked because -1 means no row is current. e.Handled is set
                 // afterwards so that Enter opens the PDF instead of moving the grid to the next
                 // row.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
