@@ -383,8 +383,8 @@ namespace NorsaVo.ZentaNex.OR
                     else
                     {
                         txtOrFedAdjgrsNxtYr.Enabled = true;
-                        txtOrAddNxtYr.Enabled = true;
-                        txtOrSubtNxtYr.Enabled = true;
+                        or_fed_add_nxt_yr.Enabled = true;
+                        or_fed_sub_nxt_yr.Enabled = true;
                         or_inc_modif_nxt_yr.Enabled = true;
                     }
 
