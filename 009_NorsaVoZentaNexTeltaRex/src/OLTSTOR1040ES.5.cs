@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.OR
             // nothing is shown when both are null.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     sMessage = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sMessage = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -209,8 +209,8 @@ namespace NorsaVo.ZentaNex.OR
                 else
                 {
                     txtOrFedAdjgrsNxtYr.Enabled = true;
-                    txtOrAddNxtYr.Enabled = true;
-                    txtOrSubtNxtYr.Enabled = true;
+                    or_fed_add_nxt_yr.Enabled = true;
+                    or_fed_sub_nxt_yr.Enabled = true;
                     or_inc_modif_nxt_yr.Enabled = true;
                 }
 
