@@ -340,6 +340,14 @@ namespace NorsaVo.ZentaNex.OR
         {
 
             txtOrFedTaxliability.Text = txtOrFedTaxliability.NullText;
+            txtOrTotalStandard.Text = "0.00";
+            txtOrTotalCarryforward.Text = "0.00";
+            txtOrTotalRefundElrevan.Text = "0.00";
+            txtOrTotCrdtRecap.Text = "0.00";
+            txtOrFedAdincome.Text = "0.00";
+            txtOrTotalAddition.Text = "0.00";
+            txtOrOtherSubtraction.Text = "0.00";
+            txtOrStPassThroEntry.Text = txtOrStPassThroEntry.NullText;
             txtOrSsBenefits.Text = txtOrSsBenefits.NullText;
             txtOrSsBenefits.Text = txtOrSsBenefits.NullText;
             txtOrTaxRefund.Text = txtOrTaxRefund.NullText;
