@@ -336,12 +336,12 @@ namespace NorsaVo.ZentaNex.OR
         private void VerifyAndSaveCustomerInfo()
         {
             // Index 0 of each political-contribution combo means no contribution; any later choice
-            // counts as a fixed 3.
+            // counts as a fixed 3, except the spouse's for non-joint filers.
             if (cboOrPolitContPri.SelectedIndex > 0)
                 dblorcontpriamt = 3d;
             else
                 dblorcontpriamt = 0;
-            if (cboOrPolitContSp.SelectedIndex > 0)
+            if (cboOrPolitContSp.SelectedIndex > 0 && mstrFilingStatus == "joint")
                 dblorcontspamt = 3d;
             else
                 dblorcontspamt = 0;
