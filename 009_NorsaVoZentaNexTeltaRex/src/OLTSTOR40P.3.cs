@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.OR
 				}
 				DataTable dtrStatefiling1 = new DataTable();
 				dtrStatefiling1 = XMLFormConnect.XMLQuery("select st_partyear_res_ind from ind_state_info where st_partyear_state = 'OR'");
-				if (dtrStatefiling1.Rows.Count > 0)
+				if (dtrStatefiling1.Rows.Count > 0 && dtrStatefiling.Rows.Count > 0)
 				{
 					if (BraneNo.FormatAmount(dtrStatefiling.Rows[0]["state_filing_ind"].ToString()) == 1 && dtrStatefiling1.Rows[0]["st_partyear_res_ind"].ToString() == "0")
 					{
