@@ -1158,7 +1158,8 @@ namespace NorsaVo.ZentaNex.OR
                 DataTable dtStateCity = BraneNo.AutoPopulateByZipCode(txtOrTribeHqZipSp.Text.Trim());
                 if (dtStateCity.Rows.Count > 0)
                 {
-                    txtOrTribeHqCitySp.Text = dtStateCity.Rows[0]["city"].ToString();
+                    if (dtStateCity.Rows.Count == 1)
+                        txtOrTribeHqCitySp.Text = dtStateCity.Rows[0]["city"].ToString();
                     txtOrTribeHqCitySp.Appearance.BackColor = Color.White;
                     errproSTOR.SetError(txtOrTribeHqCitySp, "");
                     cboOrTribeHqStateSp.Value = dtStateCity.Rows[0]["state"].ToString();
