@@ -282,9 +282,10 @@ namespace NorsaVo.ZentaNex.OR
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // Reloads the fields after every click, whether or not the save went ahead, so the
-            // screen shows what is stored.
-            LoadStoredValues();
+            // Reloads the fields only when the save went ahead, so the screen shows what is
+            // stored and entries that failed validation are kept for correction.
+            if (!mblnErrFlag)
+                LoadStoredValues();
         }
 
         private static string SqlText(string value)
