@@ -123,8 +123,8 @@ namespace NorsaVo.ZentaNex.OR
                             // The comparison uses the string form of the parsed number, not the
                             // typed text. On a joint return the claimant must differ from both the
                             // primary and the secondary filer.
-                            if (lSSN.ToString() == priSSN ||
-                                lSSN.ToString() == secSSN)
+                            if (lSSN.ToString("000000000") == priSSN ||
+                                lSSN.ToString("000000000") == secSSN)
                             {
                                 ErrorMessages.Rows.Add("The SSN of Person Claiming Refund must be significant and cannot equal Primary SSN or Secondary SSN of Form 1040.", "C");
                                 errproSTOR.SetError(txtOrSSN, ErrorMessages.Rows[ErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             // When filing separately, the claimant must be the secondary filer, so
                             // any other SSN is rejected, including when no secondary row exists.
-                            if (lSSN.ToString() != secSSN)
+                            if (lSSN.ToString("000000000") != secSSN)
                             {
                                 ErrorMessages.Rows.Add("When the Filing Status is MFS, the SSN of Person Claiming Refund must be significant and MUST equal Secondary SSN of Form 1040.", "C");
                                 errproSTOR.SetError(txtOrSSN, ErrorMessages.Rows[ErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.OR
                         else
                         {
                             // For every other filing status, only the primary SSN is forbidden.
-                            if (lSSN.ToString() == priSSN)
+                            if (lSSN.ToString("000000000") == priSSN)
                             {
                                 ErrorMessages.Rows.Add("The SSN of Person Claiming Refund must be significant and cannot equal Primary SSN of Form 1040.", "C");
                                 errproSTOR.SetError(txtOrSSN, ErrorMessages.Rows[ErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
