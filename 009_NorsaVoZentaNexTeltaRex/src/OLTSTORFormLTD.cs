@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.OR
                 frmError.ShowDialog();
                 // ParentForm is null if the control has not yet been put on a form, as is the case
                 // during construction.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
         }
