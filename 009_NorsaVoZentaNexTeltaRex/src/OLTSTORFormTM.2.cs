@@ -27,8 +27,8 @@ namespace NorsaVo.ZentaNex.OR
             // before validation and then changed to the update region before the query runs.
             BraneNo.gstrRegionName = "JALROLIADLABELUpdate";
             ValidateInputs("ALL");
-            // If the user chose to continue with errors, the flag is still true, so nothing is
-            // saved. Only clean input reaches the update.
+            // If the user chose to continue with errors, the flag is cleared and the save runs.
+            // Otherwise only clean input reaches the update.
             if (!mblnErrFlag)
             {
                 BraneNo.gstrRegionName = "JALROLIAUpdate";
@@ -278,8 +278,8 @@ namespace NorsaVo.ZentaNex.OR
                 valvaNix frmTM = new valvaNix("OR", "OR Form TM", ErrTable);
                 frmTM.ShowDialog();
 
-                // Continuing only clears the markers. mblnErrFlag is left true, so the save still
-                // does not run.
+                // Continuing clears the markers and, through ResetAllErrProMsgs, mblnErrFlag, so
+                // the save runs.
                 if (frmTM.mblnContinueWithErrors == true)
                 {
                     ResetAllErrProMsgs();
