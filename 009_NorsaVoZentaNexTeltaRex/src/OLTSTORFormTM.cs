@@ -350,9 +350,12 @@ namespace NorsaVo.ZentaNex.OR
 			{
 				this.mblnIsExceptionThrown = true;
 				new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
-				// Disposes the whole hosting form, not just this control. The constructor then
-				// continues on a control whose parent has been torn down.
-				this.ParentForm.Dispose();
+				// Disposes the whole hosting form, if there is one yet, not just this control. The
+				// constructor then continues on a control whose parent has been torn down.
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 		}
 
