@@ -22,13 +22,13 @@ namespace NorsaVo.ZentaNex.OR
         }
 
         /// <summary>
-        /// Validates first and writes only when no check failed. The whole row is rebuilt from the
+        /// Validates first and writes only when no check failed or the user chose to continue. The whole row is rebuilt from the
         /// current screen state each time.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
-            // Sets mblnErrFlag. If the user chooses to continue in the error dialog, only the
-            // markers are cleared and the flag stays true, so nothing is written on that pass.
+            // Sets mblnErrFlag. If the user chooses to continue in the error dialog, the
+            // markers are cleared and the flag is reset, so the write goes ahead.
             ValidateInputs("ALL");
             if (!mblnErrFlag)
             {
@@ -39,12 +39,17 @@ namespace NorsaVo.ZentaNex.OR
                     string lstrUpdStmt = "";
                     // The statement has no filter, so it writes every row in or_form_TM_AP.
                     lstrUpdStmt = "update or_form_TM_AP set ";
-                    // Both indicators are written on every save, whichever filer this screen
-                    // shows. The radio values go in without EscapeSql.
-                    lstrUpdStmt += "or_form_TM_AP_ind='" + rdoOrFormTMApInd.Value + "'";
-                    lstrUpdStmt += ",or_form_TM_AP_ind_sp='" + rdoOrFormTMApIndSp.Value + "'";
+                    string lstrFormType = BraneNo.gstrStateFormType.Substring(7);
+                    bool lblnPrimary = lstrFormType != "ORTMS";
+                    bool lblnSpouse = lstrFormType != "ORTMP";
+                    // The columns of a filer this screen does not show are left as stored.
+                    // The radio values go in without EscapeSql.
+                    if (lblnPrimary)
+                        lstrUpdStmt += "or_form_TM_AP_ind='" + rdoOrFormTMApInd.Value + "'";
+                    if (lblnSpouse)
+                        lstrUpdStmt += (lblnPrimary ? "," : "") + "or_form_TM_AP_ind_sp='" + rdoOrFormTMApIndSp.Value + "'";
                     //Primary Filer
-                    if (rdoOrFormTMApInd.Value.ToString() == "1")
+                    if (lblnPrimary && rdoOrFormTMApInd.Value.ToString() == "1")
                     {
                         // Only the schedule that is picked keeps the amounts the user typed.
                         lstrUpdStmt += ",or_form_TM_AP1_sales_in='" + EscapeSql(txtOrFormTMAp1SalesIn.Text) + "'";
@@ -59,7 +64,7 @@ namespace NorsaVo.ZentaNex.OR
                         lstrUpdStmt += ",or_form_TM_AP2_sales_in='0'";
                         lstrUpdStmt += ",or_form_TM_AP2_sales_out='0'";
                     }
-                    else if (rdoOrFormTMApInd.Value.ToString() == "2")
+                    else if (lblnPrimary && rdoOrFormTMApInd.Value.ToString() == "2")
                     {
                         //Clean AP1 inputs
                         lstrUpdStmt += ",or_form_TM_AP1_sales_in='0'";
@@ -75,7 +80,7 @@ namespace NorsaVo.ZentaNex.OR
                         lstrUpdStmt += ",or_form_TM_AP2_sales_out='" + EscapeSql(txtOrFormTMAp2SalesOut.Text) + "'";
                     }
                     //Otherwise
-                    else
+                    else if (lblnPrimary)
                     {
                         // With neither schedule picked, every primary amount is zeroed. This
                         // includes the third radio option that LoadStoredValues sets for unknown
@@ -90,7 +95,7 @@ namespace NorsaVo.ZentaNex.OR
                         lstrUpdStmt += ",or_form_TM_AP2_sales_out='0'";
                     }
                     //Secondary Filer
-                    if (rdoOrFormTMApIndSp.Value.ToString() == "1")
+                    if (lblnSpouse && rdoOrFormTMApIndSp.Value.ToString() == "1")
                     {
                         // The spouse block mirrors the primary block column for column, using the
                         // _sp columns.
@@ -104,7 +109,7 @@ namespace NorsaVo.ZentaNex.OR
                         lstrUpdStmt += ",or_form_TM_AP2_sales_in_sp='0'";
                         lstrUpdStmt += ",or_form_TM_AP2_sales_out_sp='0'";
                     }
-                    else if (rdoOrFormTMApIndSp.Value.ToString() == "2")
+                    else if (lblnSpouse && rdoOrFormTMApIndSp.Value.ToString() == "2")
                     {
                         //Clean AP1 inputs
                         lstrUpdStmt += ",or_form_TM_AP1_sales_in_sp='0'";
@@ -118,7 +123,7 @@ namespace NorsaVo.ZentaNex.OR
                         lstrUpdStmt += ",or_form_TM_AP2_sales_out_sp='" + EscapeSql(txtOrFormTMAp2SalesOutSp.Text) + "'";
                     }
                     //Otherwise
-                    else
+                    else if (lblnSpouse)
                     {
                         // With neither schedule picked for the spouse, every spouse amount is
                         // zeroed.
@@ -258,7 +263,7 @@ namespace NorsaVo.ZentaNex.OR
                 lfrmErrMsg.ShowDialog();
                 if (lfrmErrMsg.mblnContinueWithErrors)
                 {
-                    // Continuing clears the on-screen markers only. mblnErrFlag is left true.
+                    // Continuing clears the on-screen markers and resets mblnErrFlag.
                     ResetAllErrProMsgs();
                 }
             }
@@ -379,7 +384,7 @@ namespace NorsaVo.ZentaNex.OR
 
         #region ( "Override related operation code" )
         /// <summary>
-        /// Saves first, and opens the override dialog only if validation passed.
+        /// Saves first, and opens the override dialog only if validation passed or the user chose to continue.
         /// </summary>
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
