@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.OR
                 // Tag is used only for controls with an empty name.
                 if (this.ActiveControl.Name != "")
                     helpList = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpList = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 // An empty help string shows no window.
                 if (helpList != "")
