@@ -314,11 +314,13 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception exLoad)
                 {
                     // If the inner load fails, the error is reported and the control is disposed.
-                    // Execution then still goes on to the dependent grid below.
+                    // Loading then stops, and the flag tells the caller that it failed.
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia gdraveLiaLoad = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exLoad.Message.ToString());
                     gdraveLiaLoad.ShowDialog();
 
                     this.Dispose();
+                    return;
                 }
 
 
