@@ -667,7 +667,8 @@ namespace NorsaVo.ZentaNex.OR
                     draveLia FORMOLTSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     FORMOLTSendErrorReport.ShowDialog();
                     // Failures here close the host form, not just this control.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
             }
@@ -676,7 +677,8 @@ namespace NorsaVo.ZentaNex.OR
                 mblnIsExceptionThrown = true;
                 draveLia FORMOLTSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex1.Message.ToString());
                 FORMOLTSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
