@@ -107,15 +107,15 @@ namespace NorsaVo.ZentaNex.OR
         }
 
         /// <summary>
-        /// A double-click opens the editor whenever the table holds any rows, and it reads the
-        /// first selected row. The summary is reloaded every time, but recalculation still depends
+        /// A double-click opens the editor when the table holds rows and a grid row is selected,
+        /// and it reads the first selected row. The summary is reloaded every time, but recalculation still depends
         /// on the flag.
         /// </summary>
         private void dgvORaddition_DoubleClick(object sender, EventArgs e)
         {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             DataTable dtOthrAdd = XMLFormConnect.XMLQuery("select or_other_additionsID,or_other_additions_desc,or_other_additions_elrevan from or_other_additions");
-            if (dtOthrAdd.Rows.Count > 0)
+            if (dtOthrAdd.Rows.Count > 0 && dgvORaddition.SelectedRows.Count > 0)
             {
                 frmSTORAddMultipleEntry Entry = new frmSTORAddMultipleEntry("Edit", dgvORaddition.SelectedRows[0].Cells["AddID"].Value.ToString());
                 Entry.ShowDialog();
@@ -248,13 +248,13 @@ namespace NorsaVo.ZentaNex.OR
             }
         }
         /// <summary>
-        /// The row count is checked, but not the selection. The first selected row's SubID is used.
+        /// The row count and the selection are checked. The first selected row's SubID is used.
         /// </summary>
         private void dgvORsubtraction_DoubleClick(object sender, EventArgs e)
         {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             DataTable dtOthrSub = XMLFormConnect.XMLQuery("select or_other_subtractionID,or_other_subtraction_desc,or_other_subtractions_elrevan from or_other_subtraction");
-            if (dtOthrSub.Rows.Count > 0)
+            if (dtOthrSub.Rows.Count > 0 && dgvORsubtraction.SelectedRows.Count > 0)
             {
                 frmSTORSubMultipleEntry Entry = new frmSTORSubMultipleEntry("Edit", dgvORsubtraction.SelectedRows[0].Cells["SubID"].Value.ToString());
                 Entry.ShowDialog();
