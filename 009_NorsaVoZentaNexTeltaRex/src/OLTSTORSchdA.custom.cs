@@ -21,8 +21,8 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             DataTable dtblstdcrd = XMLFormConnect.XMLQuery("select or_standard_creditsID,or_std_credit_desc,or_std_credit_elrevan from or_standard_credits");
             // An empty table means no row can be selected, so the dialog is not opened. A
-            // non-empty table with no selected row would still throw at SelectedRows[0].
-            if (dtblstdcrd.Rows.Count > 0)
+            // selected grid row is also required, since the grid can be empty while the table is not.
+            if (dtblstdcrd.Rows.Count > 0 && dgvORStdcrdt.SelectedRows.Count > 0)
             {
                 // The hidden OrStdCollID cell holds the row ID that the Reload method stored in
                 // the third column, so the dialog edits that same record.
