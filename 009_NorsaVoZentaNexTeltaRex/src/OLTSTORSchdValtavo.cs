@@ -459,8 +459,9 @@ namespace NorsaVo.ZentaNex.OR
                 draveLia objOLTDSER = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, errMsg.Message.ToString());
                 objOLTDSER.ShowDialog();
                 // The error report is shown first. The whole host form is then closed, not just
-                // this control.
-                this.ParentForm.Dispose();
+                // this control, when the control already sits on a form.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
