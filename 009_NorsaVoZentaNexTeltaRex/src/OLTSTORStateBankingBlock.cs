@@ -922,7 +922,7 @@ namespace NorsaVo.ZentaNex.OR
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia myDraveLia = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                 myDraveLia.ShowDialog();
-                ParentForm.Dispose();
+                Dispose();
             }
         }
 
