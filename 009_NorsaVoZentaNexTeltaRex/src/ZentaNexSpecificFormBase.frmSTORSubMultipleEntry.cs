@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.OR
             // OrSubCode is found by comparing descriptions against the whole reference table, and
             // the first match wins. If nothing is selected, it stays empty and no amount limit
             // applies.
-            if (cboOrDesc.Text != "")
+            if (cboOrDesc.Text.Length >= 4)
             {
                 string strOrSubDesc = cboOrDesc.Text.Substring(4);
                 DataTable dtResult = TalviRel.XMLConnect.XMLQuery("select or_other_sub_code,or_other_subtraction_desc from ref_or_other_subtraction_stor");
