@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.OR
                         XMLFormConnect.XMLQuery(strqry);                        
                         ReloadSummary();
                     }
-                    else
+                    else if (BraneNo.gblnWarningConfirmInd)
                     {
                         dgvMultiEntrySum.SelectedRows[0].SetValues("", "", "", "", "");
                         VerifyAndSaveCustomerInfo();
@@ -965,7 +965,7 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     
                 }
-                if (mstrREfTableName == "ref_or_deduction_modification_stor" || mstrREfTableName == "ref_or_refund_credit_stor" || mstrREfTableName == "ref_or_other_additions_stor" || mstrREfTableName == "ref_or_other_subtraction_stor")
+                if (mstrAmountTwo == "" && (mstrREfTableName == "ref_or_deduction_modification_stor" || mstrREfTableName == "ref_or_refund_credit_stor" || mstrREfTableName == "ref_or_other_additions_stor" || mstrREfTableName == "ref_or_other_subtraction_stor"))
                 {
                     if (dgvMultiEntrySum.Rows[i].Cells["dgvElrevanText1"].Value != null && IsValideMoneyValue(dgvMultiEntrySum.Rows[i].Cells["dgvElrevanText1"].Value.ToString().Trim()))
                     {
