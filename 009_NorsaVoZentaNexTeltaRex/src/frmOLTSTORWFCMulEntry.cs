@@ -620,6 +620,7 @@ namespace NorsaVo.ZentaNex.OR
                             .ShowDialog();
                         // After a failed write the form is disposed, so callers must not touch it
                         // once this returns.
+                        mblnErrFlag = true;
                         Dispose();
                     }
                 }
