@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 intstpartyearresind = BraneNo.FormatInt(dtstatefileind.Rows[0]["st_partyear_res_ind"].ToString());
             }
-            DataTable dtOtherAdditions = XMLConnect.XMLQuery("select or_other_add_code,or_other_additions_desc from or_other_additions");
+            DataTable dtOtherAdditions = XMLFormConnect.XMLQuery("select or_other_add_code,or_other_additions_desc from or_other_additions");
 
 
             // When the state filing indicator is 1 the federal amount is editable and the excluded
