@@ -503,8 +503,9 @@ namespace NorsaVo.ZentaNex.OR
 
                         mstrAction = "EDIT";
                     }
+                    string strSelDesc = cboOrDesc.SelectedItem != null ? cboOrDesc.SelectedItem.ToString().Substring(4) : "";
                     string strStorDescCode = "select or_other_ded_code,or_other_ded_modi_desc from ref_or_deduction_modification_stor " +
-                        "where or_other_ded_code != '602' and or_other_ded_modi_desc='" + cboOrDesc.SelectedItem.ToString().Substring(4) + "'";
+                        "where or_other_ded_code != '602' and or_other_ded_modi_desc='" + strSelDesc + "'";
                     DataTable rsOrMod = XMLConnect.XMLQuery(strStorDescCode);
                     if (rsOrMod.Rows.Count > 0)
                     {
@@ -519,7 +520,7 @@ namespace NorsaVo.ZentaNex.OR
                     if (intstatefilingind == 1 && intstpartyearresind == 0 && strOrCode == "657")
                         strOrCode = "681";
 
-                    strQueryClause = "update or_other_ded_modification set or_ded_modi_desc='" + cboOrDesc.SelectedItem.ToString().Substring(4) + "'";
+                    strQueryClause = "update or_other_ded_modification set or_ded_modi_desc='" + strSelDesc + "'";
                     strQueryClause = strQueryClause + ",or_other_ded_code='" + strOrCode + "'";
                     strQueryClause = strQueryClause + ",or_other_ded_modi_elrevan='" + txtOrElrevan.Text + "'";
                     strQueryClause = strQueryClause + " where or_other_ded_modificationID='" + mstrRecordID + "'";
