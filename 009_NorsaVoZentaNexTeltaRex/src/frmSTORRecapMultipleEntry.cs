@@ -472,6 +472,9 @@ namespace NorsaVo.ZentaNex.OR
         private void VerifyAndSaveCustomerInfo()
         {
             ValidateInputs("ALL");
+            // A record cannot be saved without a description, even when continuing with errors.
+            if (mblnErrFlag == false && cboOrDesc.SelectedItem == null)
+                mblnErrFlag = true;
 
             if (mblnErrFlag == false)
             {
