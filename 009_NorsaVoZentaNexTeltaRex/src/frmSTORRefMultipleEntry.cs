@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.OR
                 mblnIsBlockValidation = false;
                 valvaNix dlgObroRexErrorMessage = new valvaNix("OR", "OR ASC NP", dtbl);
                 dlgObroRexErrorMessage.ShowDialog();
-                if (dlgObroRexErrorMessage.mblnContinueWithErrors == true)
+                if (dlgObroRexErrorMessage.mblnContinueWithErrors == true && cboOrDesc.SelectedIndex >= 0)
                 {
                     ResetAllErrProMsgs();
                 }
