@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.OR
         }
         private void cboOrStdCreditDesc_SelectionChanged(object sender, EventArgs e)
         {
-            if (cboOrStdCreditDesc.Value.ToString() == "815-Pass-through income taxes paid to another state")
+            if (Convert.ToString(cboOrStdCreditDesc.Value) == "815-Pass-through income taxes paid to another state")
             {
                 cboOrStdStateAbbr.Visible = true;
                 label1.Visible = true;
