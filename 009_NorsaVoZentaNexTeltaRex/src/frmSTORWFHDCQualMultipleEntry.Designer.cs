@@ -568,7 +568,7 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrQualPersSsn.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtOrQualPersSsn.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtOrQualPersSsn.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Persistent;
-            this.txtOrQualPersSsn.InputMask = "##-#######";
+            this.txtOrQualPersSsn.InputMask = "###-##-####";
             this.txtOrQualPersSsn.Location = new System.Drawing.Point(346, 106);
             this.txtOrQualPersSsn.Margin = new System.Windows.Forms.Padding(0);
             appearance758.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.OR
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit m_MaskedTextBox = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
             m_MaskedTextBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
 
-            // Only the money boxes have a "double" mask. The SSN mask "##-#######" has none, so
+            // Only the money boxes have a "double" mask. The SSN mask "###-##-####" has none, so
             // the SSN box changes only its border.
             if (m_MaskedTextBox.InputMask.IndexOf("double") != -1)
             {
