@@ -238,7 +238,8 @@ namespace NorsaVo.ZentaNex.JalriLio
 			frmObj.ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
-				BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_1120", "nh_1120_IRC179_ExpAmount", "1001");
+				BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_1120", "nh_1120_Other_Deduction", "1001");
+				BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_1120", "nh_1120_Ded_OtherItem", "1001");
 				BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_1120", "nh_1120_Fed_Tax_Inc", "1001");
 				BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_1120", "nh_1120_NHnetNOL_dedn", "1001");
 				BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_1120", "nh_1120_cdtsallow_frmRSA", "1001");
@@ -251,7 +252,15 @@ namespace NorsaVo.ZentaNex.JalriLio
 				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_exmpinc_relexps", "1001");
 				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_frgndiv_grsup", "1001");
 				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_research_contri", "1001");
-				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_intrstdivs_RSA77", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_FedNon_RecogIRC", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_elrevan_inc_assets", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_ded_bas_incr", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_dep_amor_fed", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_adj_gain_loss", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_ded_assist_pay", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_ded_bus_exp", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_add_bus_exp", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_13_bus_exp", "1001");
 				BraneNo.DelWordPadFieldOnDelScreen("nh", "nh_1120", "nh_1120_qualiinvcap_ret", "1001");
 
 				CalculateRefundMeter();
