@@ -35,9 +35,10 @@ namespace NorsaVo.ZentaNex.JalriLio
                         objStringBuilder.Append("update nh_1065 set");
                         // CheckedIndex is -1 when no option is chosen. In that case the indicator
                         // column is left out of the statement, and its stored value stays as it
-                        // was.
+                        // was. The first date part below is written on every save, so it opens
+                        // the list without a comma.
                         if (rdoNh1120Irs52WeekInd.CheckedIndex > -1)
-                            objStringBuilder.Append(" nh_1065_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "'");
+                            objStringBuilder.Append(" nh_1065_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "',");
                         // Index 0 is the first option of the radio set. The six date parts are
                         // written only for that option. Any other choice, or no choice, blanks
                         // them, so dates from an earlier answer do not remain on the return.
@@ -47,7 +48,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                             // through SqlText, unlike the text fields below. Value.ToString()
                             // throws if a combo has no value, and that exception goes to the catch
                             // block.
-                            objStringBuilder.Append(",nh_1065_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
+                            objStringBuilder.Append(" nh_1065_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1065_IRS52_beg_day='" + cboNh1120IRS52BegDay.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1065_IRS52_beg_year='" + cboNh1120IRS52BegYear.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1065_IRS52_end_mon='" + cboNh1120IRS52EndMon.Value.ToString().Trim() + "'");
@@ -56,7 +57,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         }
                         else
                         {
-                            objStringBuilder.Append(",nh_1065_IRS52_beg_mon=''");
+                            objStringBuilder.Append(" nh_1065_IRS52_beg_mon=''");
                             objStringBuilder.Append(",nh_1065_IRS52_beg_day=''");
                             objStringBuilder.Append(",nh_1065_IRS52_beg_year=''");
                             objStringBuilder.Append(",nh_1065_IRS52_end_mon=''");
@@ -133,10 +134,10 @@ namespace NorsaVo.ZentaNex.JalriLio
                         // This mirrors the 1065 branch with the nh_1041 prefix. Keep the two in
                         // step.
                         if (rdoNh1120Irs52WeekInd.CheckedIndex > -1)
-                            objStringBuilder.Append(" nh_1041_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "'");
+                            objStringBuilder.Append(" nh_1041_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "',");
                         if (rdoNh1120Irs52WeekInd.CheckedIndex == 0)
                         {
-                            objStringBuilder.Append(",nh_1041_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
+                            objStringBuilder.Append(" nh_1041_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1041_IRS52_beg_day='" + cboNh1120IRS52BegDay.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1041_IRS52_beg_year='" + cboNh1120IRS52BegYear.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1041_IRS52_end_mon='" + cboNh1120IRS52EndMon.Value.ToString().Trim() + "'");
@@ -145,7 +146,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         }
                         else
                         {
-                            objStringBuilder.Append(",nh_1041_IRS52_beg_mon=''");
+                            objStringBuilder.Append(" nh_1041_IRS52_beg_mon=''");
                             objStringBuilder.Append(",nh_1041_IRS52_beg_day=''");
                             objStringBuilder.Append(",nh_1041_IRS52_beg_year=''");
                             objStringBuilder.Append(",nh_1041_IRS52_end_mon=''");
@@ -207,10 +208,10 @@ namespace NorsaVo.ZentaNex.JalriLio
                         // This mirrors the 1065 branch with the nh_1040 prefix. Keep the two in
                         // step.
                         if (rdoNh1120Irs52WeekInd.CheckedIndex > -1)
-                            objStringBuilder.Append(" nh_1040_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "'");
+                            objStringBuilder.Append(" nh_1040_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "',");
                         if (rdoNh1120Irs52WeekInd.CheckedIndex == 0)
                         {
-                            objStringBuilder.Append(",nh_1040_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
+                            objStringBuilder.Append(" nh_1040_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1040_IRS52_beg_day='" + cboNh1120IRS52BegDay.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1040_IRS52_beg_year='" + cboNh1120IRS52BegYear.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1040_IRS52_end_mon='" + cboNh1120IRS52EndMon.Value.ToString().Trim() + "'");
@@ -219,7 +220,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         }
                         else
                         {
-                            objStringBuilder.Append(",nh_1040_IRS52_beg_mon=''");
+                            objStringBuilder.Append(" nh_1040_IRS52_beg_mon=''");
                             objStringBuilder.Append(",nh_1040_IRS52_beg_day=''");
                             objStringBuilder.Append(",nh_1040_IRS52_beg_year=''");
                             objStringBuilder.Append(",nh_1040_IRS52_end_mon=''");
@@ -280,10 +281,10 @@ namespace NorsaVo.ZentaNex.JalriLio
                         // This mirrors the 1065 branch with the nh_1120 prefix. Keep the two in
                         // step.
                         if (rdoNh1120Irs52WeekInd.CheckedIndex > -1)
-                            objStringBuilder.Append(" nh_1120_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "'");
+                            objStringBuilder.Append(" nh_1120_IRS52_week_ind='" + rdoNh1120Irs52WeekInd.Value + "',");
                         if (rdoNh1120Irs52WeekInd.CheckedIndex == 0)
                         {
-                            objStringBuilder.Append(",nh_1120_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
+                            objStringBuilder.Append(" nh_1120_IRS52_beg_mon='" + cboNh1120IRS52BegMon.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1120_IRS52_beg_day='" + cboNh1120IRS52BegDay.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1120_IRS52_beg_year='" + cboNh1120IRS52BegYear.Value.ToString().Trim() + "'");
                             objStringBuilder.Append(",nh_1120_IRS52_end_mon='" + cboNh1120IRS52EndMon.Value.ToString().Trim() + "'");
@@ -292,7 +293,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         }
                         else
                         {
-                            objStringBuilder.Append(",nh_1120_IRS52_beg_mon=''");
+                            objStringBuilder.Append(" nh_1120_IRS52_beg_mon=''");
                             objStringBuilder.Append(",nh_1120_IRS52_beg_day=''");
                             objStringBuilder.Append(",nh_1120_IRS52_beg_year=''");
                             objStringBuilder.Append(",nh_1120_IRS52_end_mon=''");
