@@ -270,6 +270,9 @@ namespace NorsaVo.ZentaNex.JalriLio
             chkNhBtIrsagreeAdjind.Checked = false;
             chkNhBtNamechangeInd.Checked = false;
             chkNhBtPOAInd.Checked = false;
+            cboNhWhoseBtSumm.SelectedIndex = 0;
+            lblOverpayment.Text = "Amount of Overpayment    $ 0";
+            pnlOverpayment.Enabled = false;
 
 
 
@@ -356,6 +359,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 // nh_betsum_cdtwkst fields, so no override outlives the data it covered.
                 BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_bt_summary", "nh_btsumm_BETstat_netcdts", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_bt_summary", "nh_btsumm_BPTstat_netcdts", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_bt_summary", "nh_btsumm_underpay_estitax", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_bet", "nh_bet_div_paid", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_bet", "nh_bet_compenwages_paid", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("nh", "nh_bet", "nh_bet_intrst_paid", "1001");
