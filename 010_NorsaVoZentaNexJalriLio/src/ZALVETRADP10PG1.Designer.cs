@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.txtNhDp10DeceasedSsn.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtNhDp10DeceasedSsn.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtNhDp10DeceasedSsn.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
-            this.txtNhDp10DeceasedSsn.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtNhDp10DeceasedSsn.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.String;
             this.txtNhDp10DeceasedSsn.InputMask = "###-##-####";
             this.txtNhDp10DeceasedSsn.Location = new System.Drawing.Point(480, 213);
             this.txtNhDp10DeceasedSsn.Margin = new System.Windows.Forms.Padding(0);
