@@ -227,6 +227,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 txtNhDp120NetincOthrentacti.Text = txtNhDp120NetincOthrentacti.NullText;
                 txtNhDp120CapgainSaleassts.Text = txtNhDp120CapgainSaleassts.NullText;
                 txtNhDp120NetgainSec1231.Text = txtNhDp120NetgainSec1231.NullText;
+                txtNhDp120OtherInc.Text = txtNhDp120OtherInc.NullText;
                 txtNhDp120CapgainasstsLoss.Text = txtNhDp120CapgainasstsLoss.NullText;
                 txtNhDp120Sec179Ded.Text = txtNhDp120Sec179Ded.NullText;
                 txtNhDp120InterestIncElrevan.Text = txtNhDp120InterestIncElrevan.NullText;
@@ -247,6 +248,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 txtNhDp120NetincOthrentactiS.Text = txtNhDp120NetincOthrentacti.NullText;
                 txtNhDp120CapgainSaleasstsS.Text = txtNhDp120CapgainSaleassts.NullText;
                 txtNhDp120NetgainSec1231S.Text = txtNhDp120NetgainSec1231.NullText;
+                txtNhDp120OtherIncS.Text = txtNhDp120OtherInc.NullText;
                 txtNhDp120CapgainasstsLossS.Text = txtNhDp120CapgainasstsLoss.NullText;
                 txtNhDp120Sec179DedS.Text = txtNhDp120Sec179Ded.NullText;
                 txtNhDp120InterestIncElrevanS.Text = txtNhDp120InterestIncElrevan.NullText;
