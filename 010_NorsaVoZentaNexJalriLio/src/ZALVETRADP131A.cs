@@ -441,13 +441,11 @@ namespace NorsaVo.ZentaNex.JalriLio
                     dtResData = XMLFormConnect.XMLQuery("select oth_gross_rent_incloss,schK_oth_incloss,schK_int_inc,schK_ord_div,schK_royalty from pship_schK");
                     if (dtResData.Rows.Count > 0)// using data rows count instead of tables count
                     {
-                        // These are the Schedule K income components. schK_int_inc is read twice,
-                        // so interest is counted twice in this sum.
+                        // These are the Schedule K income components, each added once.
                         tmpOth_Gross_Rent_inc = tmpOth_Gross_Rent_inc + BraneNo.FormatAmount(dtResData.Rows[0]["oth_gross_rent_incloss"].ToString());
                         tmpOth_Gross_Rent_inc = tmpOth_Gross_Rent_inc + BraneNo.FormatAmount(dtResData.Rows[0]["schK_oth_incloss"].ToString());
                         tmpOth_Gross_Rent_inc = tmpOth_Gross_Rent_inc + BraneNo.FormatAmount(dtResData.Rows[0]["schK_int_inc"].ToString());
                         tmpOth_Gross_Rent_inc = tmpOth_Gross_Rent_inc + BraneNo.FormatAmount(dtResData.Rows[0]["schK_ord_div"].ToString());
-                        tmpOth_Gross_Rent_inc = tmpOth_Gross_Rent_inc + BraneNo.FormatAmount(dtResData.Rows[0]["schK_int_inc"].ToString());
                         tmpOth_Gross_Rent_inc = tmpOth_Gross_Rent_inc + BraneNo.FormatAmount(dtResData.Rows[0]["schK_royalty"].ToString());
                     }
                     //Revenues for state NH BT Calculation
@@ -668,8 +666,8 @@ namespace NorsaVo.ZentaNex.JalriLio
                 draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmErr.ShowDialog();
                 // ParentForm is null while the control is being constructed and is not yet
-                // parented, so this line would itself throw at that point.
-                this.ParentForm.Dispose();
+                // parented, so it is disposed only when present.
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -1040,8 +1038,9 @@ namespace NorsaVo.ZentaNex.JalriLio
                             strBaseTablePkColumnName = tmpArgs[3];
                             strBaseTablePkValue = tmpArgs[4];
                             DataTable dtcheckResults_Loc;
-                            // The table_name, field_name and parent_id filters take the column,
-                            // key column and key value parts of the Tag, in that order. Only the
+                            // The table_name, field_name and parent_id filters take the table,
+                            // column and key value parts of the Tag (form#line#table#field#record,
+                            // so its third, fourth and fifth parts), in that order. Only the
                             // first match is collected.
                             dtcheckResults_Loc = XMLFormConnect.XMLQuery("select nh_overrideID from nh_override where table_name='" + strBaseColumnName + "' & field_name='" + strBaseTablePkColumnName + "' & parent_id='" + strBaseTablePkValue + "'");
                             if (dtcheckResults_Loc.Rows.Count > 0)
