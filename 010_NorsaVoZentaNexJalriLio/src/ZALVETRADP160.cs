@@ -425,6 +425,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia SendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendError.ShowDialog();
                     this.Dispose();
