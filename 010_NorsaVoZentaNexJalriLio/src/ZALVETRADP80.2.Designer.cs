@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
 				txtNhDp80ProplandEndevyS.ButtonsRight[0].Tag = "DP-80#Land#nh_dp80_schA#nh_dp80_propland_endevy#1001";
 
-				txtNhDp80RentpropmulEvyT.ButtonsRight[0].Tag = "DP-80#Land#nh_dp80_schA#nh_dp80_rentprop_NH#1001";
+				txtNhDp80RentpropmulEvyT.ButtonsRight[0].Tag = "DP-80#Rented property#nh_dp80_schA#nh_dp80_rentpropmul_evy#1001";
 			}
 
 			if (NorsaVo.TalviRel.BraneNo.gstrProductFormType != "1040")
