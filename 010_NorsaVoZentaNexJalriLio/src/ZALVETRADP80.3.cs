@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 // ShowDialog is modal, so the control is disposed only after the user closes the
                 // error report.
                 Dispose();
+                return;
             }
             // Override marking covers only the unsuffixed everywhere fields, and only for the form
             // types that filled them above. On "1040" the S and T fields get worksheet marking
