@@ -52,7 +52,6 @@ namespace NorsaVo.ZentaNex.JalriLio
                         dblOrdIncStateLoc += BraneNo.FormatAmount(dtReturn.Rows[0]["schK_oth_incloss"].ToString());
                         dblOrdIncStateLoc += BraneNo.FormatAmount(dtReturn.Rows[0]["schK_int_inc"].ToString());
                         dblOrdIncStateLoc += BraneNo.FormatAmount(dtReturn.Rows[0]["schK_ord_div"].ToString());
-                        dblOrdIncStateLoc += BraneNo.FormatAmount(dtReturn.Rows[0]["schK_int_inc"].ToString());
                         dblOrdIncStateLoc += BraneNo.FormatAmount(dtReturn.Rows[0]["schK_royalty"].ToString());
                     }
 
