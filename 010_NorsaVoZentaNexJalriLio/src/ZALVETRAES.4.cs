@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     // state.
                     objStringBuilder.Remove(0, objStringBuilder.Length);
                     objStringBuilder.Append("update nh_bt_summary set ");
-                    objStringBuilder.Append(" nh_estimated_pay_ind='" + rdoNHEstimatedPayInd.Value.ToString() + "'");
+                    objStringBuilder.Append(" nh_estimated_pay_ind='" + Convert.ToString(rdoNHEstimatedPayInd.Value) + "'");
                     XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
                     CalculateRefundMeter();
                                        
