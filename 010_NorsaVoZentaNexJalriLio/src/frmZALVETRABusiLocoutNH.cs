@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 objStringBuilder.Append("update nh_dp80_busilocsoutNH set");
                 objStringBuilder.Append(" nh_dp80_outaddress='" + BraneNo.Formatdescription(((Control)txtNhDp80Outaddress).Text) + "'");
                 objStringBuilder.Append(",nh_dp80_outcity='" + BraneNo.Formatdescription(((Control)txtNhDp80Outcity).Text) + "'");
-                objStringBuilder.Append(",nh_dp80_outstate='" + BraneNo.Formatdescription(((TextEditorControlBase)cboNhDp80Outstate).Value.ToString()) + "'");
+                objStringBuilder.Append(",nh_dp80_outstate='" + BraneNo.Formatdescription(Convert.ToString(((TextEditorControlBase)cboNhDp80Outstate).Value)) + "'");
                 objStringBuilder.Append(",nh_dp80_outzipcode='" + ((Control)txtNhDp80Outzipcode).Text + "'");
                 objStringBuilder.Append(",nh_dp80_outtype='" + BraneNo.Formatdescription(((Control)txtNhDp80Outtype).Text) + "'");
                 objStringBuilder.Append(",nh_dp80_type_buss='" + BraneNo.Formatdescription(((Control)txtNhDp80TypeBuss).Text) + "'");
