@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             }
             if (strCheckName == "ALL" || strCheckName == "txtNhDp10AnnPayerEin")
             {
-                if (txtNhDp10AnnPayerEin.Text.Trim().Length != 9 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtNhDp10AnnPayerEin.Text.Trim()) == 0)
+                if (txtNhDp10AnnPayerEin.Text.Replace("-", "").Trim().Length != 9 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtNhDp10AnnPayerEin.Text.Replace("-", "").Trim()) == 0)
                 {
                     tmpErrDT.Rows.Add("Enter valid Payer ID", "C");
                     this.errproState.SetError(txtNhDp10AnnPayerEin, tmpErrDT.Rows[tmpErrDT.Rows.Count - 1]["ErrMessage"].ToString());
