@@ -277,8 +277,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                             dblNyWBCompaireElrevan7 = 0;
                             dblNyWB5HoldCalElrevan = 0;
                             dblNyWB6HoldCalElrevan = 0;
-                            dblNyWB10Ln1 = 0;
-                            dblNyWB10Ln2 = 0;
+                            dblNyWB10Ln1 = dblSELVIRIA13WBLn10;
+                            dblNyWB10Ln2 = JALVOTIXRound(dblNyWB10Ln1);
                         }
                         else if (dblTempCalcElrevan8 > 0)
                         {
