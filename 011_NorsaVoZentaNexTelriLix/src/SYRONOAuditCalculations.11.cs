@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 else
                 {
-                    dblEarnedIncome = dblNetEarnSeTot - adjDblGross;
+                    dblEarnedIncome = Math.Max(0, dblNetEarnSeTot - adjDblGross);
                 }
                 return dblEarnedIncome;
             }
@@ -544,6 +544,11 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             {
                 ny_selviria21_excl_pr_col_a = ny_selviria21_clm_excl;
                 ny_selviria21_excl_pr_col_b = 0;
+            }
+            else if (dblNonResAll1PayRecvd == 0 && dblProAll1PayRecvd > 0)
+            {
+                ny_selviria21_excl_pr_col_a = 0;
+                ny_selviria21_excl_pr_col_b = ny_selviria21_clm_excl;
             }
 
             // When both columns had pay, the claim is split in proportion to pay received. Each
