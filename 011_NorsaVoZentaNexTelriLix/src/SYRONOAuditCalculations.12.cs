@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 double dblNetNysElrevan = dblNysElrevan - dblExcessCredit;
                 double dblRatioDeno = dblNyAgInc + dblTotalCapGain;
-                double dblRatioNume = dblNyNrpyAgiInc + dblNysElrevan;
+                double dblRatioNume = dblNyNrpyAgiInc + dblTotalCapGain;
                 // Part-year worksheet. The net state amount is scaled by a ratio from Divide of
                 // the New York amounts over the federal amounts.
                 double dblIncRatio = Divide(dblRatioNume, dblRatioDeno);
