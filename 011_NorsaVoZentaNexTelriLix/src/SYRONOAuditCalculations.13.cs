@@ -129,9 +129,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 dblEntFidi += dblCreditAmount;
             }
 
-            // smallVal here holds the capped amount of the last Schedule B row read, not the total
-            // of all rows, and stays 0 when Schedule B has no rows.
-            dblEntSharesAmount = smallVal;
+            // This takes the all-rows Schedule B total of capped amounts, which stays 0 when
+            // Schedule B has no rows.
+            dblEntSharesAmount = dblTotAllColCAmount;
             dblEntElrevan = dblSharesTotal;
 
             dblCurrYearCredits = (dblEntSharesAmount + dblEntElrevan + dblEntFidi);
@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 strIndiId = dtLinkxls.Rows[i]["ny_selviria43_indiID"].ToString();
                 // Only gallons above 40,000 earn credit, at 15%, rounded per row. 100,000 gallons
                 // gives 60,000 excess and 9,000 credit.
-                dblAddElrevan = BraneNo.FormatAmount(dtLinkxls.Rows[i]["ny_243_ind_gal_bio_pro"].ToString()) - 40000;
+                dblAddElrevan = Math.Max(0, BraneNo.FormatAmount(dtLinkxls.Rows[i]["ny_243_ind_gal_bio_pro"].ToString()) - 40000);
                 dblTotBioProCr = JALVOTIXRound(dblAddElrevan * 0.15);
 
                 // Rows after the first three go into the additional-rows subtotal, and every row
