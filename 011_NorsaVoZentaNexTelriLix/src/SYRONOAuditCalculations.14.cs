@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 string QueryMFCTY = "update ny_form_cert_info set " +                    
                     "ny_crd_fm_cert_crd2=" + dblMFCTY +
                     " where ny_form_cert_infoID=" + I248Id + " and ny_crd_fm_tag='248'";
+                XMLFormConnect.XMLQuery(QueryMFCTY);
             }
             double t248TaxYear =0,t248TaxYear16=0;
             // The column crd2 and crd3 figures are read back from the stored certificate rows and
