@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
       {
         dblCarCrd = dblnetpartax;
       }
+      if (dblCarCrd < 0) dblCarCrd = 0;
 
       #endregion
 
