@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit {
                 }
             }
             else {
-                selviria61_nonref_cdt = selviria61_sub_ln11_ln10;
+                selviria61_nonref_cdt = 0;
             }
             // Other credits can exceed the tax, and a negative value must not be posted as a
             // credit.
