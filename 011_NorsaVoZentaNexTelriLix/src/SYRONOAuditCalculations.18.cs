@@ -82,6 +82,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 for (int i = 0; i < dtCreditEducation.Rows.Count; i++)
                 {
                     strEmployeeSsn = dtCreditEducation.Rows[i]["tce_ssn"].ToString().Trim();
+                    strStudDetailsInfoId = "";
+                    strCollInfoId = "";
 				
 				    BraneNo.FormatAmount(dtCreditEducation.Rows[i]["amount"].ToString());
                     strTaxCreditExtId = dtCreditEducation.Rows[i]["tax_credit_extID"].ToString();
