@@ -1627,7 +1627,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             {
                 this.NYCalSELVIRIA49Credit();
                 DataTable selviria49Table = XMLFormConnect.XMLQuery("select selviria49_cdt_used_cur_yr from ny_it_249");
-                if (queryTable.Rows.Count > 0)
+                if (selviria49Table.Rows.Count > 0)
                 {
                     selviria49Credit = BraneNo.FormatAmount(selviria49Table.Rows[0]["selviria49_cdt_used_cur_yr"].ToString());
                 }
