@@ -709,7 +709,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     propLimitValCompare = per50QualEmpVal;
                 }
 
-                prop1 = propTaxAllowStrVal * propLimitValCompare;
+                prop1 = propTaxAllowStrVal * propLimitValCompare / 100;
                 // The limit applies only when ny_606_qeze_ind is exactly the string "1". Any other
                 // value, including blank, leaves the limit at 0. In this branch that also leaves
                 // the franchise figure below at 0.
