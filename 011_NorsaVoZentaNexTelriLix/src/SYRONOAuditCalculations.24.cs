@@ -356,6 +356,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 TotAmountPercent = 0;
                 GTotAmountPercent = 0;
+                tang_crdt_elrevan = 0;
+                tax_crd_elrevan = 0;
 
 
                 string tangOldSQL = "select ny_it611_bp2_elrevan from ny_it611_schb_tang where ny_it_611_id=" + strD;
@@ -377,8 +379,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 // When the flag is zero, the tangible credit is the smaller of the computed amount
                 // and the ny_it611_tang_com_lim amount, and it is not rounded. Otherwise it is
-                // uncapped and rounded. tang_crdt_elrevan and tax_crd_elrevan are assigned only on this
-                // branch, and both are written at 456 and 474 either way.
+                // uncapped and rounded. tang_crdt_elrevan and tax_crd_elrevan are computed only on this
+                // branch and are otherwise zero for the site, and both are written below either way.
                 if (crdt_per == 0)
                 {
                     tang_crdt_elrevan = tang_crdt_add * GTotAmountPercent / 100.00;
