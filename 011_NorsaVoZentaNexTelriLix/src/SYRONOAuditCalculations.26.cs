@@ -626,6 +626,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 			// the lesser of the two. For example, 9000 - 3000 = 6000 against 8000 available uses
 			// 6000 and carries 2000 to next year.
 			dblAmountLimit = dblTaxFrm1 - dblSELVIRIA00L38;
+			if (dblAmountLimit < 0) { dblAmountLimit = 0; }
 			if (dblCredthisYr > dblAmountLimit)
 			{
 				dblMoreElrevan = dblAmountLimit;
