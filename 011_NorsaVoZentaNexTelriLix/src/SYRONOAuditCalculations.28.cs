@@ -380,6 +380,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
 							nPeri = FormatInt(dt.Rows[nCnt]["ny_scha_p4_peri_year"].ToString());
 
+							dSchCPeri = 0.0;
 							// Period years 1 to 5 map to 50%, 40%, 30%, 20% and 10%. Example:
 							// eligible tax of 20,000 in year 2 gives 8,000.
 							if (nPeri == 1)
@@ -439,6 +440,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 							dSchCGrossWages = BraneNo.FormatAmount(dt.Rows[nCnt]["ny_scha_p4_eli_tax"].ToString());
 
 							nPeri = FormatInt(dt.Rows[nCnt]["ny_scha_p4_peri_year"].ToString());
+							dSchCPeri = 0.0;
 							// The 633P4O rows use half the 633P4E rates, 25% down to 5%. Example:
 							// 20,000 in year 2 gives 4,000.
 							if (nPeri == 1)
