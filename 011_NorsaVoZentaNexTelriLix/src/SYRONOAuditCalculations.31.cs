@@ -272,6 +272,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             //calculation for Line18
 
             dblSchdCURYear = Math.Round(dblSchdSub - dblIT643CrtElrevan);
+            if (dblSchdCURYear < 0)
+            {
+                dblSchdCURYear = 0;
+            }
 
             //calculation for line 19
 
