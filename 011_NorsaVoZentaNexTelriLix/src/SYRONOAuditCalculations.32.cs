@@ -909,7 +909,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 // finalcrt is not floored. A negative value is saved to the form, but it is never
                 // posted, because posting needs a value above 0.
-                finalcrt = schacrdt + emprectotcrt + schbftotaltot;
+                finalcrt = (dttemp3.Rows.Count > 0) ? schbftotaltot : (schacrdt + emprectotcrt);
 
                 rectaxcrdt = JALVOTIXRound(rectaxcrdt);
                 schbfadjv = JALVOTIXRound(schbfadjv);
