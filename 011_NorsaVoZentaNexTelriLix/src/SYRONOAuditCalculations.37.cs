@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             F24_TOT_INC_PRT1 = Math.Round(C24_TOT_FED_INC_PRT1 - line_51);
             C26_TOT_ADD_PRT2 = Math.Round(line_55 + line_56 + line_57 + line_58 + line_59 + line_60 + line_61);
             C27_TOT_SUB_PRT2 = Math.Round(line_63 + line_64 + line_65 + line_66 + line_67 + line_68 + line_69 + line_70);
-            C28_MODIFICATN = Math.Round(C26_TOT_ADD_PRT2 + C27_TOT_SUB_PRT2);
+            C28_MODIFICATN = Math.Round(C26_TOT_ADD_PRT2 - C27_TOT_SUB_PRT2);
             C29_TOT_INC_PRT2 = Math.Round(C28_MODIFICATN + F24_TOT_INC_PRT1);
             C30_STATE_ADD_SUBTRACT = Math.Round(C29_TOT_INC_PRT2 * 5 / 100);
             // The charitable contribution is capped at 5 percent of C29. For example, C29 = 200000
