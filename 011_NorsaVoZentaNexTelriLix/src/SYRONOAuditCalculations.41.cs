@@ -233,8 +233,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 UpdateSelviria01AttOthCdts(strUpdateQuery);
             }
 
-            // This is the only entry written with line reference 3. The same it604_credit amount
-            // is written again under code 164 further down, that time with line reference 12.
+            // This is the only entry written with line reference 3. Code 164 is written again
+            // further down from it604_tax_credit, that time with line reference 12.
             if (dbIt604Credit > 0)
             {
                 strUpdateQuery = new StringBuilder(170);
@@ -473,19 +473,17 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 UpdateSelviria01AttOthCdts(strUpdateQuery);
             }
 
-            // This is the same it604_credit amount that was written above with line reference 3.
-            // Here it is written with line reference 12, so a positive it604_credit yields two
-            // entries of equal amount.
-            if (dbIt604Credit > 0)
+            // Code 164 takes it604_tax_credit with line reference 12.
+            if (dbit604taxcredit > 0)
             {
                 strUpdateQuery = new StringBuilder(170);
                 strUpdateQuery.Append("update ny_ref_other_credits set oth_cdt_code=164,oth_cdt_amount=");
-                strUpdateQuery.Append(dbIt604Credit);
+                strUpdateQuery.Append(dbit604taxcredit);
                 strUpdateQuery.Append(",oth_cdt_line_ref=12 where ny_ref_other_creditsID='");
                 UpdateSelviria01AttOthCdts(strUpdateQuery);
             }
-            // Code 164 can thus reach three line references: 3 and 12 from it604_credit, and 19
-            // from it604_prop_credit.
+            // Code 164 can thus reach three line references: 3 from it604_credit, 12 from
+            // it604_tax_credit, and 19 from it604_prop_credit.
             if (dbITC7Credit > 0)
             {
                 strUpdateQuery = new StringBuilder(170);
