@@ -588,11 +588,11 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     state_regular_income = BraneNo.JALVOTIXRound(ny_nrpy_adj_gross_inc);
                     // Scales taxable income by mul_base_tax over ny_tax: 50,000 * 3,000 / 2,500
                     // gives 60,000.
-                    state_taxable_inc = BraneNo.JALVOTIXRound(taxable_inc * mul_base_tax / ny_tax);
+                    state_taxable_inc = BraneNo.JALVOTIXRound(Divide(taxable_inc * mul_base_tax, ny_tax));
                 }
                 else if (state == "MD" || state == "DC" || state == "NM" || state == "VA")
                 {
-                    state_taxable_inc = BraneNo.JALVOTIXRound(taxable_inc * mul_base_tax / ny_tax);
+                    state_taxable_inc = BraneNo.JALVOTIXRound(Divide(taxable_inc * mul_base_tax, ny_tax));
                 }
                 else if (state == "AR" || state == "CA" || state == "DE" || state == "GA" || state == "IN" || state == "KS" || state == "KY" || state == "ME" || state == "MN"
                     || state == "ND" || state == "OH" || state == "SC" || state == "UT" || state == "VT" || state == "LA")
