@@ -1026,8 +1026,12 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     qualifyedforreal = 0;
                 }
             }
-            // ny_it_214 is written before the qualification check below, so its real_prop_credit
-            // can be nonzero while ny_it_201 receives 0.
+            // Disqualified returns, including renters over the rent limits, have the credit zeroed
+            // for both ny_it_214 and ny_it_201.
+            if (qualifyedforreal == 0)
+            {
+                dblRealPropCredit = 0;
+            }
             XMLFormConnect.XMLQuery("update ny_it_214 set " +
                "rate_applied=" + dblPropRateApplied +
                ",line13_214=" + dblCalAmount2011Prop +
@@ -1039,12 +1043,6 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                ",real_prop_credit=" + dblRealPropCredit
                );
 
-            // Disqualified returns, including renters over the rent limits, have the credit zeroed
-            // only for ny_it_201.
-            if (qualifyedforreal == 0)
-            {
-                dblRealPropCredit = 0;
-            }
             XMLFormConnect.XMLQuery("update ny_it_201 set real_prop_credit=" + dblRealPropCredit + "");
         }
         #endregion
