@@ -698,7 +698,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 							if (dblcalDiff > 0) {
 								dblWorkSheetA = Math.Min(dblWorkSheetB, dblcalDiff);
 							} else {
-								dblWorkSheetA = dblWorkSheetB;
+								dblWorkSheetA = 0;
 							}
 							dblWorkSheetC = JALVOTIXRound(dblcalDiff - dblWorkSheetA);
 
