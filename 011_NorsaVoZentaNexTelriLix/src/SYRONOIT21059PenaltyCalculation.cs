@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 				dblElrevan529 = BraneNo.FormatAmount(tmptbl.Rows[0]["ny_nys529_depo_elrevan"].ToString());
 				dblApplyNxtYr = BraneNo.FormatAmount(tmptbl.Rows[0]["elrevan_apply_nxt_year"].ToString());
 				dblOthPenAfterAgyr = BraneNo.FormatAmount(tmptbl.Rows[0]["ny_oth_penalty_elrevan"].ToString());
+				dblFamilyTaxRelCdt = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(tmptbl.Rows[0]["ny_famtax_relcdt_elrevan"].ToString()));
 			}
 
 			sqlstring = "select selviria57_ny_credit,tot_ny_oth_ref_cdts from ny_it_201att";
