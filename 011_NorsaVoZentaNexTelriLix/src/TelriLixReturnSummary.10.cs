@@ -1166,8 +1166,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 if (intNyNonResident == 0 && intNyPartyearResInd == 1)
                 {
-                    // The move date is added three times with no separator.
-                    ny_2dform_data = ny_2dform_data + strNyLastMoveDate + strNyLastMoveDate + strNyLastMoveDate + crLf;
+                    // The move date is written once as MMddyyyy, the same way as on the form.
+                    ny_2dform_data = ny_2dform_data + (strNyLastMoveDate.ToString().Length >= 8 ? strNyLastMoveDate.ToString().Substring(4, 2) + strNyLastMoveDate.ToString().Substring(6, 2) + strNyLastMoveDate.ToString().Substring(0, 4) : strNyLastMoveDate.ToString()) + crLf;
                 }
                 else
                 {
