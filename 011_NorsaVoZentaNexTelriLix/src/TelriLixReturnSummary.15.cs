@@ -485,9 +485,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         {
                             ShowBoxedValuesNY(539, yOffSet - 111, BraneNo.JALVOTIXRound(dblLocTaxElrevan).ToString(), 7.3, 'R');
                             mobjPDF.show_xy(drReturn.Rows[cnt1]["name_of_loc"].ToString(), 447, yOffSet - 146);
-                            // The local distribution amounts are passed without JALVOTIXRound,
-                            // unlike the other boxed amounts on this page.
-                            ShowBoxedValuesNY(539, yOffSet - 183, dblLocDistElrevan.ToString(), 7.3, 'R');
+                            // The local distribution amounts are passed through JALVOTIXRound,
+                            // like the other boxed amounts on this page.
+                            ShowBoxedValuesNY(539, yOffSet - 183, BraneNo.JALVOTIXRound(dblLocDistElrevan).ToString(), 7.3, 'R');
                         }
 
                         if (strStateCodeValue2 == "NY")
@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                             ShowBoxedValuesNY(539, yOffSet - 123, BraneNo.JALVOTIXRound(dblLocTaxElrevan1).ToString(), 7.3, 'R');
                             mobjPDF.show_xy(drReturn.Rows[cnt1]["name_of_loc1"].ToString(), 447, yOffSet - 159);
 
-                            ShowBoxedValuesNY(539, yOffSet - 194, dblLocDistElrevan1.ToString(), 7.3, 'R');
+                            ShowBoxedValuesNY(539, yOffSet - 194, BraneNo.JALVOTIXRound(dblLocDistElrevan1).ToString(), 7.3, 'R');
                         }
 
                         mobjPDF.show_xy(strAccountValue.ToString(), 160, yOffSet - 226);
