@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 if (dblNyBusIncome != 0)
                 {
-                    ny_2dform_data = ny_2dform_data + dblNyBusIncome + crLf;
+                    ny_2dform_data = ny_2dform_data + JALVOTIXRound(dblNyBusIncome) + crLf;
                 }
                 else
                 {
@@ -781,7 +781,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 // a single digit from 1 to 9 reaches the barcode and anything else leaves an empty
                 // line. For example, "3" is written as is, while "0" or "12" produce an empty
                 // line.
-                if (Convert.ToDouble(strmul_tot_div_flag) > 0 && Convert.ToDouble(strmul_tot_div_flag) < 10)
+                double dblDivFlag;
+                if (double.TryParse(strmul_tot_div_flag, out dblDivFlag) && dblDivFlag > 0 && dblDivFlag < 10)
                 {
                     ny_2dform_data = ny_2dform_data + strmul_tot_div_flag + crLf;
                 }
@@ -830,7 +831,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     }
                     if (dbltax_due_bfr_cdt != 0)
                     {
-                        ny_2dform_data = ny_2dform_data + dbltax_due_bfr_cdt + crLf;
+                        ny_2dform_data = ny_2dform_data + JALVOTIXRound(dbltax_due_bfr_cdt) + crLf;
                     }
                     else
                     {
