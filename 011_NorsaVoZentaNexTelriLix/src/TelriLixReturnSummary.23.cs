@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         }
 
                         //else, position values for the next row on page
-                        intSelfX += 235;
+                        intSelfX += 157;
                         intXA += 157;
                         intXB += 157;
                         intSelfDateX += 100;
