@@ -292,12 +292,13 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 Det_Relation = "";
                 
                 // The dependent query is run again with the same filter as the printed rows.
-                // Unlike the print loop, this loop has no six-slot counter and no other-claimant
-                // check.
+                // Like the print loop, it writes at most six children and skips a dependent
+                // claimed by another person with no tie-breaker.
                 dtableny_selviria13creditinfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select " + "ssn,w7_itin_not_updated_ind,first_name,det_relation,last_name,middle_initial,suffix,birthyear,birthmonth,birthday,alive_dead from customer " 
 					+ " where us_citi_ind='Y' & dep_livedUS_more_hfyr='Y' & (dep_mfj_ind=0 or (dep_mfj_ind=1 and dep_mfj_refund_ind=1)) "
 					+ " & dep_died_nothave_ssn_ind=0 & relation='D' & birthyear>'" + (NorsaVo.TalviRel.BraneNo.TaxYear - 17).ToString() + "'");
                  
+                int written = 0;
                  for (int rowid = 0; rowid < dtableny_selviria13creditinfo.Rows.Count; rowid++)
                 {
                     doev = dtableny_selviria13creditinfo.Rows[rowid]["alive_dead"].ToString();
@@ -309,6 +310,11 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                             if (dtableny_selviria13creditinfo.Rows[rowid]["ssn"].ToString().Length == 9)
                             {
                                 string itin_not_updated_ind = dtableny_selviria13creditinfo.Rows[rowid]["w7_itin_not_updated_ind"].ToString();
+                                string dep_ssn = dtableny_selviria13creditinfo.Rows[rowid]["ssn"].ToString();
+                                if (Regex.IsMatch(dep_ssn, "^[0-9]{9}$") && XMLFormConnect.XMLQuery("select ny_selviria13dep_ssn from ny_selviria13dep where ny_selviria13dep_ssn=" + dep_ssn + " and ny_selviria13_oth_clam_ind='1' and ny_selviria13_tie_brk_ind='0'").Rows.Count > 0)
+                                {
+                                    continue;
+                                }
                                 // cSSN is reset for every child so a blanked ITIN row does not
                                 // carry over the previous child's SSN.
                                 cSSN = "";
@@ -406,19 +412,19 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                                 {
                                     ny_2dform_data = ny_2dform_data + crLf;
                                 }
-                                // The loop stops after query row index 5 is written, so no more
-                                // than the first six query rows can be used.
-                                if (rowid == 5)
+                                // The loop stops after the sixth child is written, so no more
+                                // than six children are used.
+                                written = written + 1;
+                                if (written == 6)
                                     break;
                             }
                         }
                     }
                 }
                 // Each unused child slot adds six empty lines so the total number of lines stays
-                // fixed. The slot count comes from the query row count, not from the children
-                // written. For example, 2 rows give 4 × 6 = 24 empty lines, and 6 or more rows add
-                // none.
-                if ((dtableny_selviria13creditinfo.Rows.Count < 1))
+                // fixed. The slot count comes from the children written. For example, 2 children
+                // give 4 × 6 = 24 empty lines, and 6 children add none.
+                if ((written < 1))
                 {
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
@@ -427,7 +433,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                 }
-                else if ((dtableny_selviria13creditinfo.Rows.Count < 2))
+                else if ((written < 2))
                 {
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
@@ -435,25 +441,25 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                 }
-                else if ((dtableny_selviria13creditinfo.Rows.Count < 3))
+                else if ((written < 3))
                 {
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                 }
-                else if ((dtableny_selviria13creditinfo.Rows.Count < 4))
+                else if ((written < 4))
                 {
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                 }
-                else if ((dtableny_selviria13creditinfo.Rows.Count < 5))
+                else if ((written < 5))
                 {
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                  }
-                else if ((dtableny_selviria13creditinfo.Rows.Count < 6))
+                else if ((written < 6))
                 {
                     ny_2dform_data = ny_2dform_data + crLf + crLf + crLf + crLf + crLf + crLf;
                 }
