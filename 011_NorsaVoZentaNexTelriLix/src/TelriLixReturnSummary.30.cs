@@ -222,11 +222,17 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
             int intS_4029Waiver = 0;
             int intS_4361Waiver = 0;
-            dtSchdCData = XMLFormConnect.XMLQuery("select exempt_4029_ind_sp,exempt_4361_ind_sp from scheduleSE where schSE_who='S'");
+            int intS_CitzanInPR = 0;
+            int intS_TAXEXEMT_PR = 0;
+            int intS_F1040NR_TAXEXEMT_PR = 0;
+            dtSchdCData = XMLFormConnect.XMLQuery("select exempt_4029_ind_sp,exempt_4361_ind_sp,citizens_ind,tax_exempt_ind,f1040nr_tax_exempt_ind from scheduleSE where schSE_who='S'");
             if (dtSchdCData.Rows.Count > 0)
             {
                 intS_4029Waiver = BraneNo.FormatInt((dtSchdCData.Rows[0]["exempt_4029_ind_sp"]).ToString());
                 intS_4361Waiver = BraneNo.FormatInt((dtSchdCData.Rows[0]["exempt_4361_ind_sp"]).ToString());
+                intS_CitzanInPR = BraneNo.FormatInt((dtSchdCData.Rows[0]["citizens_ind"]).ToString());
+                intS_TAXEXEMT_PR = BraneNo.FormatInt((dtSchdCData.Rows[0]["tax_exempt_ind"]).ToString());
+                intS_F1040NR_TAXEXEMT_PR = BraneNo.FormatInt((dtSchdCData.Rows[0]["f1040nr_tax_exempt_ind"]).ToString());
             }
 
             // With no 4029 waiver, the 478Self flag is set when any one of these holds: the person
@@ -243,7 +249,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             }
             if (intS_4029Waiver == 0)
             {
-                if ((intP_CitzanInPR == 0) || ((form1040_ind != "1040NR") && (intP_TAXEXEMT_PR == 0)) || ((form1040_ind == "1040NR") && (intP_F1040NR_TAXEXEMT_PR == 0) && (intP_TAXEXEMT_PR == 0)))
+                if ((intS_CitzanInPR == 0) || ((form1040_ind != "1040NR") && (intS_TAXEXEMT_PR == 0)) || ((form1040_ind == "1040NR") && (intS_F1040NR_TAXEXEMT_PR == 0) && (intS_TAXEXEMT_PR == 0)))
                 {
                     intS_478Self = 1;
                 }
