@@ -805,9 +805,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     ny_2dform_data = ny_2dform_data + crLf;
                 }
 
-                // rate_applied must parse as a double. A rate of zero or less leaves the field
-                // blank.
-                if (Convert.ToDouble(this.rate_applied) > 0)
+                // A rate_applied that does not parse as a double, or a rate of zero or less,
+                // leaves the field blank.
+                double rateValue;
+                if (double.TryParse(this.rate_applied, out rateValue) && rateValue > 0)
                 {
                     ny_2dform_data = ny_2dform_data + this.rate_applied + crLf;
                 }
@@ -895,7 +896,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 ny_2dform_data = ny_2dform_data + "01" + crLf;
 
                 // Renters fill four rent fields. Owners leave those four blank, then fill three
-                // owner fields, while renters write five blanks for the owner block. The field
+                // owner fields, while renters write three blanks for the owner block. The field
                 // count after this block is the same either way.
                 if (this.own_or_rent == "2")
                 {
@@ -975,8 +976,6 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 else
                 {
-                    ny_2dform_data = ny_2dform_data + crLf;
-                    ny_2dform_data = ny_2dform_data + crLf;
                     ny_2dform_data = ny_2dform_data + crLf;
                     ny_2dform_data = ny_2dform_data + crLf;
                     ny_2dform_data = ny_2dform_data + crLf;
