@@ -584,7 +584,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                             ny_2dform_data = ny_2dform_data + crLf;
                         }
 
-                        if (j1 < 2)
+                        if (j1 >= 1)
                         {
                             break;
                         }
@@ -646,9 +646,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         {
                             ny_2dform_data = ny_2dform_data + crLf;
                         }
-                        if (strlen(ssn1) > 0)
+                        string childSsn = dtCreditData.Rows[j1]["tce_ssn"].ToString();
+                        if (strlen(childSsn) > 0 && dtRsCust.Rows[0]["w7_itin_not_updated_ind"].ToString() != "1")
                         {
-                            ny_2dform_data = ny_2dform_data + ssn1 + crLf;
+                            ny_2dform_data = ny_2dform_data + childSsn + crLf;
 
                         }
                         else
@@ -664,7 +665,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         {
                             ny_2dform_data = ny_2dform_data + crLf;
                         }
-                        if (j1 < 4)
+                        if (j1 >= 3)
                         {
                             break;
                         }
