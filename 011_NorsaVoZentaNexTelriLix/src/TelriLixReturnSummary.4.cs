@@ -37,8 +37,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             System.Data.DataTable dt9Wrksht = null;
 
             // This single organizer row holds the per-form indicators that many sections below
-            // read from Rows[0]. Some checks test Rows.Count first and some do not; the IT-203B
-            // check reads Rows[0] without that guard.
+            // read from Rows[0]. Each check tests Rows.Count before reading Rows[0].
             dt3602Wrksht = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select selviria09_ind,nyc1127_ind,nyc202_ind,selviria15_ind,it112c_ind,it112r_ind,it112_1_ind,selviria12_ind,selviria12att_ind,selviria17_ind,selviria19_ind,selviria20_ind,selviria30_ind,selviria40_ind,selviria41_ind,selviria45_ind,selviria49_ind,selviria50_ind,selviria55_ind,selviria56_ind,selviria57_ind,selviria58_ind,selviria72_ind,selviria80_ind,it360_1_ind,y203_ind,selviria03att_ind from ny_organizer");
             // The amended counter comes from the highest sequence number, so only the latest NY
             // amendment decides whether this return is treated as amended.
@@ -144,7 +143,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     // IT-203-B needs the organizer indicator set to "1" and also some content: a
                     // row in schedule A or schedule B, or itemized deductions with a positive
                     // college-tuition deduction.
-                    if (dt3602Wrksht.Rows[0]["selviria03att_ind"].ToString() == "1")
+                    if (dt3602Wrksht.Rows.Count > 0 && dt3602Wrksht.Rows[0]["selviria03att_ind"].ToString() == "1")
                     {
                         if ((dt203att_schA.Rows.Count > 0) || (dt203att_schB.Rows.Count > 0) || (intNyItemizedDedInd == 1 && dblTotColDed > 0))
                         {
