@@ -405,10 +405,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     // points: y 602, 628 and 654.
                     if (iLoopCounter > 2) { break; }
 
-                    // The first row's name is not drawn; only its ID number and credit are. Later
-                    // rows print the name as well.
-                    if (iLoopCounter != 0)
-                    { mobjPDF.show_xy(DT_SELVIRIA4212.Rows[iLoopCounter]["ny_othfidi_name"].ToString(), 42, initialYPosition); }
+                    // Every row prints its name, ID number and credit.
+                    mobjPDF.show_xy(DT_SELVIRIA4212.Rows[iLoopCounter]["ny_othfidi_name"].ToString(), 42, initialYPosition);
                   
                     
                     mobjPDF.show_xy(DT_SELVIRIA4212.Rows[iLoopCounter]["ny_othfidi_id_no"].ToString(), 348, initialYPosition);
