@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
+using System.Globalization;
 using NorsaVo.ZentaNex;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
@@ -149,12 +150,15 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     {
                         strContent = FormatStmtContent(dtResdata.Rows[i]["ny_othcorp_name"].ToString(), 30);
                         strContent = strContent + FormatStmtContent(dtResdata.Rows[i]["ny_othcorp_type"].ToString(), 10);
-                        // The EIN column is added only when the EIN is longer than two characters.
-                        // A row with a short or empty EIN therefore shifts its credit amount into
-                        // the EIN column of the statement.
+                        // The EIN is printed only when it is longer than two characters. A row with
+                        // a short or empty EIN gets a blank EIN column instead.
                         if (dtResdata.Rows[i]["ny_othcorp_ein"].ToString().Length > 2)
                         {
                             strContent = strContent + FormatStmtContent(dtResdata.Rows[i]["ny_othcorp_ein"].ToString(), 15);
+                        }
+                        else
+                        {
+                            strContent = strContent + FormatStmtContent("", 15);
                         }
                         strContent = strContent + FormatStmtContent(dtResdata.Rows[i]["ny_othcorp_cur_crdt"].ToString(), 20);
                         mstrcolSTStmtContent.Add(strContent);
@@ -396,7 +400,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     // A fraction is split at the decimal point so the integer part and the digits
                     // can sit in separate boxes. For example, 0.4567 shows "0." at x = 495 and
                     // "4567" at x = 505.
-                    string[] strSplit = ny_inc_percent.ToString().Split('.');
+                    string[] strSplit = ny_inc_percent.ToString("0.0###############", CultureInfo.InvariantCulture).Split('.');
                     mobjPDF.show_xy(strSplit[0] + ".", 495.0, 434.0);
                     mobjPDF.show_xy(strSplit[1], 505.0, 434.0);
                 }
