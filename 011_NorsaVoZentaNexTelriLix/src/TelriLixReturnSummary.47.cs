@@ -98,14 +98,12 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 					if (z < 5)
 					{
 						_with1.show_xy(objDtPart1.Rows[z]["loc_of_property"].ToString(), 44, i);
-						if (objDtPart1.Rows[z]["mortgage_date"].ToString().Length > 2)
+						if (objDtPart1.Rows[z]["mortgage_date"].ToString().Length > 3)
 						{
-							// Prints the date as its first two, next two and next four characters
-							// with no separators, so it assumes an eight-character stored value; a
-							// value of three to seven characters throws
-							// ArgumentOutOfRangeException here, because only length > 2 is
-							// checked.
-							_with1.show_xy(objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(0, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(2, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(4, 4), 230, i);
+							// Prints the date as its first two, next two and up to four further
+							// characters with no separators; a shorter value prints what it has,
+							// and a value of three characters or fewer is left blank.
+							_with1.show_xy(objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(0, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(2, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(4, Math.Min(4, objDtPart1.Rows[z]["mortgage_date"].ToString().Length - 4)), 230, i);
 						}
 						//elrevan of mortgage
 						ShowBoxedValuesNY(428.7, i, FormatAmount(objDtPart1.Rows[z]["elrevan_of_mortgage"].ToString()).ToString(), 7.3, 'R');
