@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
             }
 
-            mobjPDF.show_xy(strAddress1.ToString(), 40, 103);
+            mobjPDF.show_xy(strIN, 40, 103);
             mobjPDF.show_xy(strApartment.ToString(), 280, 103);
 
             mobjPDF.show_xy(strCity.ToString(), 40, 78);
@@ -316,14 +316,15 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
 
                 // The EIN and the preparer SSN share the same boxes at (270, 86). When both
-                // qualify, the SSN is drawn over the EIN.
+                // qualify, only the EIN is drawn, as on the part's other forms.
                 if (strEin.Length == 9)
                 {
                     ShowBoxedValues(270, 86, strEin.Substring(0, 2) + strEin.Substring(2, 7), 7.3, 'L');
                 }
-                // The preparer ID indicator picks the ID: "0" prints the SSN and "1" prints the
-                // PTIN in its own row at 105. Either ID must be exactly 9 characters.
-                if (oltproPrefIdInd == "0" && prepSSN.Length == 9)
+                // The preparer ID indicator picks the ID: "0" prints the SSN where no EIN is drawn
+                // and "1" prints the PTIN in its own row at 105. Either ID must be exactly 9
+                // characters.
+                if (strEin.Length != 9 && oltproPrefIdInd == "0" && prepSSN.Length == 9)
                 {
                     ShowBoxedValues(270, 86, prepSSN.Substring(0, 3) + prepSSN.Substring(3, 2) + prepSSN.Substring(5, 4), 7.3, 'L');
                 }
