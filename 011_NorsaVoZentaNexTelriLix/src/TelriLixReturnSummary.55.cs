@@ -126,7 +126,6 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             // BraneNo.TaxYear. For example, 2004 gives "01012004" and "12312004".
             mobjPDF.show_xy("0101" + BraneNo.TaxYear.ToString(), 416, 650);
             mobjPDF.show_xy("1231" + BraneNo.TaxYear.ToString(), 518, 650);
-            mobjPDF.show_xy("X", 566, 543);
 
             // The EIN is only drawn when it is non-empty. A non-empty EIN must have at least two
             // characters for Substring(0, 2) to succeed.
@@ -163,7 +162,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             }
 
 
-            if (intYear == 1)
+            if (intYear == 1 && dtResData.Rows.Count > 0)
             {
                 // The certification date prints as M-D-Y only when month, day and year are all
                 // non-empty, so a partly entered date prints nothing.
@@ -284,7 +283,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-            if (intYear == 1)
+            if (intYear == 1 && dtResData.Rows.Count > 0)
             {
                 // This block prints only when the page 1 indicator is "1". Otherwise page 2's
                 // employee section stays blank.
@@ -418,7 +417,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
 
-            if (intYear == 1)
+            if (intYear == 1 && dtResData.Rows.Count > 0)
             {
                 // The property-tax lines on page 3 need the same two indicators as schedule B on
                 // page 2.
@@ -519,7 +518,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-            if (intYear == 1)
+            if (intYear == 1 && dtResData.Rows.Count > 0)
             {
                 // This query reads the related-corporation rows tagged '6061' for page 4.
                 selectQuery = "select ny_othcorp_name,ny_othcorp_ein from ny_othcr_corp_info where ny_othcorp_form_name='6061'";
@@ -626,7 +625,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
             ///Page 5
-            if (intYear == 2)
+            if (intYear == 2 && dtResData.Rows.Count > 0)
             {
                 // The newer section repeats the taxpayer header on page 5, 12 to 13 points higher
                 // than on page 1.
@@ -757,7 +756,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-            if (intYear == 2)
+            if (intYear == 2 && dtResData.Rows.Count > 0)
             {
                 // Page 6 continues the page 5 section and uses the same indicator.
                 if (dtResData.Rows[0]["ny_606_pg5_ind"].ToString() == "1")
@@ -913,7 +912,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-            if (intYear == 2)
+            if (intYear == 2 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_606_pg5_ind"].ToString() == "1" && dtResData.Rows[0]["ny_606_pg6_ind"].ToString() == "1")
                 {
@@ -1019,7 +1018,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-            if (intYear == 2)
+            if (intYear == 2 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_606_pg5_ind"].ToString() == "1" && dtResData.Rows[0]["ny_606_pg6_ind"].ToString() == "1")
                 {
