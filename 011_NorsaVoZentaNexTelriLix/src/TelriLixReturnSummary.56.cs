@@ -293,12 +293,16 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     streinc = dataTableSchb.Rows[i]["ny_it607_schb_ein"].ToString();
                     mobjPDF.show_xy(strname, 40.00, intYPOS);
                     mobjPDF.show_xy(strtype, 398, intYPOS);
-                    // An EIN shorter than 9 characters makes Substring throw. An empty EIN is
+                    // An EIN shorter than 9 characters is printed as stored. An empty EIN is
                     // skipped. The two Substring calls join back into the first nine characters
                     // with no separator.
-                    if (streinc.Length > 0)
+                    if (streinc.Length >= 9)
                     {
                         mobjPDF.show_xy(streinc.Substring(0, 2) + streinc.Substring(2, 7), 484, intYPOS);
+                    }
+                    else if (streinc.Length > 0)
+                    {
+                        mobjPDF.show_xy(streinc, 484, intYPOS);
                     }
                     intYPOS = intYPOS - 24;
                     // The loop stops after index 2, so at most three entities go on the form. Any
