@@ -136,9 +136,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 strShareNg = BraneNo.FormatAmount(objSqsdb.Rows[0]["ny_othfidi_shar_cold"].ToString()).ToString();
                 strShareTp = BraneNo.FormatAmount(objSqsdb.Rows[0]["ny_othfidi_shar_cole"].ToString()).ToString();
                 strShareCr = BraneNo.FormatAmount(objSqsdb.Rows[0]["ny_othfidi_shar_colf"].ToString()).ToString();
-                // Read as an amount, but it is divided by 100 on page 3 and printed as a
+                // Read as a double, then divided by 100 on page 3 and printed as a
                 // four-place fraction.
-                dblQcc = BraneNo.FormatAmount(objSqsdb.Rows[0]["ny_it6112_per_frmcoc"].ToString());
+                dblQcc = BraneNo.FormatDouble(objSqsdb.Rows[0]["ny_it6112_per_frmcoc"].ToString());
                 // These indicator fields are formatted as amounts and then compared with "1" on
                 // page 3. That works only while FormatAmount turns a stored 1 into the text "1".
                 strBcoMon = BraneNo.FormatAmount(objSqsdb.Rows[0]["ny_it6112_loc_boa"].ToString()).ToString();
