@@ -784,9 +784,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     ny_2dform_data = ny_2dform_data + crLf;
                 }
 
-                // Convert.ToUInt32 throws if birthyear is empty or not numeric. Only years after
+                // An empty or non-numeric birthyear gives an empty field. Only years after
                 // 1900 are written; any other value gives an empty field.
-                if (Convert.ToUInt32(birthyear) > 1900)
+                uint uintPdfBirthYear;
+                if (uint.TryParse(birthyear.ToString(), out uintPdfBirthYear) && uintPdfBirthYear > 1900)
                 {
                     ny_2dform_data = ny_2dform_data + birthmonth + birthday + birthyear + crLf;
                 }
@@ -858,7 +859,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         ny_2dform_data = ny_2dform_data + crLf;
                     }
 
-                    if (Convert.ToInt32(spouse_birthyear) > 1900)
+                    int intPdfSpBirthYear;
+                    if (int.TryParse(spouse_birthyear.ToString(), out intPdfSpBirthYear) && intPdfSpBirthYear > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + spouse_birthmonth + spouse_birthday + spouse_birthyear + crLf;
                     }
@@ -1088,9 +1090,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 if (strDeceasedInd.ToString() == "Y")
                 {
-                    // Convert.ToInt32 throws when the year is empty or not numeric. The page-1
-                    // print checks for an empty year first, but this field does not.
-                    if (Convert.ToInt32(strDeceasedYear) > 1900)
+                    // An empty or non-numeric year gives an empty field, just as the page-1
+                    // print skips an empty year.
+                    int intPdfDeceasedYear;
+                    if (int.TryParse(strDeceasedYear.ToString(), out intPdfDeceasedYear) && intPdfDeceasedYear > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + strDeceasedMonth + strDeceasedDay + strDeceasedYear + crLf;
                     }
