@@ -278,10 +278,13 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                     mobjPDF.show_xy(stcomp1, 40, start);
                     mobjPDF.show_xy(strComp2, 398, start);
-                    // The EIN is taken as two characters plus seven. Any non-empty value shorter
-                    // than 9 characters throws here, and a longer one is cut to 9.
+                    // The EIN is printed without hyphens. A shorter value prints as it is, and a
+                    // longer one is cut to 9.
                     if (strComp3.Length > 0)
-                        mobjPDF.show_xy(strComp3.Substring(0, 2) + strComp3.Substring(2, 7), 480, start);
+                    {
+                        string strEin = strComp3.Replace("-", "");
+                        mobjPDF.show_xy(strEin.Length > 9 ? strEin.Substring(0, 9) : strEin, 480, start);
+                    }
                     start -= 24;
                     // The loop stops after the third row (index 2). Any rows after that go to the
                     // overflow statement below.
@@ -328,6 +331,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             ShowBoxedValuesNY(562, 193, bensha, 7.3, 'R');
             ShowBoxedValuesNY(562, 181, parsha, 7.3, 'R');
             ShowBoxedValuesNY(562, 169, sco, 7.3, 'R');
+            ShowBoxedValuesNY(562, 157, lin27se, 7.3, 'R');
             ShowBoxedValuesNY(562, 145, lin29, 7.3, 'R');
             mdblPDFfontSize = 8;
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
