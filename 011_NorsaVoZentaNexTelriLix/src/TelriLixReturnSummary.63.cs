@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             TEXT = "641003" + StrNyTaxYear + ny_vendor_code;
             mobjPDF.show_xy(TEXT, 67.81, 56.00);
             TEXT = TEXT.Trim().ToUpper();
-            gen_1Dbarcode(36, 36, "NY 641 PG1", mstrOutPDFPrefix);
+            gen_1Dbarcode(36, 36, "NY 641 PG3", mstrOutPDFPrefix);
             mdblPDFfontSize = 10;
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             mobjPDF.end_page();
