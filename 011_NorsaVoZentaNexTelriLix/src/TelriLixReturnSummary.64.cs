@@ -99,6 +99,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             string strNYYear = "";
             string strremainunused = "";
             string strcreditavailable = "";
+            string strqualcolfpart2 = "";
             // Reads the summary amounts from ny_it_643. Only the first row is used. If the table
             // is empty, every value stays an empty string and the form still prints, with blank
             // boxes and the Part II box marked.
@@ -153,7 +154,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 strIT643Zero = FormatAmount(dtResData.Rows[0]["ny_sche_taxcdts_elrevan"].ToString()).ToString();
                 strcreditpart1 = FormatAmount(dtResData.Rows[0]["ny_qual_totf_addi"].ToString()).ToString();
                 strtotalplacementsallyear = FormatAmount(dtResData.Rows[0]["ny_tot_qua_full_time"].ToString()).ToString();
-                FormatAmount(dtResData.Rows[0]["ny_qua_tot_colf_addi"].ToString()).ToString();
+                strqualcolfpart2 = FormatAmount(dtResData.Rows[0]["ny_qua_tot_colf_addi"].ToString()).ToString();
                 strtotalcurrentemp = FormatAmount(dtResData.Rows[0]["ny_tot_qua_part_time"].ToString()).ToString();
                 strsummarypart1 = FormatAmount(dtResData.Rows[0]["ny_qual_totf_elrevan"].ToString()).ToString();
                 strtotalqualifiedplacement = FormatAmount(dtResData.Rows[0]["ny_tot_ln5_elrevan"].ToString()).ToString();
@@ -530,7 +531,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         GenerateStmt(mstrcolSTStmtContent, false);
                         mstrcolSTStmtContent.Clear();
                         mobjPDF.show_xy("NY STATEMENT #" + mintStmtNumber, 292, 133);
-                        ShowBoxedValuesNY(562, 133, strcreditpart1, 7.3, 'R');
+                        ShowBoxedValuesNY(562, 133, strqualcolfpart2, 7.3, 'R');
                     }
                 }
                 // These page 1 totals print only under the "1" indicator, as does the rest of this
