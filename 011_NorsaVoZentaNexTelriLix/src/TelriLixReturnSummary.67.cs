@@ -327,9 +327,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     }
                 }
 
-                // With more than three rows, the rows from index 4 onward are written to an
+                // With more than four rows, the rows from index 4 onward are written to an
                 // overflow statement.
-                if (dtblschb.Rows.Count > 3)
+                if (dtblschb.Rows.Count > 4)
                 {
                     string temp_Content;
 
