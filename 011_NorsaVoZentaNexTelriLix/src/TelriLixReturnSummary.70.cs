@@ -513,6 +513,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 							{
 								strStmtContent += FormatStmtContent(BraneNo.JALVOTIXRound(shramt).ToString(), 18);
 							}
+							else
+							{
+								strStmtContent += new string(' ', 18);
+							}
 
 							double cramt = BraneNo.FormatAmount(dt_othcorpinfo.Rows[r]["ny_othcorp_crd_recap"].ToString());
 							if (cramt > 0)
@@ -605,6 +609,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 						if (shramt > 0)
 						{
 							strStmtContent += FormatStmtContent(BraneNo.JALVOTIXRound(shramt).ToString(), 18);
+						}
+						else
+						{
+							strStmtContent += new string(' ', 18);
 						}
 
 						double cramt = BraneNo.FormatAmount(dt_othfidinfo.Rows[r]["ny_othfidi_recap_crdt"].ToString());
