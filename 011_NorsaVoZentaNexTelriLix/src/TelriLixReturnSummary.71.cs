@@ -52,13 +52,14 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             //Open the PDI & form pages
             try
             {
-                // If the page cannot be opened, only a message box is shown. Execution continues
-                // and still draws onto whatever mintPDFPage holds.
+                // If the page cannot be opened, a message box is shown and the form is not
+                // produced.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("ShowIT653:" + exc.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Arial";
@@ -305,6 +306,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("ShowIT654:" + exc.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Arial";
@@ -400,6 +402,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("ShowIT654:" + exc.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Arial";
@@ -648,6 +652,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             catch (Exception exc)
             {
                 MessageBox.Show("ShowIT655:" + exc.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Arial";
