@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         strStmtline = strStmtline + FormatStmtContent("payment", 10);
                         strStmtline = strStmtline + FormatStmtContent(" ", 1);
                         mstrcolSTStmtContent.Add(strStmtline);
-                        for (int i = 3; i < mydsName1.Rows.Count; i++)
+                        for (int i = 4; i < mydsName1.Rows.Count; i++)
                         {
                             strStmtline = FormatStmtContent(mydsName1.Rows[i]["ny_othcorp_name"].ToString(), 20);
                             strStmtline = strStmtline + FormatStmtContent("  ", 1);
@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     strStmtline = strStmtline + FormatStmtContent(" ", 1);
                     strStmtline = strStmtline + FormatStmtContent("Share of credit", 20);
                     mstrcolSTStmtContent.Add(strStmtline);
-                    for (int i = 3; i < mydsName2.Rows.Count; i++)
+                    for (int i = 4; i < mydsName2.Rows.Count; i++)
                     {
                         strStmtline = FormatStmtContent(mydsName2.Rows[i]["ny_othfidi_name"].ToString(), 20);
                         strStmtline = strStmtline + FormatStmtContent(" ", 1);
