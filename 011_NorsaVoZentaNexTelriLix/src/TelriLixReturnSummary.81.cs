@@ -588,9 +588,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                             mobjPDF.show_xy(zBfidicno.ToString(), 413, zTPemp);
                             mobjPDF.show_xy(zBfidiCDtno.ToString(), 552, zTPemp);
                             zTPemp -= 24;
-                            // This condition is true on the first pass, so only the first Schedule
-                            // B row is ever printed, at y = 620.
-                            if (intGl >= 0)
+                            // Rows stop before the next row would reach the estate or trust line
+                            // at y = 553, so Schedule B rows are printed at y = 620, 596 and 572.
+                            if (zTPemp <= 553)
                                 break;
                     }
                 }
