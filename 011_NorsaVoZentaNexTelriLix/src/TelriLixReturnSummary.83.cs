@@ -260,9 +260,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                         this.showNYTxtVal(200, iPay2Pos, strssn2, 12);
 
-                        // Hours and both minimum-wage columns are printed only when the value
-                        // holds a '.'. There is no else branch for them, unlike the credit amount
-                        // on line 285.
+                        // Hours and both minimum-wage columns are split on '.' when the value
+                        // holds one; a whole number prints in the integer box alone, like the
+                        // credit amount on line 285.
                         if (strHrsWrk2.Contains("."))
                         {
                             string[] strFltVal1 = strHrsWrk2.Split('.');
@@ -274,6 +274,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                                 ShowBoxedValuesNY(319, iPay2Pos, strFltVal1[1], 5.1, 'R');
                             }
                         }
+                        else
+                        {ShowBoxedValuesNY(300, iPay2Pos, strHrsWrk2, 5.1, 'R');}
 
                         if (strnystmin2.Contains("."))
                         {
@@ -286,6 +288,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                                 ShowBoxedValuesNY(364, iPay2Pos, strFltVal1[1], 5.1, 'R');
                             }
                         }
+                        else
+                        {ShowBoxedValuesNY(345, iPay2Pos, strnystmin2, 5.1, 'R');}
 
                         if (strfedmin2.Contains("."))
                         {
@@ -298,6 +302,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                                 ShowBoxedValuesNY(409, iPay2Pos, strFltVal1[1], 5.1, 'R');
                             }
                         }
+                        else
+                        {ShowBoxedValuesNY(390, iPay2Pos, strfedmin2, 5.1, 'R');}
 
                         if (strsub2.Contains("."))
                         {
@@ -310,6 +316,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                                 ShowBoxedValuesNY(454, iPay2Pos, strFltVal1[1], 5.1, 'R');
                             }
                         }
+                        else
+                        {ShowBoxedValuesNY(435, iPay2Pos, strsub2, 5.1, 'R');}
                         // Restore 10 pt before the credit amount so its integer part is not drawn
                         // in the 8 pt left by the previous fraction boxes.
                         this.mdblPDFfontSize = 10;
