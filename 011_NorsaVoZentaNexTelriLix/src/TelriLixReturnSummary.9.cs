@@ -681,7 +681,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 {
                     // A foreign country is reduced to its first two letters. This one long United
                     // Kingdom name is mapped to "UK" instead.
-                    if (this.strForeignCountry =="UNITED KINGDOM (ENGLAND NORTHERN IRELAND SCOTLAND AND WALES)")
+                    if (this.strForeignCountry =="UNITED KINGDOM (ENGLAND NORTHERN IRELAND SCOTLAND AND WALES)".Substring(0, 18))
                         this.ny_2dform_data = this.ny_2dform_data + "UK" + crLf;
                     else if (strForeignCountry.Length > 0)
                         this.ny_2dform_data = this.ny_2dform_data + this.strForeignCountry.Substring(0,2)  + crLf;
@@ -1665,9 +1665,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         this.ny_2dform_data = this.ny_2dform_data + JALVOTIXRound(dblNyTaxIraDed) + crLf;
                   else
                         this.ny_2dform_data = this.ny_2dform_data + crLf;
-                  // This compares the pension amount to 1 as if it were a flag, so the check line
-                  // is marked only when the amount is exactly 1.
-                  if (dblNyTaxPenAnnut == 1)
+                  // The check line follows the pension beneficiary indicator marked on the page.
+                  if (intNyPenBenefRecInd == 1)
                         this.ny_2dform_data = this.ny_2dform_data + "X" + crLf;
                   else
                         this.ny_2dform_data = this.ny_2dform_data + crLf;
@@ -1951,14 +1950,13 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         this.ny_2dform_data = this.ny_2dform_data + this.ny_auth_pri_id_state + crLf;
                   else
                         this.ny_2dform_data = this.ny_2dform_data + crLf;
-                  // The primary ID dates mix in spouse day and year fields as written, and the
-                  // dates are written only when a year exists.
+                  // The primary ID dates are written only when a year exists.
                   if(this.strlen(this.ny_auth_pri_id_exp_year) > 0 )
-                        this.ny_2dform_data = this.ny_2dform_data + this.ny_auth_pri_id_exp_mon + this.ny_auth_sp_id_exp_day + this.ny_auth_pri_id_exp_year + crLf;
+                        this.ny_2dform_data = this.ny_2dform_data + this.ny_auth_pri_id_exp_mon + this.ny_auth_pri_id_exp_day + this.ny_auth_pri_id_exp_year + crLf;
                   else
                         this.ny_2dform_data = this.ny_2dform_data + crLf;
                   if(this.strlen(this.ny_auth_pri_id_isu_year) > 0 )
-                        this.ny_2dform_data = this.ny_2dform_data + this.ny_auth_pri_id_isu_mon + this.ny_auth_sp_id_isu_day + this.ny_auth_sp_id_isu_year + crLf;
+                        this.ny_2dform_data = this.ny_2dform_data + this.ny_auth_pri_id_isu_mon + this.ny_auth_pri_id_isu_day + this.ny_auth_pri_id_isu_year + crLf;
                   else
                         this.ny_2dform_data = this.ny_2dform_data + crLf;
                   // Only the first three characters of the extra licence info are written.
