@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     // of 5.5 for this column.
                     this.ShowBoxedValuesNY(561.00, tline123, strBENEFperavh.ToString(), 5.5, 'R');
 
-                    tline123 = tline123 + 13;
+                    tline123 = tline123 - 13;
                 }
             }
 
