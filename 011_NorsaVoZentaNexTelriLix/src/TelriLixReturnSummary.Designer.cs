@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
             }
 
-            if (intIT604variant == 1)
+            if (intIT604variant == 1 && dtResData.Rows.Count > 0)
             {
                 if (ny_604_first_cert_mon != "" && ny_604_first_cert_day != "" && ny_604_first_cert_year != "")
                 {
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mdblPDFfontSize = 10;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
-            if (intIT604variant == 1)
+            if (intIT604variant == 1 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_604_pg1_ind"].ToString() == "1")
                 {
@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mdblPDFfontSize = 10;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
-            if (intIT604variant == 1)
+            if (intIT604variant == 1 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_604_pg1_ind"].ToString() == "1" && dtResData.Rows[0]["ny_604_pg2_ind"].ToString() == "1")
                 {
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mdblPDFfontSize = 10;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
-            if (intIT604variant == 1)
+            if (intIT604variant == 1 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_604_pg1_ind"].ToString() == "1" && dtResData.Rows[0]["ny_604_pg2_ind"].ToString() == "1")
                 {
