@@ -263,8 +263,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     {
                         d5 = 242.00;
                     }
-                    // Rows 13 and 14 match neither column and are not drawn anywhere, yet the
-                    // statement below starts only at index 14.
+                    // Rows 13 and 14 match neither column and are listed in the statement below.
                     if (j > 6 && j < 13)
                     {
                         ShowBoxedValues(277, d5, dyf.Rows[i]["oth_cdt_code"].ToString(), 7.3, 'R');
@@ -279,8 +278,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
             }
             // Same overflow statement as section B, with a wider title field of 94 for the longer
-            // heading.
-            if (dyf.Rows.Count > 14)
+            // heading; it starts at index 12 because this line has twelve boxes.
+            if (dyf.Rows.Count > 12)
             {
                 string strCsTemp;
                 strCsTemp = FormatStmtContent("IT-203 ATT SECTION C – NEW YORK STATE, CITY, YONKERS and MCTMT REFUNDABLE CREDITS", 94);
@@ -288,9 +287,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 strCsTemp = FormatStmtContent("Code", 20);
                 strCsTemp += FormatStmtContent("Amount", 17);
                 mstrcolSTStmtContent.Add(strCsTemp);
-                if (dyf.Rows.Count > 14)
+                if (dyf.Rows.Count > 12)
                 {
-                    for (i = 14; i < dyf.Rows.Count; i++)
+                    for (i = 12; i < dyf.Rows.Count; i++)
                     {
                         strCsTemp = FormatStmtContent(dyf.Rows[i]["oth_cdt_code"].ToString(), 20);
                         strCsTemp += FormatStmtContent(dyf.Rows[i]["oth_cdt_amount"].ToString(), 17);
@@ -345,8 +344,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             ShowBoxedValuesNY(560.73, 662.2, cap_gain_selviria30.ToString(), 7.3, 'R');
             dyf = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select oth_cdt_code,oth_cdt_amount from ny_ref_other_credits where oth_cdt_line_ref=19");
             j = 1;
-            // Line 19 follows the six-per-column layout from y 626.2. There is no stop at 14 rows
-            // and no overflow statement; rows past the twelfth are only counted down.
+            // Line 19 follows the six-per-column layout from y 626.2. Rows past the twelfth are
+            // not drawn and go to the overflow statement below.
             d5 = 626.20;
             if (dyf.Rows.Count > 0)
             {
@@ -369,6 +368,23 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     j += 1;
                     d5 = d5 - 12;
                 }
+            }
+            if (dyf.Rows.Count > 12)
+            {
+                string strCsTemp;
+                strCsTemp = FormatStmtContent("IT-203 ATT SECTION D - OTHER NEW YORK STATE TAXES", 74);
+                mstrcolSTStmtContent.Add(strCsTemp);
+                strCsTemp = FormatStmtContent("Code", 20);
+                strCsTemp += FormatStmtContent("Amount", 17);
+                mstrcolSTStmtContent.Add(strCsTemp);
+                for (i = 12; i < dyf.Rows.Count; i++)
+                {
+                    strCsTemp = FormatStmtContent(dyf.Rows[i]["oth_cdt_code"].ToString(), 20);
+                    strCsTemp += FormatStmtContent(dyf.Rows[i]["oth_cdt_amount"].ToString(), 17);
+                    mstrcolSTStmtContent.Add(strCsTemp);
+                }
+                GenerateStmt(mstrcolSTStmtContent, false);
+                mstrcolSTStmtContent.Clear();
             }
             ShowBoxedValuesNY(560.73, 554.20, tot_nys_taxes.ToString(), 7.3, 'R');
             ShowBoxedValuesNY(560.73, 530.20, sum_oth_nys_tax.ToString(), 7.3, 'R');
