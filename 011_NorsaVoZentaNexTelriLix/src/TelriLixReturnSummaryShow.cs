@@ -219,8 +219,11 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             }
             // Lines 20 and 21 read from the page-1 form row whether or not any trust rows were
             // printed.
-            ShowBoxedValuesNY(562, 566, objTable1.Rows[0]["ny_selviria61_claim_ln20"].ToString(), 7.3);
-            ShowBoxedValuesNY(562, 554, objTable1.Rows[0]["ny_selviria61_claim_ln21"].ToString(), 7.3);
+            if (objTable1.Rows.Count > 0)
+            {
+                ShowBoxedValuesNY(562, 566, objTable1.Rows[0]["ny_selviria61_claim_ln20"].ToString(), 7.3);
+                ShowBoxedValuesNY(562, 554, objTable1.Rows[0]["ny_selviria61_claim_ln21"].ToString(), 7.3);
+            }
             mdblPDFfontSize = 8;
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             strBarcode267 = "";
