@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 			// the state column, and ZIP and extension are joined with no space.
 			if (intForAdd == 1)
 			{
-				Pdf.show_xy(strCity + " " + strST,45,198);
+				Pdf.show_xy(strCity + " " + strForAdd,45,198);
 				Pdf.show_xy(strCountryCD.ToString(),412,198);
 				Pdf.show_xy(strZip.ToString() + strZipExt.ToString(),460,198);
 			}
@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 					{
 						Pdf.show_xy(strFullAdd_1.Substring(0,32),174,113);
 						if(strFullAdd_1.Length > 62)
-							Pdf.show_xy(strFullAdd_1.Substring(32,32),174,102);
+							Pdf.show_xy(strFullAdd_1.Substring(32,Math.Min(32, strFullAdd_1.Length - 32)),174,102);
 						else
 							Pdf.show_xy(strFullAdd_1.Substring(32),174,100);
 					}
