@@ -42,8 +42,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 
             if (p != null) { p.Close(); }
 
-            // A failure here only shows a message, and the method keeps running with whatever
-            // handles were set.
+            // A failure here shows a message and ends the method.
             try
             {
                 if (objPdfStmt != null) { objPdfStmt = null; objPdfStmt = new PDFlib(); }
@@ -56,6 +55,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
@@ -732,8 +732,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 if (Pdf != null) { Pdf = null; Pdf = new PDFlib(); }
                 Pdf.set_parameter("license", mstrPDFLicence);
                 mintPDFdoc = Pdf.open_file(mstrOutPDFName);
-                // Failures only show a message. Callers go on and use mintPDFpdi whether or not it
-                // was set.
+                // Failures show a message; the caller's open_pdi_page then fails on the fresh
+                // PDFlib, and its catch ends that form.
                 mintPDFpdi = Pdf.open_pdi(mstrOriPDFName, "", 0);
             }
             catch (Exception ex)
