@@ -737,6 +737,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                     else
                         barcode_text = barcode_text + "0" + delimiter;
                 }
+                else
+                    barcode_text = barcode_text + "0" + delimiter;
             }
             else
                 barcode_text = barcode_text + "0" + delimiter;
@@ -932,6 +934,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                     if (prepPTIN.Length > 0) barcode_text = barcode_text + prepPTIN + delimiter;
                     else if (prepSSN.Length > 0) barcode_text = barcode_text + prepSSN + delimiter;
                     else if (firmFedEIN.Length > 0) barcode_text = barcode_text + firmFedEIN + delimiter;
+                    else barcode_text += delimiter;
                 }
                 else
                     barcode_text += delimiter;
@@ -1336,9 +1339,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             // income - 3000 adjustments gives 47000.
             double fed_agi = fed_total_income - total_adj;
             if (fed_agi < 0) barcode_text = barcode_text + "1" + delimiter; else barcode_text = barcode_text + "0" + delimiter;
-            // The sign flag is taken from the stored AGI, while the value at 1205 comes from the
-            // derived fed_agi.
-            if (tot_adj_gross_inc < 0) barcode_text = barcode_text + "1" + delimiter; else barcode_text = barcode_text + "0" + delimiter;
+            // The state sign flag is taken from the part-year state AGI written after fed_agi.
+            if (la_part_adj_gross_inc < 0) barcode_text = barcode_text + "1" + delimiter; else barcode_text = barcode_text + "0" + delimiter;
             if (fed_agi != 0) barcode_text = barcode_text + fed_agi + delimiter; else barcode_text += delimiter;
             if (la_part_adj_gross_inc != 0) barcode_text = barcode_text + la_part_adj_gross_inc + delimiter; else barcode_text += delimiter;
             if (la_int_div_oth_state_elrevan != 0) barcode_text = barcode_text + la_int_div_oth_state_elrevan + delimiter; else barcode_text += delimiter;
