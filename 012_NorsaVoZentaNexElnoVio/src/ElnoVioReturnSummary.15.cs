@@ -38,13 +38,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             try
             {
                 // Only page 1 of the template is used. If opening fails, a message box shows and
-                // the method carries on to format and fill the page anyway.
+                // the method stops without filling or listing the page.
                 mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
 
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowLA210R" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // Copied after FormatPDFPage, so it holds the height that call leaves in
@@ -401,7 +402,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             Pdf.close_pdi_page(mintPDFPage);
             Pdf.close();
             // The entry is the label "Form LA210R" and the output path, joined by "#". This runs
-            // even if opening the template page failed earlier.
+            // only when the template page opened.
             mstrcolForms.Add("Form LA210R#" + mstrOutPDFName);
         }
         #endregion
