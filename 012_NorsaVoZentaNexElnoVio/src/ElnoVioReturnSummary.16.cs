@@ -27,13 +27,13 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             try
             {
                 // If opening page 1 of the blank form fails, the error is shown in a message box
-                // and the method keeps going. FormatPageand the drawing calls below then run
-                // regardless.
+                // and the method returns without formatting, writing or listing the form.
                 mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowLA210NR" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // The page height is kept after FormatPDFPage has set mdblPDFPageHeight for this page.
