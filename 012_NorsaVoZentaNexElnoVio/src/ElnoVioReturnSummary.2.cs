@@ -470,10 +470,10 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             Pdf.show_boxed(dblSchredWrkLine6.ToString(), 465, 467, 70, 12, "right", "");
             Pdf.show_boxed(dblSchredWrkLine7.ToString(), 465, 449, 70, 12, "right", "");
 
-            // Line 7 is printed a second time, lower on the page, but only when it is positive. A
-            // zero or negative value leaves that box blank.
-            if (dblSchredWrkLine7 > 0)
-                Pdf.show_boxed(dblSchredWrkLine7.ToString(), 465, 376, 70, 12, "right", "");
+            // Line 10 is printed lower on the page, but only when it is nonzero. A zero value
+            // leaves that box blank.
+            if (dblSchredWrkLine10 != 0)
+                Pdf.show_boxed(dblSchredWrkLine10.ToString(), 465, 376, 70, 12, "right", "");
 
             Pdf.show_boxed(dblSchredWrkLine11.ToString(), 465, 358, 70, 12, "right", "");
             Pdf.show_boxed(dblSchredWrkLine12.ToString(), 465, 340, 70, 12, "right", "");
