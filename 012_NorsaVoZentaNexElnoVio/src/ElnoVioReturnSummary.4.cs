@@ -748,6 +748,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             Pdf.show_xy(strExemptAdoptName.ToString(), 352.6, 136);
 
             //QualifiedWidow
+            DataTable dtQdSsn = TalviRel.XMLFormConnect.XMLQuery("select qd_ssn from ind_fs_qd");
+            if (dtQdSsn.Rows.Count > 0) strQdSsn = dtQdSsn.Rows[0]["qd_ssn"].ToString();
             DataTable dtQual = TalviRel.XMLFormConnect.XMLQuery("select ind_fs_qdID,last_name,first_name,middle_initial from ind_fs_qd where qd_ssn='" + strQdSsn.Replace("'", "''") + "'");
             if (dtQual.Rows.Count > 0)
             {
