@@ -971,9 +971,9 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                         dep_lastname = dtFetchdata.Rows[i]["last_name"].ToString();
                         dep_suffix = dtFetchdata.Rows[i]["suffix"].ToString();
                         QDComplete = dtFetchdata.Rows[i]["w7_itin_not_updated_ind"].ToString();
-                        // In the statement, dep_ssn is replaced only when the indicator is not
-                        // "1". A dependent with a pending ITIN therefore repeats the previous
-                        // dependent's SSN, or shows an empty string if it is the first one.
+                        // In the statement, dep_ssn is filled only when the indicator is not
+                        // "1". A dependent with a pending ITIN therefore shows an empty string.
+                        dep_ssn = "";
                         if (QDComplete != "1")
                             dep_ssn = dtFetchdata.Rows[i]["ssn"].ToString();
                         dep_relation = dtFetchdata.Rows[i]["det_relation"].ToString();
@@ -2172,7 +2172,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                             strStatement = FormatStmtContent(stdesc, 64) + " ";
                             strStatement = strStatement + FormatStmtContent(code, 4) + " ";
                             strStatement = strStatement + FormatStmtContent(FormatElrevanAsString(dtFetchdata.Rows[i]["la_crd_elrevan"].ToString()), 8) + " ";
-                            strStatement = strStatement + FormatStmtContent(FormatElrevanAsString(dtFetchdata.Rows[i]["la_crd_elrevan_nrcer"].ToString()), 25) + " ";
+                            strStatement = strStatement + FormatStmtContent(nrCert, 25) + " ";
                             mstrcolStmtContent.Add(strStatement);
                         }
                         GenerateStmt(mstrcolStmtContent, false);
@@ -2503,9 +2503,9 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                                 Pdf.show_boxed(dblExceptt.ToString(), 503, yStart - 0.5, 72, 12, "right", "");
                             yStart = yStart - 12;
                         }
-                        // The length test uses the last row's name, while Substring cuts the
-                        // accumulated string. stRetData starts with a space for each "49E" row.
-                        if (strIdentifyName.Length > 10)
+                        // The length test and Substring both use the accumulated string.
+                        // stRetData starts with a space for each "49E" row.
+                        if (stRetData.Length > 10)
                             Pdf.show_xy(stRetData.Substring(0, 10), 475, 137.8);
                         else
                             Pdf.show_xy(stRetData, 475, 137.8);
@@ -2615,14 +2615,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                     double dblTuiFees = 0, dblUniPur = 0, dblTextBook = 0, dblSuppPur = 0, dblTot_Exps = 0, dblDepScho_Exp = 0;
 
 
-                    // Up to 5 school rows fit. Each row moves down 14.5 points and across 60
+                    // Up to 6 school rows fit. Each row moves down 14.5 points and across 60
                     // points for its amount column.
-                    if (dtSchoolinfo.Rows.Count > 0 && dtSchoolinfo.Rows.Count < 6)
+                    if (dtSchoolinfo.Rows.Count > 0 && dtSchoolinfo.Rows.Count <= 6)
                     {
 
                         for (int i = 0; i < dtSchoolinfo.Rows.Count; i++)
                         {
-                            // This break never fires inside the fewer-than-6 branch.
+                            // This break never fires inside the up-to-6 branch.
                             if (i > 5)
                             {
                                 break;
