@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 				{
 					strCityStateLine = strCity.ToString() + " " + strForeignState.ToString();
 					if (strCityStateLine.Length > 28) strCityStateLine = strCityStateLine.Substring(0,28);
-					Pdf.show_xy(strCityStateLine, 101, 478);
+					Pdf.show_xy(strCityStateLine, 101, 627);
 				}
 				else
 				{		
@@ -779,9 +779,10 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 
 				strPayChecksum = LACheckDgtNumeric(strPayChecksum);
 
-				// Only joint returns print the spouse SSN on the line, whereas the check digit
-				// above also used it for qualifying separate returns.
-				if (strFilingStatus == "joint") 
+				// The spouse SSN is printed on the line under the same condition the check digit
+				// above used it.
+				if (strFilingStatus == "joint"  || 
+					strFilingStatus == "separate" && chkPriCreateW7Ind_sp != "1" && selnono_itin_not_updated_ind != "1")
 					strPayStrLine = strPayDummyNum + strPayDummyChk + "   " + strSsn + strPaySSn + " " + strPayDummyNum1 + "  " + 
 							 strPayYDay + " " + strPayElrevan2 + " " + StrSpSsn + strPaySpouseSsn + " " + strPayElrevan + strPayStrLine + " " + strPayChecksum;
 				else
