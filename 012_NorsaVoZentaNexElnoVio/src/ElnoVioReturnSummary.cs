@@ -657,9 +657,10 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                         // up across many statements.
                         Pdf.close_pdi_page(mintPDFPage);
                     }
+                    Pdf.close_pdi(mintPDFpdi);
                 }
-                // The output file is written on close. The source documents themselves are never
-                // closed here.
+                // The output file is written on close. Each source document is closed once its
+                // pages are placed.
                 Pdf.close();
                 // The single form entry is replaced by the merged file under the same key, so
                 // callers see one file for this form.

@@ -482,7 +482,7 @@ namespace PDFlib_dotnet
 
         private Pdi PdiDocument(int doc)
         {
-            if (doc < 0 || doc >= pdis.Count)
+            if (doc < 0 || doc >= pdis.Count || pdis[doc] == null)
                 throw new PDFlibException("Handle parameter 'doc' has invalid value " + doc);
             return pdis[doc];
         }
@@ -512,6 +512,12 @@ namespace PDFlib_dotnet
         {
             PdiPageOf(page);
             pdiPages[page] = null;
+        }
+
+        public void close_pdi(int doc)
+        {
+            PdiDocument(doc);
+            pdis[doc] = null;
         }
 
         /// <summary>Places the imported page with its lower left corner at (x, y), scaled by sx and sy.</summary>
