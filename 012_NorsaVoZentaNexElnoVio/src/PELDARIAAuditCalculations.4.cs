@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                             excep4_q3_ind = 1;
                         }
 
-                        if (excep4_q1_flag == "EXCEPTION" && excep4_q2_flag == "EXCEPTION" && excep4_q3_flag == "EXCEPTION")
+                        if (excep4_q1_flag == "EXCEPTION" && excep4_q2_flag == "EXCEPTION" && excep4_q3_flag == "EXCEPTION" && (underpay_overpay_q4 >= 0 || excep2_q4_ind == 1 || excep3_q4_ind == 1))
                         {
                             underpay_penalty = 0;
                         }
@@ -708,6 +708,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                                     itaxDate = BraneNo.NumofDays(1, 1, 2000, intmonthDue, intdayDue, intyearDue);
                                 if (intmonthAct > 0 && intdayAct > 0 && intyearAct > 0)
                                     iFinDate = BraneNo.NumofDays(1, 1, 2000, intmonthAct, intdayAct, intyearAct);
+                                else
+                                    iFinDate = BraneNo.NumofDays(1, 1, 2000, 4, 15, BraneNo.TaxYear + 1);
                                 // Days late is the payment date minus the due date. It is counted
                                 // only when it is positive and the quarter has an underpayment.
                                 // For example, a June 15 due date paid on July 15 gives 30 days.
@@ -739,6 +741,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                                     itaxDate = BraneNo.NumofDays(1, 1, 2000, intmonthDue, intdayDue, intyearDue);
                                 if (intmonthAct > 0 && intdayAct > 0 && intyearAct > 0)
                                     iFinDate = BraneNo.NumofDays(1, 1, 2000, intmonthAct, intdayAct, intyearAct);
+                                else
+                                    iFinDate = BraneNo.NumofDays(1, 1, 2000, 4, 15, BraneNo.TaxYear + 1);
                                 iDueDate = iFinDate - itaxDate;
                                 if (iDueDate > 0 && underpay_elrevan_q2 > 0)
                                     no_days_late_q2 = iDueDate;
@@ -768,6 +772,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                                     itaxDate = BraneNo.NumofDays(1, 1, 2000, intmonthDue, intdayDue, intyearDue);
                                 if (intmonthAct > 0 && intdayAct > 0 && intyearAct > 0)
                                     iFinDate = BraneNo.NumofDays(1, 1, 2000, intmonthAct, intdayAct, intyearAct);
+                                else
+                                    iFinDate = BraneNo.NumofDays(1, 1, 2000, 4, 15, BraneNo.TaxYear + 1);
                                 iDueDate = iFinDate - itaxDate;
                                 if (iDueDate > 0 && underpay_elrevan_q3 > 0)
                                     no_days_late_q3 = iDueDate;
@@ -789,6 +795,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                                     itaxDate = BraneNo.NumofDays(1, 1, 2000, intmonthDue, intdayDue, intyearDue);
                                 if (intmonthAct > 0 && intdayAct > 0 && intyearAct > 0)
                                     iFinDate = BraneNo.NumofDays(1, 1, 2000, intmonthAct, intdayAct, intyearAct);
+                                else
+                                    iFinDate = BraneNo.NumofDays(1, 1, 2000, 4, 15, BraneNo.TaxYear + 1);
                                 iDueDate = iFinDate - itaxDate;
                                 if (iDueDate > 0 && underpay_elrevan_q4 > 0)
                                     no_days_late_q4 = iDueDate;
