@@ -563,6 +563,13 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                     {
                         StrQueryClause = "insert into LA_Prvoider_Schedule where la_Provider_SSN = '" + strCreditSSN + "'";
                         XMLFormConnect.XMLQuery(StrQueryClause.ToString());
+                        strProvScheduleID = "";
+                        dblCareProvEarnInc = 0.0;
+                        strCareProvInd = "";
+                        dblProvAmountPaid = dblAmount;
+                        strProvScheduleState = "";
+                        intCareProvInfInd = 0;
+                        dblOrigAmount = dblAmount;
                     }
                     else
                     {
@@ -667,6 +674,12 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 {
                     StrQueryClause = "insert into LA_Qualified_Child where la_qualified_person_SSN = '" + strCreditSSN + "'";
                     XMLFormConnect.XMLQuery(StrQueryClause.ToString());
+                    strQualChildID = "";
+                    dblQualDepExpense = 0.0;
+                    strQualDepInd = "";
+                    dblQualExpenses = dblAmount;
+                    intQualDepInfInd = 0;
+                    dblOrigQualAmount = dblAmount;
                 }
                 if (mstrResidentType == "1" && (strQualDepInd == "0" || intQualDepInfInd == 0 && dblQualDepExpense == 0))
                 {
