@@ -478,8 +478,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
         /// </summary>
         public void CalculateSTLAReturn()
         {
-            // The busy flag is set before any work starts and is cleared only on the last line.
-            // Anything that leaves this method early keeps it set.
+            // The busy flag is set before any work starts and is cleared in the finally block at
+            // the end, however this method is left.
             NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = true;
             if (NorsaVo.TalviRel.BraneNo.gblnCanShowCalProgressBar)
             {
@@ -490,6 +490,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 ApplicationBusyThread.Name = "Application Busy Status";
                 ApplicationBusyThread.Start();
             }
+            try
+            {
             string dskTableName = "la_insu_assmt";
             string[] nodeAttribute = new string[] { "la_insu_assmt_fedID" };
             // Rows from the previous run are removed before recalculating, so rows that no longer
@@ -577,7 +579,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 mstrFilingStatus = dtresData.Rows[0]["filing_status"].ToString();
             }
 
-            // LAPreCal runs outside the try block, so an exception from it is not shown through
+            // LAPreCal runs outside the try block that reports errors, so an exception from it is not shown through
             // the error-report dialog and ends this method.
             LAPreCal();
 
@@ -590,18 +592,19 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             }
             catch (Exception exMessage)
             {
-                // After an error is reported, processing carries on. The return is still marked
-                // e-file ready and complete below, and the payment record is still written from
-                // whatever la_540 holds.
+                // After an error is reported, processing stops. The return is not marked e-file
+                // ready and complete, and the payment record is not written.
                 mblnIsExceptionThrown = true;
                 draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exMessage.Message.ToString());
                 frmObj.ShowDialog();
+                BraneNo.gstrRegionName = "";
+                return;
             }
 
             BraneNo.gstrRegionName = "";
             queryString.Remove(0, queryString.Length);
-            // This marks LA as ready for e-file and not incomplete after every calculation,
-            // whether or not the main calculation threw.
+            // This marks LA as ready for e-file and not incomplete after every calculation
+            // in which the main calculation did not throw.
             queryString.Append("update ind_label_state set ");
             queryString.Append("state_efile_ind='1'");
             queryString.Append(",st_incomplete_ind='0'");
@@ -726,8 +729,11 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             BraneNo.FedStateCompareInsertion("LA");
 
             #endregion Payment Information
-
-            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
 
