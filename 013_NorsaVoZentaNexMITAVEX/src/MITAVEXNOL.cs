@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                         // values now entered. If validation sets the error flag, the pad is not
                         // opened.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strTabName = "";
                             string strLineName = "";
