@@ -2118,7 +2118,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             if (e.KeyCode == Keys.Enter)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     this.ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
