@@ -354,6 +354,17 @@ namespace NorsaVo.ZentaNex.NM
                     {
                         this.rdoNmFormPitbNrInd.Value = dtResData.Rows[0]["nm_form_pitb_nr_ind"].ToString();
                     }
+
+                    // The question hidden for the taxpayer's residency keeps the "0" set by
+                    // IntializeControls, so a stored answer to it is not saved again.
+                    if (strresidentof.ToUpper() != "NM")
+                    {
+                        this.rdoNMFormPitBInd.Value = "0";
+                    }
+                    else
+                    {
+                        this.rdoNmFormPitbNrInd.Value = "0";
+                    }
                 }
             }
 
