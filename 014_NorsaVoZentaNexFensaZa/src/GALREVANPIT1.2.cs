@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.NM
 					// The entries are saved first so the scratch pad works from the current
 					// values; if validation fails, the dialog is not opened.
 					VerifyAndSaveCustomerInfo();
-					if(!mblnErrFlag)
+					if(!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						// The button tag must contain at least five '#'-separated parts, or the
 						// indexing below throws.
@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.NM
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if(!mblnErrFlag)
+			if(!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strFileNumber="",strTableName="",strFieldName="",strRcdIdField="",strRcdIdValue="";
 				// The same five-part '#' tag layout is expected here as in the scratch pad button.
