@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.NM
             // Handlers are chosen by comparing the exact runtime type name, so a subclass of any
             // listed editor type gets no handlers. Labels, error providers and the tooltip manager
             // are skipped.
-            foreach ( Control GrpBoxCntr in this.gbxNMPIT110.Controls) {
+            foreach ( Control GrpBoxCntr in this.pnlNMPIT110.Controls) {
                 if (!(GrpBoxCntr.GetType().ToString().Equals("System.Windows.Forms.Label") | GrpBoxCntr.GetType().ToString().Equals("System.Windows.Forms.ErrorProvider") | GrpBoxCntr.GetType().ToString().Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager"))) {
                     if (GrpBoxCntr.GetType().ToString().Equals("Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit")) {
                         UltraMaskedEdit RegCntr = ((UltraMaskedEdit)GrpBoxCntr);
@@ -114,8 +114,8 @@ namespace NorsaVo.ZentaNex.NM
             cmdAdd.TabIndex = 1;
             cmdAdd.Location = new System.Drawing.Point(TempXAlign, TempYAlign);
             gbxNMPIT110.Controls.Add(cmdAdd);
-            // Add starts out disabled.
-            cmdAdd.Enabled = false;
+            // Add starts out enabled.
+            cmdAdd.Enabled = true;
             //End of Add Button
             //Start of Edit Button
             Infragistics.Win.Misc.UltraButton cmdEdit = ObjFedContextMenu.GenerateDeleteButton();
@@ -137,8 +137,8 @@ namespace NorsaVo.ZentaNex.NM
             cmdDelete.Location = new System.Drawing.Point(TempXAlign, TempYAlign + 60);
             gbxNMPIT110.Controls.Add(cmdDelete);
 
-            // Delete starts out disabled.
-            cmdDelete.Enabled = false;
+            // Delete starts out enabled.
+            cmdDelete.Enabled = true;
             //End of Delete Button
 
             ContextMenuStrip ContextMenu_Strip = ObjFedContextMenu.GenerateContextMenu();
@@ -169,8 +169,8 @@ namespace NorsaVo.ZentaNex.NM
         private decimal gdecRecordID = Convert.ToDecimal(0);
         private string nm_pit110ID = "";
         /// <summary>
-        /// "Add" or "Edit". Only "Edit" makes VerifyAndSaveCustomerInfo look up or create the row
-        /// before updating it.
+        /// "Add" or "Edit". "Add" makes VerifyAndSaveCustomerInfo insert a new row, and "Edit"
+        /// makes it look up or create the row, before updating it.
         /// </summary>
         private string mstrAction = "";
         Infragistics.Win.Misc.UltraButton cmdSave = new Infragistics.Win.Misc.UltraButton();
@@ -265,8 +265,8 @@ namespace NorsaVo.ZentaNex.NM
                 // value, so the flag must be read right after ShowDialog.
                 if (BraneNo.gblnWarningConfirmInd) 
                 {
-                    XMLFormConnect.XMLQuery("delete from dgvPIT110 where dgvPIT110ID=" + dgvPIT110.SelectedRows[0].Cells["ID"].Value.ToString());
-                    XMLFormConnect.XMLQuery("delete from ca_scratchpad_info where table_name='dgvPIT110' & parent_id ='" + dgvPIT110.SelectedRows[0].Cells["ID"].Value.ToString() + "'");
+                    XMLFormConnect.XMLQuery("delete from nm_pit110 where nm_pit110ID='" + dgvPIT110.SelectedRows[0].Cells["nm_pit110I"].Value.ToString() + "'");
+                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pit110' & parent_id ='" + dgvPIT110.SelectedRows[0].Cells["nm_pit110I"].Value.ToString() + "'");
                     ReloadPIT110Summary();
                 }
             }
@@ -517,15 +517,15 @@ namespace NorsaVo.ZentaNex.NM
                 int Juryduty = BraneNo.FormatInt(txtNmPit110JurydutyDays.Text);
                 int Other = BraneNo.FormatInt(txtNmPit110OtherDays.Text);
                 int TotalLeave = Annual + Sickleave + Holiday + Admin + Juryduty + Other;
-                // The record is updated in the store before the total is checked. When the total
-                // is too high, the grid refresh, panel close, file flush and recalculation are
-                // skipped.
-                VerifyAndSaveCustomerInfo();
+                // The total is checked before the record is updated in the store. When the total
+                // is too high, the save, grid refresh, panel close, file flush and recalculation
+                // are skipped.
 
                 // The limit is strict: a total of 365 is rejected and 364 is accepted. For
                 // example, 200 + 10 + 10 + 5 + 5 + 0 = 230 passes.
                 if (TotalLeave < 365)
                 {
+                    VerifyAndSaveCustomerInfo();
                     if (blnErrFlag == false)
                     {
                         ReloadPIT110Summary();
@@ -565,7 +565,17 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANnm_pit110Update";
                 try{
                     DataTable dt = new DataTable();
-                    if (mstrAction == "Edit"){
+                    if (mstrAction == "Add"){
+                        nm_pit110ID = "";
+                        dt = XMLFormConnect.XMLQuery("insert into nm_pit110");
+                        if (dt.Rows.Count > 0)
+                        {
+                            nm_pit110ID = dt.Rows[0]["nm_pit110ID"].ToString();
+                            gdecRecordID = Convert.ToDecimal(nm_pit110ID);
+                            mstrAction = "Edit";
+                        }
+                    }
+                    else if (mstrAction == "Edit"){
                         dt = XMLFormConnect.XMLQuery("select nm_pit110ID from nm_pit110 where nm_pit110ID='" + gdecRecordID + "'");
                         // When editing a record that is no longer in the store, a new row is
                         // inserted and its generated ID is used for the update.
@@ -777,6 +787,7 @@ namespace NorsaVo.ZentaNex.NM
                 // scratch-pad entries.
                 XMLFormConnect.XMLQuery("delete from nm_pit110");
                 XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pit110'");
+                ReloadPIT110Summary();
                 CalculateRefundMeter();
                 // Reloads the inputs so the screen shows zeros after the delete.
                 LoadStoredValues();
