@@ -465,7 +465,11 @@ namespace NorsaVo.ZentaNex.NM
                     XMLFormConnect.XMLQuery(strSqlstmt);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                draveLia oFormErrorSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
+                oFormErrorSendReport.ShowDialog();
+            }
         }
     }
     #endregion
