@@ -839,9 +839,10 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                     }
                 }
 
-                // The qualifying-dependent lookup filters on strQdSSN, which is always empty here.
-                // So only a row stored with an empty qd_ssn is matched.
+                // The qualifying-dependent lookup filters on the qd_ssn stored in ind_fs_qd.
                 string strQdSSN = "";
+                DataTable dtQdSsn = TalviRel.XMLFormConnect.XMLQuery("select qd_ssn from ind_fs_qd");
+                if (dtQdSsn.Rows.Count > 0) strQdSSN = dtQdSsn.Rows[0]["qd_ssn"].ToString();
                 DataTable dtInfo = TalviRel.XMLFormConnect.XMLQuery("select ind_fs_qdID,last_name,first_name,middle_initial from ind_fs_qd where qd_ssn='" + strQdSSN + "'");
                 if (dtInfo.Rows.Count > 0)
                 {
