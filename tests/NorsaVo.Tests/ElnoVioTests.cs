@@ -62,11 +62,11 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>A Louisiana filer with 52000 of wages and 1000 of untaxed purchases, calculated as the LA control calculates it.</summary>
-        private void WriteCalculatedReturn(string strFilingInd, string strExtraXml)
+        private void WriteCalculatedReturn(string strFilingInd, string strExtraXml, string strFilingStatus = "single")
         {
             File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROLA" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEBLANC</last_name><ssn>400112222</ssn><age_o65>N</age_o65></customer>"
-                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>" + strFilingStatus + "</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><address1>12 MAIN ST</address1><city>BATON ROUGE</city><state>LA</state><zip>70801</zip><foreign_address_ind>0</foreign_address_ind><areacode>225</areacode><phone>5550100</phone></ind_label>"
                 + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>LA</state><state_filing_ind>" + strFilingInd + "</state_filing_ind></ind_label_state>"
                 + "<ind_income><ind_incomeID>1001</ind_incomeID><wages_salaries_tips>52000</wages_salaries_tips></ind_income>"
@@ -144,6 +144,29 @@ namespace NorsaVo.Tests
             Assert.Contains("1185", strFields);
             Assert.Contains("1275", strFields);
             Assert.Equal("*EOD*", strFields.Last());
+        }
+
+        [Fact]
+        public void AHeadOfHouseholdReturnNamesItsQualifyingPersonOnForm540AndForm540B()
+        {
+            WriteCalculatedReturn("0", "<ind_fs_qd><ind_fs_qdID>1001</ind_fs_qdID><qd_ssn>400334444</qd_ssn><first_name>ROSE</first_name><last_name>LEBLANC</last_name></ind_fs_qd>", "hoh");
+            foreach (string strPdfKey in new[] { "LA540", "LA540B" })
+            {
+                StringCollection strcolForms = new OLTSTLAPDFAuditReturnSummary(strPdfKey, "").getStateFormNames();
+                Assert.Contains("ROSE LEBLANC", EvdaRixTests.PdfText(strcolForms[0].Split('#')[1]));
+            }
+        }
+
+        [Fact]
+        public void TheChildCareCalculationGivesAChildNewToTheReturnItsOwnExpensesNotThoseOfTheChildBefore()
+        {
+            string strChildren = "";
+            foreach (string[] strChild in new[] { new[] { "1002", "LEO", "400223333", "3000" }, new[] { "1003", "MIA", "400224444", "1200" } })
+                strChildren += "<customer><customerID>" + strChild[0] + "</customerID><relation>D</relation><first_name>" + strChild[1] + "</first_name><last_name>LEBLANC</last_name><ssn>" + strChild[2] + "</ssn></customer>"
+                    + "<tax_credit_ext><tax_credit_extID>" + strChild[0] + "</tax_credit_extID><tce_ind>C</tce_ind><tce_ssn>" + strChild[2] + "</tce_ssn><amount>" + strChild[3] + "</amount></tax_credit_ext>";
+            WriteCalculatedReturn("0", strChildren + "<LA_Qualified_Child><LA_Qualified_ChildID>1001</LA_Qualified_ChildID><la_qualified_person_SSN>400223333</la_qualified_person_SSN><la_qualified_expenses>3000</la_qualified_expenses></LA_Qualified_Child>");
+            DataTable dtChildren = XMLConnect.XMLQuery("select la_qualified_person_SSN,la_qualdep_elrevan_paid from LA_Qualified_Child");
+            Assert.Equal(new[] { "400223333 3000", "400224444 1200" }, dtChildren.Rows.Cast<DataRow>().Select(drChild => drChild[0] + " " + drChild[1]).ToArray());
         }
     }
 }
