@@ -33,13 +33,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 
 			try
 			{			
-				// If the template page cannot be opened, only a message box is shown and the
-				// method carries on drawing.
+				// If the template page cannot be opened, a message box is shown and the method
+				// stops without drawing or listing the form.
 				mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
 			}
 			catch (Exception pe)
 			{
 				MessageBox.Show("LA6642" + pe.Message);
+				return;
 			}
 
 			//-- Format the PDF Page
@@ -761,6 +762,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 					catch (Exception pe)
 					{
 						MessageBox.Show("ShowPV" + pe.Message);
+						return;
 					}
 
 					//-- Format the PDF Page

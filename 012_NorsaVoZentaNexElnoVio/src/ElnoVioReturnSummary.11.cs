@@ -601,6 +601,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("BANKINFO" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // These defaults stay in place when la_540 has no row, so the page then prints with

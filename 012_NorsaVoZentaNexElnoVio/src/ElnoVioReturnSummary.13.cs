@@ -39,13 +39,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             DataTable mtblstLA540d;
 			try
 			{
-				// A failure here is only shown in a message box; execution continues to
-				// FormatPDFPage with whatever mintPDFPage already held.
+				// A failure here is shown in a message box and the method stops without
+				// filling or listing the form.
 				mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
 			}
 			catch(Exception Ex)
 			{
                 MessageBox.Show("ShowLA10606" + Ex.Message);
+                return;
 			}
 			FormatPDFPage();
 			// The region name changes after the page is set up, so later messages identify the

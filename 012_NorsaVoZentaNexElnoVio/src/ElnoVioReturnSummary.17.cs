@@ -288,12 +288,13 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             try
             {
                 // PDFlib page numbers start at 1, and the template pages are read in order 1 to 4.
-                // On failure only a message is shown and the code goes on to fill the page.
+                // On failure a message is shown and the method stops without filling the page.
                 mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception excep)
             {
                 MessageBox.Show("ShowLA210RWrksht2" + excep.Message);
+                return;
             }
 
             // This runs after the template page handle is set and before any text is placed, so

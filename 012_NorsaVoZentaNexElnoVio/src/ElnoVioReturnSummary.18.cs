@@ -289,14 +289,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 
             try
             {    
-                // If opening the template page throws, the message box is shown but the code
-                // carries on with mintPDFPage unchanged, so the later calls still run for this
-                // page.
+                // If opening the template page throws, the message box is shown and the method
+                // stops without filling or listing the page.
                 mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("ShowLA210NRWrksht" + e.Message);
+                return;
             }
             FormatPDFPage();
 

@@ -19,8 +19,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "IL_state_blank.pdf";
             CreatePDF();
 
-            // If the template page cannot be opened, the message is shown and drawing continues
-            // regardless. mintPDFPage keeps whatever value it had before.
+            // If the template page cannot be opened, the message is shown and the method stops
+            // without drawing or listing the page.
             try
             {
                 // Only page 1 of the blank template is used. Each of these methods writes a
@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception objEx)
             {
                 MessageBox.Show("PELDARIA2868SEND" + objEx.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -80,6 +81,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception objEx)
             {
                 MessageBox.Show("ShowLA2868ExtBankingInformation" + objEx.Message);
+                return;
             }
             string strMonthDayYr = "";
             string strLaExtRNum = "";
@@ -199,6 +201,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception objEx)
             {
                 MessageBox.Show("ShowLA2868ExtPaperFileReason" + objEx.Message);
+                return;
             }
             FormatPDFPage();
             BraneNo.gstrRegionName = "LAPDF_2868PaprFilRsn";
@@ -270,6 +273,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception objEx)
             {
                 MessageBox.Show("ShowLASchoolReadCrdNR" + objEx.Message);
+                return;
             }
             FormatPDFPage();
             BraneNo.gstrRegionName = "LA SchoolReadCrd Val";
@@ -515,6 +519,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception objEx)
             {
                 MessageBox.Show("ShowLAChildCareCrd" + objEx.Message);
+                return;
             }
             FormatPDFPage();
             BraneNo.gstrRegionName = "LA ChildCareCrd Val";

@@ -28,6 +28,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception objException)
             {
                 MessageBox.Show("ShowLAChildCareCrd" + objException.Message);
+                return;
             }
             FormatPDFPage();
             /******************PDF CREATION END******************************************/
@@ -691,6 +692,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception objException)
             {
                 MessageBox.Show("LA Amended FirstPage" + objException.Message);
+                return;
             }
             FormatPDFPage();
 

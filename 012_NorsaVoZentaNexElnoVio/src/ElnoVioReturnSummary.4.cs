@@ -481,8 +481,8 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             inttotpgcnt = dtFetchdata.Rows.Count;
 
 
-            // If the page cannot be opened, the error report dialog is shown and filling still
-            // continues, so the writes below go to whatever page state the library holds.
+            // If the page cannot be opened, the error report dialog is shown and the method stops
+            // without filling or listing the form.
             try
             {
                 mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -492,6 +492,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia frm = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frm.ShowDialog();
+                return;
             }
 
             FormatPDFPage();

@@ -538,13 +538,15 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 TalviRel.BraneNo.gstrRegionName = "LA 540B P1";
                 try
                 {
-                    // A failure to open a template page is only shown in a message box. Drawing
-                    // then goes on with whatever page handle mintPDFPage still holds.
+                    // A failure to open page 1 is shown in a message box and ends the method. On
+                    // the later pages a failure is only shown, and drawing goes on with whatever
+                    // page handle mintPDFPage still holds.
                     mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowLA540B1" + ex.Message);
+                    return;
                 }
 
                 // FormatPDFPage has to run after the page opens and before any text is drawn. A

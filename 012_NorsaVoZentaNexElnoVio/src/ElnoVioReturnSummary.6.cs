@@ -46,13 +46,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 
                 try
                 {
-                    // If opening the template page fails, a message is shown and drawing goes on
-                    // anyway.
+                    // If opening the template page fails, a message is shown and the method stops
+                    // without drawing or listing the worksheet.
                     mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("la_540_sch_exp_wksht" + ex.Message);
+                    return;
                 }
                 
                 FormatPDFPage();
@@ -114,6 +115,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 catch (Exception ex)
                 {
                     MessageBox.Show("la_540_sch_exp_wksht" + ex.Message);
+                    return;
                 }
                 
                 FormatPDFPage();
@@ -176,6 +178,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 catch (Exception ex)
                 {
                     MessageBox.Show("la_540_sch_6e_wksht" + ex.Message);
+                    return;
                 }
                 
                 FormatPDFPage();
@@ -242,6 +245,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("la_8453_06" + ex.Message);
+                return;
             }
             
             FormatPDFPage();

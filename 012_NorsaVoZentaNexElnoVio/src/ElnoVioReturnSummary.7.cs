@@ -124,13 +124,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 					{
 						try
 						{
-							// If this throws, the error is only shown and filling continues with
-							// whatever page handle mintPDFPage already holds.
+							// If this throws, the error is shown and the method stops without
+							// filling or listing the schedule.
 							mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
 						}
 						catch (Exception except)
 						{
 							MessageBox.Show("ShowFORM19000A" + except.Message);
+							return;
 						}
 
 						FormatPDFPage();

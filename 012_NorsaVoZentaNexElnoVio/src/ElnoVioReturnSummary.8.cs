@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (System.Exception e)
             {
                 MessageBox.Show("ShowLA10610" + e.Message);
+                return;
             }
             FormatPDFPage();//--Call to the function to place the Images accoding to the height amd Width of the Page
 
@@ -220,6 +221,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             catch (System.Exception e)
             {
                 MessageBox.Show("ShowLA10611" + e.Message);
+                return;
             }
             FormatPDFPage();//--Call to the function to place the Images accoding to the height amd Width of the Page
             dblPDFHeight = mdblPDFPageHeight;//Sets the Value so can be used in any code

@@ -123,13 +123,14 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 
                 try
                 {
-                    // If opening the page fails, a message box is shown and the method carries on
-                    // with whatever value mintPDFPage already held.
+                    // If opening the page fails, a message box is shown and the method stops
+                    // without filling or listing this or a later voucher.
                     mintPDFPage = Pdf.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception e)
                 {
                     MessageBox.Show("ShowPV" + e.Message);
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "LA 540ES01 Val";
@@ -294,6 +295,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 catch (Exception e)
                 {
                     MessageBox.Show("ShowPV" + e.Message);
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "LA 540ES01 Val1";
@@ -413,6 +415,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 catch (Exception e)
                 {
                     MessageBox.Show("ShowPV" + e.Message);
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "LA 540ES01 Val2";
@@ -530,6 +533,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 catch (Exception e)
                 {
                     MessageBox.Show("ShowPV" + e.Message);
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "LA 540ES01 Val3";
