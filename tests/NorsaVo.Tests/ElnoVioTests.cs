@@ -158,6 +158,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AnUnderpaidYearWithNoPaymentDatesOwesThePenaltyUpToTheDueDateOfTheReturn()
+        {
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROLA" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><la_540><la_540ID>1001</la_540ID><la_income_tax>8000</la_income_tax></la_540>"
+                + "<la_r210><la_r210ID>1001</la_r210ID><la_prevyr_filing_ind>1</la_prevyr_filing_ind><la_no_of_payments>4</la_no_of_payments></la_r210></CustomerData>"));
+            XMLFormConnect.LoadFileContentToMemory();
+            // 90% of 8000 is due in four installments of 1800, none paid: each shortfall runs from
+            // its installment's due date to April 15 of the next year.
+            Assert.Equal(1166, new OLTSTLAAuditCalculations().LaForm210R());
+        }
+
+        [Fact]
         public void TheChildCareCalculationGivesAChildNewToTheReturnItsOwnExpensesNotThoseOfTheChildBefore()
         {
             string strChildren = "";
