@@ -1109,7 +1109,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 if (strSpDeceasedInd.ToString() == "Y")
                 {                    
-                    if (Convert.ToInt32(strSpDeceasedYear) > 1900)
+                    int intPdfSpDeceasedYear;
+                    if (int.TryParse(strSpDeceasedYear.ToString(), out intPdfSpDeceasedYear) && intPdfSpDeceasedYear > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + strSpDeceasedMonth + strSpDeceasedDay + strSpDeceasedYear + crLf;
                     }

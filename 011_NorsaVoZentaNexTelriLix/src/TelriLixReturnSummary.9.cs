@@ -505,9 +505,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 {
                     this.ny_2dform_data = this.ny_2dform_data + crLf;
                 }
-                // This throws if birthyear is empty or not numeric. The date is written only for
-                // years after 1900.
-                if (Convert.ToUInt32(this.birthyear) > 1900)
+                // An empty or non-numeric birthyear gives an empty field. The date is written only
+                // for years after 1900.
+                uint uintPdfBirthYear;
+                if (uint.TryParse(this.birthyear.ToString(), out uintPdfBirthYear) && uintPdfBirthYear > 1900)
                 {
                     this.ny_2dform_data = this.ny_2dform_data + this.birthmonth + this.birthday + this.birthyear + crLf;
                 }
@@ -574,7 +575,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     {
                         this.ny_2dform_data = this.ny_2dform_data + crLf;
                     }
-                    if (Convert.ToInt32(this.spouse_birthyear) > 1900)
+                    int intPdfSpBirthYear;
+                    if (int.TryParse(this.spouse_birthyear.ToString(), out intPdfSpBirthYear) && intPdfSpBirthYear > 1900)
                     {
                         this.ny_2dform_data = this.ny_2dform_data + this.spouse_birthmonth + this.spouse_birthday + this.spouse_birthyear + crLf;
                     }
@@ -799,9 +801,10 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 if(this.strDeceasedInd.ToString() == "Y"  )
                 {
-                    // Convert.ToInt32 throws on an empty year, so a deceased flag of "Y" needs a
-                    // numeric year.
-                    if (Convert.ToInt32(this.strDeceasedYear) > 1900)
+                    // An empty or non-numeric year gives an empty field, just as the page-1 print
+                    // skips an empty year.
+                    int intPdfDeceasedYear;
+                    if (int.TryParse(this.strDeceasedYear.ToString(), out intPdfDeceasedYear) && intPdfDeceasedYear > 1900)
                     {
                         this.ny_2dform_data = this.ny_2dform_data + this.strDeceasedMonth + this.strDeceasedDay + this.strDeceasedYear + crLf;
                     }
@@ -816,7 +819,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 if (this.strSpDeceasedInd.ToString() == "Y"  )
                 {
-                    if (Convert.ToInt32(this.strSpDeceasedYear) > 1900)
+                    int intPdfSpDeceasedYear;
+                    if (int.TryParse(this.strSpDeceasedYear.ToString(), out intPdfSpDeceasedYear) && intPdfSpDeceasedYear > 1900)
                     {
                         this.ny_2dform_data = this.ny_2dform_data + this.strSpDeceasedMonth + this.strSpDeceasedDay + this.strSpDeceasedYear + crLf;
                     }
