@@ -976,9 +976,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 // otherwise the first two letters of the country name.
                 if (intForeignAddressInd == 1)
                 {
-                    // The comparison is exact, so the country text must match this string
-                    // character for character.
-                    if (strForeignCountry == "UNITED KINGDOM (ENGLAND NORTHERN IRELAND SCOTLAND AND WALES)")
+                    // The country was cut to 18 characters above, so it is compared with the name
+                    // as cut.
+                    if (strForeignCountry == "UNITED KINGDOM (ENGLAND NORTHERN IRELAND SCOTLAND AND WALES)".Substring(0, 18))
                     {
                         ny_2dform_data = ny_2dform_data + "UK" + crLf;
                     }
