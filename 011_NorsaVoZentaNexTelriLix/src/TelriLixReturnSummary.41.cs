@@ -149,9 +149,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         mobjPDF.show_xy(DT_SELVIRIA4102.Rows[iLoopCounter]["partner_name"].ToString(), 55, initialYPosition);
                         mobjPDF.show_xy(DT_SELVIRIA4102.Rows[iLoopCounter]["partner_type"].ToString(), 395, initialYPosition);
                         String ein_no = DT_SELVIRIA4102.Rows[iLoopCounter]["partner_ein"].ToString();
-                        // A non-empty EIN needs at least nine characters, or Substring(2, 7)
-                        // throws.
-                        if (ein_no != "") { mobjPDF.show_xy(ein_no.Substring(0, 2) + ein_no.Substring(2, 7), 475, initialYPosition); }
+                        // An EIN shorter than nine characters is printed as stored.
+                        if (ein_no.Length >= 9) { mobjPDF.show_xy(ein_no.Substring(0, 2) + ein_no.Substring(2, 7), 475, initialYPosition); }
+                        else if (ein_no != "") { mobjPDF.show_xy(ein_no, 475, initialYPosition); }
                     }
 
                     initialYPosition -= 24;
