@@ -182,5 +182,16 @@ namespace NorsaVo.Tests
             Assert.Contains("72000", strText);
             Assert.Contains("3796", strText);
         }
+
+        [Fact]
+        public void TheIT370PrintsTheSecondAddressLineAfterTheFirst()
+        {
+            OpenReturn("");
+            XMLFormConnect.XMLQuery("update ind_label set address2='SUITE 5'");
+
+            // The extension goes to the summary's extension forms, not to its filed forms.
+            string strPath = new OLTSTNYPDFAuditReturnSummary("370", "").getStExtFormNames()[0].Split('#')[1];
+            Assert.Contains("12 ELM ST SUITE 5", NorteToTests.PdfText(strPath).Split('\n'));
+        }
     }
 }
