@@ -193,5 +193,15 @@ namespace NorsaVo.Tests
             string strPath = new OLTSTNYPDFAuditReturnSummary("370", "").getStExtFormNames()[0].Split('#')[1];
             Assert.Contains("12 ELM ST SUITE 5", NorteToTests.PdfText(strPath).Split('\n'));
         }
+        [Fact]
+        public void TheIT203AttachmentListsThe13thRefundableCreditInItsStatement()
+        {
+            // Thirteen line-12 credits, coded 501 to 513, one more than the line's twelve boxes.
+            OpenReturn(string.Concat(Enumerable.Range(1, 13).Select(intCredit => "<ny_ref_other_credits><ny_ref_other_creditsID>" + (1000 + intCredit) + "</ny_ref_other_creditsID><oth_cdt_line_ref>12</oth_cdt_line_ref>"
+                + "<oth_cdt_code>" + (500 + intCredit) + "</oth_cdt_code><oth_cdt_amount>" + (100 * intCredit) + "</oth_cdt_amount></ny_ref_other_credits>")));
+
+            string strPath = new OLTSTNYPDFAuditReturnSummary("203ATT", "").getStateStmtNames()[0].Split('#')[1];
+            Assert.Contains(NorteToTests.PdfText(strPath).Split('\n'), strLine => strLine.StartsWith("513"));
+        }
     }
 }
