@@ -161,6 +161,34 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ARenterOverTheRentLimitsGetsNoRealPropertyCreditOnIT214Either()
+        {
+            // 10,000 of AGI and 12,000 of rent: 1,000 a month and a 3,000 share are over both limits.
+            OpenReturn("<ny_it_214><ny_it_214ID>1001</ny_it_214ID><occupy_gt_6months>1</occupy_gt_6months><value_gt_85000>2</value_gt_85000><reside_public_house>2</reside_public_house>"
+                + "<own_or_rent>2</own_or_rent><tot_rent_paid>12000</tot_rent_paid><rent_charge_option>1</rent_charge_option></ny_it_214>");
+            XMLFormConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='10000'");
+            XMLFormConnect.XMLQuery("update ind_income set wages_salaries_tips='10000',total_income='10000'");
+            XMLFormConnect.XMLQuery("update w2 set wages_salaries_tips='10000'");
+
+            new OLTSTNYAuditCalculations().CalculateSTNYReturn();
+
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select real_prop_credit from ny_it_214").Rows[0][0]);
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select real_prop_credit from ny_it_201").Rows[0][0]);
+        }
+
+        [Fact]
+        public void TheIT604CreditAndItsTaxCreditAreEachListedOnceUnderCode164()
+        {
+            OpenReturn("<ny_other_credits><ny_other_creditsID>1001</ny_other_creditsID><it604_credit>500</it604_credit><it604_tax_credit>200</it604_tax_credit></ny_other_credits>");
+
+            new OLTSTNYAuditCalculations().CalculateSTNYReturn();
+
+            string[] strCredits = XMLFormConnect.XMLQuery("select oth_cdt_line_ref,oth_cdt_amount from ny_ref_other_credits where oth_cdt_code=164").Rows.Cast<DataRow>()
+                .Select(drRow => drRow[0] + ":" + drRow[1]).OrderBy(strCredit => strCredit).ToArray();
+            Assert.Equal(new[] { "12:200", "3:500" }, strCredits);
+        }
+
+        [Fact]
         public void BeforeTheCalculationNoFormIsFiled()
         {
             OpenReturn("");
