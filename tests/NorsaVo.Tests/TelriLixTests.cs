@@ -189,6 +189,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void IT203BPrintsASecondWorkDaysRowWhoseRatioIsEmpty()
+        {
+            OpenReturn("<ny_selviria03att_schA><ny_selviria03att_schAID>1001</ny_selviria03att_schAID><tot_days>260</tot_days><div_work_nys_tot>1</div_work_nys_tot></ny_selviria03att_schA>"
+                + "<ny_selviria03att_schA><ny_selviria03att_schAID>1002</ny_selviria03att_schAID><tot_days>247</tot_days><div_work_nys_tot></div_work_nys_tot></ny_selviria03att_schA>");
+
+            string strText = FormPdf(new[] { "NY IT 203B", "203B", "", "" }).Replace("\n", "");
+
+            Assert.Contains("247", strText);
+        }
+
+        [Fact]
         public void BeforeTheCalculationNoFormIsFiled()
         {
             OpenReturn("");
