@@ -68,7 +68,8 @@ namespace NorsaVo.ZentaNex.OR
                 frmError.ShowDialog();
                 // The whole parent form is closed after an error report, not only this control. It
                 // is skipped if ParentForm is null, which would throw.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 

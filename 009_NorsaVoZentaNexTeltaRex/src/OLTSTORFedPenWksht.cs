@@ -1775,7 +1775,8 @@ namespace NorsaVo.ZentaNex.OR
                 mblnIsExceptionThrown = true;
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                 errorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
            }
         }
 

@@ -307,7 +307,8 @@ namespace NorsaVo.ZentaNex.OR
                 infForm.ShowDialog();
                 // Unlike the other handlers, this one disposes the whole parent form, not just
                 // this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 

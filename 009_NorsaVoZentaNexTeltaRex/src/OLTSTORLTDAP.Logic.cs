@@ -277,7 +277,8 @@ namespace NorsaVo.ZentaNex.OR
                         XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
                 // This handler disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 

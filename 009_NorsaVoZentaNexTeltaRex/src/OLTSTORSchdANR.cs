@@ -1176,9 +1176,10 @@ namespace NorsaVo.ZentaNex.OR
                     mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ((Form)(object)draveLia).ShowDialog();
-                    // Failure here disposes the whole parent form, not just this control, since
-                    // the constructor has not finished.
-                    ParentForm.Dispose();
+                    // Failure here disposes the whole parent form, not just this control, when the
+                    // control already sits on a form.
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
             }
             catch (Exception ex2)
@@ -1186,7 +1187,8 @@ namespace NorsaVo.ZentaNex.OR
                 mblnIsExceptionThrown = true;
                 draveLia draveLia2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex2.Message.ToString());
                 ((Form)(object)draveLia2).ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
 
