@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             DataTable dtblref = XMLFormConnect.XMLQuery("select or_refund_creditsID,or_refund_credit_desc,or_refund_credit_elrevan from or_refund_credits");
-            if (dtblref.Rows.Count > 0)
+            if (dtblref.Rows.Count > 0 && dgvORRefcrdt.SelectedRows.Count > 0)
             {
                 frmSTORRefMultipleEntry frmSTORRefMultipleEntry = new frmSTORRefMultipleEntry("Edit", dgvORRefcrdt.SelectedRows[0].Cells["RefID"].Value.ToString());
                 frmSTORRefMultipleEntry.ShowDialog();
@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             DataTable dtblmod = XMLFormConnect.XMLQuery("select or_other_ded_modificationID,or_ded_modi_desc,or_other_ded_modi_elrevan from or_other_ded_modification");
-            if (dtblmod.Rows.Count > 0)
+            if (dtblmod.Rows.Count > 0 && dgvORModification.SelectedRows.Count > 0)
             {
                 frmSTORModMultipleEntry frmSTORModMultipleEntry = new frmSTORModMultipleEntry("Edit", dgvORModification.SelectedRows[0].Cells["ModID"].Value.ToString());
                 frmSTORModMultipleEntry.ShowDialog();
