@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.OR
 
             string strOrCode = "";
 
-            if (cboOrDesc.Text != "")
+            if (cboOrDesc.Text.Length >= 4)
             {
                 string strCheckDescQuery1 = "select or_other_ded_code from ref_or_deduction_modification_stor where or_other_ded_modi_desc='" + cboOrDesc.Text.Substring(4) + "'";
                 DataTable rsDesc1 = XMLConnect.XMLQuery(strCheckDescQuery1);
