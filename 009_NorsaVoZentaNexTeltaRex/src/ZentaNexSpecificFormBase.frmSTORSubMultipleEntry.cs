@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 intstpartyearresind = TalviRel.BraneNo.FormatInt(dttbl.Rows[0]["st_partyear_res_ind"].ToString());
             }
-            DataTable DTDetail = TalviRel.XMLConnect.XMLQuery("select or_other_sub_code,or_other_subtraction_desc from or_other_subtraction");
+            DataTable DTDetail = TalviRel.XMLFormConnect.XMLQuery("select or_other_sub_code,or_other_subtraction_desc from or_other_subtraction");
             // The state filing indicator decides both whether the federal amount can be edited and
             // which codes are excluded from the list. The two exclusion sets differ, so changing
             // one does not change the other.

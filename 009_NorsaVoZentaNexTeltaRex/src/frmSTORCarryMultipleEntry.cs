@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.OR
                 intstpartyearresind = BraneNo.FormatInt(dtStateInfind.Rows[0]["st_partyear_res_ind"].ToString());
             }
 
-            DataTable dtCarry = XMLConnect.XMLQuery("select or_carry_fwd_credits_code,or_carry_fwd_credits_desc from or_carry_fwd_credits");
+            DataTable dtCarry = XMLFormConnect.XMLQuery("select or_carry_fwd_credits_code,or_carry_fwd_credits_desc from or_carry_fwd_credits");
 
             if (intstatefilingind == 1)
             {

@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.OR
                 intstpartyearresind = BraneNo.FormatInt(dtResData.Rows[0]["st_partyear_res_ind"].ToString());
             }
 
-            dtResData = XMLConnect.XMLQuery("select or_other_ded_code,or_ded_modi_desc from or_other_ded_modification");
+            dtResData = XMLFormConnect.XMLQuery("select or_other_ded_code,or_ded_modi_desc from or_other_ded_modification");
 
             if (intstatefilingind == 1 && intstpartyearresind == 0)
             {

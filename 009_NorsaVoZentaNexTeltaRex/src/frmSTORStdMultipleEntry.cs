@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.OR
             // These are the credit codes already saved on the return, other than 815. The loop
             // below skips each of them, so a credit can be entered only once, but 815 can be
             // entered once for each state.
-            DataTable dtstdcredit = XMLConnect.XMLQuery("select or_std_credit_code,or_std_credit_desc from or_standard_credits where or_std_credit_code !='815'");
+            DataTable dtstdcredit = XMLFormConnect.XMLQuery("select or_std_credit_code,or_std_credit_desc from or_standard_credits where or_std_credit_code !='815'");
 
 
             // Credit 809 is offered only when the state filing indicator is nonzero and income is
