@@ -64,6 +64,7 @@ namespace NorsaVo.Tests
         public void Dispose()
         {
             frmHost.Dispose();
+            BraneNo.gstrStateFormType = "";
             Thread.CurrentThread.CurrentCulture = mobjCulture;
             Directory.Delete(mstrFolder, true);
         }
@@ -394,6 +395,49 @@ namespace NorsaVo.Tests
             rdoFile.CheckedIndex = 0;
             Assert.True(txtFirstName.Enabled);
             Assert.True(rdoFile.Bottom < Find<Control>(ctlForm243, "gbxORState").Top);
+        }
+
+        [Fact]
+        public void TheTMApportionmentOfOneFilerKeepsTheOtherFilersSavedSchedule()
+        {
+            AddClientReturn("<or_form_TM_AP><or_form_TM_APID>1001</or_form_TM_APID><or_form_TM_AP_ind>1</or_form_TM_AP_ind><or_form_TM_AP1_sales_in>100</or_form_TM_AP1_sales_in><or_form_TM_AP1_sales_out>200</or_form_TM_AP1_sales_out>"
+                + "<or_form_TM_AP_ind_sp>2</or_form_TM_AP_ind_sp><or_form_TM_AP2_own_in_sp>300</or_form_TM_AP2_own_in_sp><or_form_TM_AP2_own_out_sp>400</or_form_TM_AP2_own_out_sp></or_form_TM_AP>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            // The state grid's other-forms row for the primary's TM return sets this form type,
+            // and the OR control shows the screen where it shows the others.
+            BraneNo.gstrStateFormType = "STOTHERORTMP";
+            NorsaVo.ZentaNex.OR.OLTSTORFormTMAP ctlTMAP = new NorsaVo.ZentaNex.OR.OLTSTORFormTMAP();
+            SplitterPanel pnlScreen = Find<SplitContainer>(objOR, "SplitNaviInput").Panel2;
+            pnlScreen.Controls.Clear();
+            pnlScreen.Controls.Add(ctlTMAP);
+            ctlTMAP.GetSTRelatedPDFS();
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlTMAP, "txtOrFormTMAp1SalesIn").Text = "150";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlTMAP, "cmdSave")));
+            Assert.Equal("150", Value("select or_form_TM_AP1_sales_in from or_form_TM_AP", "or_form_TM_AP1_sales_in"));
+            Assert.Equal("2", Value("select or_form_TM_AP_ind_sp from or_form_TM_AP", "or_form_TM_AP_ind_sp"));
+            Assert.Equal("300", Value("select or_form_TM_AP2_own_in_sp from or_form_TM_AP", "or_form_TM_AP2_own_in_sp"));
+        }
+
+        [Fact]
+        public void TheTwoAmountAdditionsSummaryTotalsEachAmountOnceAndKeepsARowWhoseDeleteIsDeclined()
+        {
+            AddClientReturn("<or_other_additions><or_other_additionsID>1001</or_other_additionsID><or_other_add_code>101</or_other_add_code><or_other_additions_elrevan_fed>100</or_other_additions_elrevan_fed><or_other_additions_elrevan>40</or_other_additions_elrevan></or_other_additions>");
+            OpenORReturn();
+            DataTable dtRef = new DataTable();
+            dtRef.Columns.Add("Display");
+            dtRef.Columns.Add("Value");
+            // As Schedule OR-ASC-NP's Additions button opens it: a federal and an Oregon amount.
+            NorsaVo.ZentaNex.OR.frmOLTSTORMultiEntrySummary frmSummary = new NorsaVo.ZentaNex.OR.frmOLTSTORMultiEntrySummary(
+                new System.Text.StringBuilder("or_other_additions#or_other_add_code#or_other_additions_elrevan_fed#or_other_additions_elrevan#"), new System.Text.StringBuilder("##"),
+                new System.Text.StringBuilder("ref_or_other_additions_stor#or_other_add_code#or_other_additions_desc#or_other_add_code != '158'#"), new System.Text.StringBuilder("OR Schedule ASC NP#Additions##SEPCOM#"), dtRef);
+            frmSummary.Show();
+            Assert.Equal(BraneNo.InputFieldFmtMoney("140"), Find<Label>(frmSummary, "lblMultiEntryTotElrevan").Text);
+            DataGridView dgvSummary = Find<DataGridView>(frmSummary, "dgvMultiEntrySum");
+            dgvSummary.ClearSelection();
+            dgvSummary.Rows[0].Selected = true;
+            Assert.Contains("Are you sure you want to delete this record?", ClickAndCloseDialogs(Find<UltraButton>(frmSummary, "cmdDelete")));
+            Assert.Equal("40", Value("select or_other_additions_elrevan from or_other_additions", "or_other_additions_elrevan"));
+            frmSummary.Dispose();
         }
     }
 }
