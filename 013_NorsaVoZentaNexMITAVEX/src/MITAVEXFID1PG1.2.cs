@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFid1OverrideName = "";
                 string strFid1OverrideTable="";

@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                         // The page is saved first so the scratch pad works from current values.
                         // Any validation error stops the dialog from opening.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strFormID = "";
                             string RtnVal = "";

@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                     // The page is saved first, and any validation error stops the scratch pad from
                     // opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strMdlName = "";
                         string strLogParent = "";

@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
         {
             VerifyAndSaveCustomerInfo();
             
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 //Get the changed node form the tag;
                 string strTableName = "";

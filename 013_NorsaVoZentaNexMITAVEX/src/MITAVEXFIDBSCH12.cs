@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                         // if that save leaves mblnErrFlag false, so a failed validation keeps it
                         // closed.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && !mblnIsExceptionThrown)
                         {
                             string strSchedule = "";
                             string strSchLine = "";
