@@ -77,6 +77,29 @@ namespace NorsaVo.Tests
             Directory.Delete(mstrFolder, true);
         }
 
+        protected readonly Label lblRefundMeterEvent = new Label() { Name = "lblRefundMeterEvent", Location = new System.Drawing.Point(383, 23) };
+
+        /// <summary>
+        /// Hosts a screen as a state's main control hosts it: seven containers deep under the
+        /// control, whose lblRefundMeterEvent a saved screen moves to have the return calculated.
+        /// </summary>
+        protected T Host<T>(T ctlScreen) where T : Control
+        {
+            Control ctlParent = new Panel() { Dock = DockStyle.Fill };
+            ctlParent.Controls.Add(lblRefundMeterEvent);
+            frmHost.Controls.Add(ctlParent);
+            for (int intLevel = 1; intLevel < 7; intLevel++)
+            {
+                Panel pnlLevel = new Panel() { Dock = DockStyle.Fill };
+                ctlParent.Controls.Add(pnlLevel);
+                ctlParent = pnlLevel;
+            }
+            ctlScreen.Dock = DockStyle.Fill;
+            ctlParent.Controls.Add(ctlScreen);
+            frmHost.Show();
+            return ctlScreen;
+        }
+
         protected static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
@@ -283,6 +306,30 @@ namespace NorsaVo.Tests
             ClickNode(objNM, "PITRCPG2");
             Assert.True(Find<GroupBox>(Screen(objNM), "gbxNMPITRCWarning").Visible);
             Assert.False(Find<GroupBox>(Screen(objNM), "gbxSTNMPITRCPage2").Visible);
+        }
+
+        [Fact]
+        public void PIT110AddsARecordUnderTheLeaveLimitListsItAndDeletesTheSelectedOne()
+        {
+            AddClientReturn("DSKPROCLIENT5", NewMexicoReturn);
+            GALREVANPIT110 objPIT110 = Host(new GALREVANPIT110());
+            DataGridView dgvPIT110 = Find<DataGridView>(objPIT110, "dgvPIT110");
+            Find<Infragistics.Win.Misc.UltraButton>(objPIT110, "cmdAdd").PerformClick();
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(objPIT110, "txtNmPit110WorkingDays").Text = "240";
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(objPIT110, "txtNmPit110AnnuallveDays").Text = "365";
+            // A total leave of 365 days is reported and nothing is stored.
+            Assert.Equal(new[] { "valvaNix" }, ClosingDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(objPIT110, "cmdSave").PerformClick()));
+            Assert.Null(Stored("nm_pit110", "nm_pit110_working_days"));
+
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(objPIT110, "txtNmPit110AnnuallveDays").Text = "20";
+            Assert.Empty(ClosingDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(objPIT110, "cmdSave").PerformClick()));
+            Assert.Equal(new object[] { "240", "20" }, XMLFormConnect.XMLQuery("select nm_pit110_working_days,nm_pit110_annuallve_days from nm_pit110").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Single(dgvPIT110.Rows);
+
+            dgvPIT110.Rows[0].Selected = true;
+            Assert.Equal(new[] { "talsaNorNew" }, ClosingDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(objPIT110, "cmdDelete").PerformClick()));
+            Assert.Empty(XMLFormConnect.XMLQuery("select nm_pit110ID from nm_pit110").Rows);
+            Assert.Empty(dgvPIT110.Rows);
         }
     }
 }

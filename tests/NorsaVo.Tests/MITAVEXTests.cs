@@ -20,25 +20,6 @@ namespace NorsaVo.Tests
     [Collection("BraneNo globals")]
     public class MITAVEXTests : NewMexicoReturnTests
     {
-        private readonly Label lblRefundMeterEvent = new Label() { Name = "lblRefundMeterEvent", Location = new Point(383, 23) };
-
-        private T Host<T>(T ctlScreen) where T : Control
-        {
-            Control ctlParent = new Panel() { Dock = DockStyle.Fill };
-            ctlParent.Controls.Add(lblRefundMeterEvent);
-            frmHost.Controls.Add(ctlParent);
-            for (int intLevel = 1; intLevel < 7; intLevel++)
-            {
-                Panel pnlLevel = new Panel() { Dock = DockStyle.Fill };
-                ctlParent.Controls.Add(pnlLevel);
-                ctlParent = pnlLevel;
-            }
-            ctlScreen.Dock = DockStyle.Fill;
-            ctlParent.Controls.Add(ctlScreen);
-            frmHost.Show();
-            return ctlScreen;
-        }
-
         private static string Stored(string strTable, string strField)
         {
             DataTable dtRecord = XMLFormConnect.XMLQuery("select " + strField + " from " + strTable);
