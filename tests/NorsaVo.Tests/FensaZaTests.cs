@@ -331,5 +331,17 @@ namespace NorsaVo.Tests
             Assert.Empty(XMLFormConnect.XMLQuery("select nm_pit110ID from nm_pit110").Rows);
             Assert.Empty(dgvPIT110.Rows);
         }
+
+        [Fact]
+        public void MandatoryInfoSavesTheHiddenPITBQuestionOfTheOtherResidencyAsNo()
+        {
+            // A force-PIT-B answer stored while the taxpayer was a resident; the address now names
+            // no residency, so the screen asks the nonresident's question.
+            AddClientReturn("DSKPROCLIENT6", NewMexicoReturn + "<nm_pit1><nm_pit1ID>1001</nm_pit1ID></nm_pit1><nm_pitB><nm_pitBID>1001</nm_pitBID><nm_form_pit_b_ind>1</nm_form_pit_b_ind><nm_form_pitb_nr_ind>1</nm_form_pitb_nr_ind></nm_pitB>");
+            GALREVANMandatoryInfo objInfo = Host(new GALREVANMandatoryInfo());
+            Assert.Empty(ClosingDialogs(() => Find<Label>(objInfo, "lblMadatorySave").Location = new System.Drawing.Point(41, 81)));
+            Assert.Equal("0", Stored("nm_pitB", "nm_form_pit_b_ind"));
+            Assert.Equal("1", Stored("nm_pitB", "nm_form_pitb_nr_ind"));
+        }
     }
 }
