@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.NM
                     // The screen is validated and saved first, so the scratch pad works on stored
                     // values. If validation fails, the pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !mblnIsExceptionThrown)
                     {
                         string tbl_nm, fldnm, val, pid, seq_no;
                         string[] splitval = umeTmp.ButtonsRight[0].Tag.ToString().Split('#');

@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.NM
                         // Entries are saved before the dialog opens, so the scratch pad reads
                         // current values. Any validation error (mblnErrFlag) cancels the dialog.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && !mblnIsExceptionThrown)
                         {
                             string strDoc_num = "";
                             string strFedIndicator = "";
@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.NM
             private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
             {
                 VerifyAndSaveCustomerInfo();
-                if (mblnErrFlag == false)
+                if (mblnErrFlag == false && !mblnIsExceptionThrown)
                 {
                     string strDoc_num = "";
                     string strStateIndicator = "";

@@ -509,7 +509,7 @@ namespace NorsaVo.ZentaNex.NM
                         // VerifyAndSaveCustomerInfo runs before the pad opens, and the pad opens
                         // only if it leaves mblnErrFlag false.
                         this.VerifyAndSaveCustomerInfo();
-                        if (this.mblnErrFlag == false)
+                        if (this.mblnErrFlag == false && !this.mblnIsExceptionThrown)
                         {
                             string strTaxYear = "";
                             string strSTNMKey = "";

@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.NM
 
                     //Values from tag is stored according to their position
                     //0-name of form;1-amount in question in scratchpad data display; 2-Table name; 3-Field name; 4- Appr or Som
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strAmountDesc = "";

@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.NM
                     // The screen is saved first so the scratchpad works on current values. A
                     // validation error cancels the dialog.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strTableName = "";
                         string strSearchField = "";
@@ -464,7 +464,7 @@ namespace NorsaVo.ZentaNex.NM
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strSearchField = "";

@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.NM
                     // If validation fails, the scratch pad is not opened.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFname = "";
                         string strDocName = "";
@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFname = "";
                 string strDocName = "";

@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.NM
 				UltraMaskedEdit txtScratchCtrl = (UltraMaskedEdit) ActiveControl;
 				if (txtScratchCtrl.ButtonsRight.Count == 1 && txtScratchCtrl.ButtonsRight [0].Key == "SCRATCH") {
 					VerifyAndSaveCustomerInfo();
-					if (mblnErrFlag == false) {
+					if (mblnErrFlag == false && !mblnIsExceptionThrown) {
 						string strCustomerId = "";
 						string strAddRowTag = "";
 						string strTreeViewTag = "";
@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.NM
 		private void OverrideButtonClickTypeOne(System.Object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (mblnErrFlag == false) {
+			if (mblnErrFlag == false && !mblnIsExceptionThrown) {
 				string strCustomerId = "";
 				string strAddRowTag = "";
 				string strTreeViewTag = "";
