@@ -555,7 +555,8 @@ namespace NorsaVo.ZentaNex.OR
 				mblnIsExceptionThrown = true;
 				draveLia frmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, sqle.Message.ToString());
 				frmErrRep.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 		internal static void invisbleButtons(UserControl usrCntrl)
