@@ -439,5 +439,53 @@ namespace NorsaVo.Tests
             Assert.Equal("40", Value("select or_other_additions_elrevan from or_other_additions", "or_other_additions_elrevan"));
             frmSummary.Dispose();
         }
+
+        [Fact]
+        public void FormOR243RefusesAClaimantWhoseSSNBeginningWithZeroIsThePrimarys()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_net_refund>500</or_net_refund></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            XMLFormConnect.XMLQuery("update customer set deceased_ind='Y' where relation='P'");
+            XMLFormConnect.XMLQuery("update customer set ssn='012345678' where relation='P'");
+            Control ctlForm243 = ClickMenu(objOR, "ORFRM243");
+            Find<UltraOptionSet>(ctlForm243, "rdoOR243Ind").CheckedIndex = 0;
+            Find<Control>(ctlForm243, "txtOrSSN").Text = "012345678";
+            Assert.Contains("cannot equal Primary SSN of Form 1040", ClickAndCloseDialogs(Find<UltraButton>(ctlForm243, "cmdSave")));
+        }
+
+        [Fact]
+        public void ORDonateKeepsTheTypedAmountsWhenItRefusesToSaveThem()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_refund>100</or_refund></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctlDonate = ClickMenu(objOR, "ORD");
+            Find<Control>(ctlDonate, "txtOrFoodBank").Text = "90";
+            Find<Control>(ctlDonate, "txtOrGirlScout").Text = "30";
+            Assert.Contains("Please Enter the Amount lesser than or equal to Refund", ClickAndCloseDialogs(Find<UltraButton>(ctlDonate, "cmdSave")));
+            Assert.Equal("", Value("select or_food_bank from or_40", "or_food_bank"));
+            Assert.Equal("90", Find<Control>(ctlDonate, "txtOrFoodBank").Text);
+            Assert.Equal("30", Find<Control>(ctlDonate, "txtOrGirlScout").Text);
+        }
+
+        [Fact]
+        public void TheDepreciationScheduleSavesAnAssetWithNoDepreciationAllowedInEarlierYears()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctlDepre = ClickMenu(objOR, "ORDEPRE");
+            Find<UltraButton>(ctlDepre, "cmdDepreAdd").PerformClick();
+            Find<Control>(ctlDepre, "txtOrSchdDepreciatDesc").Text = "TRACTOR";
+            Find<Control>(ctlDepre, "txtOrSchdDepFedCost").Text = "20000";
+            Find<Control>(ctlDepre, "txtOrSchdDepreciatCost").Text = "20000";
+            Find<Control>(ctlDepre, "txtOrSchdDepreciatLife").Text = "7";
+            Find<Control>(ctlDepre, "txtOrSchdDepreciatOregon").Text = "2858";
+            Find<Control>(ctlDepre, "txtOrSchdDepreciatFederal").Text = "2858";
+            Find<UltraComboEditor>(ctlDepre, "cboOrSchdDepreciatMethod").SelectedIndex = 3;
+            foreach (string strDatePart in new[] { "cboOrSchdDepreciatSerMon", "cboOrSchdDepreciatSerDay", "cboOrSchdDepreciatSerYear" })
+                Find<UltraComboEditor>(ctlDepre, strDatePart).SelectedIndex = 1;
+            Assert.Equal("0.00", Find<Control>(ctlDepre, "txtOrSchdDepreciatAlwdYrs").Text);
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlDepre, "cmdSave")));
+            Assert.Equal("TRACTOR", Value("select or_schd_Depreciat_desc from or_schd_Depreciat", "or_schd_Depreciat_desc"));
+        }
     }
 }
