@@ -417,10 +417,11 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
 
 
-                // birthyear must convert to an integer. A year of 1900 or earlier, including 0,
-                // leaves the birth-date field blank. The date is written as month + day + year
-                // with no separators.
-                if (Convert.ToInt32(this.birthyear) > 1900)
+                // An empty or non-numeric birthyear, or a year of 1900 or earlier, leaves the
+                // birth-date field blank. The date is written as month + day + year with no
+                // separators.
+                int intPdfBirthYear;
+                if (int.TryParse(this.birthyear.ToString(), out intPdfBirthYear) && intPdfBirthYear > 1900)
                 {
                     ny_2dform_data = ny_2dform_data + this.birthmonth + this.birthday + this.birthyear + crLf;
                 }
@@ -494,7 +495,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     }
 
 
-                    if (Convert.ToInt32(this.spouse_birthyear) > 1900)
+                    int intPdfSpBirthYear;
+                    if (int.TryParse(this.spouse_birthyear.ToString(), out intPdfSpBirthYear) && intPdfSpBirthYear > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + this.spouse_birthmonth + this.spouse_birthday + this.spouse_birthyear + crLf;
                     }
