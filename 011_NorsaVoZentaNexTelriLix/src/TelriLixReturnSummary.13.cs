@@ -794,8 +794,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 				if (intForeignAddressInd == 1)
 				{
 					// This long country name is shortened to "UK", and every country is then
-					// written as its first two characters.
-					if (strForeignCountry == "UNITED KINGDOM (ENGLAND NORTHERN IRELAND SCOTLAND AND WALES)")
+					// written as its first two characters. The country was cut to 18 characters
+					// on page 1, so it is compared with the name as cut.
+					if (strForeignCountry == "UNITED KINGDOM (ENGLAND NORTHERN IRELAND SCOTLAND AND WALES)".Substring(0, 18))
 					{
 						strForeignCountry = "UK";
 					}
