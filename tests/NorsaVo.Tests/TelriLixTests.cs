@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Data;
 using System.Globalization;
@@ -84,10 +85,13 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>The text of the PDF of a listed form, written by the NY library as View Forms loads it by name.</summary>
-        private string FormPdf(string[] strForm)
+        /// <param name="intPlace2DInd">1 builds the 2D data too: the larger program sets ny_place_2d_ind, so it is set before the constructor runs.</param>
+        private string FormPdf(string[] strForm, int intPlace2DInd = 0)
         {
             Type typSummary = Assembly.LoadFrom(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTNYPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTSTNYPDFAudit.OLTSTNYPDFAuditReturnSummary", false, true);
-            object objSummary = Activator.CreateInstance(typSummary, new object[] { strForm[1], strForm[2] + (strForm[3] != "" ? "#" + strForm[3] : "") });
+            object objSummary = FormatterServices.GetUninitializedObject(typSummary);
+            typSummary.GetField("ny_place_2d_ind", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(objSummary, intPlace2DInd);
+            typSummary.GetConstructor(new[] { typeof(string), typeof(string) }).Invoke(objSummary, new object[] { strForm[1], strForm[2] + (strForm[3] != "" ? "#" + strForm[3] : "") });
             StringCollection colForms = (StringCollection)typSummary.GetMethod("getStateFormNames").Invoke(objSummary, new object[0]);
             string strPath = colForms[0].Split('#')[1];
             Assert.StartsWith(Path.Combine(mstrFolder, "Returns", "400114444"), strPath.Replace('\\', Path.DirectorySeparatorChar));
@@ -197,6 +201,17 @@ namespace NorsaVo.Tests
             string strText = FormPdf(new[] { "NY IT 203B", "203B", "", "" }).Replace("\n", "");
 
             Assert.Contains("247", strText);
+        }
+
+        [Fact]
+        public void IT214WithItsTwoDimensionalDataIsWrittenForARenterWithNoRateStored()
+        {
+            // The IT-214's own birth year is empty, and the rate is blank before a calculation.
+            OpenReturn("<ny_it_214><ny_it_214ID>1001</ny_it_214ID><own_or_rent>2</own_or_rent><tot_rent_paid>12000</tot_rent_paid></ny_it_214>");
+
+            string strText = FormPdf(new[] { "NY IT 214", "214", "", "" }, 1).Replace("\n", "");
+
+            Assert.Contains("12000", strText);
         }
 
         [Fact]
