@@ -210,6 +210,38 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void DP10Page1SavesAFinalReturnsDecedentsSSNAndShowsItAgain()
+        {
+            OLTSTNH objNH = OpenNewHampshireReturn();
+            Control objPage1 = ShownScreen(objNH);
+
+            SetText(objPage1, "txtNhDp10OwnerPercent", "60");
+            Find<CheckBox>(objPage1, "chkNhDp10FinalDeceInd").Checked = true;
+            foreach (string strPart in new[] { "Month", "Day", "Year" })
+                Find<UltraComboEditor>(objPage1, "cboNhDp10DateDeceDeath" + strPart).SelectedIndex = 1;
+            SetText(objPage1, "txtNhDp10DeceasedSsn", "400112222");
+            // An error list, if one comes, is read and closed as the user closes it.
+            string strErrors = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                foreach (valvaNix frmErrors in Application.OpenForms.OfType<valvaNix>().Where(frm => frm.Visible).ToArray())
+                {
+                    strErrors += Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(objPage1, "cmdSave").PerformClick();
+            tmrDialog.Stop();
+            Assert.Null(strErrors);
+            Assert.Equal("400-11-2222", Value("select nh_dp10_deceased_SSN from nh_dp10_int_div", "nh_dp10_deceased_SSN"));
+
+            objPage1 = OpenFromMenu(objNH, "infrStateDP10Page1");
+            Assert.Equal("400-11-2222", Find<Control>(objPage1, "txtNhDp10DeceasedSsn").Text);
+        }
+
+        [Fact]
         public void DP10Page4SavesThePaymentsAndShowsThemAgain()
         {
             OLTSTNH objNH = OpenNewHampshireReturn();

@@ -380,6 +380,41 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheWFHDCWorksheetsQualifyingPersonShowsTheFederalSSNAndSavesOneRowThatItShowsAgain()
+        {
+            AddClientReturn("<child_dep_care><child_dep_careID>1001</child_dep_careID><f2441_compl_wkshA_ind>Y</f2441_compl_wkshA_ind></child_dep_care>"
+                + "<f2441_pryr_paid_det><f2441_pryr_paid_detID>1001</f2441_pryr_paid_detID><care_type_ind>C</care_type_ind><f2441_qual_ssn>400-55-1234</f2441_qual_ssn><f2441_first_name>TIM</f2441_first_name><f2441_last_name>BEAVER</f2441_last_name></f2441_pryr_paid_det>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctlWorksheet = ClickMenu(objOR, "ORWFHDCWKST");
+            Find<DataGridView>(ctlWorksheet, "dgvORQualInfo").Rows[0].Selected = true;
+            // Edit opens the person's entry, which shows what it holds; the amounts and the birth date are typed and saved.
+            string[] strShown = new string[2];
+            for (int intOpen = 0; intOpen < 2; intOpen++)
+            {
+                System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmEntry = Application.OpenForms.OfType<NorsaVo.ZentaNex.OR.frmSTORWFHDCQualMultipleEntry>().FirstOrDefault(frm => frm.Visible);
+                    if (frmEntry == null) return;
+                    tmrDialog.Stop();
+                    strShown[intOpen] = Find<Control>(frmEntry, "txtOrQualPersSsn").Text + " " + Find<Control>(frmEntry, "txtOrQualPersExpPd").Text;
+                    foreach (string strAmount in new[] { "txtOrQualPersExpPd", "txtOrQualPersSmePd", "txtOrQualPersQualPd" })
+                        Find<Control>(frmEntry, strAmount).Text = "500";
+                    Find<UltraComboEditor>(frmEntry, "cboOrQualPersMonth").Value = "03";
+                    Find<UltraComboEditor>(frmEntry, "cboOrQualPersDay").Value = "14";
+                    Find<UltraComboEditor>(frmEntry, "cboOrQualPersYear").Value = "2020";
+                    Find<UltraButton>(frmEntry, "cmdSave").PerformClick();
+                };
+                tmrDialog.Start();
+                Find<UltraButton>(ctlWorksheet, "cmdQuaEdit").PerformClick();
+                tmrDialog.Stop();
+            }
+            Assert.Equal("400-55-1234 0.00", strShown[0]);
+            Assert.Equal("400-55-1234 500.00", strShown[1]);
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select or_qual_pers_infoID from or_qual_pers_info").Rows.Count);
+        }
+
+        [Fact]
         public void FormOR243sFilingQuestionOpensAndClosesTheClaimBelowIt()
         {
             AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_net_refund>500</or_net_refund></or_40>");
