@@ -215,6 +215,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheCreditsOfItsOwnFormsReachTheTaxOnlyWhenThereIsACredit()
+        {
+            // Long-term care premiums of 2,000 with no IT-249 yet, and an IT-261 with no credit on it.
+            OpenReturn("<schA_long_term><schA_long_termID>1001</schA_long_termID><long_term_elrevan>2000</long_term_elrevan></schA_long_term>"
+                + "<ny_it_261><ny_it_261ID>1001</ny_it_261ID></ny_it_261>");
+
+            // The first run makes the IT-249, and its credit counts at once: 20% of 2,000.
+            new OLTSTNYAuditCalculations().CalculateSTNYReturn();
+            Assert.Equal("400", XMLFormConnect.XMLQuery("select nys_cdt_selviria49 from ny_it_201att").Rows[0][0]);
+
+            // Once more, as the refund meter does after the next screen, with the tax now stored: the
+            // IT-261 takes nothing off it, so 3,396 is left to pay against 4,000 withheld.
+            new OLTSTNYAuditCalculations().CalculateSTNYReturn();
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select ny_selviria61_nonref_cdt from ny_it_261").Rows[0][0]);
+            DataRow dr201 = XMLFormConnect.XMLQuery("select tot_ny_taxes,ny_refund from ny_it_201").Rows[0];
+            Assert.Equal(new object[] { "3396", "604" }, dr201.ItemArray);
+        }
+
+        [Fact]
         public void BeforeTheCalculationNoFormIsFiled()
         {
             OpenReturn("");
