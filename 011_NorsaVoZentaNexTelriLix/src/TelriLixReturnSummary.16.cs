@@ -693,8 +693,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit {
          ShowBoxedValuesNY(dblDataColumn, 543.20, cap_gain_selviria30.ToString(), 7.3, 'R');
 
          // Line 19 list on page 2. It has two columns of six rows from y 506, and row 7 resets y
-         // to the top of the right column. There is no break and no statement, so rows past 12 are
-         // simply not drawn.
+         // to the top of the right column. Rows past 12 are not drawn and go to the statement
+         // below.
          dttpayments = XMLFormConnect.XMLQuery("select oth_cdt_code,oth_cdt_amount from ny_ref_other_credits where oth_cdt_line_ref=19");
          iper = 1;
          diypayement = 506;
@@ -713,6 +713,20 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit {
                iper += 1;
                diypayement -= 12;
             }
+         }
+         if (dttpayments.Rows.Count > 12) {
+            string strstmtcontent = FormatStmtContent("IT-201 ATT Line 19 Other New York State taxes", 74);
+            mstrcolSTStmtContent.Add(strstmtcontent);
+            strstmtcontent = FormatStmtContent("Code", 40);
+            strstmtcontent += FormatStmtContent("Amount", 30);
+            mstrcolSTStmtContent.Add(strstmtcontent);
+            for (int stmtrow = 12; stmtrow < dttpayments.Rows.Count; stmtrow++) {
+               strstmtcontent = FormatStmtContent(dttpayments.Rows[stmtrow]["oth_cdt_code"].ToString(), 40);
+               strstmtcontent += FormatStmtContent(dttpayments.Rows[stmtrow]["oth_cdt_amount"].ToString(), 30);
+               mstrcolSTStmtContent.Add(strstmtcontent);
+            }
+            GenerateStmt(mstrcolSTStmtContent, false);
+            mstrcolSTStmtContent.Clear();
          }
 
          ShowBoxedValuesNY(dblDataColumn, 434.20, tot_nys_taxes.ToString(), 7.3, 'R');
