@@ -708,7 +708,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     // The text holds the mask's dashes. An empty value or any length other than 9
                     // after dropping them and trimming is rejected.
-                    if (txtNhDp10DeceasedSsn.Text.Replace("-", "").Trim().Length == 0 || !(txtNhDp10DeceasedSsn.Text.Replace("-", "").Trim().Length == 9))
+                    if (txtNhDp10DeceasedSsn.Text.Replace("-", "").Trim().Length != 9)
                     {
                         dtbErrorMessage.Rows.Add(new object[] { "Enter valid Decedent's SSN", "C" });
                         errproState.SetError(txtNhDp10DeceasedSsn, dtbErrorMessage.Rows[dtbErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());

@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 if (myMaskedBox.ButtonsRight.Count == 1 && myMaskedBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false && !this.IsDisposed)
+                    if (mblnErrFlag == false && !mblnIsExceptionThrown)
                     {
                         string sTemRegionName = "";
                         string sTemJmnControlName = "";
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false && !this.IsDisposed)
+            if (mblnErrFlag == false && !mblnIsExceptionThrown)
             {
                 string strRegionName = "";
                 string strJmnControlName = "";

@@ -563,7 +563,6 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                     {
                         StrQueryClause = "insert into LA_Prvoider_Schedule where la_Provider_SSN = '" + strCreditSSN + "'";
                         XMLFormConnect.XMLQuery(StrQueryClause.ToString());
-                        strProvScheduleID = "";
                         dblCareProvEarnInc = 0.0;
                         strCareProvInd = "";
                         dblProvAmountPaid = dblAmount;
@@ -674,7 +673,6 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
                 {
                     StrQueryClause = "insert into LA_Qualified_Child where la_qualified_person_SSN = '" + strCreditSSN + "'";
                     XMLFormConnect.XMLQuery(StrQueryClause.ToString());
-                    strQualChildID = "";
                     dblQualDepExpense = 0.0;
                     strQualDepInd = "";
                     dblQualExpenses = dblAmount;

@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
             // The page is saved and validated first. The override dialog opens only when there
             // were no errors, so it works on the stored values.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false && !this.IsDisposed)
+            if (mblnErrFlag == false && !mblnIsExceptionThrown)
             {
                 //Locate where the controls are from the Tag stored
                 String strOverrideTable = "";
