@@ -100,6 +100,12 @@ namespace NorsaVo.Tests
             return ctlScreen;
         }
 
+        protected static string Stored(string strTable, string strField)
+        {
+            DataTable dtRecord = XMLFormConnect.XMLQuery("select " + strField + " from " + strTable);
+            return dtRecord.Rows.Count > 0 ? dtRecord.Rows[0][strField].ToString() : null;
+        }
+
         protected static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
@@ -251,12 +257,6 @@ namespace NorsaVo.Tests
             foreach (Form frmOpen in Application.OpenForms)
                 frmOpen.Enabled = true;
             return lstClosed.ToArray();
-        }
-
-        private static string Stored(string strTable, string strField)
-        {
-            DataTable dtRecord = XMLFormConnect.XMLQuery("select " + strField + " from " + strTable);
-            return dtRecord.Rows.Count > 0 ? dtRecord.Rows[0][strField].ToString() : null;
         }
 
         [Fact]

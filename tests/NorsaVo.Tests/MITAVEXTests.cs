@@ -20,12 +20,6 @@ namespace NorsaVo.Tests
     [Collection("BraneNo globals")]
     public class MITAVEXTests : NewMexicoReturnTests
     {
-        private static string Stored(string strTable, string strField)
-        {
-            DataTable dtRecord = XMLFormConnect.XMLQuery("select " + strField + " from " + strTable);
-            return dtRecord.Rows.Count > 0 ? dtRecord.Rows[0][strField].ToString() : null;
-        }
-
         private void Save(Control ctlScreen)
         {
             lblRefundMeterEvent.Location = new Point(383, 23);
