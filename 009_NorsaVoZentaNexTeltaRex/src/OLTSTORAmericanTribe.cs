@@ -1140,10 +1140,8 @@ namespace NorsaVo.ZentaNex.OR
                 DataTable dtStateCity = BraneNo.AutoPopulateByZipCode(txtOrTribeHqZipPri.Text.Trim());
                 if (dtStateCity.Rows.Count > 0)
                 {
-                    // The city is filled here only when the zip has a single city; otherwise the
-                    // picker of the first leave handler has filled it.
-                    if (dtStateCity.Rows.Count == 1)
-                        txtOrTribeHqCityPri.Text = dtStateCity.Rows[0]["city"].ToString();
+                    // This version always takes the first match's city, with no picker.
+                    txtOrTribeHqCityPri.Text = dtStateCity.Rows[0]["city"].ToString();
                     txtOrTribeHqCityPri.Appearance.BackColor = Color.White;
                     errproSTOR.SetError(txtOrTribeHqCityPri, "");
                     cboOrTribeHqStatePri.Value = dtStateCity.Rows[0]["state"].ToString();

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.OR
         }
 
         /// <summary>
-        /// Validates first and writes only when no check failed or the user chose to continue. The whole row is rebuilt from the
+        /// Validates first and writes only when no check failed or the user chose to continue. The shown filer's columns are rebuilt from the
         /// current screen state each time.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
@@ -137,8 +137,8 @@ namespace NorsaVo.ZentaNex.OR
                         lstrUpdStmt += ",or_form_TM_AP2_sales_out_sp='0'";
                     }
 
-                    // Runs only after the statement is complete for both filers, so one write
-                    // covers the whole row.
+                    // Runs only after the statement is complete for the shown filers, so one write
+                    // covers all their columns.
                     XMLFormConnect.XMLQuery(lstrUpdStmt);
                     // The refund meter is refreshed only after the write succeeds. An exception
                     // skips it.

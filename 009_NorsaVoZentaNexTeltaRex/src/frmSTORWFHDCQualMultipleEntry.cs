@@ -536,7 +536,6 @@ namespace NorsaVo.ZentaNex.OR
                     strQueryClause = strQueryClause + "or_qual_pers_fname='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtOrQualPersFname.Text) + "'";
                     strQueryClause = strQueryClause + ",or_qual_pers_init='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtOrQualPersInit.Text) + "'";
                     strQueryClause = strQueryClause + ",or_qual_pers_lname='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtOrQualPersLname.Text) + "'";
-                    strQueryClause = strQueryClause + ",or_qual_pers_ssn='" + strRecordID + "'";
                     strQueryClause = strQueryClause + ",or_qual_pers_day='" + NorsaVo.TalviRel.BraneNo.Formatdescription(cboOrQualPersDay.Text) + "'";
                     strQueryClause = strQueryClause + ",or_qual_pers_month='" + NorsaVo.TalviRel.BraneNo.Formatdescription(cboOrQualPersMonth.Text) + "'";
                     strQueryClause = strQueryClause + ",or_qual_pers_year='" + NorsaVo.TalviRel.BraneNo.Formatdescription(cboOrQualPersYear.Text) + "'";
@@ -552,7 +551,7 @@ namespace NorsaVo.ZentaNex.OR
                     strQueryClause = strQueryClause + ",or_qual_pers_sme_pd='" + this.txtOrQualPersSmePd.Text + "'";
                     strQueryClause = strQueryClause + ",or_qual_pers_qual_pd='" + this.txtOrQualPersQualPd.Text + "'";
                     // The row is found by the key passed to the constructor, not by the SSN shown
-                    // on screen. The same key is written as the SSN, so the row keeps matching it.
+                    // on screen. The SSN column is not written, so the row keeps matching it.
                     strQueryClause = strQueryClause + " where or_qual_pers_ssn='" + strRecordID + "'";
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
 
