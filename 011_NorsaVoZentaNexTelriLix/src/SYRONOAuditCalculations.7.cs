@@ -695,11 +695,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
 							// Worksheet A takes the city credit up to worksheet B, and worksheet C
 							// is the part left over.
-							if (dblcalDiff > 0) {
-								dblWorkSheetA = Math.Min(dblWorkSheetB, dblcalDiff);
-							} else {
-								dblWorkSheetA = 0;
-							}
+							dblWorkSheetA = Math.Min(dblWorkSheetB, dblcalDiff);
 							dblWorkSheetC = JALVOTIXRound(dblcalDiff - dblWorkSheetA);
 
 							//'calculating fed_agi/RES_FAGI for NY residents and part year residents

@@ -847,7 +847,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                             if (strWork[1].Length == 3)
                                 ShowBoxedValues(540, 518, strWork[1].ToString() + "0", 7.3, 'R');
                         }
-                        else if (dtVALVIREL203Att_SchA.Rows[i]["div_work_nys_tot"].ToString().Length > 0 && Convert.ToDouble(dtVALVIREL203Att_SchA.Rows[i]["div_work_nys_tot"].ToString()) == 1)
+                        else if (FormatDouble(dtVALVIREL203Att_SchA.Rows[i]["div_work_nys_tot"].ToString()) == 1)
                             ShowBoxedValues(530, 518, "1.0000", 7.3, 'R');
 
                         ShowBoxedValuesNY(560.7, 495.2, FormatAmount(dtVALVIREL203Att_SchA.Rows[i]["wage_emp_comp"].ToString()).ToString(), 7.3, 'R'); //(5)
@@ -882,7 +882,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                             if (strWork[1].Length == 3)
                                 ShowBoxedValues(540, 230, strWork[1].ToString() + "0", 7.3, 'R');
                         }
-                        else if (dtVALVIREL203Att_SchA.Rows[i]["div_work_nys_tot"].ToString().Length > 0 && Convert.ToDouble(dtVALVIREL203Att_SchA.Rows[i]["div_work_nys_tot"].ToString()) == 1)
+                        else if (FormatDouble(dtVALVIREL203Att_SchA.Rows[i]["div_work_nys_tot"].ToString()) == 1)
                             ShowBoxedValues(540, 230, "1.0000", 7.3, 'R');
 
                         ShowBoxedValuesNY(560.7, 207.2, FormatAmount(dtVALVIREL203Att_SchA.Rows[i]["wage_emp_comp"].ToString()).ToString(), 7.3, 'R'); //(5)

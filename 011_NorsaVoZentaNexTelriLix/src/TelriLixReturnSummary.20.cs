@@ -781,8 +781,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 // a single digit from 1 to 9 reaches the barcode and anything else leaves an empty
                 // line. For example, "3" is written as is, while "0" or "12" produce an empty
                 // line.
-                double dblDivFlag;
-                if (double.TryParse(strmul_tot_div_flag, out dblDivFlag) && dblDivFlag > 0 && dblDivFlag < 10)
+                if (FormatDouble(strmul_tot_div_flag) > 0 && FormatDouble(strmul_tot_div_flag) < 10)
                 {
                     ny_2dform_data = ny_2dform_data + strmul_tot_div_flag + crLf;
                 }

@@ -136,10 +136,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     // The date is printed at size 8, and the font must go back to 10 afterwards
                     // for the amounts.
                     mobjPDF.setfont(mintPDFfont, 8);
-                    // A date shorter than 8 characters is printed as it is. The three
-                    // parts are joined with no separator, so a value such as 01152020 prints
-                    // unchanged.
-                    mobjPDF.show_xy(acqdt.Length >= 8 ? acqdt.ToString().Substring(0, 2) + acqdt.ToString().Substring(2, 2) + acqdt.ToString().Substring(4, 4) : acqdt, 201, i);
+                    // A date shorter than 8 characters is printed as it is, and a longer one is
+                    // cut to its first 8, so a value such as 01152020 prints unchanged.
+                    mobjPDF.show_xy(substr(acqdt, 0, 8), 201, i);
                     mobjPDF.setfont(mintPDFfont, 10);
                     ShowBoxedValuesNY(298, i, dblnycost.ToString(), 5.5, 'R');
                     ShowBoxedValuesNY(382, i, ny_depr_prev.ToString(), 5.5, 'R');
@@ -176,7 +175,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         mobjPDF.show_xy(desc.ToString(), 51, i);
                     }
                     mobjPDF.setfont(mintPDFfont, 8);
-                    mobjPDF.show_xy(acqdt.Length >= 8 ? acqdt.ToString().Substring(0, 2) + acqdt.ToString().Substring(2, 2) + acqdt.ToString().Substring(4, 4) : acqdt, 201, i);
+                    mobjPDF.show_xy(substr(acqdt, 0, 8), 201, i);
 
                     // The disposal text is cut to 13 characters so it ends before the column at
                     // x=382.

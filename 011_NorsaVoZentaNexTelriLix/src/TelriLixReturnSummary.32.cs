@@ -420,8 +420,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 // An empty or non-numeric birthyear, or a year of 1900 or earlier, leaves the
                 // birth-date field blank. The date is written as month + day + year with no
                 // separators.
-                int intPdfBirthYear;
-                if (int.TryParse(this.birthyear.ToString(), out intPdfBirthYear) && intPdfBirthYear > 1900)
+                if (FormatInt(this.birthyear) > 1900)
                 {
                     ny_2dform_data = ny_2dform_data + this.birthmonth + this.birthday + this.birthyear + crLf;
                 }
@@ -495,8 +494,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     }
 
 
-                    int intPdfSpBirthYear;
-                    if (int.TryParse(this.spouse_birthyear.ToString(), out intPdfSpBirthYear) && intPdfSpBirthYear > 1900)
+                    if (FormatInt(this.spouse_birthyear) > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + this.spouse_birthmonth + this.spouse_birthday + this.spouse_birthyear + crLf;
                     }
@@ -809,8 +807,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 // A rate_applied that does not parse as a double, or a rate of zero or less,
                 // leaves the field blank.
-                double rateValue;
-                if (double.TryParse(this.rate_applied, out rateValue) && rateValue > 0)
+                if (FormatDouble(this.rate_applied) > 0)
                 {
                     ny_2dform_data = ny_2dform_data + this.rate_applied + crLf;
                 }

@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 {
                     double pertotdist = 0;
                     string pertotdiststr = "";
-                    if (dtbl219part1.Rows[0]["ny_per_tot_dist"].ToString() != "") pertotdist = Convert.ToDouble(dtbl219part1.Rows[0]["ny_per_tot_dist"].ToString());
+                    pertotdist = FormatDouble(dtbl219part1.Rows[0]["ny_per_tot_dist"].ToString());
                     // The stored percentage becomes a fraction and is padded to six characters.
                     // For example, 25 becomes 0.25 and prints as "0.2500", 50 becomes "0.5000",
                     // and 12.5 becomes "0.1250". A result of any other length leaves the string

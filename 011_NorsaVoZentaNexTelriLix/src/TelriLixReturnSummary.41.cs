@@ -150,8 +150,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         mobjPDF.show_xy(DT_SELVIRIA4102.Rows[iLoopCounter]["partner_type"].ToString(), 395, initialYPosition);
                         String ein_no = DT_SELVIRIA4102.Rows[iLoopCounter]["partner_ein"].ToString();
                         // An EIN shorter than nine characters is printed as stored.
-                        if (ein_no.Length >= 9) { mobjPDF.show_xy(ein_no.Substring(0, 2) + ein_no.Substring(2, 7), 475, initialYPosition); }
-                        else if (ein_no != "") { mobjPDF.show_xy(ein_no, 475, initialYPosition); }
+                        if (ein_no != "") { mobjPDF.show_xy(substr(ein_no, 0, 9), 475, initialYPosition); }
                     }
 
                     initialYPosition -= 24;

@@ -100,10 +100,9 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 						_with1.show_xy(objDtPart1.Rows[z]["loc_of_property"].ToString(), 44, i);
 						if (objDtPart1.Rows[z]["mortgage_date"].ToString().Length > 3)
 						{
-							// Prints the date as its first two, next two and up to four further
-							// characters with no separators; a shorter value prints what it has,
-							// and a value of three characters or fewer is left blank.
-							_with1.show_xy(objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(0, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(2, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(4, Math.Min(4, objDtPart1.Rows[z]["mortgage_date"].ToString().Length - 4)), 230, i);
+							// Prints the first eight characters of the date; a value of three characters or
+							// fewer is left blank.
+							_with1.show_xy(substr(objDtPart1.Rows[z]["mortgage_date"].ToString(), 0, 8), 230, i);
 						}
 						//elrevan of mortgage
 						ShowBoxedValuesNY(428.7, i, FormatAmount(objDtPart1.Rows[z]["elrevan_of_mortgage"].ToString()).ToString(), 7.3, 'R');
@@ -283,10 +282,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 						_with3.show_xy(objDtPart1.Rows[z]["loc_of_property"].ToString(), 55, i);
 						if (objDtPart1.Rows[z]["mortgage_date"].ToString().Length > 2)
 						{
-							// Unlike page 1, this takes the rest of the string after position 4,
-							// so a value of three or four characters prints without throwing; a
-							// value of exactly two characters does not reach here.
-							_with3.show_xy(objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(0, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(2, 2) + objDtPart1.Rows[z]["mortgage_date"].ToString().Substring(4), 227, i);
+							_with3.show_xy(objDtPart1.Rows[z]["mortgage_date"].ToString(), 227, i);
 						}
 						ShowBoxedValuesNY(428.7, i, FormatAmount(objDtPart1.Rows[z]["elrevan_of_mortgage"].ToString()).ToString(), 7.3, 'R');
 						ShowBoxedValuesNY(560.7, i, FormatAmount(objDtPart1.Rows[z]["spl_mort_tax_paid"].ToString()).ToString(), 7.3, 'R');

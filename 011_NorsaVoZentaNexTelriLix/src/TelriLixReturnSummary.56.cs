@@ -294,16 +294,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     mobjPDF.show_xy(strname, 40.00, intYPOS);
                     mobjPDF.show_xy(strtype, 398, intYPOS);
                     // An EIN shorter than 9 characters is printed as stored. An empty EIN is
-                    // skipped. The two Substring calls join back into the first nine characters
-                    // with no separator.
-                    if (streinc.Length >= 9)
-                    {
-                        mobjPDF.show_xy(streinc.Substring(0, 2) + streinc.Substring(2, 7), 484, intYPOS);
-                    }
-                    else if (streinc.Length > 0)
-                    {
-                        mobjPDF.show_xy(streinc, 484, intYPOS);
-                    }
+                    // skipped.
+                    if (streinc.Length > 0) { mobjPDF.show_xy(substr(streinc, 0, 9), 484, intYPOS); }
                     intYPOS = intYPOS - 24;
                     // The loop stops after index 2, so at most three entities go on the form. Any
                     // further entities are listed on the statement below.

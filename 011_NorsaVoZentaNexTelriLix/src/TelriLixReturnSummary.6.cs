@@ -786,8 +786,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 // An empty or non-numeric birthyear gives an empty field. Only years after
                 // 1900 are written; any other value gives an empty field.
-                uint uintPdfBirthYear;
-                if (uint.TryParse(birthyear.ToString(), out uintPdfBirthYear) && uintPdfBirthYear > 1900)
+                if (FormatInt(birthyear) > 1900)
                 {
                     ny_2dform_data = ny_2dform_data + birthmonth + birthday + birthyear + crLf;
                 }
@@ -859,8 +858,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                         ny_2dform_data = ny_2dform_data + crLf;
                     }
 
-                    int intPdfSpBirthYear;
-                    if (int.TryParse(spouse_birthyear.ToString(), out intPdfSpBirthYear) && intPdfSpBirthYear > 1900)
+                    if (FormatInt(spouse_birthyear) > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + spouse_birthmonth + spouse_birthday + spouse_birthyear + crLf;
                     }
@@ -1092,8 +1090,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 {
                     // An empty or non-numeric year gives an empty field, just as the page-1
                     // print skips an empty year.
-                    int intPdfDeceasedYear;
-                    if (int.TryParse(strDeceasedYear.ToString(), out intPdfDeceasedYear) && intPdfDeceasedYear > 1900)
+                    if (FormatInt(strDeceasedYear) > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + strDeceasedMonth + strDeceasedDay + strDeceasedYear + crLf;
                     }
@@ -1109,8 +1106,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 
                 if (strSpDeceasedInd.ToString() == "Y")
                 {                    
-                    int intPdfSpDeceasedYear;
-                    if (int.TryParse(strSpDeceasedYear.ToString(), out intPdfSpDeceasedYear) && intPdfSpDeceasedYear > 1900)
+                    if (FormatInt(strSpDeceasedYear) > 1900)
                     {
                         ny_2dform_data = ny_2dform_data + strSpDeceasedMonth + strSpDeceasedDay + strSpDeceasedYear + crLf;
                     }

@@ -280,11 +280,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     mobjPDF.show_xy(strComp2, 398, start);
                     // The EIN is printed without hyphens. A shorter value prints as it is, and a
                     // longer one is cut to 9.
-                    if (strComp3.Length > 0)
-                    {
-                        string strEin = strComp3.Replace("-", "");
-                        mobjPDF.show_xy(strEin.Length > 9 ? strEin.Substring(0, 9) : strEin, 480, start);
-                    }
+                    if (strComp3.Length > 0) mobjPDF.show_xy(substr(strComp3.Replace("-", ""), 0, 9), 480, start);
                     start -= 24;
                     // The loop stops after the third row (index 2). Any rows after that go to the
                     // overflow statement below.

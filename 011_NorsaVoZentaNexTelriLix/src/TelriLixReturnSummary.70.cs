@@ -509,14 +509,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 							strStmtContent += FormatStmtContent(dt_othcorpinfo.Rows[r]["ny_othcorp_ein"].ToString(), 15);
 							strStmtContent += FormatStmtContent("  ", 1);
 							double shramt = BraneNo.FormatAmount(dt_othcorpinfo.Rows[r]["ny_othcorp_cur_crdt"].ToString());
-							if (shramt > 0)
-							{
-								strStmtContent += FormatStmtContent(BraneNo.JALVOTIXRound(shramt).ToString(), 18);
-							}
-							else
-							{
-								strStmtContent += new string(' ', 18);
-							}
+							strStmtContent += FormatStmtContent(shramt > 0 ? BraneNo.JALVOTIXRound(shramt).ToString() : "", 18);
 
 							double cramt = BraneNo.FormatAmount(dt_othcorpinfo.Rows[r]["ny_othcorp_crd_recap"].ToString());
 							if (cramt > 0)
@@ -606,14 +599,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 						strStmtContent += FormatStmtContent(dt_othfidinfo.Rows[r]["ny_othfidi_id_no"].ToString(), 25);
 						strStmtContent += FormatStmtContent(" ", 1);
 						double shramt = BraneNo.FormatAmount(dt_othfidinfo.Rows[r]["ny_othfidi_cur_crdt"].ToString());
-						if (shramt > 0)
-						{
-							strStmtContent += FormatStmtContent(BraneNo.JALVOTIXRound(shramt).ToString(), 18);
-						}
-						else
-						{
-							strStmtContent += new string(' ', 18);
-						}
+						strStmtContent += FormatStmtContent(shramt > 0 ? BraneNo.JALVOTIXRound(shramt).ToString() : "", 18);
 
 						double cramt = BraneNo.FormatAmount(dt_othfidinfo.Rows[r]["ny_othfidi_recap_crdt"].ToString());
 						if (cramt > 0)

@@ -507,8 +507,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 // An empty or non-numeric birthyear gives an empty field. The date is written only
                 // for years after 1900.
-                uint uintPdfBirthYear;
-                if (uint.TryParse(this.birthyear.ToString(), out uintPdfBirthYear) && uintPdfBirthYear > 1900)
+                if (FormatInt(this.birthyear) > 1900)
                 {
                     this.ny_2dform_data = this.ny_2dform_data + this.birthmonth + this.birthday + this.birthyear + crLf;
                 }
@@ -575,8 +574,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                     {
                         this.ny_2dform_data = this.ny_2dform_data + crLf;
                     }
-                    int intPdfSpBirthYear;
-                    if (int.TryParse(this.spouse_birthyear.ToString(), out intPdfSpBirthYear) && intPdfSpBirthYear > 1900)
+                    if (FormatInt(this.spouse_birthyear) > 1900)
                     {
                         this.ny_2dform_data = this.ny_2dform_data + this.spouse_birthmonth + this.spouse_birthday + this.spouse_birthyear + crLf;
                     }
@@ -803,8 +801,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 {
                     // An empty or non-numeric year gives an empty field, just as the page-1 print
                     // skips an empty year.
-                    int intPdfDeceasedYear;
-                    if (int.TryParse(this.strDeceasedYear.ToString(), out intPdfDeceasedYear) && intPdfDeceasedYear > 1900)
+                    if (FormatInt(this.strDeceasedYear) > 1900)
                     {
                         this.ny_2dform_data = this.ny_2dform_data + this.strDeceasedMonth + this.strDeceasedDay + this.strDeceasedYear + crLf;
                     }
@@ -819,8 +816,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 }
                 if (this.strSpDeceasedInd.ToString() == "Y"  )
                 {
-                    int intPdfSpDeceasedYear;
-                    if (int.TryParse(this.strSpDeceasedYear.ToString(), out intPdfSpDeceasedYear) && intPdfSpDeceasedYear > 1900)
+                    if (FormatInt(this.strSpDeceasedYear) > 1900)
                     {
                         this.ny_2dform_data = this.ny_2dform_data + this.strSpDeceasedMonth + this.strSpDeceasedDay + this.strSpDeceasedYear + crLf;
                     }

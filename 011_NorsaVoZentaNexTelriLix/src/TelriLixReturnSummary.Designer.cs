@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mdblPDFfontSize = 10;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
-            if (intIT604variant == 2)
+            if (intIT604variant == 2 && dtResData.Rows.Count > 0)
             {
                 mobjPDF.show_xy("0101" + NorsaVo.TalviRel.BraneNo.TaxYear.ToString(), 408, 685);
                 mobjPDF.show_xy("1231" + NorsaVo.TalviRel.BraneNo.TaxYear.ToString(), 512, 685);
@@ -768,7 +768,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mdblPDFfontSize = 10;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
-            if (intIT604variant == 2)
+            if (intIT604variant == 2 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_604_pg5_ind"].ToString() == "1")
                 {
@@ -886,7 +886,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mdblPDFfontSize = 10;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
-            if (intIT604variant == 2)
+            if (intIT604variant == 2 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_604_pg5_ind"].ToString() == "1" && dtResData.Rows[0]["ny_604_pg6_ind"].ToString() == "1")
                 {
@@ -951,7 +951,7 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
             mdblPDFfontSize = 10;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
-            if (intIT604variant == 2)
+            if (intIT604variant == 2 && dtResData.Rows.Count > 0)
             {
                 if (dtResData.Rows[0]["ny_604_pg5_ind"].ToString() == "1" && dtResData.Rows[0]["ny_604_pg6_ind"].ToString() == "1")
                 {

@@ -287,17 +287,14 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
                 strCsTemp = FormatStmtContent("Code", 20);
                 strCsTemp += FormatStmtContent("Amount", 17);
                 mstrcolSTStmtContent.Add(strCsTemp);
-                if (dyf.Rows.Count > 12)
+                for (i = 12; i < dyf.Rows.Count; i++)
                 {
-                    for (i = 12; i < dyf.Rows.Count; i++)
-                    {
-                        strCsTemp = FormatStmtContent(dyf.Rows[i]["oth_cdt_code"].ToString(), 20);
-                        strCsTemp += FormatStmtContent(dyf.Rows[i]["oth_cdt_amount"].ToString(), 17);
-                        mstrcolSTStmtContent.Add(strCsTemp);
-                    }
-                    GenerateStmt(mstrcolSTStmtContent, false);
-                    mstrcolSTStmtContent.Clear();
+                    strCsTemp = FormatStmtContent(dyf.Rows[i]["oth_cdt_code"].ToString(), 20);
+                    strCsTemp += FormatStmtContent(dyf.Rows[i]["oth_cdt_amount"].ToString(), 17);
+                    mstrcolSTStmtContent.Add(strCsTemp);
                 }
+                GenerateStmt(mstrcolSTStmtContent, false);
+                mstrcolSTStmtContent.Clear();
             }
             ShowBoxedValuesNY(560.73, 170, tot_other_ref_cdt.ToString(), 7.3, 'R');
             ShowBoxedValuesNY(560.73, 158, sum_ref_ny_cdts.ToString(), 7.3, 'R');
