@@ -596,6 +596,12 @@ namespace NorsaVo.ZentaNex.NM
                     bolsuppress = false;
                 }
             }
+
+            HandledMouseEventArgs handledArgs = e as HandledMouseEventArgs;
+            if (handledArgs != null)
+            {
+                handledArgs.Handled = bolsuppress;
+            }
         }
 
         #endregion
