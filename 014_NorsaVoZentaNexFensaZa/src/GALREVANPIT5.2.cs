@@ -165,6 +165,7 @@ namespace NorsaVo.ZentaNex.NM
                         cboNmPit5PhyState.Value = Zipdt.Rows[0]["state"].ToString();
                         cboNmPit5PhyState.Appearance.BackColor = Color.White;
                         errproSTNM.SetError(cboNmPit5PhyState, "");
+                        blnErrFlag = txtNmPit5PhyAddr1.Text.Trim().Length == 0 || txtNmPit5PhyCity.Text.Trim().Length == 0 || cboNmPit5PhyState.SelectedIndex < 1;
                     }
                 }
             }
