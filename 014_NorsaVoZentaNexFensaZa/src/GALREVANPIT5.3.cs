@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.NM
                     bool isempty = true;
                     for (int j = 0; j < dgvPIT5SchA.Rows[i].Cells.Count - 1; j++)
                     {
-                        if (dgvPIT5SchA.Rows[i].Cells[j].Value == null)
+                        if (dgvPIT5SchA.Rows[i].Cells[j].Value == null && dgvPIT5SchA.Columns[j].Name != "nm_pit5_scha_primary_ind")
                         {
                             isempty = false;
                         }
@@ -104,8 +104,10 @@ namespace NorsaVo.ZentaNex.NM
 
                             if (dgvPIT5SchA.Columns[k].Name == "nm_pit5_scha_primary_ind")
                             {
-                                if (dgvPIT5SchA.Rows[i].Cells[k].Value.ToString().ToUpper().ToString() == "TRUE")
+                                if (dgvPIT5SchA.Rows[i].Cells[k].Value != null && dgvPIT5SchA.Rows[i].Cells[k].Value.ToString().ToUpper().ToString() == "TRUE")
                                     strSaveQry += "nm_pit5_scha_primary_ind = 1";
+                                else
+                                    strSaveQry += "nm_pit5_scha_primary_ind = 0";
                             }
                             else
                                 strSaveQry += dgvPIT5SchA.Columns[k].Name + "='" + dgvPIT5SchA.Rows[i].Cells[k].Value.ToString().ToUpper() + "'";
