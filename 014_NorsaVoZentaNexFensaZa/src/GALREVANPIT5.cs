@@ -569,6 +569,10 @@ namespace NorsaVo.ZentaNex.NM
 					handled = false;
 				}
 			}
+			if (e is HandledMouseEventArgs)
+			{
+				((HandledMouseEventArgs)e).Handled = handled;
+			}
 		}
 		#endregion ComboBoxEvents
 		
