@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.NM
                 this.cmdEdit110.Text = "Edit";
                 // The tab order puts each button right after its grid. Save follows Delete.
                 this.cmdEdit110.TabIndex = this.dgvPIT110.TabIndex + 1;
-                this.cmdEdit110.Location = new System.Drawing.Point(buttonX, buttonY+30);
+                this.cmdEdit110.Location = new System.Drawing.Point(this.dgvPIT110.Location.X + this.dgvPIT110.Width + 10, this.dgvPIT110.Location.Y + 10);
                 this.gbxSTNMPITB.Controls.Add(this.cmdEdit110);
 
                 this.cmdAdd = objcontext1.GenerateDeleteButton();
