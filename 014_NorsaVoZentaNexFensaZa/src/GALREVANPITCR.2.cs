@@ -554,7 +554,10 @@ namespace NorsaVo.ZentaNex.NM
                                             ",nm_advn_energy_tax_cred='0'" +
                                             ",nm_geo_heatpump_tax_cred='0'" +
                                             ",nm_sollavik_biomass_tax_cred='0'" +
-                                            ",nm_film_product_tax_cred='0'");
+                                            ",nm_film_product_tax_cred='0'" +
+                                            ",nm_veteran_emp_tax_cred='0'" +
+                                            ",nm_renw_engy_tax_cred='0'" +
+                                            ",nm_job_resch_tax_cred='0'");
                                   
                 }
                 catch (Exception ex)
@@ -563,6 +566,7 @@ namespace NorsaVo.ZentaNex.NM
                     draveLia fmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strXML_File_Name, ex.Message.ToString());
                     fmError.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 // Recalculates the meter and then reloads, so the boxes show the stored values
