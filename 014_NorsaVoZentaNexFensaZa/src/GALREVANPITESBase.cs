@@ -1082,14 +1082,19 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 #endregion
 
-                // Banking details are validated only when at least one quarter amount is above
-                // zero, whether or not the box is ticked.
-                if (BraneNo.FormatDouble(txtNmEstElrevanQuarter1.Text.ToString()) > 0 ||
+                // Banking details are validated only when the box is ticked and at least one
+                // quarter amount is above zero.
+                if (chkNmPitEsInd.Checked &&
+                    (BraneNo.FormatDouble(txtNmEstElrevanQuarter1.Text.ToString()) > 0 ||
                     BraneNo.FormatDouble(txtNmEstElrevanQuarter2.Text.ToString()) > 0 ||
                     BraneNo.FormatDouble(txtNmEstElrevanQuarter3.Text.ToString()) > 0 ||
-                    BraneNo.FormatDouble(txtNmEstElrevanQuarter4.Text.ToString()) > 0)
+                    BraneNo.FormatDouble(txtNmEstElrevanQuarter4.Text.ToString()) > 0))
                 {
                     objBribeRenBankingBlock.StateBankingBlock("VALIDATE");
+                }
+                else
+                {
+                    objBribeRenBankingBlock.mblnErrFlag = false;
                 }
 
     
@@ -1097,9 +1102,8 @@ namespace NorsaVo.ZentaNex.NM
             #endregion
 
             #region "Display Errors"
-            // The error dialog is shown only when this form and the banking block both report
-            // errors.
-            if (mblnErrFlag && objBribeRenBankingBlock.mblnErrFlag)
+            // The error dialog is shown when this form or the banking block reports errors.
+            if (mblnErrFlag || objBribeRenBankingBlock.mblnErrFlag)
             {
                 #region "Display Error messages when clicking save button"
                 if (dtError.Rows.Count > 0 && strCheckName == "ALL")
