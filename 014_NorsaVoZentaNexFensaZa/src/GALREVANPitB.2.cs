@@ -76,6 +76,7 @@ namespace NorsaVo.ZentaNex.NM
                     BraneNo.changeApprIfOverride("nm", "nm_pitB", "fed_buis_sale_prop", "1001", this.txtFedBuisSaleProp);
                     BraneNo.changeApprIfOverride("nm", "nm_pitB", "nm_buis_sale_prop", "1001", this.txtNmBuisSaleProp);
                     BraneNo.changeApprIfOverride("nm", "nm_pitB", "fed_inc_loss_pas_entity", "1001", this.txtFedIncLossPasEntity);
+                    BraneNo.changeApprIfOverride("nm", "nm_pitB", "nm_inc_loss_pas_entity", "1001", this.txtNmIncLossPasEntity);
                     BraneNo.changeApprIfOverride("nm", "nm_pitB", "fed_oth_inc", "1001", this.txtFedOthInc);
                     BraneNo.changeApprIfOverride("nm", "nm_pitB", "nm_oth_inc", "1001", this.txtNmOthInc);
                     BraneNo.changeApprIfOverride("nm", "nm_pitB", "fed_business_farm_inc", "1001", this.txtFedBusinessFarmInc);
