@@ -678,6 +678,7 @@ namespace NorsaVo.ZentaNex.NM
                     myNewFormSAPErr.ShowDialog();
                     // After an error report the screen disposes itself, which also writes memory
                     // to file through the Disposed handler.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -1109,6 +1110,7 @@ namespace NorsaVo.ZentaNex.NM
                     NorsaVo.TalviRel.draveLia myNewFormSAPErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strLogFileName, exp.Message.ToString());
                     myNewFormSAPErr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 this.CalculateRefundMeter();
                 this.LoadStoredValues();
