@@ -451,6 +451,11 @@ namespace NorsaVo.ZentaNex.NM
                     blnNeedtoCancel = false;
                 }
             }
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (blnNeedtoCancel && hme != null)
+            {
+                hme.Handled = true;
+            }
 
         }
         #endregion
@@ -624,6 +629,7 @@ namespace NorsaVo.ZentaNex.NM
                     jalvotixSendErrorReport.ShowDialog();
                     // After an error report the control disposes itself, and the disposal handler
                     // still writes memory contents to file.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
