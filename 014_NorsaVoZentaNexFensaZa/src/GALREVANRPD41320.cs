@@ -438,6 +438,10 @@ namespace NorsaVo.ZentaNex.NM
                     blnCancel = false;
                 }
             }
+            if (blnCancel && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
         
         #endregion
