@@ -59,7 +59,7 @@ public partial class GALREVANRPD41358
             }
             if (cboNm41358StateName.SelectedIndex != 1)
             {
-                if (cboNm41358StateName.SelectedIndex != -1 || cboNm41358StateName.SelectedIndex != 0)
+                if (cboNm41358StateName.SelectedIndex != -1 && cboNm41358StateName.SelectedIndex != 0)
                 {
                     // Checks the zip against the selected state only when a zip was entered.
                     // Value.ToString() assumes the state combo has a value whenever this branch is
@@ -104,7 +104,7 @@ public partial class GALREVANRPD41358
             }
             if (cboNm41358MailStateName.SelectedIndex != 1)
             {
-                if (cboNm41358MailStateName.SelectedIndex != -1 || cboNm41358MailStateName.SelectedIndex != 0)
+                if (cboNm41358MailStateName.SelectedIndex != -1 && cboNm41358MailStateName.SelectedIndex != 0)
                 {
                     if (txtNm41358MailZipCode.Text.Length > 0 && BraneNo.IsValidZip(cboNm41358MailStateName.Value.ToString(), txtNm41358MailZipCode.Text) == 0)
                     {
@@ -251,7 +251,7 @@ public partial class GALREVANRPD41358
             }
             if (cboNm41358ContStateName.SelectedIndex != 1)
             {
-                if (cboNm41358ContStateName.SelectedIndex != -1 || cboNm41358ContStateName.SelectedIndex != 0)
+                if (cboNm41358ContStateName.SelectedIndex != -1 && cboNm41358ContStateName.SelectedIndex != 0)
                 {
                     if (txtNm41358ContZipCode.Text.Length > 0 && BraneNo.IsValidZip(cboNm41358ContStateName.Value.ToString(), txtNm41358ContZipCode.Text) == 0)
                     {
@@ -275,7 +275,7 @@ public partial class GALREVANRPD41358
                 errproSTNM.SetError(txtNm41358ContZipCode, BraneNo.getErrorMessage("ZipErr"));
                 blnErrFlag = true;
             }
-            if(txtNm41358ContPhoneNumb.Text.Trim().Length == 0 && txtNm41358ContPhoneNumb.Text.Trim().Length != 10)
+            if(txtNm41358ContPhoneNumb.Text.Trim().Length == 0 || txtNm41358ContPhoneNumb.Text.Trim().Length != 10)
             {
                 txtNm41358ContPhoneNumb.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNm41358ContPhoneNumb, BraneNo.getErrorMessage("PhoneErr"));
