@@ -120,6 +120,10 @@ namespace NorsaVo.ZentaNex.NM {
         }
         private void dgv41358Div_DoubleClick1(object sender, EventArgs e)
         {
+            if (dgv41358.SelectedRows.Count == 0)
+            {
+                return;
+            }
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmGALREVANRPD41358Part3 objfrmGALREVANRPD41358Part3 = new frmGALREVANRPD41358Part3("NMRPD41358",
                                                    "Edit1", dgv41358.SelectedRows[0].Cells["nm_rpd41358_part3ID"].Value.ToString(), "cancer clinical trial tax credit claim form.");
