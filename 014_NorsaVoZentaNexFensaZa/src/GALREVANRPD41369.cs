@@ -746,9 +746,9 @@ namespace NorsaVo.ZentaNex.NM
 			{
 				net_income = BraneNo.FormatAmount(txtNm41369Ws2NolCaryfwd.Text);
 			}
-            if (net_income < BraneNo.FormatAmount(txtNm41369Ws2NolCaryfwd.Text))
+            if (net_income < 0.00)
             {
-                net_income = BraneNo.FormatAmount(txtNm41369Ws2NolCaryfwd.Text);
+                net_income = 0.00;
             }
 
 			DataTable NMs16 = XMLFormConnect.XMLQuery("select nm_rpd41369_wks1ID,nm_41369ws1_tax_year,nm_41369_nol_loss_inc_elrevan from nm_rpd41369_wks1 ORDERBY nm_41369ws1_tax_year ASC");
@@ -968,7 +968,10 @@ namespace NorsaVo.ZentaNex.NM
 
 		private void cmdDelete_Click2(object sender, EventArgs e)
 		{
-			Action = "Delete2";
+			if (Action != "Edit1")
+			{
+				Action = "Delete2";
+			}
 			this.DeleteAction("nm_rpd41369", dgv41369MainForm, "");
 		}
 
