@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.NM
                 // The global flag is cleared before the dialog and read after it, so only a change
                 // made inside this dialog triggers a recalculation.
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-                frmGALREVANRPD41372Scha formSTNMRPD41372Scha = new frmGALREVANRPD41372Scha("NMRPD41361SchA", "Add", "0", "Schedule A.");
+                frmGALREVANRPD41372Scha formSTNMRPD41372Scha = new frmGALREVANRPD41372Scha("NMRPD41372SchA", "Add", "0", "Schedule A.");
                 formSTNMRPD41372Scha.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
                 {
