@@ -1129,12 +1129,15 @@ namespace NorsaVo.ZentaNex.NM
             if (BraneNo.gblnWarningConfirmInd == true && dgvSCHCGMainForm.SelectedRows.Count > 0)
             {
                 XMLFormConnect.XMLQuery("delete from nm_pit_cg where nm_pit_cgID ='" + dgvSCHCGMainForm.SelectedRows[0].Cells["m_pit_cgID"].Value.ToString() + "'");
-                // Removes scratch-pad entries for the whole nm_pit_cg table, not only the deleted
-                // caregiver's.
-                XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pit_cg'");
+                // Removes the scratch-pad entries of the deleted caregiver only.
+                XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pit_cg' & parent_id='" + dgvSCHCGMainForm.SelectedRows[0].Cells["m_pit_cgID"].Value.ToString() + "'");
 
-                XMLFormConnect.XMLQuery("delete from nm_pit_cg_childdet where nm_pit_cg_childdetID='" + dgvSCHCGMainForm.SelectedRows[0].Cells["m_pit_cgID"].Value.ToString() + "'");
-                XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pit_cg_childdet'");
+                DataTable dtChildIds = XMLFormConnect.XMLQuery("select nm_pit_cg_childdetID from nm_pit_cg_childdet where parent_id='" + dgvSCHCGMainForm.SelectedRows[0].Cells["m_pit_cgID"].Value.ToString() + "'");
+                XMLFormConnect.XMLQuery("delete from nm_pit_cg_childdet where parent_id='" + dgvSCHCGMainForm.SelectedRows[0].Cells["m_pit_cgID"].Value.ToString() + "'");
+                for (int i = 0; i < dtChildIds.Rows.Count; i++)
+                {
+                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pit_cg_childdet' & parent_id='" + dtChildIds.Rows[i]["nm_pit_cg_childdetID"].ToString() + "'");
+                }
 
                 CalculateRefundMeter();
                 LoadDatagridInformations_detail();
