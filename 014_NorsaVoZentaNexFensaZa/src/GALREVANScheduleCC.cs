@@ -541,7 +541,8 @@ namespace NorsaVo.ZentaNex.NM
                     NorsaVo.TalviRel.draveLia error = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, sqlex.Message.ToString());
                     error.ShowDialog();
                     // Any query failure shows the error report and then disposes the control, so
-                    // callers must not touch the controls after blnErrFlag stays false here.
+                    // callers must not touch the controls once blnErrFlag is set here.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -609,6 +610,7 @@ namespace NorsaVo.ZentaNex.NM
             {
                 NorsaVo.TalviRel.draveLia error = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, sqlex.Message.ToString());
                 error.ShowDialog();
+                blnErrFlag = true;
                 this.Dispose();
             }
 
