@@ -136,9 +136,9 @@ namespace NorsaVo.ZentaNex.NM
 					// The age is the tax year minus the birth year. A non-numeric birth year goes
 					// through FormatInt, so the result depends on what that helper returns.
 					intAge = NorsaVo.TalviRel.BraneNo.TaxYear - NorsaVo.TalviRel.BraneNo.FormatInt(strBirthYear);
-					// Because && binds tighter than ||, a row is added when it is a dependent
-					// child ('D' and '1'), or when its SSN is not in the tax_credit_ext list.
-					if (strRelation == "D" && strDepDependent == "1" || strNonSSNList.Contains(strSsn).ToString() == "False")
+					// A row is added only when it is a dependent child ('D' and '1') and its SSN
+					// is not in the tax_credit_ext list.
+					if (strRelation == "D" && strDepDependent == "1" && strNonSSNList.Contains(strSsn).ToString() == "False")
 					{
 						// Turns the stored relation code into the word shown in the Relationship
 						// column. A code not listed here is shown as stored.
