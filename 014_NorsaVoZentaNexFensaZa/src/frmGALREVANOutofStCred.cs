@@ -458,10 +458,10 @@ namespace NorsaVo.ZentaNex.NM {
                     // Saves the open record first, so that on Add the row is inserted and
                     // mdecNMOutStateCreditID is no longer 0 when it is passed to the scratch pad.
                     VerifyAndSaveCustomerInfo();
-                    // The scratch pad also opens when the line 5 check has set CanBypassWarning.
-                    // In that case VerifyAndSaveCustomerInfo wrote nothing, because blnErrFlag was
-                    // true.
-                    if (blnErrFlag == false || CanBypassWarning) {
+                    // The scratch pad also opens when the line 5 check has set CanBypassWarning
+                    // and the record already has an id. In that case VerifyAndSaveCustomerInfo
+                    // wrote nothing, because blnErrFlag was true.
+                    if (blnErrFlag == false || (CanBypassWarning && mdecNMOutStateCreditID != 0)) {
                         string FormName = "";
                         string CtrlLabelName = "";
                         string TableName = "";
