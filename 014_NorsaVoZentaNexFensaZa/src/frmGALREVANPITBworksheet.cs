@@ -638,8 +638,9 @@ namespace NorsaVo.ZentaNex.NM
                 }
                 catch (Exception e)
                 {
-                    // A failed save reports the error and closes the screen; mblnErrFlag stays
-                    // false, so callers proceed as though validation passed.
+                    // A failed save reports the error and closes the screen; mblnErrFlag is set
+                    // so callers do not proceed as though the save succeeded.
+                    mblnErrFlag = true;
                     draveLia frmReportError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
                     frmReportError.ShowDialog();
                     this.Close();
@@ -841,10 +842,9 @@ namespace NorsaVo.ZentaNex.NM
 
                 try
                 {
-                    // This removes every row of the worksheet table and every scratch pad row tied
-                    // to that table, not just the current RecordID.
-                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_pitB_wrksht");
-                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pitB_wrksht'");
+                    // This removes the current worksheet row and its scratch pad rows.
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_pitB_wrksht where nm_pitB_wrkshtID = " + RecordID.ToString());
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_pitB_wrksht' & parent_id='" + RecordID + "'");
                     this.Close();
                 }
                 catch (Exception ex)
