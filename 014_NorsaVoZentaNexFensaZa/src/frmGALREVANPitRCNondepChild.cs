@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.NM
                     draveLia objfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     objfrmSendErrorReport.ShowDialog();
                     Close();
+                    blnErrFlag = true;
                 }
 
             }
