@@ -964,9 +964,9 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    // Both statements have no row filter. They remove every Schedule A row in the
-                    // return's data, together with its scratch pad entries.
-                    XMLFormConnect.XMLQuery("delete from nm_rpd41317_scha");
+                    // The first statement removes only the current Schedule A row. The scratch pad
+                    // statement has no row filter and removes the entries of every Schedule A row.
+                    XMLFormConnect.XMLQuery("delete from nm_rpd41317_scha where nm_rpd41317_schaID =" + RecordID.ToString());
                     XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41317_scha'");
                 }
                 catch (Exception ex)
@@ -980,6 +980,7 @@ namespace NorsaVo.ZentaNex.NM
                 // The reload runs after the delete. With the row gone, ResetAllFields leaves the
                 // screen at its blank defaults.
                 LoadStoredValues();
+                Action = "Add";
             }
         }
 
