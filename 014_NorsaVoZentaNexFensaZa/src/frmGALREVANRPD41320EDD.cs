@@ -794,10 +794,12 @@ namespace NorsaVo.ZentaNex.NM
                 TalviRel.BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41320_cur_crt");
+                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41320_cur_crt where nm_rpd41320_cur_crtID='" + RecordID + "'");
+                    // The row is gone, so the next save inserts a new one.
+                    Action = "Add1";
 
-                    // Scratchpad rows for this table are removed together with the record rows.
-                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41320_cur_crt'");
+                    // The record's scratchpad rows are removed together with it.
+                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41320_cur_crt' & parent_id='" + RecordID + "'");
                 }
                 catch (Exception ex)
                 {
