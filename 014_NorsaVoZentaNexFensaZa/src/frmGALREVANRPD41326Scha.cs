@@ -772,6 +772,7 @@ namespace NorsaVo.ZentaNex.NM
                     // table, not just the current record.
                     XMLFormConnect.XMLQuery("delete from nm_rpd41326_scha");
                     XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41326_scha'");
+                    Action = "Add";
 
                 }
                 catch (Exception sender1)
@@ -836,7 +837,7 @@ namespace NorsaVo.ZentaNex.NM
         void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!blnErrFlag)//If no error the execute the code to save in XML file.
+            if (!mblnErrFlag)//If no error the execute the code to save in XML file.
             {
                 string strSheetName = "";
                 string strLineNumber = "";
