@@ -761,7 +761,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             VerifyAndSaveCustomerInfo();
 
-            if (blnErrFlag == false)
+            if (mblnErrFlag == false)
             {
                 UltraMaskedEdit MskValChk = (UltraMaskedEdit)sender;
 
