@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.NM
             this.txtNm41358Part3OwnCrdt.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtNm41358Part3OwnCrdt.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtNm41358Part3OwnCrdt.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
-            this.txtNm41358Part3OwnCrdt.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.UnsignedInteger;
+            this.txtNm41358Part3OwnCrdt.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
             this.txtNm41358Part3OwnCrdt.InputMask = "{double:11.2}";
             this.txtNm41358Part3OwnCrdt.Location = new System.Drawing.Point(400, 119);
             this.txtNm41358Part3OwnCrdt.Margin = new System.Windows.Forms.Padding(0);
