@@ -464,6 +464,11 @@ namespace NorsaVo.ZentaNex.NM
 					isOutOfDropdownArea = false;
 				}
 			}
+			System.Windows.Forms.HandledMouseEventArgs handledArgs = e as System.Windows.Forms.HandledMouseEventArgs;
+			if (handledArgs != null)
+			{
+				handledArgs.Handled = isOutOfDropdownArea;
+			}
 		}
 		
 		private void fnScratchPadValue(object sender, System.EventArgs e)
@@ -611,6 +616,7 @@ namespace NorsaVo.ZentaNex.NM
 				{
 					// After an error report on save the form closes, so a failed save never leaves
 					// the dialog open with unsaved entries.
+					mblnErrFlag = true;
 					draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					frmErrorReport.ShowDialog();
 					this.Close();
@@ -682,7 +688,7 @@ namespace NorsaVo.ZentaNex.NM
 				try
 				{
 					//' Delete queries are acked against the XML file; disk writing not flushed until save
-					XMLFormConnect.XMLQuery("delete from nm_rpd41358_part3");
+					XMLFormConnect.XMLQuery("delete from nm_rpd41358_part3 where nm_rpd41358_part3ID='" + RecordID + "'");
 
 					// Scratch pad rows for this table are removed together with the form rows, so
 					// no pad entries are left pointing at deleted data.
