@@ -126,6 +126,7 @@ namespace NorsaVo.ZentaNex.NM
             txtNmPassthroEntZipext.Text = txtNmPassthroEntZipext.NullText;
             txtNmPassthroEntPhone.Text = txtNmPassthroEntPhone.NullText;
             txtNmPassthroEntCrsId.Text = txtNmPassthroEntCrsId.NullText;
+            txtNmOwnerFein.Text = txtNmOwnerFein.NullText;
             txtNmOwnerName.Text = txtNmOwnerName.NullText;
             txtNmOwnerStreet.Text = txtNmOwnerStreet.NullText;
             txtNmOwnerCity.Text = txtNmOwnerCity.NullText;
@@ -195,9 +196,10 @@ namespace NorsaVo.ZentaNex.NM
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strCmdFormName, exc.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
-                // This reload runs even after a failed delete has disposed the form, so it still
-                // queries the data and touches disposed controls.
+                // This reload runs only after a successful delete, since a failed delete has
+                // already disposed the form.
                 LoadStoredValues();
             }
         }
