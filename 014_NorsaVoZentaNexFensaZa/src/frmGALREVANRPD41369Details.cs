@@ -809,14 +809,14 @@ namespace NorsaVo.ZentaNex.NM
                 string fieldname = "";
                 string recordkey = "";
 
-                // Tag part 4 is the RecordID captured when the tag was built in the constructor.
+                // The record key is the current RecordID, which the save above may have just created.
                 string[] tag = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
                 newFormName = tag[0];
                 
                 parenttablename = tag[1];
                 childtablename = tag[2];
                 fieldname = tag[3];
-                recordkey = tag[4];
+                recordkey = RecordID.ToString();
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 NM.frmGALREVANOverride ovrObj = new frmGALREVANOverride(newFormName, parenttablename, childtablename, fieldname, recordkey);
 
