@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.NM
                     cboNm41372ApprovalDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     cboNm41372ApprovalMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     cboNm41372ApprovalYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     // Returns straight away, so nothing placed after the date block would run when
                     // the chosen date is impossible.
                     return;
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.NM
                 cboNm41372ApprovalDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 cboNm41372ApprovalMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 cboNm41372ApprovalYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                blnErrFlag = true;
+                mblnErrFlag = true;
             }
         }
 
@@ -715,7 +715,7 @@ namespace NorsaVo.ZentaNex.NM
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (!this.blnErrFlag)
+            if (!this.mblnErrFlag)
             {
                 string strSTNMDOCID = "";
                 string strSTNMSCREENID = "";
