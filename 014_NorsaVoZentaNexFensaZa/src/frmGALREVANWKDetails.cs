@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.NM
                   TalviRel.XMLConnect.gstrFileName,
                   ex.Message.ToString()).ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
