@@ -98,10 +98,12 @@ namespace NorsaVo.ZentaNex.NM
 					}
 					string strFinalhelpFileName = NorsaVo.TalviRel.BraneNo.gstrTempFolderPath+"/FAQTempHelp.htm";
 					sbAllNewHTML.Append("</font></body></html>");
-					// ASCII encoding turns any non-ASCII character into '?'.
-					byte[] HelpArray = (new System.Text.ASCIIEncoding()).GetBytes(sbAllNewHTML.ToString());
+					// UTF-8 encoding keeps non-ASCII characters; the preamble marks the encoding.
+					byte[] HelpArray = Encoding.UTF8.GetBytes(sbAllNewHTML.ToString());
+					byte[] HelpPreamble = Encoding.UTF8.GetPreamble();
 					// FileMode.Create overwrites the merged file left by an earlier call.
 					FileStream fsCreate = new FileStream(strFinalhelpFileName, FileMode.Create, FileAccess.Write);
+					fsCreate.Write(HelpPreamble, 0, HelpPreamble.Length);
 					fsCreate.Write(HelpArray, 0, HelpArray.Length);
 					fsCreate.Close();
 					wbShowHelp.Url = new System.Uri(strFinalhelpFileName);
@@ -154,7 +156,7 @@ namespace NorsaVo.ZentaNex.NM
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = "frmSTIAHelpShow";
+			this.Name = "frmSTNMHelpShow";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.ResumeLayout(false);
 
