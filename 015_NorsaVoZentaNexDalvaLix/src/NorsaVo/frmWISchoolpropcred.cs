@@ -216,8 +216,9 @@ namespace NorsaVo
                         draveLia obdraveLia = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
                         obdraveLia.ShowDialog();
                         // After a failed save the error report dialog is shown and the form is
-                        // disposed; blnErrFlag stays false, so cmdSave_Click still goes on to
+                        // disposed; blnErrFlag is set, so cmdSave_Click does not go on to
                         // store and close.
+                        blnErrFlag = true;
                         this.Dispose();
 
                     }
