@@ -485,9 +485,9 @@ namespace NorsaVo.ZentaNex.WI
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				// CurrentCell must be set, and an empty grid has none. e.Handled keeps Enter from
-				// moving the grid to the next row.
-				if (dgvShowPDFSummary.CurrentCell.RowIndex != -1) ShowPDFSummaryGridEvent();
+				// The event runs only when CurrentCell is set, and an empty grid has none. e.Handled
+				// keeps Enter from moving the grid to the next row.
+				if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1) ShowPDFSummaryGridEvent();
 				e.Handled = true; SendKeys.Send("");
 			} 
 		}
