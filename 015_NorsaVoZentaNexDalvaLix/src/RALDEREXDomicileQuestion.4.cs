@@ -231,11 +231,11 @@ namespace NorsaVo.ZentaNex.WI
             {
                 // There is no filter on this statement, so it removes every row in wi_domicile.
                 XMLFormConnect.XMLQuery("delete from wi_domicile");
+                // The refund recalculation and the reload run only when the delete was confirmed.
+                // After a confirmed delete, the reload finds no row and leaves the screen cleared.
+                CalculateRefundMeter();
+                LoadStoredValues();
             }
-            // The refund recalculation and the reload run whether or not the delete was confirmed.
-            // After a confirmed delete, the reload finds no row and leaves the screen cleared.
-            CalculateRefundMeter();
-            LoadStoredValues();
         }
 
         private void rdoWiOwnrealstInd_ValueChanged(object sender, EventArgs e)
@@ -291,16 +291,15 @@ namespace NorsaVo.ZentaNex.WI
         /// <summary>
         /// Enabling rules: answer "4" from either the taxpayer or the spouse turns on the
         /// change-from state and date. Answer "5" from either turns on the resident and nonresident
-        /// country fields. With "4" from one and "5" from the other, both groups are on. The spouse
-        /// value is checked for null, but the taxpayer value is read directly, so it must hold a
-        /// value whenever this runs.
+        /// country fields. With "4" from one and "5" from the other, both groups are on. A null
+        /// taxpayer or spouse value counts as no answer.
         /// </summary>
         public void DynamicAllow()
         {
-            if (rdoDQPriResiInd.Value.ToString() == "5" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "5") ||
-              rdoDQPriResiInd.Value.ToString() == "4" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "4"))
+            if (Convert.ToString(rdoDQPriResiInd.Value) == "5" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "5") ||
+              Convert.ToString(rdoDQPriResiInd.Value) == "4" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "4"))
             {
-                if (rdoDQPriResiInd.Value.ToString() == "4" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "4"))
+                if (Convert.ToString(rdoDQPriResiInd.Value) == "4" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "4"))
                 {
                     cboDQChangeFromSt.Enabled = true;
                     cboDQChangeFromDay.Enabled = true;
@@ -315,7 +314,7 @@ namespace NorsaVo.ZentaNex.WI
                     cboDQChangeFromYr.Enabled = false;
                 }
 
-                if (rdoDQPriResiInd.Value.ToString() == "5" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "5"))
+                if (Convert.ToString(rdoDQPriResiInd.Value) == "5" || (rdoDQSpResiInd.Value != null && rdoDQSpResiInd.Value.ToString() == "5"))
                 {
                     cboDQResident.Enabled = true;
                     cboWiNonresOfCountry.Enabled = true;
