@@ -1321,7 +1321,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         intFLoopCounter = BraneNo.FormatInt(Dt7.Rows[i]["wi_sch_QIID"].ToString());
 
                         // Each QI row's ID goes in the parent column. The sale test reads the
-                        // value loaded from the first QI row.
+                        // value from the same QI row.
+                        wi_schQI_DtYrInsSold = BraneNo.FormatAmount(Dt7.Rows[i]["wi_schQI_DtYrInsSold"].ToString());
                         if (wi_schQI_DtYrInsSold > 0)
                         {
                                 mdtFiledForms.Rows.Add(new object[] { "Schedule QI[" + (i + 1) + "]", "SCHQI", "wi_sch_QI.pdf", "0", intFLoopCounter.ToString(), "", "", "" });
@@ -1652,16 +1653,16 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                             useTaxCrCtr++;
                             if (useTaxCrCtr == 4)
                             {
-                                mdtFiledForms.Rows.Add(new object[] { "WI UseTax Worksheet -" + (useTaxPgCtr), "WKSTUSETAX", "wi_use_tax_wrk.pdf", "0", telnoUseTax, "", "", "" });
+                                mdtFiledForms.Rows.Add(new object[] { "WI UseTax Worksheet -" + (useTaxPgCtr), "WKSTUSETAX", (wi_form_type == "N") ? "wi_use_tax_wrk_npr.pdf" : "wi_use_tax_wrk.pdf", "0", telnoUseTax, "", "", "" });
                                 useTaxCrCtr = 0;
                                 useTaxPgCtr++;
                                 telnoUseTax = "";
                             }
                         }
 
-                        // A full page of four always uses the Form 1 worksheet file. Only the last
-                        // partial page chooses its file by form type, and it is added only when
-                        // the form type is "1" or "N".
+                        // Every page chooses its file by form type: "N" uses the NPR worksheet
+                        // file. The last partial page is added only when the form type is "1" or
+                        // "N", the two types the worksheet is drawn for.
                         if (telnoUseTax != "")
                         {
                             if (wi_form_type == "1")
