@@ -446,6 +446,7 @@ namespace NorsaVo.ZentaNex.WI
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
+            mblnIsExceptionThrown = false;
             ValidateInputs("ALL");
             if (mblnErrFlag == false && objBribeRenBankingBlock.mblnErrFlag == false)
             {
@@ -530,8 +531,12 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
-                    // A failed write is only logged, and the refund meter step below still runs.
+                    // A failed write is logged and reported, and the screen is not reloaded. The
+                    // refund meter step below still runs.
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.draveLia jalvotixSaveErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
+                    jalvotixSaveErrReport.ShowDialog();
                 }
                 // The refund meter step has its own region name and handler. A failure here sets
                 // mblnIsExceptionThrown, which stops cmdSave_Click from reloading, and then
@@ -756,9 +761,9 @@ namespace NorsaVo.ZentaNex.WI
                     NorsaVo.TalviRel.BraneNo.FormatDouble(txtWiESamt3.Text.ToString()) > 0 || NorsaVo.TalviRel.BraneNo.FormatDouble(txtWiESamt4.Text.ToString()) > 0)
                 objBribeRenBankingBlock.StateBankingBlock("VALIDATE");
 
-            // The dialog needs this screen's flag, the banking block's flag and at least one
-            // collected message. Banking errors alone do not open it.
-            if (mblnErrFlag == true && objBribeRenBankingBlock.mblnErrFlag == true && errortable.Rows.Count > 0)
+            // The dialog needs an error flag and at least one collected message. Banking errors
+            // alone do not open it.
+            if ((mblnErrFlag == true || objBribeRenBankingBlock.mblnErrFlag == true) && errortable.Rows.Count > 0)
             {
                 if (strCheckName == "ALL")
                 {
