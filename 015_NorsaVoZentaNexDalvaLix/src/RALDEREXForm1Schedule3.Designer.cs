@@ -78,9 +78,12 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (System.Exception ex)
                 {
+                    mblnErrFlag = true;
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmErrSendRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrSendRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 //update calculation        
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
