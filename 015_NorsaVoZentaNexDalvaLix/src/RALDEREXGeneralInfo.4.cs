@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.WI
       for (int i = 0; i < stringlength; i++)
       {
         // Codes 65-90 are A-Z, 48-57 are 0-9, 32 is space.
-        mychar = Convert.ToInt16(content[i]);
+        mychar = Convert.ToInt32(content[i]);
         if ((mychar >= 65 && mychar <= 90) || (mychar >= 48 && mychar <= 57) || mychar == 32)
         {
           appC += content[i].ToString();
