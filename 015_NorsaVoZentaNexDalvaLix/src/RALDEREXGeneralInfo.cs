@@ -337,6 +337,7 @@ namespace NorsaVo.ZentaNex.WI
 					wi_elrevan_owe =TalviRel.BraneNo.FormatAmount(dtForm1040Summ.Rows[0]["wi_elrevan_owe"].ToString ());
 				}
 
+				wi_sch_dist_code = "";
 				if (cboWISchDist.Text.Trim() != "")
 				{
 					dtResData = TalviRel.XMLFormConnect.XMLQuery("Select wi_sch_dist_code,wi_sch_dist_name from ref_wi_sch_dist_stwi");
@@ -419,6 +420,11 @@ namespace NorsaVo.ZentaNex.WI
 						{
 							strQuery += ",wi_email_consentsp_ind='1'";
 							strQuery += ",wi_spouse_comm_email='" + TalviRel.BraneNo.FixText(txtWiSpouseCommEmail.Text) + "'";
+						}
+						else
+						{
+							strQuery += ",wi_email_consentsp_ind='0'";
+							strQuery += ",wi_spouse_comm_email=''";
 						}
 					}
 					else
@@ -528,6 +534,7 @@ namespace NorsaVo.ZentaNex.WI
 					}
 					else{
 						strQuery += ",wi_nonres_nu_ind='0'";
+						strQuery += ",wi_disrelief_ind='0'";
 						strQuery += ",wi_mil_spu_ind='0'";
 					}
 					if (chkWiFiscalYr.Checked)
