@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.WI
                 gbxInputs.Controls.Add(cmdWiOthAdjDelete);
                 cmdWiOthAdjDelete.Enabled = false;
                 tempX = dgvWiOthAdj.Location.X + dgvWiOthAdj.Width + 20;
-                tempY = dgvWiOthAdj.Height - cmdWiOthAdjEdit.Height - cmdWiOthAdjDelete.Height;
+                tempY = dgvWiOthAdj.Height - cmdWiOthAdjAdd.Height - cmdWiOthAdjEdit.Height - cmdWiOthAdjDelete.Height;
                 tempGap = tempY / 4;
 
                 tempY = dgvWiOthAdj.Location.Y;
