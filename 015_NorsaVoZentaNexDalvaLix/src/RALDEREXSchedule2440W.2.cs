@@ -205,6 +205,7 @@ namespace NorsaVo.ZentaNex.WI
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, E.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 
                 // Explicitly removes the scratch-pad entries for the six amount fields, on top of
