@@ -95,6 +95,7 @@ namespace NorsaVo.ZentaNex.WI
                     // Each dependent's SSN is looked up in the customer table, quoted through
                     // SqlText, to read the W-7 ITIN indicator that decides what the SSN column
                     // shows.
+                    s1 = "";
                     DataTable dt = XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind from customer where ssn = '" + SqlText(strssn) + "'");
                     if (dt.Rows.Count > 0)
                     {
