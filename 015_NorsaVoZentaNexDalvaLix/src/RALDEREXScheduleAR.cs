@@ -108,12 +108,18 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         /// <summary>
-        /// Empties the explanation and clears its error state. Called at the start of every load,
+        /// Empties the explanation and reason boxes and clears the error state. Called at the start of every load,
         /// so nothing from before the load is left behind.
         /// </summary>
         private void ClearInputScreen()
         {
             txtExplanation.Text = "";
+            ChkWIAmdCod21.Checked = false;
+            CheckBox[] chkAmdCod = { ChkWIAmdCod01, ChkWIAmdCod02, ChkWIAmdCod02a, ChkWIAmdCod02b, ChkWIAmdCod02c, ChkWIAmdCod03, ChkWIAmdCod04, ChkWIAmdCod05, ChkWIAmdCod06, ChkWIAmdCod07, ChkWIAmdCod08, ChkWIAmdCod09, ChkWIAmdCod10, ChkWIAmdCod11, ChkWIAmdCod12, ChkWIAmdCod13, ChkWIAmdCod14, ChkWIAmdCod15, ChkWIAmdCod16, ChkWIAmdCod17, ChkWIAmdCod18, ChkWIAmdCod19 };
+            for (int istrcounter = 0; istrcounter < chkAmdCod.Length; istrcounter++)
+            {
+                chkAmdCod[istrcounter].Checked = false;
+            }
             
             ResetAllErrProMsgs();
         }
