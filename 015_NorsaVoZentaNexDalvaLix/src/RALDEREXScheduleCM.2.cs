@@ -215,10 +215,13 @@ namespace NorsaVo.ZentaNex.WI
                     try
                     {
                         
-                        strQueryClause = "update wi_organizer set";
-                        strQueryClause += " wi_schCM_cdt_org_ind='0'";
+                        if (this.dgvWISchCS.Rows.Count == 0)
+                        {
+                            strQueryClause = "update wi_organizer set";
+                            strQueryClause += " wi_schCM_cdt_org_ind='0'";
 
-                        XMLFormConnect.XMLQuery(strQueryClause);
+                            XMLFormConnect.XMLQuery(strQueryClause);
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -340,9 +343,11 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    this.mblnIsExceptionThrown = true;
                     draveLia frmSendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "RALDEREXSchHOrgIndUpd";
                 try
