@@ -199,8 +199,8 @@ namespace NorsaVo.ZentaNex.WI
             }
 
             //cboWiSchCMWrkMon
-            if (cboWiSchCMWrkMon.SelectedIndex >= 0 || cboWiSchCMWrkDay.SelectedIndex >= 0 || cboWiSchCMWrkYear.SelectedIndex >= 0 ||
-                    cboWiSchCMTerminMon.SelectedIndex >= 0 || cboWiSchCMTerminDay.SelectedIndex >= 0 || cboWiSchCMTerminYear.SelectedIndex >= 0)
+            if (cboWiSchCMWrkMon.SelectedIndex > 0 || cboWiSchCMWrkDay.SelectedIndex > 0 || cboWiSchCMWrkYear.SelectedIndex > 0 ||
+                    cboWiSchCMTerminMon.SelectedIndex > 0 || cboWiSchCMTerminDay.SelectedIndex > 0 || cboWiSchCMTerminYear.SelectedIndex > 0)
             {
                 int iBMon = 0;
                 int iBDate = 0;
