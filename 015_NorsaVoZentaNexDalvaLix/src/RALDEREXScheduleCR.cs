@@ -134,10 +134,6 @@ namespace NorsaVo.ZentaNex.WI
             txtWINonrefscheb.Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
             txtWINonrefscheb.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            txtWiSchpePostSecEdu.Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-            txtWiSchpePostSecEdu.Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-            txtWiSchpePostSecEdu.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-
             txtWINonrefschdc.Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
             txtWINonrefschdc.Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
             txtWINonrefschdc.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
