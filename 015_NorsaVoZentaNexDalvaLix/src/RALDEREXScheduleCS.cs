@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.WI
 
             // "$taxyr-1" must be replaced before "$taxyr". "$taxyr" is its prefix, so the reverse
             // order would leave the year followed by "-1".
-            label5.Text = label5.Text.Replace("$taxyr-1", Convert.ToString(hdrFunctions.TaxYear - 4));
+            label5.Text = label5.Text.Replace("$taxyr-1", Convert.ToString(hdrFunctions.TaxYear - 1));
             label5.Text = label5.Text.Replace("$taxyr", Convert.ToString(hdrFunctions.TaxYear));
 
             // The search text includes a trailing space, which is dropped along with the token.
@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.WI
             label30.Text = label30.Text.Replace("0", Convert.ToString(hdrFunctions.TaxYear));
 
             // As above, the longer "$taxyr-2" token goes before "$taxyr".
-            label33.Text = label33.Text.Replace("$taxyr-2", Convert.ToString(hdrFunctions.TaxYear - 4));
+            label33.Text = label33.Text.Replace("$taxyr-2", Convert.ToString(hdrFunctions.TaxYear - 2));
             label33.Text = label33.Text.Replace("$taxyr", Convert.ToString(hdrFunctions.TaxYear));
 
             label36.Text = label36.Text.Replace("0", Convert.ToString(hdrFunctions.TaxYear));
