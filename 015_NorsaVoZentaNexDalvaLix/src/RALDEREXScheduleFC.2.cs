@@ -302,8 +302,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception objEx)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objEx.Message.ToString());
                     objdraveLia.ShowDialog(); this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "RALDEREXFCOrgIndUpd";
                 try
