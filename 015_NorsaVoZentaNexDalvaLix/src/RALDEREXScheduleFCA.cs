@@ -315,10 +315,9 @@ namespace NorsaVo.ZentaNex.WI
                         rdoWIFcaFarmRevInd.Value = dtWiSchFCA.Rows[0]["wi_fca_farm_revenue_ind"].ToString();
                     txtWIFcaNoOfFarms.Text = dtWiSchFCA.Rows[0]["wi_fca_noOf_Farms"].ToString();
                     string strper = dtWiSchFCA.Rows[0]["wi_fca_farm_other_desc"].ToString();
-                    // The names are stored as "FIRST#LAST". The test needs a '#' after at least
-                    // one character, so a stored value with an empty first name (starting with
-                    // '#') loads neither name.
-                    if (strper.IndexOf('#') > 0)
+                    // The names are stored as "FIRST#LAST". Either part may be empty, and an
+                    // empty part leaves its box cleared.
+                    if (strper.IndexOf('#') >= 0)
                     {
                         // WIFormatNameNum strips '#' from both parts before saving, so a saved
                         // value splits into exactly two pieces.
