@@ -128,6 +128,7 @@ namespace NorsaVo.ZentaNex.WI
 					draveLia objdraveLia = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString ());
 					objdraveLia.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "RALDEREXHROrgIndUpd";
 				try
