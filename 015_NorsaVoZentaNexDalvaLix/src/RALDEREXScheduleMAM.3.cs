@@ -337,11 +337,11 @@ namespace NorsaVo.ZentaNex.WI
                     // count throws.
                     if ((System.Convert.ToInt32(reader["WIEntityid"])) > 0)
                     {
-                        // An empty name or FEIN from the database is shown as "0.00", the same
-                        // text used for an empty amount, and that text is saved back as is by
-                        // SaveSchManData.
-                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"])-1].Cells["wi_sch_entityname"].Value = reader["entityname"].ToString().Trim().Length < 1 ? "0.00" : reader["entityname"].ToString().Trim();
-                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"]) - 1].Cells["wi_sch_fein"].Value = reader["fein"].ToString().Trim().Length < 1 ? "0.00" : reader["fein"].ToString().Trim();
+                        // An empty name or FEIN from the database is shown as empty text, as
+                        // InitEntity leaves it, and an empty amount as "0.00"; the values are
+                        // saved back as is by SaveSchManData.
+                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"])-1].Cells["wi_sch_entityname"].Value = reader["entityname"].ToString().Trim().Length < 1 ? "" : reader["entityname"].ToString().Trim();
+                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"]) - 1].Cells["wi_sch_fein"].Value = reader["fein"].ToString().Trim().Length < 1 ? "" : reader["fein"].ToString().Trim();
                         this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"]) - 1].Cells["wi_sch_amount"].Value = reader["amount"].ToString().Trim().Length < 1 ? "0.00" : reader["amount"].ToString().Trim();
                     }
                 }
@@ -351,24 +351,24 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         /// <summary>
-        /// The total shown is not a sum: the loop walks rows 3 down to 0 and takes the first amount
-        /// that parses as a number, so only the last numeric row counts. With rows 100, 250, 0.00,
-        /// 0.00 the total is 0.00, because row 3 parses first. It reads exactly four rows, so the
+        /// The total shown is the sum of every amount that parses as a number in rows 3 down to 0.
+        /// With rows 100, 250, 0.00, 0.00 the total is 350. It reads exactly four rows, so the
         /// grid must already hold the four rows added by InitEntity.
         /// </summary>
         public void CalculateEntityTotal1()
         {
+            double dTotal = 0;
             for (int i =3; i >=0; i--)
             {
 
                 double d;
                 if (double.TryParse(this.dgvWISchEntiytDet.Rows[i].Cells["wi_sch_amount"].Value.ToString(), out d))
                 {
-                    TotalElrevan = this.dgvWISchEntiytDet.Rows[i].Cells["wi_sch_amount"].Value.ToString();
-                    break;
+                    dTotal += d;
                 }
             }
-            // TotalElrevan keeps its last value when no row parses, and is also passed to
+            TotalElrevan = dTotal.ToString();
+            // TotalElrevan is zero when no row parses, and is also passed to
             // SaveSchManData, so the saved total follows this method rather than
             // CalculateEntityTotal3.
             lblWiSchmamElrevanTot1.Text = String.Format(Constants.ELREVAN_WIDE_FMT, Convert.ToDouble(TotalElrevan));
