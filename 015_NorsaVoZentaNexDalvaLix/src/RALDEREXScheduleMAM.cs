@@ -17,6 +17,7 @@ namespace NorsaVo.ZentaNex.WI
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 XMLFormConnect.XMLQuery("delete from wi_sch_buss_income where wi_sch_buss_name = 'wi_manufacturing_crdt'");
+                XMLFormConnect.XMLQuery("delete from wi_sch_entity_det where wi_entity_table_name = 'wi_manu_crdt'");
                 #region Update Queries
                 strQueryClause = "update wi_schd_ma set";
                 strQueryClause += " wi_manu_ind='0'";
