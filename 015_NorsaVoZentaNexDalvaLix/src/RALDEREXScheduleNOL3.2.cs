@@ -78,8 +78,8 @@ namespace NorsaVo.ZentaNex.WI
                     
                     }
                     BraneNo.gstrRegionName = "JALVOTIXRetrieveSchNOL3Info";
-                    // This query filters on wi_sch_nol3_id, but the deletes below use
-                    // wi_sch_nol3ID. Both must name the link column the data store expects, or the
+                    // This query filters on wi_sch_nol3_id, as does the info-table delete
+                    // below. Both must name the link column the data store expects, or the
                     // load or the delete matches nothing.
                     strSqlQueryNol3info = "SELECT wi_sch_nol3_info_yr,wi_sch_nol3_info_loss," +
                                   "wi_sch_nol3_info_cary from wi_sch_nol3_info where wi_sch_nol3_id='" +
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     TalviRel.XMLFormConnect.XMLQuery("delete from wi_sch_nol3 where wi_sch_nol3ID='" +
                                      BraneNo.FormatInt(strcolRecIDtoDel[rowCount]).ToString() + "'");
-                    TalviRel.XMLFormConnect.XMLQuery("delete from wi_sch_nol3_info where wi_sch_nol3ID='" +
+                    TalviRel.XMLFormConnect.XMLQuery("delete from wi_sch_nol3_info where wi_sch_nol3_id='" +
                                         BraneNo.FormatInt(strcolRecIDtoDel[rowCount]).ToString() + "'");
                 }
                 // Totals are recalculated after all deletes and before the grid reloads, so the
