@@ -84,8 +84,10 @@ namespace NorsaVo.ZentaNex.WI
                 // Selects every record except the first one, which was already saved as complete
                 // above.
                 System.Data.DataTable dtOtherRes = XMLFormConnect.XMLQuery("select wi_schedule_rID,wi_quaresexp_ind,wi_quaresact_ind,wi_quarescomb_ind,wi_quaresenerg_ind,wi_resact_ind,wi_resenerg_ind,wi_rescomb_ind,wi_research_expA,wi_research_expB,wi_research_expC from wi_schedule_r where wi_schedule_rID !='" + wi_scheduleRID + "'");
+                gbxWIwarning.Visible = false;
                 for (int i = 0; i < dtOtherRes.Rows.Count; i++)
                 {
+                    bool blnIncomplete = false;
                     // wi_scheduleRID is reused here, so after the loop it holds the last record
                     // processed, not the first.
                     wi_scheduleRID =dtOtherRes.Rows[i]["wi_schedule_rID"].ToString().Trim();
@@ -108,6 +110,7 @@ namespace NorsaVo.ZentaNex.WI
                         // that text for a zero amount.
                         if (wi_research_expA == "0.00" && wi_research_expB == "0.00" && wi_research_expC == "0.00" && wi_quaresact_ind == "0" && wi_quarescomb_ind == "0" && wi_quaresenerg_ind == "0")
                         {
+                            blnIncomplete = true;
                             // The warning is shown only while the input group is hidden, which is
                             // always the case here because line 23 hides it.
                             if (!gbxInputs.Visible)
@@ -124,6 +127,7 @@ namespace NorsaVo.ZentaNex.WI
                         // none of its plain research-type indicators is set.
                         if (wi_resact_ind == "0" && wi_resenerg_ind == "0" && wi_rescomb_ind == "0")
                         {
+                            blnIncomplete = true;
                             if (!gbxInputs.Visible)
                             {
                                 gbxWIwarning.Visible = true;
@@ -133,10 +137,9 @@ namespace NorsaVo.ZentaNex.WI
 
                     }
                     strQueryClause = "update wi_schedule_r set";
-                    // The flag follows the warning's visibility. Nothing in this loop hides the
-                    // warning again, so once one record shows it, every later record is saved with
-                    // '0'.
-                    if (!gbxWIwarning.Visible)
+                    // The flag follows this record's own completeness; the warning stays visible
+                    // once any record is incomplete.
+                    if (!blnIncomplete)
                         strQueryClause += " wi_quaresexp_all_ind='1'";
                     else
                         strQueryClause += " wi_quaresexp_all_ind='0'";
