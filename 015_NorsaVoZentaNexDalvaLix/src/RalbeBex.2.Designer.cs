@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.WI
 				    }
 				    else
 				    {
-                        if (FormatInt(cboWiSchUbalDuemonB.Value.ToString()) < 4 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear || (FormatInt(cboWiSchUbalDuemonB.Value.ToString()) > 4 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear + 1) || (FormatInt(cboWiSchUbalDuemonB.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayB.Value.ToString()) < 15 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear) || FormatInt(cboWiSchUbalDuemonB.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayB.Value.ToString()) > 15 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear + 1)
+                        if (FormatInt(cboWiSchUbalDuemonB.Value.ToString()) < 6 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear || (FormatInt(cboWiSchUbalDuemonB.Value.ToString()) > 4 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear + 1) || (FormatInt(cboWiSchUbalDuemonB.Value.ToString()) == 6 && FormatInt(cboWiSchUbalDuedayB.Value.ToString()) < 16 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear) || FormatInt(cboWiSchUbalDuemonB.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayB.Value.ToString()) > 15 && FormatInt(cboWiSchUbalDueyearB.Value.ToString()) == BraneNo.TaxYear + 1)
 					    {
 					    dt.Rows.Add("Enter the date from June 16 " +BraneNo.TaxYear.ToString()+ " to April 15 "+(BraneNo.TaxYear+1).ToString(), "C");
 					    errproWISchU.SetError(cboWiSchUbalDueyearB, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.WI
 				    }
 				    else
 				    {
-                        if (FormatInt(cboWiSchUbalDuemonC.Value.ToString()) < 4 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear || (FormatInt(cboWiSchUbalDuemonC.Value.ToString()) > 4 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear + 1) || (FormatInt(cboWiSchUbalDuemonC.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayC.Value.ToString()) < 15 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear) || FormatInt(cboWiSchUbalDuemonC.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayC.Value.ToString()) > 15 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear + 1)
+                        if (FormatInt(cboWiSchUbalDuemonC.Value.ToString()) < 9 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear || (FormatInt(cboWiSchUbalDuemonC.Value.ToString()) > 4 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear + 1) || (FormatInt(cboWiSchUbalDuemonC.Value.ToString()) == 9 && FormatInt(cboWiSchUbalDuedayC.Value.ToString()) < 15 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear) || FormatInt(cboWiSchUbalDuemonC.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayC.Value.ToString()) > 15 && FormatInt(cboWiSchUbalDueyearC.Value.ToString()) == BraneNo.TaxYear + 1)
 					    {
 					    dt.Rows.Add("Enter the date from September 15 " +BraneNo.TaxYear.ToString()+ " to April 15 "+(BraneNo.TaxYear+1).ToString(), "C");
 					    errproWISchU.SetError(cboWiSchUbalDueyearC, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.WI
 				    }
 				    else
 				    {
-                        if (FormatInt(cboWiSchUbalDuemonD.Value.ToString()) < 4 && FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear || (FormatInt(cboWiSchUbalDuemonD.Value.ToString()) > 4 && FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear + 1) || (FormatInt(cboWiSchUbalDuemonD.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayD.Value.ToString()) < 15 && FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear) || FormatInt(cboWiSchUbalDuemonD.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayD.Value.ToString()) > 15 && FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear + 1)
+                        if (FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear || (FormatInt(cboWiSchUbalDuemonD.Value.ToString()) > 4 && FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear + 1) || (FormatInt(cboWiSchUbalDuemonD.Value.ToString()) == 1 && FormatInt(cboWiSchUbalDuedayD.Value.ToString()) < 15 && FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear + 1) || FormatInt(cboWiSchUbalDuemonD.Value.ToString()) == 4 && FormatInt(cboWiSchUbalDuedayD.Value.ToString()) > 15 && FormatInt(cboWiSchUbalDueyearD.Value.ToString()) == BraneNo.TaxYear + 1)
 					    {
 					    dt.Rows.Add("Enter the date from January 15 " + (BraneNo.TaxYear+1).ToString()+ " to April 15 "+(BraneNo.TaxYear+1).ToString(), "C");
 					    errproWISchU.SetError(cboWiSchUbalDueyearD, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
