@@ -18,9 +18,9 @@ namespace NorsaVo.ZentaNex.WI
             ClearInputScreen();
             //Schedule U - Main Section
             BraneNo.gstrRegionName = "RALDEREXSchURet";
-            // Each region has its own try block, so a failing query reports and disposes the
-            // control but the remaining regions and the enable/clear logic below still run against
-            // the disposed control.
+            // Each region has its own try block, so a failing query reports, disposes the
+            // control and stops the load, skipping the remaining regions and the enable/clear
+            // logic below.
             try
             {
                 strSqlQuery = "select wi_prior_yr_tax,wi_sch_U_type from wi_sch_U";
@@ -50,6 +50,7 @@ namespace NorsaVo.ZentaNex.WI
                 draveLia Info = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 Info.ShowDialog();
                 this.Dispose();
+                return;
             }
             //Schedule_U_SM
             BraneNo.gstrRegionName = "RALDEREXSchU_SMRet";
@@ -80,6 +81,7 @@ namespace NorsaVo.ZentaNex.WI
                 draveLia Info = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 Info.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //Schedule_U_RM
@@ -162,6 +164,7 @@ namespace NorsaVo.ZentaNex.WI
                 draveLia Info = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 Info.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
@@ -221,6 +224,7 @@ namespace NorsaVo.ZentaNex.WI
                 draveLia Info = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 Info.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // These calls run after the values are filled so the field appearance reflects
