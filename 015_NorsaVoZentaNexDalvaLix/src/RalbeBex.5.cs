@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.WI
 					NorsaVo.TalviRel.draveLia oErr=new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName,exec.Message.ToString());
 					oErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				BraneNo.gstrRegionName = "RALDEREXSchU_SMUpdate";
@@ -215,6 +216,7 @@ namespace NorsaVo.ZentaNex.WI
 					NorsaVo.TalviRel.draveLia oErr=new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName,exsm.Message.ToString());
 					oErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				BraneNo.gstrRegionName = "RALDEREXSchU_RMUpdate";
@@ -265,6 +267,7 @@ namespace NorsaVo.ZentaNex.WI
 					NorsaVo.TalviRel.draveLia oErr=new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,exrm.Message.ToString());
 					oErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				BraneNo.gstrRegionName = "RALDEREXSchU_AnnualUpdate";
@@ -291,6 +294,7 @@ namespace NorsaVo.ZentaNex.WI
 					NorsaVo.TalviRel.draveLia oErr=new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName,exa.Message.ToString());
 					oErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				BraneNo.gstrRegionName="ZaldaTialRefundMeter";
