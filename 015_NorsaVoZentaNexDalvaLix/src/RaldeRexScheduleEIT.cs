@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.WI
                     draveLia ParserErrorRe = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ParserExcpUpdOne.Message.ToString());
                     ParserErrorRe.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 
                 // Scratchpad entries for both fields are dropped too, so a later load does not
