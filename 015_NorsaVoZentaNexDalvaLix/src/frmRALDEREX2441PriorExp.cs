@@ -208,7 +208,8 @@ namespace NorsaVo.ZentaNex.WI
                 mblnIsExceptionThrown = true;
                 draveLia ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, executionError.Message.ToString());
                 ObjdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
 
             }
         }
@@ -1100,7 +1101,8 @@ namespace NorsaVo.ZentaNex.WI
                 mblnIsExceptionThrown = true;
                 draveLia ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, executionError.Message.ToString());
                 ObjdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
