@@ -665,7 +665,8 @@ namespace NorsaVo.ZentaNex.WI
             {
                 draveLia rptFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 rptFrm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             CalculateTotalAmount();
         }
@@ -740,7 +741,7 @@ namespace NorsaVo.ZentaNex.WI
                             {
                                 strSQL = "delete from " + mstrTableName + " where " + mstrTableName + "ID='" + strWMultiID + "'";
                                 if (mstrActionType != "")
-                                    strSQL = strSQL + " where " + mstrActionType;
+                                    strSQL = strSQL + " & " + mstrActionType;
 
                             }
                             
