@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.WI
                             cboWiChildday.Value = dtResData_Select.Rows[0]["wi_child_dob_dd"].ToString();
 
                         if (dtResData_Select.Rows[0]["wi_child_dob_yyyy"].ToString() != "")
-                            cboWiChildyear.Value = dtResData_Select.Rows[0]["wi_child_dob_yyyy"].ToString();
+                            cboWiChildyear.Value = FormatInt(dtResData_Select.Rows[0]["wi_child_dob_yyyy"].ToString());
                         txtWidepenInc.Text = BraneNo.InputFieldFmtAmount(dtResData_Select.Rows[0]["wi_child_farm_inc"].ToString());
                      }
                 }
