@@ -198,9 +198,6 @@ namespace NorsaVo.ZentaNex.WI
             LoadStoredValues();
             fnChkForeignAddr();
             ShowOtherType();
-            // The amount field's button click was already wired in the loop above. This adds a
-            // second subscription, so one click runs the override handler twice.
-            txtWi2441ProvAmount.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
         }
 
         #endregion Variable Declaration
