@@ -615,11 +615,7 @@ namespace NorsaVo.ZentaNex.WI
 						System.Data.DataTable cntdt = XMLConnect.XMLQuery("select wi_organizerID from wi_organizer");
 						if (cntdt.Rows.Count == 0)
 						{
-							System.Data.DataTable stewt = XMLConnect.XMLQuery("insert into wi_organizer");
-							if (stewt.Rows.Count > 0)
-							{
-								mstrRecordID = stewt.Rows[0]["wi_organizerID"].ToString();
-							}
+							XMLConnect.XMLQuery("insert into wi_organizer");
 						}
 						string qry = "update wi_organizer set wi_child_dep_ind='1'";
 						XMLFormConnect.XMLQuery(qry);
