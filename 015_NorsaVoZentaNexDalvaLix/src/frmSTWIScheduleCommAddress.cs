@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.WI
 						strQueryClause = strQueryClause + " wi_buss_vent_name='" + BraneNo.FormatName(this.txtPart1businessname.Text) + "'";
 						strQueryClause = strQueryClause + ",wi_addr='" + BraneNo.Formatdescription(this.txtPart1Addr1.Text) + "'";
 						strQueryClause = strQueryClause + ",wi_city='" + BraneNo.FormatName(this.txtPart1City.Text) + "'";
-						strQueryClause = strQueryClause + ",wi_state='" + this.cbowiStatevc1.Value + "'";
+						strQueryClause = strQueryClause + ",wi_state='" + BraneNo.FormatName(Convert.ToString(this.cbowiStatevc1.Value)) + "'";
 						strQueryClause = strQueryClause + ",wi_zip='" + this.txtZip.Text + "'";
 						strQueryClause = strQueryClause + " where wi_type='B' & wi_sch_vc_busvent_fndmangID='" + mstrRecordID + "'";
 						XMLFormConnect.XMLQuery(strQueryClause);
@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.WI
 					strQueryClause = strQueryClause + "wi_buss_vent_name='" + BraneNo.FormatName(this.txtPart1businessname.Text) + "'";
 					strQueryClause = strQueryClause + ",wi_addr='" + BraneNo.Formatdescription(this.txtPart1Addr1.Text) + "'";
 					strQueryClause = strQueryClause + ",wi_city='" + BraneNo.FormatName(this.txtPart1City.Text) + "'";
-					strQueryClause = strQueryClause + ",wi_state='" + this.cbowiStatevc1.Value + "'";
+					strQueryClause = strQueryClause + ",wi_state='" + BraneNo.FormatName(Convert.ToString(this.cbowiStatevc1.Value)) + "'";
 					strQueryClause = strQueryClause + ",wi_zip='" + this.txtZip.Text + "'";
 					strQueryClause = strQueryClause + " where wi_type='A' & wi_sch_vc_busvent_fndmangID='" + mstrRecordID + "'";
 					XMLFormConnect.XMLQuery(strQueryClause);
