@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.WI
 				gstrOvrDescMeaning = lineval[1];
 				gstrOvrFieldTableName = lineval[2];
 				gstrOvrdeterminedFieldColmName = lineval[3];
-				gstrOvrCalcColmName = lineval[4];
+				gstrOvrCalcColmName = mstrRecordID;
 
 				BraneNo.gblnCanBypassWarn = false;
 
