@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception EX)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia jalvotixException = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, EX.Message.ToString()); jalvotixException.ShowDialog();
                     this.Dispose();
                 }
