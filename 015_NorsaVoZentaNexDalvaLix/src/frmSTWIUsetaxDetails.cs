@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.WI
 						strQuerytoExecute=strQuerytoExecute + ",wi_use_tax_city_ind='" + rdoWIUseTaxCityInd.Value + "'";
 						strQuerytoExecute=strQuerytoExecute + " where wi_use_taxID='" + mstrRecordID + "'";
 					}
-					else if((txtWIElrevanPaidPurs.Text == "" || txtWIElrevanPaidPurs.Text == "0.00") && (cboWINameCntyStorge.SelectedIndex==0 || cboWINameCntyStorge.SelectedIndex==-1))
+					else if(!mblnisScratchPad && (txtWIElrevanPaidPurs.Text == "" || txtWIElrevanPaidPurs.Text == "0.00") && (cboWINameCntyStorge.SelectedIndex==0 || cboWINameCntyStorge.SelectedIndex==-1))
 					{
 						dtResData=XMLFormConnect.XMLQuery("delete from wi_use_tax where wi_use_taxID='" + mstrRecordID + "'");
 					}
@@ -381,7 +381,9 @@ namespace NorsaVo.ZentaNex.WI
 
 					// Saving first makes sure a record ID exists before the scratch pad opens. The
 					// pad opens only if validation passes.
+					mblnisScratchPad = true;
 					VerifyAndSaveCustomerInfo();
+					mblnisScratchPad = false;
 					if (mblnErrFlag == false)
 					{
 						String SchType = "";
