@@ -609,7 +609,8 @@ namespace NorsaVo.ZentaNex.IxteRio
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia objreport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excpErr.Message.ToString());
                 objreport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
