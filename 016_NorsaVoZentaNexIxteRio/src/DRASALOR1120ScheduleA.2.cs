@@ -295,6 +295,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                     // The flag stops cmdSave_Click from reloading values after a failure; the
                     // control also disposes itself.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     Dispose();
