@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     obdraveLia.ShowDialog();
                     // After a failed save the page disposes itself, and callers must not touch its
                     // controls afterwards.
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
