@@ -129,8 +129,6 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     }
                 }
             }
-            this.txtDescrivalue.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtDescrivalue.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             // This button is the form's CancelButton, so pressing Esc closes the dialog without
             // asking for a recalculation.
             Button btn1 = tmpConMenu.GenerateEscapeButton();
@@ -205,7 +203,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     draveLia ShowErRfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, tmpsrvpath, ex.Message.ToString());
                     ShowErRfrm.ShowDialog();
                     // A failed load reports the error and then closes the parent form.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
         }
