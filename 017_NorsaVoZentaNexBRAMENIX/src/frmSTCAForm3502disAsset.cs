@@ -268,7 +268,10 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 				catch (Exception exception)
 				{
 					(new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, exception.Message.ToString())).ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+					{
+						this.ParentForm.Dispose();
+					}
 				}
 			}
 		}
@@ -342,7 +345,10 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 					// Stops cmdSave_Click from closing the dialog after a failed save.
 					this.mblnIsExceptionThrown = true;
 					(new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString())).ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+					{
+						this.ParentForm.Dispose();
+					}
 				}
 			}
 		}
