@@ -145,10 +145,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
            // holding '#' lists several help files, one row each.
            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
            {
-               if (ActiveControl.Name != "")
+               if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                {
-                   // A named control is expected to carry a tag here, since its Tag is read
-                   // without a null check.
+                   // A named control with a tag uses its own tag; otherwise the parent's tag is
+                   // used.
                    strContextTag = ActiveControl.Tag.ToString().Trim();
                }
                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
