@@ -849,7 +849,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             errproMiscSec.SetError(txtF8879PriPin, "");
             txtF8879PriPin.JALVOTIXErrorFlag = 0;
             DataTable dtbl = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ssn from customer where relation='P'");
-            if (dtbl.Rows.Count > 0)
+            if (dtbl.Rows.Count > 0 && dtbl.Rows[0]["ssn"].ToString().Length >= 9)
             {
                 txtF8879PriPin.JALVOTIXText = dtbl.Rows[0]["ssn"].ToString().Substring(4, 5);
             }
