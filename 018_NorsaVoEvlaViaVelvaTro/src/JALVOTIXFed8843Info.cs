@@ -218,6 +218,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     // the return file again.
                     string strXMLRef = XMLConnect.gstrFileName;
 
+                    try
+                    {
                     if (BraneNo.gblnCanAccessAllSubUsers)
                     {
                         XMLConnect.gstrFileName = BraneNo.gstrPROSubUserXmlFileName + BraneNo.gstrPostFixString;
@@ -243,7 +245,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
                     // This must run before CalculateRefundMeter and the session-history insert,
                     // which use the return file.
-                    XMLConnect.gstrFileName = strXMLRef;
+                    }
+                    finally
+                    {
+                        XMLConnect.gstrFileName = strXMLRef;
+                    }
 
                     CalculateRefundMeter();
 
@@ -253,6 +259,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
