@@ -496,8 +496,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
                     for (int intCtr = 0; intCtr < dtF8843P2L7.Rows.Count; intCtr++)
                     {
-                        var academicInstName = dtF8843P2L7.Rows[intCtr]["academic_inst_name"].ToString();
-                        var directorName = dtF8843P2L7.Rows[intCtr]["academic_dir_name"].ToString();
+                        var academicInstName = drF8843P2L7[intCtr]["academic_inst_name"].ToString();
+                        var directorName = drF8843P2L7[intCtr]["academic_dir_name"].ToString();
                         if ((academicInstName != "" && directorName != "") || (academicInstName != "" && directorName == ""))
                         {
                             string[] item1 = {
@@ -547,8 +547,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
                     for (int intCtr = 0; intCtr < dtF8843P2L7.Rows.Count; intCtr++)
                     {
-                        var academicInstName = dtF8843P2L7.Rows[intCtr]["academic_inst_name"].ToString();
-                        var directorName = dtF8843P2L7.Rows[intCtr]["academic_dir_name"].ToString();
+                        var academicInstName = drF8843P2L7[intCtr]["academic_inst_name"].ToString();
+                        var directorName = drF8843P2L7[intCtr]["academic_dir_name"].ToString();
                         if ((academicInstName != "" && directorName != "") || (academicInstName != "" && directorName == ""))
                         {
                             string[] item1 = {
