@@ -251,9 +251,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // Continue and Dispose both read it.
             this.blnErrFlag = false;
 
-            // Only runs when the blank entry is selected. It clears any earlier error mark and
-            // then flags the field again.
-            if (strCheckName == "ALL" && this.cboMilitryResiLit.SelectedItem.ToString().Trim() == "")
+            // Only runs when the blank entry or nothing is selected. It clears any earlier error
+            // mark and then flags the field again.
+            if (strCheckName == "ALL" && (this.cboMilitryResiLit.SelectedItem == null || this.cboMilitryResiLit.SelectedItem.ToString().Trim() == ""))
             {
                 this.cboMilitryResiLit.Appearance.BackColor = System.Drawing.Color.White;
                 this.errproPrimarySec.SetError(cboMilitryResiLit, "");
@@ -264,7 +264,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     this.blnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL" && this.cboMilitryResiLit.SelectedItem.ToString() == "COMBAT ZONE(WITH DEPLOYMENT DATE)")
+            if (strCheckName == "ALL" && this.cboMilitryResiLit.SelectedItem != null && this.cboMilitryResiLit.SelectedItem.ToString() == "COMBAT ZONE(WITH DEPLOYMENT DATE)")
             {
                 this.cboCombatYear.Appearance.BackColor = System.Drawing.Color.White;
                 this.errproPrimarySec.SetError(cboCombatYear, "");
