@@ -326,14 +326,14 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 string strSql = "update f2350_info set ";
                 strSql = strSql + "f2350_ext_ind='1'";
 
-                strSql = strSql + ",f2350_filing_ext_yyyy='" + (cboF2350FilingExtYyyy.Value).ToString() + "'";
-                strSql = strSql + ",f2350_filing_ext_mm='" + (cboF2350FilingExtMm.Value).ToString() + "'";
-                strSql = strSql + ",f2350_filing_ext_dd='" + (cboF2350FilingExtDd.Value).ToString() + "'";
+                strSql = strSql + ",f2350_filing_ext_yyyy='" + Convert.ToString(cboF2350FilingExtYyyy.Value) + "'";
+                strSql = strSql + ",f2350_filing_ext_mm='" + Convert.ToString(cboF2350FilingExtMm.Value) + "'";
+                strSql = strSql + ",f2350_filing_ext_dd='" + Convert.ToString(cboF2350FilingExtDd.Value) + "'";
 
 
-                strSql = strSql + ",f2350_other_ty_ext_yyyy='" + (cboF2350OtherTyExtYyyy.Value).ToString() + "'";
-                strSql = strSql + ",f2350_other_ty_ext_mm='" + (cboF2350OtherTyExtMm.Value).ToString() + "'";
-                strSql = strSql + ",f2350_other_ty_ext_dd='" + (cboF2350OtherTyExtDd.Value).ToString() + "'";
+                strSql = strSql + ",f2350_other_ty_ext_yyyy='" + Convert.ToString(cboF2350OtherTyExtYyyy.Value) + "'";
+                strSql = strSql + ",f2350_other_ty_ext_mm='" + Convert.ToString(cboF2350OtherTyExtMm.Value) + "'";
+                strSql = strSql + ",f2350_other_ty_ext_dd='" + Convert.ToString(cboF2350OtherTyExtDd.Value) + "'";
 
                 if (rdoF2350PrevGrantInd.Value != null)
                 {
@@ -354,7 +354,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
 
                 strSql = strSql + ",f2350_fore_home_addr1='" + BraneNo.FormatAddress(txtF2350ForeHomeAddr1.JALVOTIXText.Trim()) + "'";
-                strSql = strSql + ",f2350_fore_home_addr2='" + (txtF2350ForeHomeAddr2.JALVOTIXText.Trim()) + "'";
+                strSql = strSql + ",f2350_fore_home_addr2='" + BraneNo.FmtValue(txtF2350ForeHomeAddr2.JALVOTIXText.Trim()) + "'";
                 strSql = strSql + ",f2350_fore_home_city='" + BraneNo.FormatCity(txtF2350ForeHomeCity.JALVOTIXText.Trim()) + "'";
                 strSql = strSql + ",f2350_fore_home_state='" + BraneNo.Formatdescription(txtF2350ForeHomeState.JALVOTIXText) + "'";
 
@@ -429,6 +429,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
