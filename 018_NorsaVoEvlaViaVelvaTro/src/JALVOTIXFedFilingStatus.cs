@@ -286,7 +286,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     }
                     else
                     {
-                        pnlExtension.Visible = true;
+                        pnlExtension.Visible = !(OtherSiteAmdInd == 1 || amdRows > 0);
                         pnlExtension.Location = new System.Drawing.Point(pnlExtension.Location.X, pnlFilingStatus.Location.Y + pnlFilingStatus.Height + 5);
                         if ((pnlExtension.Location.Y + pnlExtension.Height + 5) > 406)
                         {
@@ -1238,6 +1238,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 if (BraneNo.mstrProductKey == "PRODSK")
                 {
                     string pstrCurrentLoginUserFileName = XMLConnect.gstrFileName; ;
+                    try
+                    {
 
                     if (BraneNo.gblnCanAccessAllSubUsers)
                     {
@@ -1266,9 +1268,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         }
                     }
 
+                    }
+                    finally
+                    {
                     // Restores the return's own file. Every XMLQuery after this point depends on
                     // it.
                     XMLConnect.gstrFileName = pstrCurrentLoginUserFileName;
+                    }
 
                     // Only joint and separate returns can carry spouse W-7 data. For any other
                     // status, the spouse's W-7, change-of-address and assigned-number rows are
