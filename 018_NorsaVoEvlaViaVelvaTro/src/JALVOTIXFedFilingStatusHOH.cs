@@ -327,9 +327,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
                             string strfileName = NorsaVo.TalviRel.XMLConnect.gstrFileName;
                             // gstrFileName is a shared static that XMLConnect reads, so it is
                             // pointed at the PRO user file for this update and put back to
-                            // strfileName afterwards. An exception between here and the restore
-                            // would leave it pointing at the PRO file, because the catch below
-                            // does not reset it.
+                            // strfileName afterwards. The finally block puts it back even when
+                            // the update throws.
+                            try
+                            {
                             if (NorsaVo.TalviRel.BraneNo.gblnCanAccessAllSubUsers)
                             {
                                 //PRO data is stored in other table
@@ -369,7 +370,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
                                 }
                             }
 
-                            NorsaVo.TalviRel.XMLConnect.gstrFileName = strfileName;
+                            }
+                            finally
+                            {
+                                NorsaVo.TalviRel.XMLConnect.gstrFileName = strfileName;
+                            }
                         }
                     }
                     #endregion
