@@ -264,14 +264,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     }
                     intW7SpITINNotUpdatedInd = BraneNo.FormatInt(objDataTable.Rows[0]["w7_itin_not_updated_ind"].ToString());
                     // A stored value 11 characters long is taken as already dashed, so its digit
-                    // groups start at 0, 4 and 7; any other length is taken as bare digits at 0, 3
-                    // and 5. A stored value shorter than 9 characters makes Substring throw, which
-                    // the surrounding catch logs and the rest of the load is skipped.
+                    // groups start at 0, 4 and 7; a length of 9 or 10 is taken as bare digits at 0, 3
+                    // and 5. A stored value shorter than 9 characters is shown as stored.
                     if (txtSpouseSSN.JALVOTIXText.Length == 11)
                     {
                         txtSpouseSSN.JALVOTIXText = txtSpouseSSN.JALVOTIXText.Substring(0, 3) + '-' + txtSpouseSSN.JALVOTIXText.Substring(4, 2) + '-' + txtSpouseSSN.JALVOTIXText.Substring(7, 4);
                     }
-                    else
+                    else if (txtSpouseSSN.JALVOTIXText.Length >= 9)
                     {
                         // Example: "123456789" becomes "123-45-6789"; the retype box is then
                         // filled from the result, so both boxes match on load.
