@@ -614,6 +614,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             else
             {
                 this.Height = 452;
+                this.Controls["cmdJALVOTIXSaveandContinue"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXSaveandContinue"].Location.X, 406);
             }
 
         }
