@@ -200,6 +200,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -230,6 +231,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         #region function to validate the input for disposing
         private void ValidateInputs(string strCheckName)
         {
+            blnErrFlag = false;
         }
         #endregion
         /// <summary>        
