@@ -217,6 +217,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         }
                         else
                         {
+                            strQryIdentPr = strQryIdentPr + ",taxpr_govtID_ind='N'";
                             strQryIdentPr = strQryIdentPr + ",taxpr_govtID_valid_ind='N'";
                             strQryIdentPr = strQryIdentPr + ",taxpr_govtID_verified_ind='N'";
                             strQryIdentPr = strQryIdentPr + ",taxpr_secondGovtID_ind='N'";
