@@ -1274,6 +1274,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             if (blnErrFlag == false)
             {
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
+                string strSavedXMLFname = XMLConnect.gstrFileName;
                 try
                 {
                     string strUsrUpdStr;
@@ -1365,7 +1366,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
                     if (BraneNo.mstrProductKey == "PRODSK")
                     {
-                        if (mstrFederalStatus != "NOTSHOWPREPARER")
+                        if (mstrFederalStatus != "NOTSHOWPREPARER" && this.cboPreparerName.SelectedItem != null)
                         {
                             string strProNewUserXMLInd = this.cboPreparerName.SelectedItem.DataValue.ToString();
                             if ((mstrCurProUserXMLFname.ToString() != strProNewUserXMLInd))
@@ -1859,6 +1860,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 catch (Exception err)
                 {
+                    XMLConnect.gstrFileName = strSavedXMLFname;
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
                 }
             }
