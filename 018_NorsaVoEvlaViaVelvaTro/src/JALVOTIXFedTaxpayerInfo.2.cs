@@ -169,15 +169,18 @@ namespace NorsaVo.EvlaVia.VelvaTro
             pnlF8867Panel.Visible = true;
            
             //Amendment
-            if ((strFiled == "ACCEPTED") || (Global_FED_AmendedRows > 0))
+            if (BraneNo.gintSelfprepDesktopProductInd == 0)
             {
-                chkPriW7ItinRenewInd_CheckedChanged(null, null);
+                if ((strFiled == "ACCEPTED") || (Global_FED_AmendedRows > 0))
+                {
+                    chkPriW7ItinRenewInd_CheckedChanged(null, null);
+                }
+                else
+                {
+                    chkPriCreateW7Ind.Visible = true;
+                }
+                chkPriW7ItinRenewInd.Visible = true;
             }
-            else
-            {
-                chkPriCreateW7Ind.Visible = true;
-            }
-            chkPriW7ItinRenewInd.Visible = true;
 
             // A stimulus-only return hides these panels and checkboxes after they were made
             // visible above, so this check has to come after that block.
