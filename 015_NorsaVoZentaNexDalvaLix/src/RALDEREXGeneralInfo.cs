@@ -634,7 +634,7 @@ namespace NorsaVo.ZentaNex.WI
 			int iLength = content.Length;
 			for (int iIndex = 0; iIndex < iLength; ++iIndex)
 			{
-				iAscii = Convert.ToInt16(content[iIndex]); 
+				iAscii = Convert.ToInt32(content[iIndex]); 
 				if (((iAscii >= '\x0041' && iAscii <= '\x005B') || iAscii == '\x0023' || (iAscii >= '\x0061' && iAscii <= '\x007A') || (iAscii >= '\x0030' && iAscii <= '\x003A') || (iAscii >= '\x0028' && iAscii <= '\x002F') || iAscii == '\x0020' || content[iIndex] == '$' || iAscii == '\x000A' || iAscii == '\x000D') || iAscii == '\x005D')
 				{
 					if (iAscii == '\x000A' || iAscii == '\x000D')

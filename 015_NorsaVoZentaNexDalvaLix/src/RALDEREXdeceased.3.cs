@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.WI
             for (i = 0; i < content.Length; i += 1)
             {
                 // set curNum to the numeric representation of the character
-                curNum = Convert.ToInt16(content[i]);
+                curNum = Convert.ToInt32(content[i]);
 
                 // is the current character valid for our use?
                 if ((curNum >= 65 && curNum <= 90) ||

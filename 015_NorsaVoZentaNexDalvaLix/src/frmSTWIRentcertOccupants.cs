@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.WI
             int strLen = content.Length;
             for (int i = 0; i < strLen; i++)
             {
-                asciiCode = Convert.ToInt16(content[i]);
+                asciiCode = Convert.ToInt32(content[i]);
                 if ((asciiCode >= 65 && asciiCode <= 90) || (asciiCode >= 48 && asciiCode <= 57) || asciiCode == 32)
                 {
                     strContent += content[i];
