@@ -277,5 +277,18 @@ namespace NorsaVo.Tests
             SaveGeneralInformation(ShownScreen(OpenWIReturn()));
             Assert.Equal("500", XMLFormConnect.XMLQuery("select wi_small_loss_500_inc from wi_sch_WD").Rows[0][0]);
         }
+
+        [Fact]
+        public void GeneralInformationOfAFullYearResidentClearsTheDisasterReliefAnswer()
+        {
+            AddClientReturn("0", "");
+            Control objWIHdr = OpenWIReturn();
+            SaveGeneralInformation(ShownScreen(objWIHdr));
+            // The answer a nonresident's earlier save left.
+            XMLFormConnect.XMLQuery("update wi_form1 set wi_disrelief_ind='1'");
+            ClickNode(objWIHdr, "WIFRM");
+            Assert.Equal("", SaveGeneralInformation(ClickNode(objWIHdr, "GI")));
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select wi_disrelief_ind from wi_form1").Rows[0][0]);
+        }
     }
 }
