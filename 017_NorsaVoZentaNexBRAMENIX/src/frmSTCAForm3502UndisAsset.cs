@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     mblnIsExceptionThrown = true;
                     draveLia ShowErRfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ShowErRfrm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
 
