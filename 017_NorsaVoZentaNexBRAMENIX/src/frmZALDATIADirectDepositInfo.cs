@@ -182,9 +182,9 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 {
                     draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strErrorFileName, Sys_Excep.Message.ToString());
                     errReport.ShowDialog();
-                    // After an error report the parent form is disposed, so the caller gets no
-                    // usable screen back.
-                    this.ParentForm.Dispose();
+                    // After an error report the parent form, if any, is disposed, so the caller
+                    // gets no usable screen back.
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     this.mblnIsExceptionThrown = true;
                     draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Sys_Excep.Message.ToString());
                     errReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
         }
