@@ -131,7 +131,6 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 			base.Controls.Add(ultraButton);
 			this.txtDistriZip.Leave += new EventHandler(AfterMaskedTextBoxLeave);
 			this.txtDistriZip.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-			this.txtDistriZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 			// Only top-level controls are visited, and types are matched by full type name, so
 			// subclasses of these editors get no focus handlers.
 			foreach (Control control in base.Controls)
