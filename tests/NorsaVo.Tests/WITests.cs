@@ -260,6 +260,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AQISaleEnteredOnlyOnTheSecondScheduleQIListsThatSchedule()
+        {
+            AddClientReturn("0", "");
+            Control objWIHdr = OpenWIReturn();
+            Control ctlGeneral = ShownScreen(objWIHdr);
+            XMLFormConnect.XMLQuery("insert into wi_sch_QI");
+            string strQIID = XMLFormConnect.XMLQuery("insert into wi_sch_QI").Rows[0]["wi_sch_QIID"].ToString();
+            XMLFormConnect.XMLQuery("update wi_sch_QI set wi_schQI_DtYrInsSold='2025' where wi_sch_QIID='" + strQIID + "'");
+            SaveGeneralInformation(ctlGeneral);
+            DataGridView dgvForms = Find<DataGridView>(objWIHdr, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "Schedule QI[2]" }, dgvForms.Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["pdfDesc"].Value.ToString()).Where(strDesc => strDesc.StartsWith("Schedule QI")).ToArray());
+        }
+
+        [Fact]
         public void UnemploymentWorksheetWithNoLine7ExcludesAllOfTheUnemploymentPay()
         {
             // 50,000 of income less the 12,000 base and 40,000 of taxable social security
