@@ -152,6 +152,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // UpdateXML runs without validation, so a disallowed amount is stored anyway when the
             // user goes to add or edit a person.
             UpdateXML();
+            blnErrFlag = false;
             if (lvwF8914Summary.SelectedItems.Count == 1)
             {
                 // The hidden ID column is converted to decimal. A non-numeric ID would throw here.
@@ -165,6 +166,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void cmdF8914Add_Click(object sender, EventArgs e)
         {
             UpdateXML();
+            blnErrFlag = false;
             // An ID of 0 is passed for a new record, since there is no row yet.
             JALVOTIXFedF8914HurricanesInfo _F8914HurricanInfo = new JALVOTIXFedF8914HurricanesInfo("Add", 0);
             _F8914HurricanInfo.Location = new Point(0, 0);
@@ -178,6 +180,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void cmdF8914Edit_Click(object sender, EventArgs e)
         {
             UpdateXML();
+            blnErrFlag = false;
             if (lvwF8914Summary.SelectedItems.Count == 1)
             {
                 JALVOTIXFedF8914HurricanesInfo _F8914HurricanInfo = new JALVOTIXFedF8914HurricanesInfo("Edit", Convert.ToDecimal(lvwF8914Summary.SelectedItems[0].Text));
