@@ -863,7 +863,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             if (mstrFilingStatus == "joint")
             {
                 DataTable dtbl = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ssn from customer where relation='S'");
-                if (dtbl.Rows.Count > 0)
+                if (dtbl.Rows.Count > 0 && dtbl.Rows[0]["ssn"].ToString().Length >= 9)
                 {
                     txtF8879SpPin.JALVOTIXText = dtbl.Rows[0]["ssn"].ToString().Substring(4, 5);
                 }
