@@ -210,7 +210,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 else 
                 {
-                    pnlExtension.Visible = true;
+                    pnlExtension.Visible = !(OtherSiteAmdInd == 1 || amdRows > 0);
                     pnlExtension.Location = new System.Drawing.Point(pnlExtension.Location.X, pnlFilingStatusNR.Location.Y + pnlFilingStatusNR.Height + 5);
                     if ((pnlExtension.Location.Y + pnlExtension.Height + 5) > 406)
                     {
