@@ -303,6 +303,15 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void JointStatusLoadsASpouseWhoAppliesForAW7AndHasNoSsnYet()
+        {
+            XMLConnect.XMLQuery("insert into customer where relation='S' & first_name='BOB' & last_name='LEE' & ssn='' & w7_applied_ind='1'");
+            JALVOTIXFedFilingStatusJoint objJoint = new JALVOTIXFedFilingStatusJoint();
+            Assert.Equal("BOB", Find<JALVOTIXTxtBox>(objJoint, "txtSpouseFirstName").JALVOTIXText);
+            Assert.True(Find<CheckBox>(objJoint, "chkSpCreateW7Ind").Checked);
+        }
+
+        [Fact]
         public void NonresidentEligibilityLeadsToTheWeightedDaysOfPresence()
         {
             JALVOTIXFed1040NREligibility objEligibility = new JALVOTIXFed1040NREligibility();
