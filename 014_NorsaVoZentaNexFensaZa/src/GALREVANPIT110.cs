@@ -488,6 +488,10 @@ namespace NorsaVo.ZentaNex.NM
                     blnNeedToScroll = false;
                 }
             }
+            if (blnNeedToScroll && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
         private void LinkLabelClickEvent(System.Object sender, LinkLabelLinkClickedEventArgs e)
         {

@@ -533,6 +533,10 @@ namespace NorsaVo.ZentaNex.NM
                     useMouseWheel = false;
                 }
             }
+            if (useMouseWheel && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
 
 

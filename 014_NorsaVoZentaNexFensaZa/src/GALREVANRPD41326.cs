@@ -465,6 +465,10 @@ using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
                  (owner.Height - 2) * owner.MaxDropDownItems);
                 if (dropDownRectangle.Contains(new Rectangle(e.Location, new System.Drawing.Size(1, 1)))) CurrentControl = false;
             }
+            if (CurrentControl && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
         #endregion
 

@@ -543,6 +543,10 @@ namespace NorsaVo.ZentaNex.NM
                     handledValue = false;
                 }
             }
+            if (handledValue && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
         private void cmdAdd_Click(object sender, EventArgs e)
         {

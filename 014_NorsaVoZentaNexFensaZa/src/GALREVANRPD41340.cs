@@ -424,6 +424,10 @@ namespace NorsaVo.ZentaNex.NM
                     shouldGo = false;
                 }
             }
+            if (shouldGo && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
         #region delete buttons codes are here
         // Delete action code

@@ -67,6 +67,10 @@ namespace NorsaVo.ZentaNex.NM {
                     blnFlag = false;
                 }
             }
+            if (blnFlag && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
 
         #endregion

@@ -435,6 +435,10 @@ namespace NorsaVo.ZentaNex.NM
                     forwardToParent = false;
                 }
             }
+            if (forwardToParent && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
 
         private void cmdDelete_Click(object sender, System.EventArgs e)

@@ -563,6 +563,10 @@ namespace NorsaVo.ZentaNex.NM
 					handled = false;
 				}
 			}
+			if (handled && e is HandledMouseEventArgs)
+			{
+				((HandledMouseEventArgs)e).Handled = true;
+			}
 		}
 		#endregion
 		#region Buttons Click Events

@@ -388,6 +388,10 @@ namespace NorsaVo.ZentaNex.NM
                     bStatus = false;
                 }
             }
+            if (bStatus && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
         private void cmdAdd_Click(object sender, EventArgs e)
         {

@@ -488,6 +488,10 @@ namespace NorsaVo.ZentaNex.NM
                     blnMoverValue = false;
                 }
             }
+            if (blnMoverValue && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
 
         private void cmdCancel_Click(object sender, EventArgs e)

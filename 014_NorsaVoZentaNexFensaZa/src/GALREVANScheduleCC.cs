@@ -464,6 +464,10 @@ namespace NorsaVo.ZentaNex.NM
                 }
 
             }
+            if (blnCancel && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
         }
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
