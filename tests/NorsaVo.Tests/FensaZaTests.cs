@@ -343,5 +343,22 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Stored("nm_pitB", "nm_form_pit_b_ind"));
             Assert.Equal("1", Stored("nm_pitB", "nm_form_pitb_nr_ind"));
         }
+
+        [Fact]
+        public void PITCGDeleteScreenRemovesTheSelectedCaregiverWithItsChildrenAndKeepsTheOther()
+        {
+            AddClientReturn("DSKPROCLIENT7", NewMexicoReturn
+                + "<nm_pit_cg><nm_pit_cgID>1001</nm_pit_cgID><nm_pit_cg_caregiver_name>ANN</nm_pit_cg_caregiver_name></nm_pit_cg>"
+                + "<nm_pit_cg><nm_pit_cgID>1002</nm_pit_cgID><nm_pit_cg_caregiver_name>BOB</nm_pit_cg_caregiver_name></nm_pit_cg>"
+                + "<nm_pit_cg_childdet><nm_pit_cg_childdetID>1001</nm_pit_cg_childdetID><parent_id>1002</parent_id></nm_pit_cg_childdet>"
+                + "<nm_pit_cg_childdet><nm_pit_cg_childdetID>1002</nm_pit_cg_childdetID><parent_id>1001</parent_id></nm_pit_cg_childdet>"
+                + "<nm_scratchpad_info><nm_scratchpad_infoID>1001</nm_scratchpad_infoID><table_name>nm_pit_cg</table_name><parent_id>1002</parent_id></nm_scratchpad_info>");
+            GALREVANSchCG objCG = Host(new GALREVANSchCG());
+            Find<DataGridView>(objCG, "dgvSCHCGMainForm").Rows[0].Selected = true;
+            ClosingDialogs(() => objCG.GetType().GetMethod("OLTDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objCG, new object[] { objCG, EventArgs.Empty }));
+            Assert.Equal(new[] { "1002" }, XMLFormConnect.XMLQuery("select nm_pit_cgID from nm_pit_cg").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+            Assert.Equal(new[] { "1001" }, XMLFormConnect.XMLQuery("select nm_pit_cg_childdetID from nm_pit_cg_childdet").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+            Assert.Equal("1002", Stored("nm_scratchpad_info", "parent_id"));
+        }
     }
 }
