@@ -599,7 +599,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.Height = y + 100;
             // Above the 452 default height, the Save button, and the Back button when it is shown,
             // move to the bottom edge and the control grows 35 more. At or below it, the height
-            // returns to 452 and the buttons keep their designer positions.
+            // returns to 452 and the buttons go back to their first positions.
             if(this.Height>452)
             {
                 this.Controls["cmdJALVOTIXSaveandContinue"].Location = new System.Drawing.Point(this.Width - this.Controls["cmdJALVOTIXSaveandContinue"].Width - 15, this.Height - this.Controls["cmdJALVOTIXSaveandContinue"].Height - 15);
@@ -615,6 +615,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
             {
                 this.Height = 452;
                 this.Controls["cmdJALVOTIXSaveandContinue"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXSaveandContinue"].Location.X, 406);
+                if (NorsaVo.TalviRel.BraneNo.canShowBackButton())
+                {
+                    this.Controls["cmdJALVOTIXBack"].Location = new System.Drawing.Point(this.Controls["cmdJALVOTIXBack"].Location.X, 0);
+                }
             }
 
         }
