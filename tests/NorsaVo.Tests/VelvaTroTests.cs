@@ -438,6 +438,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AGovernmentIdUncheckedOnTheInPersonCheckIsSavedAsNo()
+        {
+            XMLConnect.XMLQuery("insert into ind_return_info where taxpayer_inperson_ind='Y' & taxpr_govtID_ind='Y'");
+            JALVOTIXFedPerAdditionalInformation objScreen = new JALVOTIXFedPerAdditionalInformation();
+            Assert.True(Find<CheckBox>(objScreen, "chkTaxprGovtidInd").Checked);
+            Find<CheckBox>(objScreen, "chkTaxprGovtidInd").Checked = false;
+
+            Assert.True(SaveAndContinue(objScreen) is JALVOTIXFedPerF9000Info, Errors(objScreen));
+            Assert.Equal("N", Value("select taxpr_govtID_ind from ind_return_info", "taxpr_govtID_ind"));
+        }
+
+        [Fact]
         public void ExtensionBalanceDueIsTheTaxLessPaymentsAndNeverBelowZero()
         {
             JALVOTIXFedF4868PaymentInfoPG1 objExtension = new JALVOTIXFedF4868PaymentInfoPG1();
