@@ -595,8 +595,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
             lblApplyW7Pr.Visible = false;
             chkPriCreateW7Ind.Enabled = false;
-            // Both of the first two branches apply only to the professional product; a
-            // self-prepared return goes on to the later checks.
+            // Every branch that shows a W-7 option applies only to the professional product.
             if (chkPriCreateW7Ind.Checked && intW7ITINNotUpdatedInd == 0 && BraneNo.gintSelfprepDesktopProductInd==0)
             {
                 blnEnablePriW7checkbox = false;
@@ -613,7 +612,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 chkPriW7ItinRenewInd.Visible = false;
                 lblApplyW7Pr.Visible = true;
             }
-            else if ((strFiled == "ACCEPTED") || (Global_FED_AmendedRows > 0))
+            else if (((strFiled == "ACCEPTED") || (Global_FED_AmendedRows > 0)) && BraneNo.gintSelfprepDesktopProductInd == 0)
             {
                 blnEnablePriW7checkbox = true;
                 chkPriCreateW7Ind.Visible = false;
