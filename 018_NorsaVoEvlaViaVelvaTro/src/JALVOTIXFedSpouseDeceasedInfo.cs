@@ -251,6 +251,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     if (BraneNo.mstrProductKey == "PRODSK")
                     {
                         string strOriginalFile=XMLConnect.gstrFileName ;
+                        try
+                        {
                         if (BraneNo.gblnCanAccessAllSubUsers)
                         {
                             XMLConnect.gstrFileName = BraneNo.gstrPROSubUserXmlFileName + BraneNo.gstrPostFixString;
@@ -260,9 +262,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
                             XMLConnect.gstrFileName = BraneNo.gstrPROUserXmlFileName + BraneNo.gstrPostFixString;
                         }
                         string strQry = "update oltpro_customer_info set";
-                        strQry = strQry + " sp_deceased_month='" + cboBirthMonth.SelectedItem.ToString() + "'";
-                        strQry = strQry + ",sp_deceased_day='" + cboBirthDay.SelectedItem.ToString() + "'";
-                        strQry = strQry + ",sp_deceased_year='" + cboBirthYear.SelectedItem.ToString() + "'";                        
+                        strQry = strQry + " sp_deceased_month='" + (strSpDeceasedInd == "Y" ? cboBirthMonth.SelectedItem.ToString() : "") + "'";
+                        strQry = strQry + ",sp_deceased_day='" + (strSpDeceasedInd == "Y" ? cboBirthDay.SelectedItem.ToString() : "") + "'";
+                        strQry = strQry + ",sp_deceased_year='" + (strSpDeceasedInd == "Y" ? cboBirthYear.SelectedItem.ToString() : "") + "'";                        
                         if (!BraneNo.mblnIsPracticeReturn)
                         {
                             if (BraneNo.gstrSoftwareModeInd == "SQL")
@@ -276,7 +278,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
                                 XMLConnect.XMLQuery(strQry);
                             }                            
                         }
-                        XMLConnect.gstrFileName = strOriginalFile;
+                        }
+                        finally
+                        {
+                            XMLConnect.gstrFileName = strOriginalFile;
+                        }
                     }
                     CalculateRefundMeter();
                     XMLConnect.manageSessionHistory("INSERT", this.Name);
