@@ -649,18 +649,18 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         txtCareOf.JALVOTIXText = "";
                     }
                     string strQuery = "update ind_label set foreign_address_ind=" + intForeignAddrInd;
-                    strQuery = strQuery + ",care_of='" + txtCareOf.JALVOTIXText + "'";
+                    strQuery = strQuery + ",care_of='" + BraneNo.FmtValue(txtCareOf.JALVOTIXText) + "'";
                     if (txtAddress1.JALVOTIXText.Length > 35)
                     {
-                        strQuery = strQuery + ",address1='" + txtAddress1.JALVOTIXText.Substring(0, 35) + "'";
+                        strQuery = strQuery + ",address1='" + BraneNo.FmtValue(txtAddress1.JALVOTIXText.Substring(0, 35)) + "'";
                     }
                     else
                     {
-                        strQuery = strQuery + ",address1='" + txtAddress1.JALVOTIXText + "'";
+                        strQuery = strQuery + ",address1='" + BraneNo.FmtValue(txtAddress1.JALVOTIXText) + "'";
                     }
-                    strQuery = strQuery + ",address2='" + txtAddress2.JALVOTIXText + "'";
-                    strQuery = strQuery + ",apartment='" + txtApartment.JALVOTIXText + "'";
-                    strQuery = strQuery + ",city='" + txtCity.JALVOTIXText + "'";
+                    strQuery = strQuery + ",address2='" + BraneNo.FmtValue(txtAddress2.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",apartment='" + BraneNo.FmtValue(txtApartment.JALVOTIXText) + "'";
+                    strQuery = strQuery + ",city='" + BraneNo.FmtValue(txtCity.JALVOTIXText) + "'";
                     if (txtZip.JALVOTIXText.Length > 10) { txtZip.JALVOTIXText = txtZip.JALVOTIXText.Substring(0, 10); }
                     strQuery = strQuery + ",zip='" + txtZip.JALVOTIXText + "'";
                     strQuery = strQuery + ",zip_ext='" + txtZipExt.JALVOTIXText + "'";
@@ -709,7 +709,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     {
                         strp += " virtual_currency_acq_ind='0'";
                     }
-                    if (strForm1040IndTMP == "1040" && strFilingStatus == "joint")
+                    if ((strForm1040IndTMP == "1040" || strForm1040IndTMP == "1040SS") && strFilingStatus == "joint")
                     {
                         strp += ",nonresi_dual_status_ind='" + Convert.ToInt16(chkNonresiDualStatusInd.Checked) + "'";
                         if (chkNonresiDualStatusInd.Checked)
