@@ -450,6 +450,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AddressKeepsTheDualStatusSpouseOfAJoint1040SSReturn()
+        {
+            XMLConnect.XMLQuery("update ind_label set form1040_ind='1040SS',address1='12 MAIN ST',city='ALBANY',state='NY',zip='12207',residentof='NY'");
+            XMLConnect.XMLQuery("update ind_filing_status set filing_status='joint'");
+            XMLConnect.XMLQuery("insert into ind_return_info where nonresi_dual_status_ind='1' & nonresi_dual_status_name='RAJ LEE' & nonresi_dual_status_desc='NONRESIDENT UNTIL MAY'");
+            JALVOTIXFedTaxpayerAddr objScreen = new JALVOTIXFedTaxpayerAddr();
+
+            Assert.True(SaveAndContinue(objScreen) != objScreen, Errors(objScreen));
+            Assert.Equal("1", Value("select nonresi_dual_status_ind from ind_return_info", "nonresi_dual_status_ind"));
+            Assert.Equal("RAJ LEE", Value("select nonresi_dual_status_name from ind_return_info", "nonresi_dual_status_name"));
+        }
+
+        [Fact]
         public void ExtensionBalanceDueIsTheTaxLessPaymentsAndNeverBelowZero()
         {
             JALVOTIXFedF4868PaymentInfoPG1 objExtension = new JALVOTIXFedF4868PaymentInfoPG1();
