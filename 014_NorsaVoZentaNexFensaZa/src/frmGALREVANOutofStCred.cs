@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.NM {
             // Same save-first rule as the scratch pad: the override dialog needs an existing
             // record id.
             VerifyAndSaveCustomerInfo();
-            if (blnErrFlag == false || CanBypassWarning) {
+            if (blnErrFlag == false || (CanBypassWarning && mdecNMOutStateCreditID != 0)) {
                 string FormName = "";
                 string CtrlLabelName = "";
                 string TableName = "";
