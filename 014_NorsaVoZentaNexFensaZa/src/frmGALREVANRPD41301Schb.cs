@@ -647,11 +647,11 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    // Both deletes have no record filter, so every row of this schedule and its
-                    // scratchpad entries are removed. LoadStoredValues then finds no row and
-                    // leaves the fields blank.
-                    XMLFormConnect.XMLQuery("delete from nm_rpd41301_schb");
-                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41301_schb'");
+                    // Both deletes remove only the current row and its scratchpad entries.
+                    // LoadStoredValues then finds no row and leaves the fields blank.
+                    XMLFormConnect.XMLQuery("delete from nm_rpd41301_schb where nm_rpd41301_schbID='" + RecordID + "'");
+                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41301_schb' & parent_id='" + RecordID + "'");
+                    Action = "Add1";
                 }
                 catch (Exception ex)
                 {

@@ -964,10 +964,9 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    // The first statement removes only the current Schedule A row. The scratch pad
-                    // statement has no row filter and removes the entries of every Schedule A row.
+                    // Both statements remove only the current Schedule A row and its scratch pad entries.
                     XMLFormConnect.XMLQuery("delete from nm_rpd41317_scha where nm_rpd41317_schaID =" + RecordID.ToString());
-                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41317_scha'");
+                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41317_scha' & parent_id='" + RecordID + "'");
                 }
                 catch (Exception ex)
                 {

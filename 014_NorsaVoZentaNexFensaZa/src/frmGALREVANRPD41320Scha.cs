@@ -703,8 +703,9 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    DataTable CurUser = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41320_scha");
-                    CurUser = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='" + "nm_rpd41320_scha" + "'");
+                    DataTable CurUser = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41320_scha where nm_rpd41320_schaID='" + RecordID + "'");
+                    CurUser = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='" + "nm_rpd41320_scha" + "' & parent_id='" + RecordID + "'");
+                    Action = "Add";
                 }
                 catch (Exception Ex2)
                 {

@@ -768,10 +768,9 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    // Every row in the table is deleted, along with the scratchpad rows for this
-                    // table, not just the current record.
-                    XMLFormConnect.XMLQuery("delete from nm_rpd41326_scha");
-                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41326_scha'");
+                    // Only the current record and its scratchpad rows are deleted.
+                    XMLFormConnect.XMLQuery("delete from nm_rpd41326_scha where nm_rpd41326_schaID='" + RecordID + "'");
+                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41326_scha' & parent_id='" + RecordID + "'");
                     Action = "Add";
 
                 }

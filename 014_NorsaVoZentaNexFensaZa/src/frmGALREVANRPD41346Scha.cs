@@ -711,8 +711,9 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41346_scha");
-                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41346_scha'");
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41346_scha where nm_rpd41346_schaID='" + RecordID + "'");
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41346_scha' & parent_id='" + RecordID + "'");
+                    Action = "Add";
                 }
                 catch (System.Exception ex)
                 {

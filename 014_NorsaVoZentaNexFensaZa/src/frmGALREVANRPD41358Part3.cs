@@ -690,9 +690,12 @@ namespace NorsaVo.ZentaNex.NM
 					//' Delete queries are acked against the XML file; disk writing not flushed until save
 					XMLFormConnect.XMLQuery("delete from nm_rpd41358_part3 where nm_rpd41358_part3ID='" + RecordID + "'");
 
-					// Scratch pad rows for this table are removed together with the form rows, so
-					// no pad entries are left pointing at deleted data.
-					XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41358_part3'");
+					// The record's scratch pad rows are removed together with it, so no pad
+					// entries are left pointing at deleted data.
+					XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41358_part3' & parent_id='" + RecordID + "'");
+
+					// The row is gone, so the next save inserts a new one.
+					Action = "Add1";
 				}
 				catch (System.Exception ex)
 				{

@@ -663,11 +663,10 @@ namespace NorsaVo.ZentaNex.NM
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    // Both deletes have no key condition, so they remove every Schedule A row and
-                    // every scratchpad row for this table from the file, not only the record being
-                    // shown.
-                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41372_scha");
-                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41372_scha'");
+                    // Both deletes remove only the record being shown and its scratchpad rows.
+                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41372_scha where nm_rpd41372_schaID='" + RecordID + "'");
+                    TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41372_scha' & parent_id='" + RecordID + "'");
+                    Action = "Add";
                 }
                 catch (Exception ex)
                 {
