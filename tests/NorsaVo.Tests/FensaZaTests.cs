@@ -333,6 +333,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void DeletingAPITBWorksheetFromItsScreenKeepsTheOtherWorksheetAndItsScratchPad()
+        {
+            AddClientReturn("DSKPROCLIENT7", NewMexicoReturn
+                + "<nm_pitB_wrksht><nm_pitB_wrkshtID>1001</nm_pitB_wrkshtID><nm_pitB_wks_busi_name>ACME</nm_pitB_wks_busi_name></nm_pitB_wrksht>"
+                + "<nm_pitB_wrksht><nm_pitB_wrkshtID>1002</nm_pitB_wrkshtID><nm_pitB_wks_busi_name>ZENITH</nm_pitB_wks_busi_name></nm_pitB_wrksht>"
+                + "<nm_scratchpad_info><nm_scratchpad_infoID>1001</nm_scratchpad_infoID><table_name>nm_pitB_wrksht</table_name><parent_id>1002</parent_id></nm_scratchpad_info>");
+            using (frmGALREVANPITBworksheet frmWorksheet = new frmGALREVANPITBworksheet("NMPITBWorksheet", "Edit", "1001", "PITB Worksheet."))
+                Assert.Equal(new[] { "talsaNorNew" }, ClosingDialogs(() => frmWorksheet.GetType().GetMethod("OLTDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmWorksheet, new object[] { frmWorksheet, EventArgs.Empty })));
+            Assert.Equal("ZENITH", XMLFormConnect.XMLQuery("select nm_pitB_wks_busi_name from nm_pitB_wrksht").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal("1002", Stored("nm_scratchpad_info", "parent_id"));
+        }
+
+        [Fact]
         public void MandatoryInfoSavesTheHiddenPITBQuestionOfTheOtherResidencyAsNo()
         {
             // A force-PIT-B answer stored while the taxpayer was a resident; the address now names
