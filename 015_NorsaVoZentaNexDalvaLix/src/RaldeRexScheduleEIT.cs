@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.WI
                     draveLia ParserErrorRe = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ParserExcpUpdOne.Message.ToString());
                     ParserErrorRe.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The host meter is refreshed before the reload so it reflects the cleared values.
                 CalculateRefundMeter();
