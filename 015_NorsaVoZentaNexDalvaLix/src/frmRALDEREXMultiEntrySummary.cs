@@ -820,7 +820,8 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     draveLia rptFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     rptFrm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                     return;
                 }
             }
