@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();

@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception er)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia f1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, er.Message.ToString());
                     f1.ShowDialog();
                     this.Dispose();

@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception e)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     objErrReport.ShowDialog();
                     this.Dispose();

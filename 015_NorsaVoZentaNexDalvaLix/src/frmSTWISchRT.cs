@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception ex)
                 {
                     this.mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
                     draveLia ovjfrmSndErrRpt = new draveLia(BraneNo.gstrControlName,
                                                                                       BraneNo.gstrRegionName,
                                                                                       XMLConnect.gstrFileName,

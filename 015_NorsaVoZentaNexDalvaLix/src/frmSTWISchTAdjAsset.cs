@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.WI
 				catch(Exception ex)
 				{
 					mblnIsExceptionThrown=true;
+					mblnErrFlag=true;
 					draveLia _JALVOTIXSendErrorReport= new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					_JALVOTIXSendErrorReport.ShowDialog();
 					this.Dispose();

@@ -362,6 +362,7 @@ namespace NorsaVo.ZentaNex.WI
 				catch(Exception excep)
 				{
 					mblnIsExceptionThrown=true;
+					mblnErrFlag=true;
 					draveLia jalriFenSendError= new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,excep.Message.ToString());
 					jalriFenSendError.ShowDialog();
 					this.Dispose();

@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.WI
 			catch (Exception ex)
 			{
 				mblnIsExceptionThrown = true;
+				mblnErrFlag = true;
 				new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
 				this.Dispose();
 			}

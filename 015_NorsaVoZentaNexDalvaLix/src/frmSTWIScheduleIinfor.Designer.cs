@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.WI
 				catch (System.Exception SQLDbExce)
 				{
 					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia newfrmerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, SQLDbExce.Message.ToString());
 					newfrmerr.ShowDialog();
 					base.Dispose();
