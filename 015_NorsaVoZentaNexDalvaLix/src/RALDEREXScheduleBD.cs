@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.WI
                     draveLia errMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errMessage.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "RALDEREXECOrgIndUpd";

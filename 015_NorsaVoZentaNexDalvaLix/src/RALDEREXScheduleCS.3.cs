@@ -88,9 +88,11 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch(Exception ex)
 				{
+					mblnIsExceptionThrown = true;
 					NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					base.Dispose();
+					return;
 				}
 				AppHeader.gstrRegionName = "RALDEREXSchCSOrgIndUpd";
 				try

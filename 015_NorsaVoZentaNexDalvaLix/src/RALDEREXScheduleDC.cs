@@ -422,16 +422,16 @@ namespace NorsaVo.ZentaNex.WI
                     strQueryClause = strQueryClause + ",wi_purch_sollavik_zone='" + txtWiPart2SollavikZone.Text + "'";
                     strQueryClause = strQueryClause + ",wi_expend_sollavik_zone='" + txtWiPart2ExpendedProp.Text + "'";
                     strQueryClause = strQueryClause + ",wi_carry_inv_cred='" + txtWiDCPart2Carry.Text + "'";
-                    // After a failure here the control disposes itself but still runs the
-                    // organizer update and the meter calculation below.
                     XMLFormConnect.XMLQuery(strQueryClause);
 
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia draveLiaOBJ = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLiaOBJ.ShowDialog();
                     Dispose();
+                    return;
                 }
                 
                 //Update Organizer Screen ind                

@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.WI
                     var ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "RALDEREXECOrgIndUpd";
                 try

@@ -512,12 +512,14 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     //Error Handling for file operation
                     draveLia fsendError = new draveLia(
                          BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                        XMLConnect.gstrFileName, ex.Message.ToString());
                     fsendError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // Marks the schedule as present in the organizer after the main row is written.
