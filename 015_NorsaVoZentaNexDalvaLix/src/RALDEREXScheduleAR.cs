@@ -1050,9 +1050,9 @@ namespace NorsaVo.ZentaNex.WI
             int len = content.Length;
             for (int j = 0; j < len; j++)
             {
-                // Convert.ToInt16 gives the UTF-16 code, so only ASCII letters and digits pass the
+                // Convert.ToInt32 gives the UTF-16 code, so only ASCII letters and digits pass the
                 // test.
-                ascii = Convert.ToInt16(content[j]);
+                ascii = Convert.ToInt32(content[j]);
                 if ((ascii >= 65 && ascii <= 90) || (ascii >= 48 && ascii <= 57) || (ascii == 32))
                 {
                     retstr += content[j];

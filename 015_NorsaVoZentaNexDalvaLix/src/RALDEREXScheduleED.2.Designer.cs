@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.WI
 
             for (int loopindex = 0; loopindex < therangeMax; loopindex++)
             {
-                n = Convert.ToInt16(content[loopindex]);
+                n = Convert.ToInt32(content[loopindex]);
                 if ((n >= 65 && n <= 90) || (n >= 48 && n <= 57) || n == 32)
                 {
                     returnValue = returnValue + content[loopindex];

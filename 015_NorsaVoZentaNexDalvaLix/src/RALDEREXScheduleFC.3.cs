@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.WI
             int intLen = content.Length;
             for (int intordcount = 0; intordcount < intLen; intordcount += 1)
             {
-                intindex = System.Convert.ToInt16(content[intordcount]);
+                intindex = System.Convert.ToInt32(content[intordcount]);
                 // After upper-casing, only A-Z, 0-9 and space are kept. Accented letters and all
                 // punctuation are dropped.
                 if ((intindex >= 65 && intindex <= 90) || (intindex >= 48 && intindex <= 57) || intindex == 32)

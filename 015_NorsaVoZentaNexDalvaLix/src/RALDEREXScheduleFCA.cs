@@ -1459,7 +1459,7 @@ namespace NorsaVo.ZentaNex.WI
             for (int i = 0; i < content.Length; i++)
             {
                 // The character codes 65-90, 48-57 and 32 are A-Z, 0-9 and space.
-                asciicount = Convert.ToInt16(content[i]);
+                asciicount = Convert.ToInt32(content[i]);
                 if (((asciicount >= 65 && asciicount <= 90) || (asciicount >= 48 && asciicount <= 57)) || asciicount == 32)
                 {
                     formatedContent = formatedContent + content[i];

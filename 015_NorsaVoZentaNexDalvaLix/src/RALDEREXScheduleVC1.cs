@@ -1051,9 +1051,7 @@ namespace NorsaVo.ZentaNex.WI
             int length = content.Length;
             for (int i = 0; i < length; i++)
             {
-                // Convert.ToInt16 throws OverflowException for characters above 32767, so such
-                // input does not come back filtered.
-                ascii = Convert.ToInt16(content[i]);
+                ascii = Convert.ToInt32(content[i]);
                 if ((ascii >= 65 && ascii <= 90) || (ascii >= 48 && ascii <= 57) || ascii == 32)//Numbers from 48 to 57 and alphabets from 65 (A-Z) to 90 and space 32
                 {
                     name += content[i].ToString();

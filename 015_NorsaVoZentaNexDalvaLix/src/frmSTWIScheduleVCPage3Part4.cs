@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.WI
             int len = content.Length;
             for (int i = 0; i < len; i++)
             {
-                c = Convert.ToInt16(content[i]);
+                c = Convert.ToInt32(content[i]);
                 if (!((c < 65 || c > 90) && (c < 48 || c > 57)) || c == 32)
                 {
                     strText += content[i];
