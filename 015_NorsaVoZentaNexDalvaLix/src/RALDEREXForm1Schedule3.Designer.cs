@@ -372,11 +372,11 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X + 50, (-1) * this.AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X - 50, (-1) * this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
