@@ -436,8 +436,6 @@ namespace NorsaVo.ZentaNex.NM
         ****************************************************************************************/
         private void ComboMouseWheel(Object sender, MouseEventArgs e)
         {
-            // blnCancel is worked out but never applied to the event, so the wheel event goes on
-            // as normal either way.
             bool blnCancel = true;
             UltraComboEditor cmbBox = (UltraComboEditor)sender;
             /* If the combo box is focused (i.e. it's one of parent's children), allow the mousewheel event. */

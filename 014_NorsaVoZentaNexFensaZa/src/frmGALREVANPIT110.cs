@@ -288,14 +288,17 @@ namespace NorsaVo.ZentaNex.NM
       if (((Control) ultraComboEditor).ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
         flag = false;
       if (!this.mblnisDropDownShowed)
+      {
+        if (flag && e is HandledMouseEventArgs)
+          ((HandledMouseEventArgs) e).Handled = true;
         return;
+      }
       int num = ultraComboEditor.DropDownListWidth;
       if (num == 0)
         num = ((Control) ultraComboEditor).Width;
       Rectangle rectangle = new Rectangle(0, ((Control) ultraComboEditor).Height, num, (((Control) ultraComboEditor).Height - 2) * ultraComboEditor.MaxDropDownItems);
-      if (!rectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
-        return;
-      flag = false;
+      if (flag && !rectangle.Contains(new Rectangle(e.Location, new Size(1, 1))) && e is HandledMouseEventArgs)
+        ((HandledMouseEventArgs) e).Handled = true;
     }
 
     private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
