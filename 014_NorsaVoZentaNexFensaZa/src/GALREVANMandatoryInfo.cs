@@ -142,12 +142,12 @@ namespace NorsaVo.ZentaNex.NM
                             // AutoScrollPosition reads back negative, so it is negated before
                             // adding 50; for example a read of -100 sets position 150, scrolling
                             // 50 pixels down.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * (this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-1 * (this.AutoScrollPosition.X), -1 * (this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -1 * (this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-1 * (this.AutoScrollPosition.X), -1 * (this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

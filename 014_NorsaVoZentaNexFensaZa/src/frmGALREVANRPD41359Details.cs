@@ -498,12 +498,12 @@ namespace NorsaVo.ZentaNex.NM
 							{
 								if (e.KeyCode == Keys.Next)
 								{
-										this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+										this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) + 50);
 										e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.Prior)
 								{
-										this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+										this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) - 50);
 										e.Handled = true;
 								}
 							}

@@ -356,19 +356,19 @@ namespace NorsaVo.ZentaNex.WI
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1) * this.AutoScrollPosition.X, (-1) * this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
