@@ -100,7 +100,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
               query += ",no_month_student=''";
               query += ",no_month_student_fultime=''";
             }
-            if (this.rdoDisabledInd.Value.ToString() == "Y")
+            if (this.rdoDisabledInd.Value != null && this.rdoDisabledInd.Value.ToString() == "Y")
               query = query + ",noof_months_disabled='" + this.cboNoofMonthsDisabled.SelectedItem + "'";
             else
               query += ",noof_months_disabled=''";
@@ -328,10 +328,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
             if (this.cboPhoneType.Value != null && this.cboPhoneType.Value.ToString().ToUpper() == "CELL")
             {
               if (this.txtPhone.JALVOTIXText.Length > 0 && this.txtAreacode.JALVOTIXText.Length > 0)
-                cellPhone = this.txtPhone.JALVOTIXText + this.txtAreacode.JALVOTIXText;
+                cellPhone = this.txtAreacode.JALVOTIXText + this.txtPhone.JALVOTIXText;
             }
             else if (this.cboOptionalPhoneType.Value != null && this.cboOptionalPhoneType.Value.ToString().ToUpper() == "CELL" && (this.txtOptionalPhone.JALVOTIXText.Length > 0 && this.txtOptionalAreacode.JALVOTIXText.Length > 0))
-              cellPhone = this.txtOptionalPhone.JALVOTIXText + this.txtOptionalAreacode.JALVOTIXText;
+              cellPhone = this.txtOptionalAreacode.JALVOTIXText + this.txtOptionalPhone.JALVOTIXText;
             if (cellPhone != "")
             {
               string currentDateTime = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt");
