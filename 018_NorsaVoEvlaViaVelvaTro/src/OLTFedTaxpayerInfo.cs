@@ -160,7 +160,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 // The page to return to is read from the session history; element 1 of the result
                 // names it.
                 string[] returnBackVal = TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
-                if (returnBackVal.Length > 0 && BraneNo.gblnIsFederalTabChangedOnBack == false)
+                if (returnBackVal.Length > 1 && BraneNo.gblnIsFederalTabChangedOnBack == false)
                 {
                     UserControl userControl = (UserControl)VelvaTroFlowNav.getEqualPageObject(returnBackVal[1]);
                     userControl.Dock = DockStyle.Top;
