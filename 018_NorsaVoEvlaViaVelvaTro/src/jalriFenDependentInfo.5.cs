@@ -140,10 +140,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
 								blnErrFlag = true;
 							}
 						}
-						// The SSN test runs every time on this path. It can mark the field even
-						// after the ITIN test passed, so a number must satisfy IsValidSSN to clear
-						// here.
-						if (txtDepSSN.JALVOTIXText == "" || txtDepSSN.JALVOTIXText.Length == 0 || txtDepSSN.JALVOTIXText.Length != 11 || BraneNo.IsValidSSN(dblItinOrSsn) == false)
+						// The SSN test runs on this path when the renew box is not ticked, so a
+						// number must then satisfy IsValidSSN to clear here.
+						if (chkDepW7ItinRenewInd.Checked == false && (txtDepSSN.JALVOTIXText == "" || txtDepSSN.JALVOTIXText.Length == 0 || txtDepSSN.JALVOTIXText.Length != 11 || BraneNo.IsValidSSN(dblItinOrSsn) == false))
 						{
 							if (!blnFlag)
 							{
