@@ -632,11 +632,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 txtF1095BEmpCovEin.txtData.BackColor = System.Drawing.Color.White;
                 errproMiscSec.SetError(txtF1095BEmpCovEin, "");
-                // The error requires all three: non-empty text, a length other than 9 after
-                // removing dashes, and IsValidEIN rejecting strCovTyp. So a blank EIN is never
-                // flagged, and neither is a 9-character one. For example, "12-345" with strCovTyp
-                // "" is flagged only if IsValidEIN("") returns 0.
-                if ((txtF1095BEmpCovEin.JALVOTIXText != "" && txtF1095BEmpCovEin.JALVOTIXText.Replace("-", "").Length != 9) && (BraneNo.IsValidEIN(strCovTyp) == 0))
+                // The error requires non-empty text and either a length other than 9 after
+                // removing dashes or IsValidEIN rejecting strCovTyp. So a blank EIN is never
+                // flagged. For example, "12-345" is flagged by its length alone.
+                if (txtF1095BEmpCovEin.JALVOTIXText != "" && (txtF1095BEmpCovEin.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsValidEIN(strCovTyp) == 0))
                 {
                     errproMiscSec.SetError(txtF1095BEmpCovEin, BraneNo.getErrorMessage("EinErr"));
                     txtF1095BEmpCovEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -925,9 +924,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 txtF1095BOthrCovEin.txtData.BackColor = System.Drawing.Color.White;
                 errproMiscSec.SetError(txtF1095BOthrCovEin, "");
-                // Flagged only when the EIN is non-empty, is not 9 characters after removing
-                // dashes, and IsValidEIN rejects strOthrCovTyp. A blank EIN passes.
-                if ((txtF1095BOthrCovEin.JALVOTIXText != "" && txtF1095BOthrCovEin.JALVOTIXText.Replace("-", "").Length != 9) && (BraneNo.IsValidEIN(strOthrCovTyp) == 0))
+                // Flagged only when the EIN is non-empty and either is not 9 characters after
+                // removing dashes or IsValidEIN rejects strOthrCovTyp. A blank EIN passes.
+                if (txtF1095BOthrCovEin.JALVOTIXText != "" && (txtF1095BOthrCovEin.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsValidEIN(strOthrCovTyp) == 0))
                 {
                     errproMiscSec.SetError(txtF1095BOthrCovEin, BraneNo.getErrorMessage("EinErr"));
                     txtF1095BOthrCovEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
