@@ -353,10 +353,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         // length leaves the SSN box empty instead of showing a partial value.
                         if (objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Length == 9)
                         {
-                            // Substring works on the raw stored value, so a value already holding
-                            // dashes at other positions would be split at the wrong places; the
-                            // length check counts digits but the cut does not strip dashes first.
-                            txtF1095BIndivSsn.JALVOTIXText = objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Substring(0, 3) + "-" + objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Substring(3, 2) + "-" + objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Substring(5);
+                            // Substring works on the stored value with its dashes removed, so the
+                            // cuts fall on the same digits that the length check counted.
+                            txtF1095BIndivSsn.JALVOTIXText = objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Substring(0, 3) + "-" + objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Substring(3, 2) + "-" + objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Substring(5);
                         }
 
                         txtF1095BOthIndivName.JALVOTIXText = objQuery1.Rows[0]["f1095b_oth_indiv_name"].ToString();
@@ -410,10 +409,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         cboF1095BIndivOrginPlcy.Value = objQuery1.Rows[0]["f1095b_indiv_orgin_plcy"].ToString().Trim();
 
                         // EIN is shown as 2-7, e.g. "123456789" becomes "12-3456789"; the length
-                        // test ignores dashes, but the cuts below use the raw string.
+                        // test and the cuts below both ignore dashes.
                         if (objQuery1.Rows[0]["f1095b_emp_cov_ein"].ToString().Replace("-", "").Length == 9)
                         {
-                            txtF1095BEmpCovEin.JALVOTIXText = objQuery1.Rows[0]["f1095b_emp_cov_ein"].ToString().Substring(0, 2) + "-" + objQuery1.Rows[0]["f1095b_emp_cov_ein"].ToString().Substring(2, 7);
+                            txtF1095BEmpCovEin.JALVOTIXText = objQuery1.Rows[0]["f1095b_emp_cov_ein"].ToString().Replace("-", "").Substring(0, 2) + "-" + objQuery1.Rows[0]["f1095b_emp_cov_ein"].ToString().Replace("-", "").Substring(2, 7);
                         }
                         txtF1095BEmpCovName.JALVOTIXText = objQuery1.Rows[0]["f1095b_emp_cov_name"].ToString();
 
@@ -438,12 +437,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
                             cboF1095BEmpCovFrngCntry.Value = "US";
                         }
 
-                        // Unlike the employer EIN check above, this compares the raw length
-                        // without removing dashes, so a stored "12-3456789" (10 characters) is not
-                        // shown at all.
-                        if (objQuery1.Rows[0]["f1095b_othr_cov_ein"].ToString().Length == 9)
+                        // Like the employer EIN check above, this compares the length after
+                        // removing dashes, so a stored "12-3456789" is shown as well.
+                        if (objQuery1.Rows[0]["f1095b_othr_cov_ein"].ToString().Replace("-", "").Length == 9)
                         { 
-                            txtF1095BOthrCovEin.JALVOTIXText = objQuery1.Rows[0]["f1095b_othr_cov_ein"].ToString().Substring(0, 2) + "-" + objQuery1.Rows[0]["f1095b_othr_cov_ein"].ToString().Substring(2, 7);
+                            txtF1095BOthrCovEin.JALVOTIXText = objQuery1.Rows[0]["f1095b_othr_cov_ein"].ToString().Replace("-", "").Substring(0, 2) + "-" + objQuery1.Rows[0]["f1095b_othr_cov_ein"].ToString().Replace("-", "").Substring(2, 7);
                         }
                         txtF1095BOthrCovName.JALVOTIXText = objQuery1.Rows[0]["f1095b_othr_cov_name"].ToString();
                         txtF1095BOthrCovArea.JALVOTIXText = objQuery1.Rows[0]["f1095b_othr_cov_area"].ToString();
