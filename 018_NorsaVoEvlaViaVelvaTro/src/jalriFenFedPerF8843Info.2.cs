@@ -310,6 +310,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,
                                                       err.Message.ToString());
+                    blnErrFlag = true;
+                    return;
                 }
                 XMLConnect.XMLQuery("update organiser_ind set f8843_ind='1'");
                 BraneNo.gblnfrmUserInputErrFlag = false;
