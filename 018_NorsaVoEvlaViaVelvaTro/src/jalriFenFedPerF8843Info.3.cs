@@ -401,11 +401,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 if (strCheckName == "ALL")
                 {
-                    // This pass resets the ZIP marking before the state-based checks. It therefore
-                    // replaces the length error set by the ZIP check above; a 3-digit ZIP with no
-                    // state chosen ends up unmarked on the screen, though blnErrFlag stays true.
-                    this.txtAcademicInstUsZip.txtData.BackColor = Color.White;
-                    this.errproPerSec.SetError(this.txtAcademicInstUsZip, "");
+                    // This pass resets the ZIP marking before the state-based checks, unless the
+                    // ZIP check above set a length error, which is kept on the screen.
+                    if (this.txtAcademicInstUsZip.JALVOTIXErrorFlag == 0)
+                    {
+                        this.txtAcademicInstUsZip.txtData.BackColor = Color.White;
+                        this.errproPerSec.SetError(this.txtAcademicInstUsZip, "");
+                    }
                     // State index 0 and -1 mean nothing chosen, and index 1 is also excluded, so
                     // only real picks from index 2 onward get the state-against-ZIP match. For
                     // example, a 5-digit numeric ZIP with a state at index 5 goes to IsValidZip;
@@ -596,10 +598,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 if (strCheckName == "ALL")
                 {
-                    // Resets the ZIP marking before the state-based checks, replacing the length
-                    // error set by the director ZIP check above.
-                    this.txtAcademicDirUsZip.txtData.BackColor = Color.White;
-                    this.errproPerSec.SetError(this.txtAcademicDirUsZip, "");
+                    // Resets the ZIP marking before the state-based checks, unless the director
+                    // ZIP check above set a length error, which is kept.
+                    if (this.txtAcademicDirUsZip.JALVOTIXErrorFlag == 0)
+                    {
+                        this.txtAcademicDirUsZip.txtData.BackColor = Color.White;
+                        this.errproPerSec.SetError(this.txtAcademicDirUsZip, "");
+                    }
                     // Same state-against-ZIP rule as for the institution: state indexes -1, 0 and
                     // 1 skip it, and only a 5-digit numeric ZIP is matched by IsValidZip.
                     if ((((this.cboAcademicDirUsState.SelectedIndex != -1) && (this.cboAcademicDirUsState.SelectedIndex != 0)) && ((this.cboAcademicDirUsState.SelectedIndex != 1) && (BraneNo.IsNumeric(this.txtAcademicDirUsZip.JALVOTIXText) != 0))) && (this.txtAcademicDirUsZip.JALVOTIXText.Length == 5))
