@@ -495,7 +495,7 @@ namespace NorsaVo.EvlaVia.VelvaTro {
                     errproMiscSec.SetError(txtF1095ARecipntSpSsn, "");
                     // The spouse SSN is optional. The block only marks the field when text is
                     // present.
-                    if (txtF1095ARecipntSpSsn.JALVOTIXText != "" && txtF1095ARecipntSpSsn.JALVOTIXText.Length != 0 && txtF1095ARecipntSpSsn.JALVOTIXText.Replace("-", "").Length != 9 && BraneNo.IsValidSSN(sintApplicant) == false)
+                    if (txtF1095ARecipntSpSsn.JALVOTIXText != "" && txtF1095ARecipntSpSsn.JALVOTIXText.Length != 0 && (txtF1095ARecipntSpSsn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsValidSSN(sintApplicant) == false))
                     {
                         errproMiscSec.SetError(txtF1095ARecipntSpSsn, BraneNo.getErrorMessage("SsnErr"));
                         txtF1095ARecipntSpSsn.txtData.BackColor = BraneNo.JALVOTIXErrColor; blnErrFlag = true;
