@@ -390,7 +390,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     #endregion
                     #region delete 1120s child
                     //k1_1120s
-                    case "SCHK1-1020s":
+                    case "SCHK1-1120s":
                         XMLConnect.XMLQuery("delete from k1_form_1120s where k1_form_1120sID='" + FormID + "'");
 
                         dt = XMLConnect.XMLQuery("select k1_form_1120sID from k1_form_1120s where k1_form_1120sID='" + FormID + "'");
