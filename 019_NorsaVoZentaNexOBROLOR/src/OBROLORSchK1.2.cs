@@ -272,14 +272,6 @@ namespace NorsaVo.ZentaNex.OBROLOR
 
             
 
-            txtNdK1RzHistPptyCdt.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-            txtNdK1RzHistPptyCdt.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-            txtNdK1RzHistPptyCdt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-
-            txtNdK1RzReniasInvstCdt.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-            txtNdK1RzReniasInvstCdt.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-            txtNdK1RzReniasInvstCdt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-
             txtNdK1IntrstInc.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
             txtNdK1IntrstInc.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
             txtNdK1IntrstInc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
