@@ -52,6 +52,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             txtNdK1MatntyPregncyCdt.Text = txtNdK1MatntyPregncyCdt.NullText;
             txtNdK1NetShortCapGain.Text = txtNdK1NetShortCapGain.NullText;
             txtNdK1NetLongCapGain.Text = txtNdK1NetLongCapGain.NullText;
+            txtNdK1OthrPortfolio.Text = txtNdK1OthrPortfolio.NullText;
             txtNdK1OrdBussInc.Text = txtNdK1OrdBussInc.NullText;
             txtNdK1NetRentalRealInc.Text = txtNdK1NetRentalRealInc.NullText;
             txtNdK1OthrRentalInc.Text = txtNdK1OthrRentalInc.NullText;
