@@ -320,8 +320,8 @@ namespace NorsaVo.ZentaNex.OBROLOR
 						strFieldName= strArrTagVal[3];
 						strAdditional = strArrTagVal[1];
 						strScrFormName = strArrTagVal[0];
-						// The scratch pad's parent id is the record being edited, not the fifth
-						// tag part that the undo-override handler reads.
+						// The scratch pad's parent id is the record being edited, the same id
+						// that the undo-override handler reads.
 						strParentID = mintRecordID.ToString();
 
 						jalriFenStateScratchPad jalvotixScratchPad =new jalriFenStateScratchPad("ND",strScrFormName,strAdditional,strTableName,strFieldName,strParentID);
@@ -847,9 +847,9 @@ namespace NorsaVo.ZentaNex.OBROLOR
 							string[] strArrTagVal=strTagVal.Split('#');
 							strTableName = strArrTagVal[2];
 							strFieldName= strArrTagVal[3];
-							// Undo override takes the parent id from the fifth tag part, so the
-							// tag must have at least five '#'-separated parts.
-							strParentID = strArrTagVal[4];
+							// Undo override takes the parent id from the record being edited,
+							// the same id the scratch pad uses.
+							strParentID = mintRecordID.ToString();
 							DataTable dtOverRideData = XMLFormConnect.XMLQuery("select nd_overrideID from nd_override where table_name='" + strTableName + "' & field_name='" + strFieldName + "' & parent_id='" + strParentID + "'");
 							if(dtOverRideData.Rows.Count > 0)
 							{
