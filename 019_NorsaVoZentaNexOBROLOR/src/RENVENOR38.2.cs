@@ -34,7 +34,9 @@ namespace NorsaVo.ZentaNex.OBROLOR
 				{
 					NorsaVo.TalviRel.draveLia frmObj = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLFormConnect.gstrFileName,excp.Message.ToString());
 					frmObj.ShowDialog();
+					mblnErrFlag = true;
 					this.Dispose();
+					return;
 				}
 
 				NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
