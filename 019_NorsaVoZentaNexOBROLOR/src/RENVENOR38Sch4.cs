@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 				dtToDelRec.Rows.Add(new object[] { dgvND38Sch4Summary.Columns["Source"].HeaderText, dgvND38Sch4Summary.Columns["OtherStElrevan"].HeaderText });
 				for (int i = 0; i < dgvND38Sch4Summary.Rows.Count; i++)
 				{
-					dtToDelRec.Rows.Add(new object[] { dgvND38Sch4Summary["State",i].Value.ToString(), dgvND38Sch4Summary["Source", i].Value.ToString(), dgvND38Sch4Summary["OtherStElrevan", i].Value.ToString(), dgvND38Sch4Summary["nd_frm38_sch4ID", i].Value.ToString() });
+					dtToDelRec.Rows.Add(new object[] { dgvND38Sch4Summary["Source", i].Value.ToString(), dgvND38Sch4Summary["OtherStElrevan", i].Value.ToString(), dgvND38Sch4Summary["nd_frm38_sch4ID", i].Value.ToString() });
 				}
 
 				// For the name "OLTSTND38Sch4", Substring(5, 2) gives "ND" and Substring(5,
