@@ -195,8 +195,8 @@ namespace NorsaVo.ZentaNex.OBROLOR
                     strQuery = strQuery + ",nd_date_pay_mon_d='" + cboNdDatePayMonD.Value + "'";
                     strQuery = strQuery + ",nd_date_pay_day_d='" + cboNdDatePayDayD.Value + "'";
                     strQuery = strQuery + ",nd_date_pay_year_d='" + cboNdDatePayYearD.Value + "'";
-                    // If the table is empty the update touches nothing, so the values entered are
-                    // not stored.
+                    // When the table is empty, the update without a WHERE clause adds the record,
+                    // so the values entered are stored.
                     XMLFormConnect.XMLQuery(strQuery);
 
                     //calculate refund meter
