@@ -280,6 +280,8 @@ namespace NorsaVo.ZentaNex.CyvaRo
       #region JALVOTIX Events
       private void AdditioncboMdSchdbEin(object sender, EventArgs e)
         {
+            if (sender != cboUtPship65GSsnEin)
+                return;
             DataTable dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select f1065_part_name,f1065_part_add1,f1065_part_city,f1065_part_zip,f1065_part_state,f1065_frgn_addr_ind,f1065_frgn_part_add1,f1065_frgn_part_city,f1065_frgn_part_zip,f1065_frgn_part_state from k1_form_1065 where f1065_part_in='" + cboUtPship65GSsnEin.Value + "'");
             if (dtResData.Rows.Count > 0)
             {
