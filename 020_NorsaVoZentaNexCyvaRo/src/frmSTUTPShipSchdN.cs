@@ -655,6 +655,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
         }
         catch (Exception ex)
         {
+          this.mblnErrFlag = true;
           draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
           frmError.ShowDialog();
           this.Dispose();
