@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
                 }
                 catch (Exception ex)
                 {
-                    mblnIsExceptionThrown = false;
+                    mblnIsExceptionThrown = true;
                     draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName,
                                                                                     BraneNo.gstrRegionName,
                                                                                     XMLConnect.gstrFileName, ex.Message.ToString());
