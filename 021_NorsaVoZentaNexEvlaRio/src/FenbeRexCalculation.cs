@@ -1190,6 +1190,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     schA_sold_cost = schA_total_cost - schA_invent_end_yr;
                     schA_sold_cost = JALVOTIXRound(schA_sold_cost);
                     schA_sold_cost = GetOverRideAmount("ar_pship_frm1050", "f1050_goods_sold_ar", "1001", schA_sold_cost);                    
+                    f1050SD_goods_sold_ar = schA_sold_cost;
                     string strSqlGoodsSold = "";
                     strSqlGoodsSold = "update ar_pship_frm1050 set f1050_goods_sold_ar='" + schA_sold_cost + "'";
                     XMLFormConnect.XMLQuery(strSqlGoodsSold);
@@ -1215,13 +1216,13 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     else if (f1125A_oth_cost_ind == 1)
                     {
                         strSqlStr = strSqlStr + ",schA_account_method='O'";
-                        strSqlStr = strSqlStr + ",schA_oth_acc_method='" + f1125A_oth_cost_desc + "'";
+                        strSqlStr = strSqlStr + ",schA_oth_acc_method='" + BraneNo.FmtValue(f1125A_oth_cost_desc) + "'";
                     }
                     strSqlStr = strSqlStr + ",schA_subnormal_ind='" + f1125A_subnormal_ind + "'";
                     strSqlStr = strSqlStr + ",schA_LIFO_invent_ind='" + f1125A_LIFO_ind + "'";
                     strSqlStr = strSqlStr + ",schA_IRC_sec_ind='" + f1125A_sec263a_ind + "'";
                     strSqlStr = strSqlStr + ",schA_chg_open_close='" + f1125A_opncls_inv_ind + "'";
-                    strSqlStr = strSqlStr + ",schA_chg_explan='" + f1125A_opncls_inv_desc + "'";
+                    strSqlStr = strSqlStr + ",schA_chg_explan='" + BraneNo.FmtValue(f1125A_opncls_inv_desc) + "'";
                     XMLFormConnect.XMLQuery(strSqlStr);
 
                     schB_beg_cash = schL_cash_begtyr_colB;
@@ -1503,6 +1504,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                         strf1065_part_zip = dtRecords.Rows[x]["f1065_part_zip"].ToString();
                         f1065_frgn_part_country = "";
                     }
+                    strf1065_part_add1 = BraneNo.FmtValue(strf1065_part_add1);
+                    strf1065_part_city = BraneNo.FmtValue(strf1065_part_city);
                     dblf1065_ey_profit_share = BraneNo.FormatDouble(dtRecords.Rows[x]["f1065_ey_profit_share"].ToString());
                     if (!(f1050SD_net_inc_loss_ar == 0))
                         profitAllocationPercentage = (dblf1065_ey_profit_share * f1050SD_net_inc_loss_ar) / 100;                    
@@ -1882,6 +1885,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             ar_schk_rec1231gn = GetOverRideAmount("ar_pship_schk", "ar_schk_rec1231gn", "1001", ar_schk_rec1231gn);
             dblSkOthInc = BraneNo.JALVOTIXRound(ar_schk_othamount);
             dblSkOthInc = GetOverRideAmount("ar_pship_schk", "ar_schk_othinc", "1001", dblSkOthInc);
+            ar_schk_othinc = dblSkOthInc;
             ar_schk_guarntepay = BraneNo.JALVOTIXRound(schK_guarante_pay);
             ar_schk_guarntepay = GetOverRideAmount("ar_pship_schk", "ar_schk_guarntepay", "1001", ar_schk_guarntepay);
             ar_schk_sec179ded = BraneNo.JALVOTIXRound(sec179_deduct);
@@ -1908,7 +1912,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             ar_schk_invsinc = GetOverRideAmount("ar_pship_schk", "ar_schk_invsinc", "1001", ar_schk_invsinc);
             ar_schk_invsexp = BraneNo.JALVOTIXRound(schK_invest_expen);
             ar_schk_invsexp = GetOverRideAmount("ar_pship_schk", "ar_schk_invsexp", "1001", ar_schk_invsexp);
-            DataTable dtSchkStatetmentsOver = XMLFormConnect.XMLQuery("select amount,type from ar_ccorp_statements where type='ARSCHKOTHERFED' or 'ARSCHKOTHERAR'");
+            DataTable dtSchkStatetmentsOver = XMLFormConnect.XMLQuery("select amount,type from ar_ccorp_statements where type='ARSCHKOTHERFED' or type='ARSCHKOTHERAR'");
             for (int k = 0; k < dtSchkStatetmentsOver.Rows.Count; k++)
             {
                 if (dtSchkStatetmentsOver.Rows[k]["type"].ToString() == "ARSCHKOTHERFED") ar_schk_oth_item += BraneNo.FormatAmount(dtSchkStatetmentsOver.Rows[k]["amount"].ToString());
@@ -2091,7 +2095,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                         f8586SumLne12Sec421j5Hous = BraneNo.FormatAmount(dtRecords1.Rows[0]["sec42j5_lwinc_crd_f8586ln12"].ToString());
                     }
                     DataTable dtk1_ar = null;
-                    dtk1_ar = XMLFormConnect.XMLQuery("select ar_schedule_k1ID,ar_k1_arkansas_perc from ar_schedule_k1 where ar_schedule_k1ID='" + k1_form_id + "'");
+                    dtk1_ar = XMLFormConnect.XMLQuery("select ar_schedule_k1ID,ar_k1_arkansas_perc from ar_schedule_k1 where ar_k1_fcorp_id='" + k1_form_id + "'");
                     double ar_k1_arkansas_perc = 0.0;
                     double ar_k1_ord_income = 0.0;
                     double ar_k1_ord_incomear = 0.0;
@@ -2210,7 +2214,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
                     f1050_other_income = BraneNo.JALVOTIXRound((ar_schk_othinc * zf1065_ey_profit_share) / 100);
                     f1050_other_income = GetOverRideAmount("ar_schedule_k1", "ar_k1_other_income", asch_id.ToString(), f1050_other_income);
-                    if (f1050_filing_status_ind == 1 || f1050_filing_status_ind == 2 || f1050_filing_status_ind == 3) ar_k1_other_incar = (ar_schk_othamount * ar_k1_arkansas_perc) / 100;
+                    if (f1050_filing_status_ind == 1 || f1050_filing_status_ind == 2 || f1050_filing_status_ind == 3) ar_k1_other_incar = (ar_schk_othincar * ar_k1_arkansas_perc) / 100;
                     else ar_k1_other_incar = (f1050_other_income * ar_k1_arkansas_perc) / 100;
                     ar_k1_other_incar = BraneNo.JALVOTIXRound(ar_k1_other_incar);
                     ar_k1_other_incar = GetOverRideAmount("ar_schedule_k1", "ar_k1_other_incar", asch_id.ToString(), ar_k1_other_incar);
@@ -2325,10 +2329,10 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     XMLFormConnect.XMLQuery(strSqlStrSchK11);
                     i++;
                 }
-                dtIs_duplicate_Records_SchK1AR = XMLFormConnect.XMLQuery("select ar_schedule_k1ID from ar_schedule_k1");
+                dtIs_duplicate_Records_SchK1AR = XMLFormConnect.XMLQuery("select ar_schedule_k1ID,ar_k1_fcorp_id from ar_schedule_k1");
                 for (int c = 0; c < dtIs_duplicate_Records_SchK1AR.Rows.Count; c++)
                 {
-                    dtk1_Partner = XMLFormConnect.XMLQuery("select k1_form_1065ID from k1_form_1065 where k1_form_1065ID='" + dtIs_duplicate_Records_SchK1AR.Rows[c]["ar_schedule_k1ID"].ToString().Trim() + "'");
+                    dtk1_Partner = XMLFormConnect.XMLQuery("select k1_form_1065ID from k1_form_1065 where k1_form_1065ID='" + dtIs_duplicate_Records_SchK1AR.Rows[c]["ar_k1_fcorp_id"].ToString().Trim() + "'");
                     if (dtk1_Partner.Rows.Count == 0)
                     {
                         XMLFormConnect.XMLQuery("delete from ar_schedule_k1 where ar_schedule_k1ID='" + dtIs_duplicate_Records_SchK1AR.Rows[c]["ar_schedule_k1ID"].ToString().Trim() + "'");
