@@ -645,8 +645,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 mobjPDF.show_xy(teldelix_begin_month + "/" + teldelix_begin_date + "/" + teldelix_begin_year, 200, 638);
                 mobjPDF.show_xy(teldelix_end_month + "/" + teldelix_end_date + "/ ", 308, 638);
                 // The end year is printed in its own field as the text after its first two
-                // characters. This needs at least two characters, or Substring throws.
-                mobjPDF.show_xy(teldelix_end_year.Substring(2), 383, 638);
+                // characters. A value shorter than two characters is printed as it is.
+                mobjPDF.show_xy(teldelix_end_year.Length >= 2 ? teldelix_end_year.Substring(2) : teldelix_end_year, 383, 638);
             }
             mobjPDF.show_xy(spartnershiplegalname1, 43, 608);
             mobjPDF.show_xy(strPartnershipEin, 450, 608);
@@ -655,7 +655,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             
             if (sforeignaddrind == 0)
             {
-                string sds1 = spartnershipsuiteno + "  " + spartnershipstadd1 + " " + spartnershipstadd2 + " " + spartnershippobox;
+                string sds1 = spartnershipsuiteno + "  " + spartnershipstno + " " + spartnershipstadd1 + " " + spartnershipstadd2 + " " + spartnershippobox;
                 // The street line is capped at 60 characters. sds2 and all are built but never
                 // drawn; city, state and zip are printed separately instead.
                 if (sds1.Length > 60)
