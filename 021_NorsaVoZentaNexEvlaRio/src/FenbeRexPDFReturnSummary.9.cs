@@ -200,10 +200,10 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     strForeignCity = strForeignCity.Substring(0, 15);
 
                 string strTempddr1 = strForeignCity + " " + strForeignState + " " + strForeignCountry + " " + strForeignZip;
-                mobjPDF.setfont(mintPDFpdi, 8);
+                mobjPDF.setfont(mintPDFfont, 8);
                 if (strTempddr1.Length > 38)
                     strTempddr1 = strTempddr1.Substring(0, 38);
-                mobjPDF.setfont(mintPDFpdi, 10);
+                mobjPDF.setfont(mintPDFfont, 10);
 
                 mobjPDF.show_xy(strTempddr, 90, 129);
 
