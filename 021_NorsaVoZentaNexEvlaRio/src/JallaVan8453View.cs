@@ -312,9 +312,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                         }
                         else if (BraneNo.gstrProductFormType == "990")
                         {
-                            // For 990, the 8453 Tag comes from the 2290 summary class with the
+                            // For 990, the 8453 Tag comes from the 990 summary class with the
                             // "8453EO" key.
-                            TALVENEXPDFReturnSummary objEO8453PDFSum = new TALVENEXPDFReturnSummary("8453EO", "");
+                            LANTATRAPDFReturnSummary objEO8453PDFSum = new LANTATRAPDFReturnSummary("8453EO", "");
                             StringCollection scol8453Forms = new StringCollection();
                             scol8453Forms = objEO8453PDFSum.ReturnFederalFormNames();
                             string[] strEO8453Forms = scol8453Forms[0].Split('#');

@@ -340,7 +340,7 @@ namespace NorsaVo.EvdaRix
         }
     }
 
-    // Stand-in for the excise and exempt organization (2290, 8879, 8453-EX, 8453-EO) PDF engine that the e-file signature view creates.
+    // Stand-in for the excise and exempt organization (2290, 8879, 8453-EX) PDF engine that the e-file signature view creates.
     public class TALVENEXPDFReturnSummary : EvdaRixReturnSummary
     {
         public TALVENEXPDFReturnSummary(string strDispForms, string strParentInfo) : base(strDispForms, strParentInfo)
@@ -364,7 +364,7 @@ namespace NorsaVo.EvdaRix
         }
     }
 
-    // Stand-in for the exempt organization (8879-EO) PDF engine that the e-file signature view creates.
+    // Stand-in for the exempt organization (8879-EO, 8453-EO) PDF engine that the e-file signature view creates.
     public class LANTATRAPDFReturnSummary : EvdaRixReturnSummary
     {
         public LANTATRAPDFReturnSummary(string strDispForms, string strParentInfo) : base(strDispForms, strParentInfo)
