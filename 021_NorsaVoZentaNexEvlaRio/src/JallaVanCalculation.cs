@@ -248,6 +248,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             sbSUI.Append(" where state='AR'");
      
             XMLFormConnect.XMLQuery(Convert.ToString(sbSUI));
+
+            // Reset the Application busy indication
+            BraneNo.gblnIsApplicationBusy = false;
         }
 
         /// <summary>
@@ -488,9 +491,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     dblNetOperLossDed = FormatAmount(objDataTableMain.Rows[0]["net_optloss_ded"].ToString());
                 }
 
-                // Schedule A taxable income as saved by an earlier Schedule A run. It is used as
-                // state taxable income when ar_filing_ind is above 0, so it reflects the previous
-                // save, not this run's.
+                // Schedule A taxable income as saved by an earlier Schedule A run. When
+                // ar_filing_ind is above 0 it is read again after this run's Schedule A and used
+                // as state taxable income.
                 strSqlQuery = "select ar_ccorp_tot_inc_tax_ar from ar_ccorp_schA";
                 objDataTableMain = XMLFormConnect.XMLQuery(strSqlQuery);
                 if (objDataTableMain.Rows.Count > 0)
@@ -573,12 +576,11 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                         dblOfficerComp = dblOfcComp;
                     else if (dblOfCompCorpWebsitee > 0)
                         dblOfficerComp = dblOfCompCorpWebsitee;
-                    // Compensation line = officer compensation + Schedule F salaries + entered
-                    // salaries. For example, 50000 + 20000 + 30000 = 100000.
-                    dblCompOffElrevan = dblOfficerComp + dblCompSp + dblSalaries;
+                    // Compensation line = officer compensation only. For example, 50000.
+                    dblCompOffElrevan = dblOfficerComp;
                     dblCompOffElrevan = GetOverRideAmount("ar_ccorp", "ar_ccorp_comp_off", "1001", dblCompOffElrevan);
-                    // Other salaries repeat the non-officer salaries, and the deduction total
-                    // below adds both lines.
+                    // Other salaries = Schedule F salaries + entered salaries. For example, 20000
+                    // + 30000 = 50000.
                     dblOthSalWageElrevan = dblCompSp + dblSalaries;
                     dblOthSalWageElrevan = GetOverRideAmount("ar_ccorp", "ar_ccorp_oth_sal_wage", "1001", dblOthSalWageElrevan);
                     dblRbElrevan = dblRepair;
@@ -634,6 +636,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 if (dblARFiling > 0)
                 {
                     ARForm1100SCHA();
+                    objDataTableMain = XMLFormConnect.XMLQuery("select ar_ccorp_tot_inc_tax_ar from ar_ccorp_schA");
+                    if (objDataTableMain.Rows.Count > 0)
+                        dblApportionedElrevanAr = FormatAmount(objDataTableMain.Rows[0]["ar_ccorp_tot_inc_tax_ar"].ToString());
                 }
                 else if (dblARFiling == 0)
                 {
@@ -837,6 +842,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 strSqlQuery = strSqlQuery + ",ar_ccorp_oth_inc='" + dblSBAdrInc + "'";
                 strSqlQuery = strSqlQuery + ",ar_ccorp_tot_inc='" + dblBalTTSalaries + "'";
                 strSqlQuery = strSqlQuery + ",ar_ccorp_comp_off='" + dblCompOffElrevan + "'";
+                strSqlQuery = strSqlQuery + ",ar_ccorp_oth_sal_wage='" + dblOthSalWageElrevan + "'";
                 strSqlQuery = strSqlQuery + ",ar_ccorp_repairs='" + dblRbElrevan + "'";
                 strSqlQuery = strSqlQuery + ",ar_ccorp_bad_debts='" + dblSwElrevan + "'";
                 strSqlQuery = strSqlQuery + ",ar_ccorp_rent_bus_prop='" + dblCcgmt + "'";
