@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 {
                     mStrStateFormsList += "AR1100V".Trim() + "#";
                     mdtFiledTvwNodes.Rows.Add("AR 1100V ", "AR1100V", "Paymet Voucher");
-                    mdtFiledForms.Rows.Add("AR 1100V", "AR1100V", "AR1100ESCT.pdf", "0", "0", "", "", "");
+                    mdtFiledForms.Rows.Add("AR 1100V", "AR1100V", "AR1100V.pdf", "0", "0", "", "", "");
                     // The bank page needs both a positive debit amount and a positive routing
                     // number, and it is reached only when tax is due. A debit with no tax due adds
                     // nothing.
