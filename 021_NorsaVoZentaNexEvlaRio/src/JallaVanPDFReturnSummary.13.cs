@@ -31,10 +31,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             double w = 0; double h = 0;
             string strEIN = "";
             string strDocument = BraneNo.gstrApplicationStartPath + @"\Original\";
-            string strOutPDFfile = BraneNo.gstrApplicationStartPath + @"\Returns\" + strEIN + @"\";
+            string strOutPDFfile;
 
             strDocument += @"stmt_record_combine.pdf";
-            strOutPDFfile += mstrOutPDFPrefix + "WorkPad-" + mintStmtNumber.ToString() + ".pdf";
             // If ccorp_label has no rows, strEIN stays empty, so the EIN is not printed, and
             // strScorpname keeps whatever value it already had.
             DataTable dt = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ccorp_ein,ccorp_name from ccorp_label");
@@ -43,6 +42,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 strEIN = dt.Rows[0]["ccorp_ein"].ToString();
                 strScorpname = dt.Rows[0]["ccorp_name"].ToString();
             }
+            strOutPDFfile = BraneNo.gstrApplicationStartPath + @"\Returns\" + strEIN + @"\";
+            strOutPDFfile += mstrOutPDFPrefix + "WorkPad-" + mintStmtNumber.ToString() + ".pdf";
 
             if (prcOut != null)
             {
@@ -68,6 +69,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             catch (System.Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             try
             {
