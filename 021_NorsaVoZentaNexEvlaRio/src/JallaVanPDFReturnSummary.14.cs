@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
             // The output and template paths must be set before CreatePDF, which opens them.
             CreatePDF();
+            if (mintPDFdoc == -1) return;
 
             string strQuery = "";
             string strBeginYear = "";
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "blank_record.pdf";
 
             CreatePDF();
+            if (mintPDFdoc == -1) return;
 
             try
             {
@@ -907,6 +909,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             catch (Exception exp)
             {
                 MessageBox.Show("CreatePDF" + exp.Message);
+                mintPDFdoc = -1;
             }
         }
         // end of Create_pdf
