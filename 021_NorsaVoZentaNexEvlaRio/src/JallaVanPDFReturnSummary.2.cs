@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 mobjPDF.show_boxed(dloArCcorpOthSalWage.ToString(), 485, 374.3, 81, 12, "right", ""); //Other Sal Wage
 
                 // A wages description triggers a supporting statement. The statement lists that
-                // description against the compensation of officers amount.
+                // description against the other salaries and wages amount.
                 if (strArWagesDesc.Length > 0)
                 {
                     String strStmtHdr = FormatStmtContent("Compensation of Officers/Other Salaries and Wages", 80);
@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     // Each statement column is padded to a fixed width by FormatStmtContent: 70
                     // for the description and 10 for the amount, with spaces between. Changing a
                     // width shifts every column that follows it.
-                    strStmtHdr += FormatStmtContent(dloArCcorpCompOff.ToString(), 10) + " ";
+                    strStmtHdr += FormatStmtContent(dloArCcorpOthSalWage.ToString(), 10) + " ";
 
                     mstrcolStmtContent.Add(strStmtHdr);
                     if (blSetStmt)
