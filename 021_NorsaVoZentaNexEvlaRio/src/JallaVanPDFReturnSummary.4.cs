@@ -102,8 +102,8 @@ private void ShowAR2220A()
       strSQL = "select ";
       strSQL += "ar_2220a_ln1b,ar_2220a_ln1c,ar_2220a_ln1d,ar_2220a_ln3b,ar_2220a_ln3c,ar_2220a_ln3d,ar_2220a_ln4a,ar_2220a_ln4b,ar_2220a_ln4c,ar_2220a_ln4d,";
       strSQL += "ar_2220a_ln6a,ar_2220a_ln6b,ar_2220a_ln6c,ar_2220a_ln6d,ar_2220a_ln7a,ar_2220a_ln7b,ar_2220a_ln7c,ar_2220a_ln7d,ar_2220a_ln8a,ar_2220a_ln8b,ar_2220a_ln8c,ar_2220a_ln8d,ar_2220a_ln9a,ar_2220a_ln9b,ar_2220a_ln9c,ar_2220a_ln9d,ar_2220a_ln10a,";
-      strSQL += "ar_2220a_ln10b,ar_2220a_ln10c,ar_2220a_ln10d,ar_2220a_ln12a,ar_2220a_ln12b,ar_2220a_ln12c,ar_2220a_ln12d,ar_2220a_ln13b,ar_2220a_ln_13c,ar_2220a_ln13d,ar_2220a_ln14a,ar_2220a_ln14b,ar_2220a_ln14c,ar_2220a_ln14d,ar_2220a_ln15a,ar_2220a_ln15b,ar_2220a_ln15c,";
-      strSQL += "ar_2220a_ln15d,ar_2220a_ln16a,ar_2220a_ln16b,ar_2220a_ln16c,ar_2220a_ln16d ,ar_2220a_ln17b,ar_2220a_ln17c,ar_2220a_ln17d,ar_2220aln18a,ar_2220a_ln18b,ar_2220a_ln18c,ar_2220a_ln18d,ar_2220a_ln19a,ar_2220a_ln19b,ar_2220a_ln19c,ar_2220a_ln20a,ar_2220a_ln20b,ar_2220a_ln20c,ar_2220a_ln20d";
+      strSQL += "ar_2220a_ln10b,ar_2220a_ln10c,ar_2220a_ln10d,ar_2220a_ln12a,ar_2220a_ln12b,ar_2220a_ln12c,ar_2220a_ln12d,ar_2220a_ln13b,ar_2220a_ln13c,ar_2220a_ln13d,ar_2220a_ln14a,ar_2220a_ln14b,ar_2220a_ln14c,ar_2220a_ln14d,ar_2220a_ln15a,ar_2220a_ln15b,ar_2220a_ln15c,";
+      strSQL += "ar_2220a_ln15d,ar_2220a_ln16a,ar_2220a_ln16b,ar_2220a_ln16c,ar_2220a_ln16d ,ar_2220a_ln17b,ar_2220a_ln17c,ar_2220a_ln17d,ar_2220a_ln18a,ar_2220a_ln18b,ar_2220a_ln18c,ar_2220a_ln18d,ar_2220a_ln19a,ar_2220a_ln19b,ar_2220a_ln19c,ar_2220a_ln20a,ar_2220a_ln20b,ar_2220a_ln20c,ar_2220a_ln20d";
       strSQL += " from ar_2220a";
       dtResData = XMLFormConnect.XMLQuery(strSQL);
       // Only the first row is read. With no rows, every amount stays 0 and the page is still
