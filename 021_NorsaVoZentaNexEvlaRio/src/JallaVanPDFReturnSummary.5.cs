@@ -64,10 +64,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 {
                     if (dtStement.Rows[i]["type"].ToString() == "1120OI" || dtStement.Rows[i]["type"].ToString() == "OTHDEDP1" || dtStement.Rows[i]["type"].ToString() == "1125ASEC263" || dtStement.Rows[i]["type"].ToString() == "1125AOTHCOS" || dtStement.Rows[i]["type"].ToString() == "1120INT")
                     {
-                        // Only three of the five accepted types get a label here. For the other
-                        // two the slot keeps its previous contents, which is null on a fresh
-                        // array.
-                        if (dtStement.Rows[i]["type"].ToString() == "1120OI") strcolLineNumbers[intSrNo] = "Other Income"; else if (dtStement.Rows[i]["type"].ToString() == "OTHDEDP1") strcolLineNumbers[intSrNo] = "Other Deductions"; else if(dtStement.Rows[i]["type"].ToString() == "1120INT" ) strcolLineNumbers[intSrNo] = "Interest";
+                        // Each of the five accepted types gets a label here. The two
+                        // cost-of-goods-sold types share one label.
+                        if (dtStement.Rows[i]["type"].ToString() == "1120OI") strcolLineNumbers[intSrNo] = "Other Income"; else if (dtStement.Rows[i]["type"].ToString() == "OTHDEDP1") strcolLineNumbers[intSrNo] = "Other Deductions"; else if(dtStement.Rows[i]["type"].ToString() == "1120INT" ) strcolLineNumbers[intSrNo] = "Interest"; else strcolLineNumbers[intSrNo] = "Cost of Goods Sold";
                         strcolDesc[intSrNo] = dtStement.Rows[i]["description"].ToString();
                         dblcolDataValues[intSrNo] = FormatAmount(dtStement.Rows[i]["amount"].ToString());
                         intSrNo = intSrNo + 1;
