@@ -571,16 +571,16 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             mobjPDF.show_boxed(dblRentB.ToString(), 369, 547, 75, 12, "right", "");
 
 
-            /* TOTAL SALES OR RECEIPTS - AR (47367)*/
-            mobjPDF.show_boxed(dblTotSaleA.ToString(), 262, 511, 75, 12, "right", "");
+            /* TOTAL PROPERTY - AR (47367)*/
+            mobjPDF.show_boxed(dblValuesA.ToString(), 262, 511, 75, 12, "right", "");
 
 
-            /* TOTAL SALES OR RECEIPTS- U.S. (47368)*/
-            mobjPDF.show_boxed(dblTotSaleB.ToString(), 369, 511, 75, 12, "right", "");
+            /* TOTAL PROPERTY - U.S. (47368)*/
+            mobjPDF.show_boxed(dblValuesB.ToString(), 369, 511, 75, 12, "right", "");
 
 
-            /* TOTAL SALES OR RECEIPTS- PERCENTAGE (47369)*/
-            mobjPDF.show_boxed(dblTotSalePer.ToString(), 477, 511, 75, 12, "right", "");
+            /* TOTAL PROPERTY - PERCENTAGE (47369)*/
+            mobjPDF.show_boxed(dblValuesPer.ToString(), 477, 511, 75, 12, "right", "");
 
 
             /* TOTAL RAW PAYROLL VALUE - AR (47370) */
