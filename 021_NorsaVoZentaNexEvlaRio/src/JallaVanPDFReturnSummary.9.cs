@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 mobjPDF.show_boxed(AR_2220_days_d10.ToString(), 428, 304, 81, 12, "right", "");
                 mobjPDF.show_boxed(AR_2220_days_d11.ToString(), 428, 291.5, 81, 12, "right", "");
                 mobjPDF.show_boxed(AR_2220_days_d12.ToString(), 428, 271, 81, 12, "right", "");
+                mobjPDF.show_boxed(AR_2220_days_d13.ToString(), 428, 248, 81, 12, "right", "");
 
                 mobjPDF.show_boxed(AR_2220_penalty_e2.ToString(), 488, 456.5, 81, 12, "right", "");
                 mobjPDF.show_boxed(AR_2220_penalty_e3.ToString(), 488, 436, 81, 12, "right", "");
