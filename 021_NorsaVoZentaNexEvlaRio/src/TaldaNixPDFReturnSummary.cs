@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                                 mobjPDF.end_page();
                                 mobjPDF.close_pdi_page(mintPDFPage);
                             }
+                            mobjPDF.close_pdi(mintPDFpdi);
                         }
                         mobjPDF.close();
 
