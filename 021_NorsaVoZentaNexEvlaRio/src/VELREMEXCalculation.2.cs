@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                             dblTemp = NorsaVo.TalviRel.BraneNo.FormatAmount(dt.Rows[i]["ar4_fed_amount"].ToString());
                             dblF1002AllIntIncAr4 = dblF1002AllIntIncAr4 + dblTemp;
                             dblTempElrevan = NorsaVo.TalviRel.BraneNo.FormatAmount(dt.Rows[i]["ar4_amount"].ToString());
-                            strTemp = strOwnerShipCategory.Substring(0, 1);
+                            strTemp = strOwnerShipCategory.Length > 0 ? strOwnerShipCategory.Substring(0, 1) : "";
                             strOwnerShip = "";
                             if (strOwnerShipCategory.Length > 2)
                                 strOwnerShip = strOwnerShipCategory.Substring(2, 2);
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                         {
                             dblTemp = NorsaVo.TalviRel.BraneNo.FormatAmount(dt.Rows[i]["ar4_amount"].ToString());
                             dblF1002AllDivAr4 = dblF1002AllDivAr4 + dblTemp;
-                            strTemp = strOwnerShipCategory.Substring(0, 1);
+                            strTemp = strOwnerShipCategory.Length > 0 ? strOwnerShipCategory.Substring(0, 1) : "";
                             strOwnerShip = "";
                             if (strOwnerShipCategory.Length > 2)
                                 strOwnerShip = strOwnerShipCategory.Substring(2, 2);
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                         else if (strOwnerShipType == "FED_EX")
                         {
                             dblTempElrevan = FormatAmount(dt.Rows[i]["ar4_amount"].ToString());
-                            strTemp = strOwnerShipCategory.Substring(0, 1);
+                            strTemp = strOwnerShipCategory.Length > 0 ? strOwnerShipCategory.Substring(0, 1) : "";
                             strOwnerShip = "";
                             if (strOwnerShipCategory.Length > 2)
                                 strOwnerShip = strOwnerShipCategory.Substring(2, 2);
