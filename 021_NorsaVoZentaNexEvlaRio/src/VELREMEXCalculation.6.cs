@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                             dblReqInstQ1 = intQuart1;
                             dblReqInstQ2 = intQuart1;
                             dblReqInstQ3 = intQuart1;
-                            dblReqInstQ4 = intQuart1 + intQuart2;
+                            dblReqInstQ4 = intQuart1 - intQuart2;
                         }
 
 
