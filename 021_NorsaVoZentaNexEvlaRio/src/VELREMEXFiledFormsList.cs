@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             strQry = "select ar_other_cred from ar_1000tc";
             dtTblSet = XMLFormConnect.XMLQuery(strQry);
             if (dtTblSet.Rows.Count > 0)
-                dbAROtherCrd = BraneNo.FormatInt(dtTblSet.Rows[0]["ar_other_cred"].ToString().Trim());
+                dbAROtherCrd = BraneNo.FormatAmount(dtTblSet.Rows[0]["ar_other_cred"].ToString().Trim());
 
             // An extension replaces the whole return. None of the schedules, vouchers or the saved
             // forms list update apply to it.
