@@ -218,10 +218,10 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             DataTable dtDBQ = XMLFormConnect.XMLQuery(strDBQ);
             string strDBQ1 = "select OtherSiteAmdInd from biz_auth_access where OtherSiteAmdInd=1 and biz_form_type='1041'";
             DataTable dtDBQ1 = XMLFormConnect.XMLQuery(strDBQ1);
-            // The amended box is checked when there is no amended_det row for AR at the highest
-            // counter, or when there is no biz_auth_access row with OtherSiteAmdInd = 1 for form
-            // 1041. Both queries must return rows for the box to stay blank.
-            if (dtDBQ.Rows.Count == 0 || dtDBQ1.Rows.Count == 0)
+            // The amended box is checked when there is an amended_det row for AR at the highest
+            // counter, or when there is a biz_auth_access row with OtherSiteAmdInd = 1 for form
+            // 1041. Both queries must return no rows for the box to stay blank.
+            if (dtDBQ.Rows.Count > 0 || dtDBQ1.Rows.Count > 0)
                 mobjPDF.show_xy("X", 142, 651);
             GetFedValues();
             // The estate types are checked before the trust types. If flags from both groups are
