@@ -719,14 +719,14 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
             mobjPDF.show_xy("OLTDTPROTS", 100, 239);
 
-            // The amendment check matches the one in ShowAR8453F, but this one joins its
-            // conditions with OR. The left box is ticked only when both an amendment record and
-            // another-site amendment exist.
+            // The amendment check matches the one in ShowAR8453F and joins its conditions with
+            // AND. The left box is ticked when either an amendment record or another-site
+            // amendment exists.
             intTemp = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "amended_ind = '1' and FedOrSt = 'AR'");
             DataTable objDTFed = XMLFormConnect.XMLQuery("select amended_ind from amended_det where amended_ind = '1' and FedOrSt = 'AR' and amd_FedOrSt_ctr = '" + intTemp + "'");
             string strSQLARTAX = "select OtherSiteAmdInd from biz_auth_access where OtherSiteAmdInd=1 and biz_form_type='1041'";
             DataTable objDTARTAX = XMLFormConnect.XMLQuery(strSQLARTAX);
-            if (objDTFed.Rows.Count == 0 || objDTARTAX.Rows.Count == 0)
+            if (objDTFed.Rows.Count == 0 && objDTARTAX.Rows.Count == 0)
                 mobjPDF.show_xy("X", 472, 113);
             else
                 mobjPDF.show_xy("X", 433, 113);
