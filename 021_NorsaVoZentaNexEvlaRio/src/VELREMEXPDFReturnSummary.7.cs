@@ -67,6 +67,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             BraneNo.gstrRegionName = "WELBEZOShow_ARWorkPad_2";
             try
