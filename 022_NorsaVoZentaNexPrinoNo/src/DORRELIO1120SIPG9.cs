@@ -162,7 +162,10 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 gbxFormOverrideMsg.Location = new Point(5, 1);
                 ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
                 ContextMenuStrip.Items["helpToolStripMenuItem"].Enabled = false;
-                ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
+                if (ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+                {
+                    ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
+                }
                 ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Enabled = false;
                 ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Enabled = false;
                 ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
