@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             cmdSchAbDelete.Name = "cmdSchAbDelete";
             cmdSchAbDelete.TabIndex = txtCtPetSchcResDis.TabIndex + 3;
             this.gbxInputs.Controls.Add(cmdSchAbDelete);
-            cmdSchAbDelete.Enabled = false;
+            cmdSchAbDelete.Enabled = true;
 
             // Places the buttons 10 pixels to the right of the grid's right edge.
             int intCol = dgvCTSchD.Location.X + dgvCTSchD.Width + 10;
@@ -122,8 +122,9 @@ namespace NorsaVo.ZentaNex.PrinoNo
 
             txtCtPetSchcTotPe.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
             txtCtPetSchcSrcInc.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
-            txtCtPetSchcOthSt.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
-            txtCtPetSchcSrcSubs.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
+            txtCtPetSchcOthSt.EditorButtonClick += new EditorButtonEventHandler(fnScratchPadValue);
+            txtCtPetSchcSrcSubs.EditorButtonClick += new EditorButtonEventHandler(fnScratchPadValue);
+            txtCtPetSchcResDis.EditorButtonClick += new EditorButtonEventHandler(OverrideButtonClickTypeOne);
 
             this.Disposed += new System.EventHandler(this.DORRELIOCorpPET_Disposed);
             dgvCTSchD.DoubleClick += new EventHandler(this.dgvCTSchD_DoubleClick);
