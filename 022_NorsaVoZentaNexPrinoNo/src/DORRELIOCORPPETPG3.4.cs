@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                     String sbjPdfKey = control.ButtonsRight[0].Tag.ToString();
                     DataTable dtblOverrideID = new DataTable("RecForDel");
                     dtblOverrideID.Columns.Add("StOverrideID");
-                    if (sbjPdfKey.IndexOf('#') !=-1){
+                    if (sbjPdfKey.IndexOf('#') !=-1 && sbjPdfKey.Split('#').Length == 5){
                         //PDF is input
                         string[] controlTag;
                         controlTag = sbjPdfKey.Split('#');
@@ -521,10 +521,10 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strParentID = controlTag[4];
 
                         // get the list of rec to be deleted
-                        DataTable dtblRecForDel = XMLFormConnect.XMLQuery("select CT_overrideID from CT_override where table_name='" + strFinalTable + "' & field_name='" + strFinalColName + "' & parent_id='" + strParentID + "'");
+                        DataTable dtblRecForDel = XMLFormConnect.XMLQuery("select ct_overrideID from ct_override where table_name='" + strFinalTable + "' & field_name='" + strFinalColName + "' & parent_id='" + strParentID + "'");
                         if (dtblRecForDel.Rows.Count > 0)
                         {
-                            dtblOverrideID.Rows.Add(dtblRecForDel.Rows[0]["CT_overrideID"].ToString());
+                            dtblOverrideID.Rows.Add(dtblRecForDel.Rows[0]["ct_overrideID"].ToString());
                         }
                     }
                     if (dtblOverrideID.Rows.Count > 0)
@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                             for (int i = 0; i < dtblOverrideID.Rows.Count; i++)
                             {
                                 // delete the override
-                                XMLFormConnect.XMLQuery("delete from CT_override where CT_overrideID='" + dtblOverrideID.Rows[i]["StOverrideID"].ToString() + "'");
+                                XMLFormConnect.XMLQuery("delete from ct_override where ct_overrideID='" + dtblOverrideID.Rows[i]["StOverrideID"].ToString() + "'");
                             }
                             CalculateRefundMeter();
                             LoadStoredValues();
