@@ -301,8 +301,8 @@ namespace NorsaVo.ZentaNex.PrinoNo
         }
 
         /// <summary>
-        /// Checked disables both the panel and the allocation group. Unchecked enables both, even
-        /// when the allocation indicator is unchecked, which leaves gbxAllocApportion enabled.
+        /// Checked disables both the panel and the allocation group. Unchecked enables the panel
+        /// and sets the allocation group to follow the allocation indicator.
         /// </summary>
         private void chkCtPeCarriWithinInd_CheckedChanged(object sender, EventArgs e)
         {
@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             else
             {
                 pnlCdnAppPE.Enabled = true;
-                gbxAllocApportion.Enabled = true;
+                gbxAllocApportion.Enabled = chkCtPetAlocAprtionInd.Checked;
             }
         }
         #endregion "Event Handlers"
