@@ -777,7 +777,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 editorButton3.Appearance = appearance3;
                 editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010FlatBorderlessButton;
                 editorButton3.Key = "SCRATCH";
-                editorButton3.Tag = "CT 2210#Allowable credits from Schedule CT-IT Credit, Part I, Line 11(1/01/2011 to 8/31/2011)#ct_fid_2210#ct_adjus_taxcredit_colC#1001";
+                editorButton3.Tag = "CT 2210#Allowable credits from Schedule CT-IT Credit, Part I, Line 11(1/01/2011 to 12/31/2011)#ct_fid_2210#ct_adjus_taxcredit_colD#1001";
                 this.txtCtAdjusTaxcreditCold.ButtonsRight.Add(editorButton3);
                 this.txtCtAdjusTaxcreditCold.ClipMode = MaskMode.Raw;
                 this.txtCtAdjusTaxcreditCold.DataMode = MaskMode.Raw;
