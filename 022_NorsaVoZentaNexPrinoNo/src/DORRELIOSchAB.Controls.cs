@@ -86,8 +86,8 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDoOveride_ContextMenu);
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
 
-            // Add from the context menu starts disabled, to match the Add button below.
-            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = false;
+            // Add from the context menu starts enabled, to match the Add button below.
+            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = true;
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXSchABAdd = clsOLTfedContextMenu.GenerateAddButton();
             cmdJALVOTIXSchABAdd.Click += new System.EventHandler(cmdSchAbAdd_Click);
             cmdJALVOTIXSchABAdd.Name = "cmdSchAbAdd";
@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // them.
             cmdJALVOTIXSchABAdd.TabIndex = this.txtCtAbOthStSrcPeInc.TabIndex + 1;
             gbxInputs.Controls.Add(cmdJALVOTIXSchABAdd);
-            cmdJALVOTIXSchABAdd.Enabled = false;
+            cmdJALVOTIXSchABAdd.Enabled = true;
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXSchABEdit = clsOLTfedContextMenu.GenerateEditButton();
             cmdJALVOTIXSchABEdit.Click += new System.EventHandler(cmdSchAbEdit_Click);
             cmdJALVOTIXSchABEdit.Name = "cmdSchAbEdit";
@@ -224,7 +224,10 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 gbxInputs.Visible = false;
                 this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
                 this.ContextMenuStrip.Items["helpToolStripMenuItem"].Enabled = false;
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
+                if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+                {
+                    this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
+                }
                 this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Enabled = false;
                 this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Enabled = false;
                 this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -303,8 +306,11 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // value.
             if (BraneNo.gblnWarningConfirmInd == true)
             {
-                // Removes the schedule's income row; the following reload then shows zeros.
+                // Removes the schedule's income row, member rows and override rows; the following
+                // reload then shows zeros.
                 XMLFormConnect.XMLQuery("delete from ct_corp_sch_ab");               
+                XMLFormConnect.XMLQuery("delete from ct_ab_mem_info");
+                XMLFormConnect.XMLQuery("delete from ct_override where table_name='ct_corp_sch_ab'");
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
