@@ -495,6 +495,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 draveLia objErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErr.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Focus goes to Edit when there are rows and to Add when the list is empty.
             if (this.dgvCTPESummary.Rows.Count > 0)
