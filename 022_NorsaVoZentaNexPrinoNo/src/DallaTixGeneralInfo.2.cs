@@ -701,9 +701,9 @@ namespace NorsaVo.ZentaNex.PrinoNo
                     }
                 }
 
-                // Reached only when all three parts are picked and form a valid date, so each
-                // combo has a selected Value to read.
-                if (!dblIsDateError)
+                // Reached only on a full or debit date pass when all three parts are picked and
+                // form a valid date, so each combo has a selected Value to read.
+                if (!dblIsDateError && (strCheckName == "ALL" || strCheckName == "cboSCorpEwmonth" || strCheckName == "cboSCorpEwday" || strCheckName == "cboSCorpEwyear"))
                 {
                     // Both calls pass their dates as month, day, year. The first call measures
                     // from the chosen date to today, and a result of 0 or more means the chosen
