@@ -395,6 +395,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         {
                             // Any failure during the write shows the error report dialog and then
                             // disposes the form, so nothing further is saved from this screen.
+                            mblnErrFlag = true;
                             draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             objdraveLia.ShowDialog();
                             this.Dispose();
