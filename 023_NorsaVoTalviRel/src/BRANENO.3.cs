@@ -536,11 +536,12 @@ namespace NorsaVo.TalviRel
             {
                 z = Convert.ToInt16(content[x]);
 
-                // Removing a character shifts the next one into index x, which the loop then
-                // skips. With "\r\n", the "\n" is never examined.
+                // Removing a character shifts the next one into index x, so x is stepped back
+                // to examine it. With "\r\n", the "\n" is examined and removed too.
                 if (z == 13 || z == 10)
                 {
                     content = content.Remove(x, 1);
+                    x--;
 
                 }
                 else if (((z >= 65 && z <= 90) || z == 32 || z == 44 || z == 46 || (z >= 48 && z <= 57)) == false)
@@ -651,11 +652,11 @@ namespace NorsaVo.TalviRel
                 strTemp = strTemp.TrimEnd();
                 strTemp = strTemp.TrimStart();
                 //add the 'AM' or 'PM' postfix
-                if (strDataVal.Trim().Contains("AM"))
+                if (strDataVal.Trim().ToUpper().Contains("AM"))
                 {
                     strTemp = strTemp + " AM";
                 }
-                else if (strDataVal.Trim().Contains("PM"))
+                else if (strDataVal.Trim().ToUpper().Contains("PM"))
                 {
                     strTemp = strTemp + " PM";
                 }
