@@ -490,7 +490,7 @@ namespace NorsaVo.TalviRel
                     strErrMgs = "Please verify that Sum of Primary and/or Spouse Exemptions must be equal to the Federal exemptions. ";
                     break;
                 case "LaPenaltyDateErr":
-                    strErrMgs = "Please enter a date later than 05/16/<?echo taxyear+1;?>";
+                    strErrMgs = "Please enter a date later than 05/16/" + (Convert.ToInt32(TaxYear) + 1);
                     break;
                 case "CombatZoneErr":
                     strErrMgs = "Please select a Combat Zone Information";
@@ -715,12 +715,11 @@ namespace NorsaVo.TalviRel
 
             string strExceptionString = "";
 
-            // The file path is built from gstrApplicationStartPath, but the folder check below
-            // uses the relative name "Exception", which resolves against the current working
-            // directory. The two only match when the working directory equals that start path.
+            // The file path and the folder check below are both built from
+            // gstrApplicationStartPath, so neither depends on the current working directory.
             string fileName = gstrApplicationStartPath + "/Exception/JALVOTIXException.txt";
 
-            string folderName = "Exception";
+            string folderName = gstrApplicationStartPath + "/Exception";
 
             string s = "";
             int lenT = 0;
