@@ -193,7 +193,7 @@ namespace NorsaVo.TalviRel
             string SearchKey = "";
             SearchKey = strFullName.ToUpper();
             SearchKey = SearchKey.Replace("'", "");
-            SearchKey = SearchKey.Replace("THE", "");
+            SearchKey = System.Text.RegularExpressions.Regex.Replace(SearchKey, @"\bTHE\b", "");
             SearchKey = SearchKey.Replace(" ", "");
             SearchKey = SearchKey.Replace(",", "");
             SearchKey = SearchKey.Replace("\\", "");
