@@ -472,8 +472,8 @@ namespace NorsaVo.TalviRel
                     DataTable dtCusW7Info = new DataTable();
                     DataTable dtW7AgentInfoRef = new DataTable();
 
-                    // This reads from the current file, which is still the open return at this
-                    // point, assuming the earlier update ran.
+                    // The open return is reselected here, whether or not the earlier update ran.
+                    XMLConnect.gstrFileName = strCurXmlFileName;
                     dtCusW7Info = XMLConnect.XMLQuery("select w7_agent_infoID from w7_agent_info where w7_agent_info_ind = '1'");
                     strSql = "select w7_agent_info_refID,nameandtitle,companyname,area_code,phone_no,fax_no,ein,office_code,ptin,w7_agent_irs_mon,w7_agent_irs_day,w7_agent_irs_year";
 
