@@ -54,7 +54,7 @@ namespace NorsaVo.TalviRel
                     {
                         cnt += 1;
                         if (cnt != 1) { strQry += ","; }
-                        strQry += datCol.ColumnName + "='" + dtCustFMemberInfo.Rows[0][datCol.ColumnName].ToString().Trim() + "'";
+                        strQry += datCol.ColumnName + "='" + FmtValue(dtCustFMemberInfo.Rows[0][datCol.ColumnName].ToString().Trim()) + "'";
                     }
                 }
                 XMLConnect.XMLQuery(strQry);
