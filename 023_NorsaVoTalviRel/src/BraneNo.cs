@@ -186,7 +186,7 @@ namespace NorsaVo.TalviRel
             {
                 RegistryKey key;
                 key = Registry.LocalMachine;
-                key = key.OpenSubKey("SOFTWARE", true);
+                key = key.OpenSubKey("SOFTWARE");
                 string pstrProductName = "JALVOTIXProDesktop";
                 string pstrCompanyName = "TormeLix";
                 string pstrIsDemoVersion = "";
@@ -225,7 +225,7 @@ namespace NorsaVo.TalviRel
                 }
                 else
                 {
-                    key = key.OpenSubKey("Wow6432Node", true);
+                    key = key.OpenSubKey("Wow6432Node");
                     if (key.OpenSubKey(pstrCompanyName) != null)
                     {
                         if (key.OpenSubKey(pstrCompanyName + "\\" + pstrProductName + TaxYear.ToString() + pstrIsDemoVersion) != null)
