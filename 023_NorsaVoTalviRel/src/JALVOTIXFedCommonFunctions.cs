@@ -2214,7 +2214,7 @@ namespace NorsaVo.TalviRel
                                                 }
                                                 else
                                                 {
-                                                    resValue = strMonArr[s - 1];
+                                                    resValue = strMonArr[res2 - 1];
                                                     if (strMon[s] == strCMCMonthArr3[System.Convert.ToInt32(resValue)] && res2_1 < 2)
                                                     {
                                                         strMonArr[res2] = strMon[s];
@@ -2223,7 +2223,7 @@ namespace NorsaVo.TalviRel
                                                     }
                                                     else if (res2_1 <= 2)
                                                     {
-                                                        resValue = strMonArr[s - 1];
+                                                        resValue = strMonArr[res2 - 1];
                                                         if (res2_1 == 2 && strMon[s] == strCMCMonthArr3[System.Convert.ToInt32(resValue)])
                                                         {
                                                             z = 1;
@@ -2236,8 +2236,8 @@ namespace NorsaVo.TalviRel
                                                         }
                                                         else
                                                         {
-                                                            resValue = strMonArr2[s - 1];
-                                                            if (strMon[s] == strMonArr2[System.Convert.ToInt32(resValue)] && x <= 2)
+                                                            resValue = strMonArr2[x - 1];
+                                                            if (strMon[s] == strCMCMonthArr3[System.Convert.ToInt32(resValue)] && x <= 2)
                                                             {
                                                                 if (x == 2)
                                                                 {
