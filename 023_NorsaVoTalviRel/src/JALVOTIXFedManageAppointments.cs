@@ -679,10 +679,7 @@ namespace NorsaVo.TalviRel
                 objEndDateTime = objEndDateTime.AddHours(Convert.ToDouble(jalriFenProCheckAppointments.strAppEndTime.ToString().Substring(0, 2)));
                 objEndDateTime = objEndDateTime.AddMinutes(Convert.ToDouble(jalriFenProCheckAppointments.strAppEndTime.ToString().Substring(3, 2)));
 
-                string suffix = ToLongTimeString(objStartDateTime);
-                suffix = suffix.Substring(suffix.Length - 2, 2);
-
-                cboAppSelectTime.Text = objStartDateTime.ToString("hh:mm") + " " + suffix;
+                cboAppSelectTime.Text = objStartDateTime.ToShortTimeString();
 
                 TimeSpan varStartDate = objStartDateTime - objEndDateTime;
                 Int32 intMinDiff = (Int32)varStartDate.TotalMinutes;
@@ -1624,7 +1621,7 @@ namespace NorsaVo.TalviRel
                     int int12HrsIn = 0;
                     if ((cboAppSelectDuration.Text.ToString().Trim() != "" || txtAppSelectDuration.JALVOTIXText.ToString().Trim() != ""))
                     {
-                        if (!cboAppSelectDuration.Enabled)
+                        if (!cboAppSelectDuration.Visible)
                         {
                             int12HrsIn = intStart + System.Convert.ToInt32(txtAppSelectDuration.JALVOTIXText.ToString().Trim());
                         }
@@ -1808,7 +1805,7 @@ namespace NorsaVo.TalviRel
                                 int intDuration4 = 0;
                                 if ((cboAppSelectDuration.Text.ToString().Trim() != "" || txtAppSelectDuration.JALVOTIXText.ToString().Trim() != ""))
                                 {
-                                    if (!cboAppSelectDuration.Enabled)
+                                    if (!cboAppSelectDuration.Visible)
                                     {
                                         intDuration4 = intDuration3 + System.Convert.ToInt32(txtAppSelectDuration.JALVOTIXText.ToString().Trim());
                                     }
