@@ -8,8 +8,8 @@ using System.Data;
 namespace NorsaVo.TalviRel
 {
     /// <summary>
-    /// Builds the attachment icon button. Its settings are stored in static fields, so they are
-    /// shared by all buttons.
+    /// Builds the attachment icon button. Its settings are stored in static fields, which each
+    /// button sets to its own values when it is clicked.
     /// </summary>
     public class JALVOTIXProBinaryAttachIcon
     {
@@ -21,7 +21,7 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Only the parent id and the two tag strings are kept; the other parameters do not affect
-        /// the button. Each call overwrites values set for earlier buttons.
+        /// the button. The button keeps its own values and puts them back when clicked.
         /// </summary>
         public static UltraButton fnCreateIconInfo(string strFedorSt, string strBinType, string strBinTypeRef, string strBinTableName, string strBinFieldName, string strParentId, string strFormIdentTag, string strPdfIdentTag)
         {
@@ -43,7 +43,13 @@ namespace NorsaVo.TalviRel
             objBtnBinary.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             objBtnBinary.Size = new System.Drawing.Size(26, 26);
             objBtnBinary.Name = "btnBinary";
-            objBtnBinary.Click += new EventHandler(btnBinary_Click);
+            objBtnBinary.Click += (s, e) =>
+            {
+                mstrParentId = strParentId;
+                mstrFormIdentTag = strFormIdentTag;
+                mstrPdfIdentTag = strPdfIdentTag;
+                btnBinary_Click(s, e);
+            };
             return objBtnBinary;
         }
 
@@ -61,8 +67,8 @@ namespace NorsaVo.TalviRel
                 strCustID = dtCustUId.Rows[0]["ssn"].ToString().Trim();
             }
             
-            // Uses the static values from the most recent fnCreateIconInfo call, not values tied
-            // to the button that was clicked.
+            // Uses the static values, which are set from the clicked button's own values just
+            // before this handler runs.
             frmOLTMEFUploadAttachment objAttach = new frmOLTMEFUploadAttachment(strCustID,mstrParentId,mstrFormIdentTag,mstrPdfIdentTag);
             objAttach.ShowDialog();
         }
