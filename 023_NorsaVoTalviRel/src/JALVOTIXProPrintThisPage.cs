@@ -361,8 +361,16 @@ namespace NorsaVo.TalviRel
                     else if (imghght > e.MarginBounds.Height)
                     {
 
-                        imgwdth = img.Width * e.MarginBounds.Height / img.Height;
-                        imghght = img.Height * e.MarginBounds.Width / img.Width;
+                        if ((long)e.MarginBounds.Width * img.Height <= (long)e.MarginBounds.Height * img.Width)
+                        {
+                            imgwdth = e.MarginBounds.Width;
+                            imghght = img.Height * e.MarginBounds.Width / img.Width;
+                        }
+                        else
+                        {
+                            imgwdth = img.Width * e.MarginBounds.Height / img.Height;
+                            imghght = e.MarginBounds.Height;
+                        }
                     }
                 }
             }
