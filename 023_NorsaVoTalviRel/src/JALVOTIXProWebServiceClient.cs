@@ -911,12 +911,12 @@ namespace NorsaVo.TalviRel
         
         public string GetPriorYearFunding(string strReturnInfo)
         {
-            return base.Channel.GetPriorYearEFINRatio(strReturnInfo);
+            return base.Channel.GetPriorYearFunding(strReturnInfo);
         }
         
         public System.Threading.Tasks.Task<string> GetPriorYearFundingAsync(string strReturnInfo)
         {
-            return base.Channel.GetPriorYearEFINRatioAsync(strReturnInfo);
+            return base.Channel.GetPriorYearFundingAsync(strReturnInfo);
         }
 
         public string GetCorpAffectedReturns(string strReturnInfo)
