@@ -188,8 +188,8 @@ namespace NorsaVo.TalviRel
             string strRefFilePath = Application.StartupPath + "//references//OLTFEDCITY" + strStateAbbr + XMLConnect.mstrRefFileExt;
 
             // NY is not in the allowed state list, so it is accepted here only when a calling page
-            // is given; the other states also need their reference file to exist.
-            if ((File.Exists(strRefFilePath) && isValidStateCity(strStateAbbr)) || (strStateAbbr == "NY" && strCalledPage != ""))
+            // is given; every state also needs its reference file to exist.
+            if (File.Exists(strRefFilePath) && (isValidStateCity(strStateAbbr) || (strStateAbbr == "NY" && strCalledPage != "")))
             {
                 StreamReader sr = new StreamReader(strRefFilePath);
                 String strline = sr.ReadToEnd();
