@@ -823,9 +823,8 @@ namespace NorsaVo.TalviRel
 
             string tmpamount_description = "";
             
-            // Unlike the combined totals, the amount is assigned and not added. If a filer has two
-            // rows with the same description, only the last one read counts. For example, rows of
-            // 30000 then 12500 for 'inc_wages' leave 12500.
+            // As in the combined totals, amounts for the same description are added together. For
+            // example, rows of 30000 then 12500 for 'inc_wages' give 42500.
             DataTable drtemp = XMLFormConnect.XMLQuery("select city_elrevan_allocated,city_elrevan_description from city_allocation where state_abbr='" + strstate + "' and city_abbr='" + strcity + "' and city_alloc_whose = 'P'");
 
             for (int count = 0; count < drtemp.Rows.Count; count++)
@@ -835,119 +834,119 @@ namespace NorsaVo.TalviRel
 
                 if (tmpamount_description == "inc_wages")
                 {
-                    pri_inc_wages = temp_amount;
+                    pri_inc_wages = pri_inc_wages + temp_amount;
                 }
                 else if (tmpamount_description == "inc_taxble_int")
                 {
-                    pri_inc_taxble_int = temp_amount;
+                    pri_inc_taxble_int = pri_inc_taxble_int + temp_amount;
                 }
                 else if (tmpamount_description == "inc_ord_divdns")
                 {
-                    pri_inc_ord_divdns = temp_amount;
+                    pri_inc_ord_divdns = pri_inc_ord_divdns + temp_amount;
                 }
                 else if (tmpamount_description == "inc_taxble_ref")
                 {
-                    pri_inc_taxble_ref = temp_amount;
+                    pri_inc_taxble_ref = pri_inc_taxble_ref + temp_amount;
                 }
                 else if (tmpamount_description == "inc_alimny_recvd")
                 {
-                    pri_inc_alimny_recvd = temp_amount;
+                    pri_inc_alimny_recvd = pri_inc_alimny_recvd + temp_amount;
                 }
                 else if (tmpamount_description == "inc_businc_loss")
                 {
-                    pri_inc_businc_loss = temp_amount;
+                    pri_inc_businc_loss = pri_inc_businc_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_captl_gn_loss")
                 {
-                    pri_inc_captl_gn_loss = temp_amount;
+                    pri_inc_captl_gn_loss = pri_inc_captl_gn_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_othr_gn_loss")
                 {
-                    pri_inc_othr_gn_loss = temp_amount;
+                    pri_inc_othr_gn_loss = pri_inc_othr_gn_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_ira_distax_elrevan")
                 {
-                    pri_inc_ira_distax_elrevan = temp_amount;
+                    pri_inc_ira_distax_elrevan = pri_inc_ira_distax_elrevan + temp_amount;
                 }
                 else if (tmpamount_description == "inc_pensn_ann_tax_elrevan")
                 {
-                    pri_inc_pensn_ann_tax_elrevan = temp_amount;
+                    pri_inc_pensn_ann_tax_elrevan = pri_inc_pensn_ann_tax_elrevan + temp_amount;
                 }
                 else if (tmpamount_description == "inc_rlest_roy_scrp")
                 {
-                    pri_inc_rlest_roy_scrp = temp_amount;
+                    pri_inc_rlest_roy_scrp = pri_inc_rlest_roy_scrp + temp_amount;
                 }
                 else if (tmpamount_description == "inc_farm_inc_loss")
                 {
-                    pri_inc_farm_inc_loss = temp_amount;
+                    pri_inc_farm_inc_loss = pri_inc_farm_inc_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_unemp_compns")
                 {
-                    pri_inc_unemp_compns = temp_amount;
+                    pri_inc_unemp_compns = pri_inc_unemp_compns + temp_amount;
                 }
                 else if (tmpamount_description == "inc_ssb_tax_elrevan")
                 {
-                    pri_inc_ssb_tax_elrevan = temp_amount;
+                    pri_inc_ssb_tax_elrevan = pri_inc_ssb_tax_elrevan + temp_amount;
                 }
                 else if (tmpamount_description == "inc_othr_incm")
                 {
-                    pri_inc_othr_incm = temp_amount;
+                    pri_inc_othr_incm = pri_inc_othr_incm + temp_amount;
                 }
                 else if (tmpamount_description == "adj_educ_exp")
                 {
-                    pri_adj_educ_exp = temp_amount;
+                    pri_adj_educ_exp = pri_adj_educ_exp + temp_amount;
                 }
                 else if (tmpamount_description == "adj_ira_dedctn")
                 {
-                    pri_adj_ira_dedctn = temp_amount;
+                    pri_adj_ira_dedctn = pri_adj_ira_dedctn + temp_amount;
                 }
                 else if (tmpamount_description == "adj_std_loan")
                 {
-                    pri_adj_std_loan = temp_amount;
+                    pri_adj_std_loan = pri_adj_std_loan + temp_amount;
                 }
                 else if (tmpamount_description == "adj_tuitn_fee")
                 {
-                    pri_adj_tuitn_fee = temp_amount;
+                    pri_adj_tuitn_fee = pri_adj_tuitn_fee + temp_amount;
                 }
                 else if (tmpamount_description == "adj_one_hlf_se_tax")
                 {
-                    pri_adj_one_hlf_se_tax = temp_amount;
+                    pri_adj_one_hlf_se_tax = pri_adj_one_hlf_se_tax + temp_amount;
                 }
                 else if (tmpamount_description == "adj_sehlth_ins_ded")
                 {
-                    pri_adj_sehlth_ins_ded = temp_amount;
+                    pri_adj_sehlth_ins_ded = pri_adj_sehlth_ins_ded + temp_amount;
                 }
                 else if (tmpamount_description == "adj_pnlty_widrl_sav")
                 {
-                    pri_adj_pnlty_widrl_sav = temp_amount;
+                    pri_adj_pnlty_widrl_sav = pri_adj_pnlty_widrl_sav + temp_amount;
                 }
                 else if (tmpamount_description == "adj_alimny_pd")
                 {
-                    pri_adj_alimny_pd = temp_amount;
+                    pri_adj_alimny_pd = pri_adj_alimny_pd + temp_amount;
                 }
                 else if (tmpamount_description == "adj_other_adjustment")
                 {
-                    pri_adj_other_adjustment = temp_amount;
+                    pri_adj_other_adjustment = pri_adj_other_adjustment + temp_amount;
                 }
                 else if (tmpamount_description == "adj_movng_exp")
                 {
-                    pri_adj_movng_exp = temp_amount;
+                    pri_adj_movng_exp = pri_adj_movng_exp + temp_amount;
                 }
                 else if (tmpamount_description == "adj_sep_simp_plns")
                 {
-                    pri_adj_sep_simp_plns = temp_amount;
+                    pri_adj_sep_simp_plns = pri_adj_sep_simp_plns + temp_amount;
                 }
                 else if (tmpamount_description == "adj_hlth_sav_ded")
                 {
-                    pri_adj_hlth_sav_ded = temp_amount;
+                    pri_adj_hlth_sav_ded = pri_adj_hlth_sav_ded + temp_amount;
                 }
                 else if (tmpamount_description == "adj_busn_resvst")
                 {
-                    pri_adj_busn_resvst = temp_amount;
+                    pri_adj_busn_resvst = pri_adj_busn_resvst + temp_amount;
                 }
                 else if (tmpamount_description == "adj_domstc_pdn_ded")
                 {
-                    pri_adj_domstc_pdn_ded = temp_amount;
+                    pri_adj_domstc_pdn_ded = pri_adj_domstc_pdn_ded + temp_amount;
                 }
 
             }
@@ -955,7 +954,7 @@ namespace NorsaVo.TalviRel
 
 
 
-            // The spouse rows follow the same rule: last row wins for each description.
+            // The spouse rows follow the same rule: amounts for each description are added.
             DataTable dr_sp_temp = XMLFormConnect.XMLQuery("select city_elrevan_allocated,city_elrevan_description from city_allocation where state_abbr='" + strstate + "' and city_abbr='" + strcity + "' and city_alloc_whose = 'S'");
 
             for (int count = 0; count < dr_sp_temp.Rows.Count; count++)
@@ -965,119 +964,119 @@ namespace NorsaVo.TalviRel
 
                 if (tmpamount_description == "inc_wages")
                 {
-                    sp_inc_wages = temp_amount;
+                    sp_inc_wages = sp_inc_wages + temp_amount;
                 }
                 else if (tmpamount_description == "inc_taxble_int")
                 {
-                    sp_inc_taxble_int = temp_amount;
+                    sp_inc_taxble_int = sp_inc_taxble_int + temp_amount;
                 }
                 else if (tmpamount_description == "inc_ord_divdns")
                 {
-                    sp_inc_ord_divdns = temp_amount;
+                    sp_inc_ord_divdns = sp_inc_ord_divdns + temp_amount;
                 }
                 else if (tmpamount_description == "inc_taxble_ref")
                 {
-                    sp_inc_taxble_ref = temp_amount;
+                    sp_inc_taxble_ref = sp_inc_taxble_ref + temp_amount;
                 }
                 else if (tmpamount_description == "inc_alimny_recvd")
                 {
-                    sp_inc_alimny_recvd = temp_amount;
+                    sp_inc_alimny_recvd = sp_inc_alimny_recvd + temp_amount;
                 }
                 else if (tmpamount_description == "inc_businc_loss")
                 {
-                    sp_inc_businc_loss = temp_amount;
+                    sp_inc_businc_loss = sp_inc_businc_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_captl_gn_loss")
                 {
-                    sp_inc_captl_gn_loss = temp_amount;
+                    sp_inc_captl_gn_loss = sp_inc_captl_gn_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_othr_gn_loss")
                 {
-                    sp_inc_othr_gn_loss = temp_amount;
+                    sp_inc_othr_gn_loss = sp_inc_othr_gn_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_ira_distax_elrevan")
                 {
-                    sp_inc_ira_distax_elrevan = temp_amount;
+                    sp_inc_ira_distax_elrevan = sp_inc_ira_distax_elrevan + temp_amount;
                 }
                 else if (tmpamount_description == "inc_pensn_ann_tax_elrevan")
                 {
-                    sp_inc_pensn_ann_tax_elrevan = temp_amount;
+                    sp_inc_pensn_ann_tax_elrevan = sp_inc_pensn_ann_tax_elrevan + temp_amount;
                 }
                 else if (tmpamount_description == "inc_rlest_roy_scrp")
                 {
-                    sp_inc_rlest_roy_scrp = temp_amount;
+                    sp_inc_rlest_roy_scrp = sp_inc_rlest_roy_scrp + temp_amount;
                 }
                 else if (tmpamount_description == "inc_farm_inc_loss")
                 {
-                    sp_inc_farm_inc_loss = temp_amount;
+                    sp_inc_farm_inc_loss = sp_inc_farm_inc_loss + temp_amount;
                 }
                 else if (tmpamount_description == "inc_unemp_compns")
                 {
-                    sp_inc_unemp_compns = temp_amount;
+                    sp_inc_unemp_compns = sp_inc_unemp_compns + temp_amount;
                 }
                 else if (tmpamount_description == "inc_ssb_tax_elrevan")
                 {
-                    sp_inc_ssb_tax_elrevan = temp_amount;
+                    sp_inc_ssb_tax_elrevan = sp_inc_ssb_tax_elrevan + temp_amount;
                 }
                 else if (tmpamount_description == "inc_othr_incm")
                 {
-                    sp_inc_othr_incm = temp_amount;
+                    sp_inc_othr_incm = sp_inc_othr_incm + temp_amount;
                 }
                 else if (tmpamount_description == "adj_educ_exp")
                 {
-                    sp_adj_educ_exp = temp_amount;
+                    sp_adj_educ_exp = sp_adj_educ_exp + temp_amount;
                 }
                 else if (tmpamount_description == "adj_ira_dedctn")
                 {
-                    sp_adj_ira_dedctn = temp_amount;
+                    sp_adj_ira_dedctn = sp_adj_ira_dedctn + temp_amount;
                 }
                 else if (tmpamount_description == "adj_std_loan")
                 {
-                    sp_adj_std_loan = temp_amount;
+                    sp_adj_std_loan = sp_adj_std_loan + temp_amount;
                 }
                 else if (tmpamount_description == "adj_tuitn_fee")
                 {
-                    sp_adj_tuitn_fee = temp_amount;
+                    sp_adj_tuitn_fee = sp_adj_tuitn_fee + temp_amount;
                 }
                 else if (tmpamount_description == "adj_one_hlf_se_tax")
                 {
-                    sp_adj_one_hlf_se_tax = temp_amount;
+                    sp_adj_one_hlf_se_tax = sp_adj_one_hlf_se_tax + temp_amount;
                 }
                 else if (tmpamount_description == "adj_sehlth_ins_ded")
                 {
-                    sp_adj_sehlth_ins_ded = temp_amount;
+                    sp_adj_sehlth_ins_ded = sp_adj_sehlth_ins_ded + temp_amount;
                 }
                 else if (tmpamount_description == "adj_pnlty_widrl_sav")
                 {
-                    sp_adj_pnlty_widrl_sav = temp_amount;
+                    sp_adj_pnlty_widrl_sav = sp_adj_pnlty_widrl_sav + temp_amount;
                 }
                 else if (tmpamount_description == "adj_alimny_pd")
                 {
-                    sp_adj_alimny_pd = temp_amount;
+                    sp_adj_alimny_pd = sp_adj_alimny_pd + temp_amount;
                 }
                 else if (tmpamount_description == "adj_other_adjustment")
                 {
-                    sp_adj_other_adjustment = temp_amount;
+                    sp_adj_other_adjustment = sp_adj_other_adjustment + temp_amount;
                 }
                 else if (tmpamount_description == "adj_movng_exp")
                 {
-                    sp_adj_movng_exp = temp_amount;
+                    sp_adj_movng_exp = sp_adj_movng_exp + temp_amount;
                 }
                 else if (tmpamount_description == "adj_sep_simp_plns")
                 {
-                    sp_adj_sep_simp_plns = temp_amount;
+                    sp_adj_sep_simp_plns = sp_adj_sep_simp_plns + temp_amount;
                 }
                 else if (tmpamount_description == "adj_hlth_sav_ded")
                 {
-                    sp_adj_hlth_sav_ded = temp_amount;
+                    sp_adj_hlth_sav_ded = sp_adj_hlth_sav_ded + temp_amount;
                 }
                 else if (tmpamount_description == "adj_busn_resvst")
                 {
-                    sp_adj_busn_resvst = temp_amount;
+                    sp_adj_busn_resvst = sp_adj_busn_resvst + temp_amount;
                 }
                 else if (tmpamount_description == "adj_domstc_pdn_ded")
                 {
-                    sp_adj_domstc_pdn_ded = temp_amount;
+                    sp_adj_domstc_pdn_ded = sp_adj_domstc_pdn_ded + temp_amount;
                 }
 
             }
