@@ -588,7 +588,7 @@ namespace NorsaVo.TalviRel
             appearance95.Image = JALVOTIXGeneralResource.ow;
             editorButton22.Appearance = appearance95;
             editorButton22.ButtonStyle =  UIElementButtonStyle.FlatBorderless;
-            editorButton22.Tag = "City Allocation#Taxable Amount for IRA Distributions#ind_city_joint_info#city_tax_tot_ira_dist#1001";
+            editorButton22.Tag = "City Allocation#Taxable Amount for IRA Distributions#ind_city_joint_info#city_sp_tax_tot_ira_dist#1001";
             this.txtCityIRADistSp.ButtonsRight.Add(editorButton22);
             this.txtCityIRADistSp.ClipMode =  MaskMode.Raw;
             this.txtCityIRADistSp.DataMode =  MaskMode.Raw;
