@@ -336,13 +336,13 @@ namespace NorsaVo.TalviRel
                     // rounded to whole dollars. With tot_st_wages 1200.6 and line 7 at 1000, the
                     // result is 1201. With tot_st_wages 900 and line 7 at 1000.4, the result is
                     // 1000.
-                    if (tot_st_wages > BraneNo.FormatAmount(dtStateAllocationRetriv.Rows[0]["line7_WagesSalTip"].ToString()))
+                    if (tot_st_wages > mdblline7Wages)
                     {
                         mdblline7Wages = Math.Round(tot_st_wages);
                     }
                     else
                     {
-                        mdblline7Wages = Math.Round(BraneNo.FormatAmount(dtStateAllocationRetriv.Rows[0]["line7_WagesSalTip"].ToString()));
+                        mdblline7Wages = Math.Round(mdblline7Wages);
                     }
 					
                     lblFedWages.Text = "$" + FormatElrevanAsString(mdblline7Wages.ToString());
