@@ -449,7 +449,10 @@ namespace NorsaVo.TalviRel
 			{
 				draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				objErrorReport.ShowDialog();
-				ParentForm.Dispose();
+				if (ParentForm != null)
+				{
+					ParentForm.Dispose();
+				}
 			}
 			// The label is always recomputed from the grid, even after a failed load.
 			CalculateTotalAmount();
