@@ -350,7 +350,7 @@ namespace NorsaVo.TalviRel
             }
             for (int i = 0; i < tblCapitalGain.Length; i++)
             {
-                if (tblCapitalGain[i] != null)
+                if (!string.IsNullOrEmpty(tblCapitalGain[i]))
                 {
                     // The key column is the table name plus "ID", as in "ccorp_capital_gainID".
                     string strCapitalGainID = tblCapitalGain[i] + "ID";
