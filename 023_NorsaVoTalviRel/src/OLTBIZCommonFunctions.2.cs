@@ -447,17 +447,17 @@ namespace NorsaVo.TalviRel
             }
             // Rows.Add(params object[]) fills columns by position in the table's current column
             // order. The argument order, not the variable names, decides which column each value
-            // lands in. 34 values are passed, while the sample table has 37 columns, so columns
-            // past the last value keep their default, DBNull. On the default path this row is
+            // lands in. prepDesignation, prepCAFNumber and prepJurisdiction have no local and are
+            // passed null, so they keep their default, DBNull. On the default path this row is
             // appended after the rows the query returned.
-            dtReturn.Rows.Add(prepSSN, prepPTIN, prepFirstName, prepMiddleIni, prepLastName, prepEmailAddr,
-                              prepAreaCode, prepPhoneNum,
-                              oltproPrefIdInd, prepAddress1, prepAddress2, prepCity, prepState,
-                              prepZip,
-                              prepZipExt, prepFirstNameNew, prepMiddleIniNew, prepLastNameNew,
+            dtReturn.Rows.Add(prepSSN, prepPTIN, prepFirstName, prepMiddleIni, prepLastName,
+                              prepFirstNameNew, prepMiddleIniNew, prepLastNameNew, prepEmailAddr,
+                              prepAreaCode, prepPhoneNum, prep_or_firm_ind,
+                              prepAddress1, prepAddress2, prepCity, prepState, prepZip, prepZipExt,
+                              null, null, null,
                               firmName, firmContactName, firmAddress1, firmAddress2, firmCity, firmState, firmZip,
                               firmEmailAddr, firmFedEIN, firmStIDNum,
-                              firmEFIN, firmAreaCode, firmPhoneNum, prepSelfEmpInd, OLTPRO_prep_allow_ssn_ind, prep_or_firm_ind);
+                              firmEFIN, firmAreaCode, firmPhoneNum, prepSelfEmpInd, oltproPrefIdInd, OLTPRO_prep_allow_ssn_ind);
 
             // Sample paths return one row. The default path returns the query rows followed by the
             // row added above, so a caller reading Rows[0] gets the first queried row there.
