@@ -29,13 +29,14 @@ namespace NorsaVo.TalviRel
                 string ID = dtinvestment_cdt.Rows[0]["investment_cdtID"].ToString();
                 double wind_fac_prop = BraneNo.FormatAmount(dtinvestment_cdt.Rows[0]["f3468_bas_wind_fac_prop"].ToString());
                 double wind_fac_prop_elrevan = BraneNo.FormatAmount(dtinvestment_cdt.Rows[0]["f3468_bas_wind_fac_prop_elrevan"].ToString());
+                if (dtinvestment_cdt.Rows[0]["f3468_bas_wind_fac_prop"].ToString().Trim() != "" || dtinvestment_cdt.Rows[0]["f3468_bas_wind_fac_prop_elrevan"].ToString().Trim() != "")
                 XMLFormConnect.XMLQuery("update investment_cdt set" +
                                         " f3468_wind_fac_prop='" + wind_fac_prop + "'" +
                                         ",f3468_wind_fac_prop_elrevan='" + wind_fac_prop_elrevan + "'" +
                                         " where investment_cdtID='" + ID + "'");
                 // The old fields are removed from every row only after the copy above. Swapping
                 // these two steps would lose the values. A second run finds the old fields gone,
-                // so the copy writes zeros unless FormatAmount treats missing values otherwise.
+                // so the copy is skipped.
                 XMLFormConnect.deleteMultiRowXMLNode("investment_cdt", new string[] { "f3468_bas_wind_fac_prop", "f3468_bas_wind_fac_prop_elrevan" });
             }
             //--- End of Correcting code Changes: "Windfall Profit Tax - 1993 Form row B" ,"Windfall Profit Tax - 1993 Form row B-1"
@@ -809,14 +810,14 @@ namespace NorsaVo.TalviRel
                 }
             }
 
-            dtbackupAdditionalData = XMLFormConnect.XMLQuery("select whose_misc from misc1099");
+            dtbackupAdditionalData = XMLFormConnect.XMLQuery("select misc1099ID,whose_misc from misc1099");
             if (dtbackupAdditionalData.Rows.Count > 0)
             {
                 for (int i = 0; i < dtbackupAdditionalData.Rows.Count; i++)
                 {
                     if (dtbackupAdditionalData.Rows[i]["whose_misc"].ToString().Trim().Trim() == "")
                     {
-                        XMLFormConnect.XMLQuery("update misc1099 set whose_misc='P'");
+                        XMLFormConnect.XMLQuery("update misc1099 set whose_misc='P' where misc1099ID='" + dtbackupAdditionalData.Rows[i]["misc1099ID"].ToString() + "'");
                     }
                 }
             }
