@@ -122,10 +122,10 @@ namespace NorsaVo.TalviRel
             // returned, so callers learn whether the switch happened.
             if (BraneNo.gblnWarningConfirmInd)
             {
-                // A current value of "0" becomes "1". Anything else, including "1" or an empty
-                // value, becomes "0". With no biz_auth_access row the current value keeps its
+                // A current value of "1" becomes "0". Anything else, including "0" or an empty
+                // value, becomes "1". With no biz_auth_access row the current value keeps its
                 // default "0", so confirming marks the return amended.
-                if (strcurrentvalue == "0")
+                if (strcurrentvalue != "1")
                 {
                     strnewvalue = "1";
                     strinvrsnewvalue = "1";
