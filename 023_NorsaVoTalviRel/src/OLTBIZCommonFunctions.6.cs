@@ -151,7 +151,7 @@ namespace NorsaVo.TalviRel
             {
                 // Codes are ASCII: 48-57 are digits, 65-90 are A-Z, 32 is space, 35 #, 38 &, 39 ',
                 // 40 (, 41 ), 45 -.
-                TempChar = Convert.ToInt16((strvalue[ipcounter]));
+                TempChar = Convert.ToInt32((strvalue[ipcounter]));
                 switch (CalledFor)
                 {
                     case "BizName":
@@ -506,7 +506,7 @@ namespace NorsaVo.TalviRel
                         arrQry[iVarCounter++] = "f1065_ewyear";
                         arrQry[iVarCounter++] = "f1065_ewday";
                         arrQry[iVarCounter++] = "f1065_ewmonth";
-                        intMonthNumber = 3;
+                        intMonthNumber = 2;
                         strEarliestWorkingDay = "15th day of 3rd month";
                         break;
                     }
@@ -726,7 +726,7 @@ namespace NorsaVo.TalviRel
         public static string fnGetNextWorkingDay(int intcdate, int intcmonth, int intcyear)
         {
             string strNextWorkingDay = "";
-            string strCurDate = intcdate.ToString("D2") + intcmonth.ToString("D2") + intcyear.ToString("D4");
+            string strCurDate = intcdate.ToString("D2") + "," + intcmonth.ToString("D2") + "," + intcyear.ToString("D4");
             string[] strHolidayDate = OLTBIZCommonFunctions.fnGetHolidayTable(intcyear).Split('#');
             for (int intLoop = 0; intLoop < strHolidayDate.Length; intLoop++)
             {
@@ -761,7 +761,7 @@ namespace NorsaVo.TalviRel
                 }
             }
 
-            string strCurDateChk = intcdate.ToString("D2") + intcmonth.ToString("D2") + intcyear.ToString("D4");
+            string strCurDateChk = intcdate.ToString("D2") + "," + intcmonth.ToString("D2") + "," + intcyear.ToString("D4");
             for (int intLoop = 0; intLoop < strHolidayDate.Length; intLoop++)
             {
                 if (strHolidayDate[intLoop] == strCurDateChk)
