@@ -127,7 +127,7 @@ namespace NorsaVo.TalviRel
             // 365 is the full-year length unless the period spans a leap day.
             iIsLeapYear = 365;
             //Checks for the leap year by considering the date of the year between TaxBeginDate and TaxEnddate
-            if (((intTaxBeginYear % 4) == 0) && (intTaxBeginMonth <= 2 && intTaxBeginDate < 29) ||
+            if (((intTaxBeginYear % 4) == 0) && (intTaxBeginMonth < 2 || (intTaxBeginMonth == 2 && intTaxBeginDate < 29)) ||
                          ((intTaxEndYear % 4) == 0) && (intTaxEndMonth > 2))
             {
                 iIsLeapYear = 366;
