@@ -742,6 +742,8 @@ namespace NorsaVo.TalviRel
                 if (txtPdfFilePath[i].Text != "" && !txtPdfFilePath[i].ReadOnly)
                 {
                     blnUploadApplication = true;
+                    intPagesHaveError = 0;
+                    int intRowErrCnt = dtErrrorOCR.Rows.Count;
                     try
                     {
                         if (System.IO.File.Exists(txtPdfFilePath[i].Text))
@@ -943,11 +945,7 @@ namespace NorsaVo.TalviRel
                                         // the running tab index is wound back by one.
                                         mintControlTabIndex -= 1;
 
-                                        // A row that reached this point resets the failure count,
-                                        // so only consecutive service failures count toward the
-                                        // limit of three.
-                                        blnUploadCntErr = 0;
-                                        if (!mblnOCRValidate)
+                                        if (dtErrrorOCR.Rows.Count == intRowErrCnt)
                                         {
                                             byte[] sequences = System.IO.File.ReadAllBytes(strPdfFileName + strClientFile + "\\" + tempPdfFileName);
 
@@ -987,6 +985,10 @@ namespace NorsaVo.TalviRel
                                             if (mresult == "Successfully Uploaded")
                                             {
                                                 mblnUploaded = true;
+                                                // A successful upload resets the failure count,
+                                                // so only consecutive service failures count toward
+                                                // the limit of three.
+                                                blnUploadCntErr = 0;
 
                                                 string strBinaryUpdate = "update mef_binary_attach set ";
                                                 // Index 4 of the text box Tag is the
@@ -1004,6 +1006,8 @@ namespace NorsaVo.TalviRel
                                             {
                                                 mblnUploaded = false;
                                                 blnUploadCntErr++;
+                                                txtPdfFilePath[i].Text = strBinaryPath;
+                                                txtPdfFilePath[i].ReadOnly = false;
                                                 if (System.IO.File.Exists(strPdfFileName + strClientFile + "\\" + tempPdfFileName))
                                                 {
                                                     System.IO.File.Delete(strPdfFileName + strClientFile + "\\" + tempPdfFileName);
