@@ -89,6 +89,7 @@ namespace NorsaVo.TalviRel
                         }
                         else
                         {
+                            XMLConnect.gstrFileName = "OLTPRO30005";
                             rstDSPrepInfo = XMLConnect.XMLQuery("select OLTPRO_Bank_EnrollmentID from OLTPRO_Bank_Enrollment where Enroll_efin='" + firmEFIN + "' & taxyear='" + BraneNo.TaxYear + "' & Bank_Prod_Ind ='" + rstDSTable.Rows[0]["Bank_Prod_Ind"].ToString() + "'");
                         }
                         if (rstDSPrepInfo.Rows.Count > 0)
@@ -737,7 +738,7 @@ namespace NorsaVo.TalviRel
 
                                             if (XMLConnect.XMLQuery("select CustomerXMLRef from ref_garmerel_debt where CustomerXMLRef='" + strXMLFileName + "'").Rows.Count == 0)
                                             {
-                                                strSQL = "insert into ref_garmerel_debt where";
+                                                strSQL = "insert into ref_garmerel_debt where ";
                                                 strSQL = strSQL + "debt_ssn_ind='" + strReturnDetails + "'";
                                                 strSQL = strSQL + " & CustomerXMLRef='" + strXMLFileName + "'";
                                                 strSQL = strSQL + " & OLTPRO_masterID='" + BraneNo.gstrPROMasterID + "'";
