@@ -468,7 +468,7 @@ namespace NorsaVo.TalviRel
                                                         }
                                                         else
                                                         {
-                                                            strSqlText = "insert into OLTPRO_doc_manager";
+                                                            strSqlText = "insert into OLTPRO_doc_manager where ";
                                                             strSqlText = strSqlText + "first_name='" + inboutGrid.Rows[intRowLoop]["first_name"].ToString() + "' & ";
                                                             strSqlText = strSqlText + "last_name='" + inboutGrid.Rows[intRowLoop]["last_name"].ToString() + "' & ";
                                                             strSqlText = strSqlText + "ssn='" + inboutGrid.Rows[intRowLoop]["ssn"].ToString() + "' & ";
@@ -501,7 +501,7 @@ namespace NorsaVo.TalviRel
                             }
                             else
                             {
-                                dtbl = XMLConnect.XMLQuery("select first_name,last_name,ssn,doc_path,doc_Type,descrip,doc_delete_ind,doc_datetime,tax_year,document_id_type,block_DM_upload_ind from OLTPRO_doc_manager");
+                                dtbl = XMLConnect.XMLQuery("select first_name,last_name,ssn,doc_path,doc_Type,descrip,doc_delete_ind,doc_datetime,tax_year,document_id_type,block_DM_upload_ind from OLTPRO_doc_manager where CustomerXMLRef = '" + strOldCustXmlRef + "'");
                             }
 
                             if (dtbl.Rows.Count != intCount && dtbl.Rows.Count > 0)
@@ -1086,22 +1086,22 @@ namespace NorsaVo.TalviRel
                                                 dtblCustns = new DataTable();
                                                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                                                 {
-                                                    dtblCustns = objDBConnect.OLTDBQuery("select OLTPRO_SignPadID from OLTPRO_SignPad where OLTPRO_masterID='" + SqlValue(BraneNo.gstrPROMasterID) + "' and CustomerXMLRef = '" + SqlValue(XMLConnect.gstrFileName) + "' and relation = '" + SqlValue(inboutGrid.Rows[intRowLoop]["relation"].ToString()) + "'");
+                                                    dtblCustns = objDBConnect.OLTDBQuery("select OLTPRO_SignPadID from OLTPRO_SignPad where OLTPRO_masterID='" + SqlValue(BraneNo.gstrPROMasterID) + "' and CustomerXMLRef = '" + SqlValue(strClientXmlName) + "' and relation = '" + SqlValue(inboutGrid.Rows[intRowLoop]["relation"].ToString()) + "'");
                                                 }
                                                 else
                                                 {
-                                                    dtblCustns = XMLConnect.XMLQuery("select OLTPRO_SignPadID from OLTPRO_SignPad where OLTPRO_masterID='" + BraneNo.gstrPROMasterID + "' & CustomerXMLRef = '" + XMLConnect.gstrFileName + "' & relation = '" + inboutGrid.Rows[intRowLoop]["relation"].ToString() + "'");
+                                                    dtblCustns = XMLConnect.XMLQuery("select OLTPRO_SignPadID from OLTPRO_SignPad where OLTPRO_masterID='" + BraneNo.gstrPROMasterID + "' & CustomerXMLRef = '" + strClientXmlName + "' & relation = '" + inboutGrid.Rows[intRowLoop]["relation"].ToString() + "'");
                                                 }
 
                                                 if (dtblCustns.Rows.Count == 0)
                                                 {
                                                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                                                     {
-                                                        objDBConnect.OLTDBQuery("insert into OLTPRO_SignPad (OLTPRO_masterID,OLTPRO_userID,CustomerXMLRef,relation) values ('" + SqlValue(BraneNo.gstrPROMasterID) + "','" + SqlValue(BraneNo.gstrPROUserID) + "','" + SqlValue(XMLConnect.gstrFileName) + "','" + SqlValue(inboutGrid.Rows[intRowLoop]["relation"].ToString()) + "')");
+                                                        objDBConnect.OLTDBQuery("insert into OLTPRO_SignPad (OLTPRO_masterID,OLTPRO_userID,CustomerXMLRef,relation) values ('" + SqlValue(BraneNo.gstrPROMasterID) + "','" + SqlValue(BraneNo.gstrPROUserID) + "','" + SqlValue(strClientXmlName) + "','" + SqlValue(inboutGrid.Rows[intRowLoop]["relation"].ToString()) + "')");
                                                     }
                                                     else
                                                     {
-                                                        XMLConnect.XMLQuery("insert into OLTPRO_SignPad where" + " OLTPRO_masterID = '" + BraneNo.gstrPROMasterID + "'" + " & OLTPRO_userID = '" + BraneNo.gstrPROUserID + "'" + " & CustomerXMLRef = '" + XMLConnect.gstrFileName + "'" + " & relation = '" + inboutGrid.Rows[intRowLoop]["relation"].ToString() + "'");
+                                                        XMLConnect.XMLQuery("insert into OLTPRO_SignPad where" + " OLTPRO_masterID = '" + BraneNo.gstrPROMasterID + "'" + " & OLTPRO_userID = '" + BraneNo.gstrPROUserID + "'" + " & CustomerXMLRef = '" + strClientXmlName + "'" + " & relation = '" + inboutGrid.Rows[intRowLoop]["relation"].ToString() + "'");
                                                     }
                                                 }
 
@@ -1129,10 +1129,12 @@ namespace NorsaVo.TalviRel
 
                                                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                                                 {
+                                                    strSqlText = strSqlText + " where OLTPRO_masterID='" + SqlValue(BraneNo.gstrPROMasterID) + "' and CustomerXMLRef = '" + SqlValue(strClientXmlName) + "' and relation = '" + SqlValue(inboutGrid.Rows[intRowLoop]["relation"].ToString()) + "'";
                                                     objDBConnect.OLTDBQuery(strSqlText);
                                                 }
                                                 else
                                                 {
+                                                    strSqlText = strSqlText + " where OLTPRO_masterID='" + BraneNo.gstrPROMasterID + "' & CustomerXMLRef = '" + strClientXmlName + "' & relation = '" + inboutGrid.Rows[intRowLoop]["relation"].ToString() + "'";
                                                     XMLConnect.XMLQuery(strSqlText);
                                                 }
 
@@ -1829,6 +1831,12 @@ namespace NorsaVo.TalviRel
                             {
                                 BraneNo.gblnIsApplicationBusy = false;
                                 talsaNorNew frmWarning = new talsaNorNew("OLTPRO INFORMATION", "Your payment information Integrated successfully.", 1);
+                                frmWarning.ShowDialog();
+                            }
+                            else
+                            {
+                                BraneNo.gblnIsApplicationBusy = false;
+                                talsaNorNew frmWarning = new talsaNorNew("OLTPRO INFORMATION", "Currently unable process your request. Please try again later.", 1);
                                 frmWarning.ShowDialog();
                             }
                         }
