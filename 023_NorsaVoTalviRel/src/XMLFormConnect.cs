@@ -522,11 +522,14 @@ namespace NorsaVo.TalviRel
 														xNewID.InnerText = ReplaceOriginalToSplChar(intLastID.ToString());
 														xnNewRecord.AppendChild(xNewID);
 														xRootEle.AppendChild(xnNewRecord);
+														XmlNode xnAddedRecord = xnNewRecord;
 														// The new record only has its ID, so it matches
 														// again only when the XPath needs nothing more.
-														// Otherwise xnNewRecord is null and the loop below
-														// throws, which the catch logs.
+														// Otherwise the added record is removed again,
+														// xnNewRecord is null and the loop below throws,
+														// which the catch logs.
 														xnNewRecord = xDocCustData.SelectSingleNode(x);
+														if (xnNewRecord == null) { xRootEle.RemoveChild(xnAddedRecord); }
 													}
 													for (int k=0; k < strAryColNameVal.Length; k++)
 													{
@@ -866,8 +869,10 @@ namespace NorsaVo.TalviRel
 				catch (IOException exIO) 
 				{
 					if (fsWrite != null) {fsWrite.Close();}
-					// On an I/O error the in-memory data is first saved to a time-stamped "-CRP-"
-					// copy, so it survives whatever the user chooses next.
+					// On an I/O error the in-memory data is first saved, when the folder can still be
+					// written, to a time-stamped "-CRP-" copy, so it survives whatever the user chooses next.
+					try
+					{
 					string strFileBackup = BraneNo.gstrApplicationServerPath + "/data/" + XMLConnect.gstrFileName + "-CRP-" + System.DateTime.Now.ToBinary() + XMLConnect.mstrCustomerInfoExt;
 					ASCIIEncoding asciiEnc = new ASCIIEncoding();
 					string strTmpEncfiledata = JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(xDocCustData.OuterXml.ToString());
@@ -875,6 +880,11 @@ namespace NorsaVo.TalviRel
 					fsWrite = new FileStream(strFileBackup, FileMode.Create, FileAccess.Write);
 					fsWrite.Write(byFileContent, 0, byFileContent.Length);
 					fsWrite.Close();
+					}
+					catch (IOException)
+					{
+						if (fsWrite != null) {fsWrite.Close();}
+					}
 
 					jalriFenFileLockWarning infrmw = new jalriFenFileLockWarning("", getIOExceptionError( exIO.Message));
                     infrmw.ShowDialog();
@@ -926,13 +936,18 @@ namespace NorsaVo.TalviRel
 						xDocCustData.LoadXml(JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXGetInfo( strTmpEncfiledata));
 					}
             }
-            catch
+            catch (Exception exLoad)
             {
 			    // If the read or decode fails for any reason, an empty CustomerData document is
-			    // started instead. A later save can then overwrite the file with that empty
-			    // content.
+			    // started instead. Unless the file simply does not exist yet, the loaded file name
+			    // is cleared so a later save does not overwrite the file with that empty content.
 			    xDocCustData = new XmlDocument();
 			    xDocCustData.LoadXml("<CustomerData strdpt10='" + BraneNo.JALVOTIXDataEncryptPassword + "'></CustomerData>");
+			    if (!(exLoad is FileNotFoundException || exLoad is DirectoryNotFoundException))
+			    {
+			        gstrLoadedContentFileName = null;
+			        BraneNo.JALVOTIXStoreException("LoadFileContentToMemory", "XMLConnect", strFileName + "#" + exLoad.Message);
+			    }
             }
 		}
 
