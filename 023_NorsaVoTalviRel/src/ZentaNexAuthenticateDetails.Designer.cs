@@ -440,7 +440,7 @@ namespace NorsaVo.TalviRel
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(339, 15);
             this.label14.TabIndex = 17399;
-            this.label14.Text = "Employer Identification Number .............................................................";
+            this.label14.Text = "Enter your State Identification Number ..............................................";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // CboStAuthSpIdIsuYear
@@ -821,7 +821,7 @@ namespace NorsaVo.TalviRel
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(339, 15);
             this.label6.TabIndex = 17378;
-            this.label6.Text = "Employer Identification Number .............................................................";
+            this.label6.Text = "Enter your State Identification Number ..............................................";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // CboStAuthPriIdIsuYear
