@@ -215,6 +215,8 @@ namespace NorsaVo.TalviRel
             for (int i = 0; i < gblnNeedTogetMainInfo.Count; i++)
             {
                 strControlName = gblnNeedTogetMainInfo[i].ToString();
+                if (this.Controls[strControlName] == null)
+                    continue;
                 // The path is group, panel, state control, then its first child, which must hold a
                 // control named lblMadatorySave.
                 this.Controls[strControlName].Controls[0].Controls[0].Controls[0].Controls["lblMadatorySave"].Location
