@@ -47,6 +47,13 @@ namespace NorsaVo.TalviRel
                 // added together.
                 DataTable dt = XMLFormConnect.XMLQuery("select st_elrevan_allocated,st_elrevan_description from alloc_pri_sp_state where state_abbr='" + StrStateAbbr.ToString().Replace("'", "''") + "'");
                 //Sum saved state allocation values per description
+                dblStWagesElrevan = 0; dblStTaxIntElrevan = 0; dblStOrdDivElrevan = 0; dblStTaxRefElrevan = 0; dblStAlimoyRecElrevan = 0;
+                dblStBusIncElrevan = 0; dblStCapGainElrevan = 0; dblStOthrGainElrevan = 0; dblStIraDistElrevan = 0; dblStPensAnnElrevan = 0;
+                dblStRentRoyElrevan = 0; dblStFarmIncElrevan = 0; dblStUnempCompElrevan = 0; dblStSsBenifitsElrevan = 0; dblStOtherIncElrevan = 0;
+                dblStScholFellowElrevan = 0; dblStEducExpElrevan = 0; dblStIraDedElrevan = 0; dblStStudLoanElrevan = 0; dblStTutFeeElrevan = 0;
+                dblStMovExpElrevan = 0; dblStSelfEmp50perElrevan = 0; dblStSelfEmpHealInsElrevan = 0; dblStSepSimpElrevan = 0; dblStPenaltyElrevan = 0;
+                dblStAlimonyPdElrevan = 0; dblStBusiExpElrevan = 0; dblStHsaDedElrevan = 0; dblStDomesProdElrevan = 0; dblStOtherAdjElrevan = 0;
+                dblStCharContAdjElrevan = 0; dblStAmsaAdjElrevan = 0;
                 for (int rs1 = 0; rs1 < dt.Rows.Count; rs1++)
                 {
                     // Each row is routed by its description text. A row whose description matches
