@@ -71,9 +71,9 @@ namespace NorsaVo.TalviRel
 
             lblDelQuestion.Text = strUserControl + System.Environment.NewLine + strRegionName + System.Environment.NewLine + mstrExceptionMessage;
             
-            // All three labels close the dialog, so each click disposes the form and then records
-            // the time spent.
-            lblReportYes.Click += new EventHandler(this.lblClose_Click);
+            // Exit and the close label close the dialog, so each click disposes the form and then
+            // records the time spent. Send Error Report starts the transfer sequence.
+            lblReportYes.Click += new EventHandler(this.lblReportYes_Click);
             lblReportNo.Click += new EventHandler(this.lblClose_Click);
             lblClose.Click += new EventHandler(this.lblClose_Click); 
             
@@ -208,12 +208,11 @@ namespace NorsaVo.TalviRel
         }
         /// <summary>
         /// Starts the sequence from step 0. The first tick moves it to 5, and the second runs the
-        /// connection check. Each call adds one more Tick subscription, so the handler then runs
-        /// once per subscription on every tick.
+        /// connection check. The label is then disabled, so the Tick handler is added only once.
         /// </summary>
         private void lblReportYes_Click(Object sender, EventArgs e)
         {
-
+            lblReportYes.Enabled = false;
             lblFileTransferProcess.Visible = true;
             lblFileTransferRes.Visible = true;
             proBarApplicationBusy.Visible = true;
@@ -487,8 +486,8 @@ namespace NorsaVo.TalviRel
                         strCopyConfirmation = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strCopyConfirmation, BraneNo.JALVOTIXEncryptPassword);
                         this.Cursor = Cursors.Default;
 
-                        // Only SUCCESS, FAILED or an empty reply set step 50. Any other reply
-                        // leaves the step at 25, so the next tick starts the upload again.
+                        // SUCCESS is shown as success. Any other reply is shown as FAILED. Every
+                        // reply sets step 50.
                         if (strCopyConfirmation.Trim() == "SUCCESS")
                         {
                             lblFileTransferRes.ForeColor = System.Drawing.Color.Green;
@@ -496,6 +495,12 @@ namespace NorsaVo.TalviRel
                             mintAutoUpdateStatus = 50;
                         }
                         else if (strCopyConfirmation.Trim() == "FAILED" || strCopyConfirmation.Trim() == "")
+                        {
+                            lblFileTransferRes.ForeColor = System.Drawing.Color.Red;
+                            lblFileTransferRes.Text = "FAILED";
+                            mintAutoUpdateStatus = 50;
+                        }
+                        else
                         {
                             lblFileTransferRes.ForeColor = System.Drawing.Color.Red;
                             lblFileTransferRes.Text = "FAILED";
