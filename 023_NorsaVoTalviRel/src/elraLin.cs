@@ -56,15 +56,24 @@ namespace NorsaVo.TalviRel
                 this.dgvCityZipCode.Sort(this.dgvCityZipCode.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
             }
 
-            // Every row whose city exactly equals the default is selected; a non-matching default
-            // leaves no row selected.
+            this.Load += new EventHandler(this.elraLin_Load);
+        }
+
+        /// <summary>
+        /// The grid makes its first row current when its window is created, so the default city
+        /// is selected on Load, after that, and made the current cell as well.
+        /// </summary>
+        private void elraLin_Load(object sender, EventArgs e)
+        {
+            // The row whose city exactly equals the default becomes the current, selected row; a
+            // non-matching default leaves the first row current.
             if (strDefaultCity != "")
             {
                 for (int m = 0; m < this.dgvCityZipCode.Rows.Count; m++)
                 {
                     if (this.dgvCityZipCode[0, m].Value.ToString() == strDefaultCity)
                     {
-                        this.dgvCityZipCode.Rows[m].Selected = true;
+                        this.dgvCityZipCode.CurrentCell = this.dgvCityZipCode[0, m];
                     }
                 }
             }
@@ -96,7 +105,7 @@ namespace NorsaVo.TalviRel
             strZipValue = "";
             if (this.dgvCityZipCode.SelectedRows.Count > 0 && strZipCode != "")
             {
-                strZipValue = this.dgvCityZipCode[0, this.dgvCityZipCode.CurrentCell.RowIndex].Value.ToString();
+                strZipValue = this.dgvCityZipCode.SelectedRows[0].Cells[0].Value.ToString();
             }
             base.Dispose();
         }
