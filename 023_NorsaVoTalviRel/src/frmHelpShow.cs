@@ -371,8 +371,9 @@ namespace NorsaVo.TalviRel
                     }
 
 
-                    // Unlike fnShowHelpContent, this loop does not check File.Exists, so a missing
-                    // file throws here.
+                    // As in fnShowHelpContent, entries whose file is missing are skipped.
+                    if (!System.IO.File.Exists(strFullPathFile2))
+                        continue;
                     System.IO.StreamReader srFAQShow = new System.IO.StreamReader(strFullPathFile2);
                     strFAQCotent = srFAQShow.ReadToEnd();
                     srFAQShow.Close();
