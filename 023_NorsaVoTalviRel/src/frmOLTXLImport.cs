@@ -379,7 +379,10 @@ namespace NorsaVo.TalviRel
             Excel.Application app = new Excel.Application();
             // Excel opens the chosen workbook in a separate Excel process. The file is read only
             // through this handle until the Close call further down.
-            Excel.Workbook workbook = app.Workbooks.Open(strFileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+            Excel.Workbook workbook = null;
+            try
+            {
+            workbook = app.Workbooks.Open(strFileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
             // Select the first Worksheet
             Excel.Worksheet worksheet = ((Excel.Worksheet)workbook.Sheets[1]);
             // Get the Range
@@ -625,9 +628,17 @@ namespace NorsaVo.TalviRel
                 lblXLError.Visible = false;
             }
 
-            // The workbook is closed without saving, so the user's file is never changed by the
-            // import.
-            workbook.Close(false, false, System.Reflection.Missing.Value);
+            }
+            finally
+            {
+                // The workbook is closed without saving, so the user's file is never changed by the
+                // import.
+                if (workbook != null)
+                {
+                    workbook.Close(false, false, System.Reflection.Missing.Value);
+                }
+                app.Quit();
+            }
             BraneNo.gblnIsApplicationBusy = false;
 
             // Rows are present only after a clean validation. Closing the form here returns
@@ -859,21 +870,22 @@ namespace NorsaVo.TalviRel
                     if (StrCell != "")
                     {
                         strValueFormat = "";
+                        string strNumCell = (ValFormat == "{double:-11.2}" && StrCell.Trim().Length > 1 && StrCell.Trim()[0] == '-') ? StrCell.Trim().Substring(1) : StrCell.Trim();
 
                         // A value over the maximum length, a non-numeric value, or one that fails
                         // the format gets the basic message. The more specific message below
                         // replaces it when the number itself is fine.
-                        if (IsNumeric(StrCell.Trim()) == 0 || StrCell.Length > maxlength || validateFormat(StrCell, ValFormat) == 0)
+                        if (IsNumeric(strNumCell) == 0 || StrCell.Length > maxlength || validateFormat(StrCell, ValFormat) == 0)
                         {
                             strValueFormat = CurColumnName + (rowctr) + ": Enter valid " + StrCellTitle + ". The cell should contain only numbers. The length of the input should not exceed " + maxlength + ".";
                         }
 
                         // validateFormat has already set StringFormat in the call above, so the
                         // message can name the expected format.
-                        if (IsNumeric(StrCell.Trim()) != 0 && StrCell.Length <= maxlength && ValFormat.Length > 0)
+                        if (IsNumeric(strNumCell) != 0 && StrCell.Length <= maxlength && ValFormat.Length > 0)
                         {
                             // Amount Validation
-                            if (IsNumeric(StrCell.Trim()) != 0 && validateFormat(StrCell, ValFormat) == 0)
+                            if (IsNumeric(strNumCell) != 0 && validateFormat(StrCell, ValFormat) == 0)
                             {
                                 strValueFormat = CurColumnName + (rowctr) + ": Enter valid " + StrCellTitle + ". The cell should contain only numbers. The length of the input should not exceed " + maxlength + ". The given input should be in " + StringFormat + ".";
                             }
