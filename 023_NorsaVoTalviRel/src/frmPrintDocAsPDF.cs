@@ -379,12 +379,22 @@ namespace NorsaVo.TalviRel
                 {
                     MessageBox.Show(er.ToString());
                 }
-                // The output is closed and opened only if at least one row was ticked; if none
-                // was, the document opened at the start of the click stays unfinished.
-                if (printable)
+                // The output is closed after every merge and opened only if at least one row was
+                // ticked.
+                try
                 {
                     mobjPDF.close();
-                    System.Diagnostics.Process.Start(mstrOutPDFName);
+                    if (printable)
+                    {
+                        System.Diagnostics.Process.Start(mstrOutPDFName);
+                    }
+                }
+                catch (Exception er)
+                {
+                    if (printable)
+                    {
+                        MessageBox.Show(er.ToString());
+                    }
                 }
             }
 		}
