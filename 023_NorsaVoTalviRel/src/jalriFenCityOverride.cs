@@ -218,7 +218,7 @@ namespace NorsaVo.TalviRel
                         //delete the row
                         if (dataTable.Rows.Count > 0)
                         {
-                            XMLFormConnect.XMLQuery("delete form city_common_override where city_common_overrideID='" + dataTable.Rows[0]["city_common_overrideID"].ToString() + "'");
+                            XMLFormConnect.XMLQuery("delete from city_common_override where city_common_overrideID='" + dataTable.Rows[0]["city_common_overrideID"].ToString() + "'");
                         }
                     }
                     else
