@@ -107,14 +107,16 @@ namespace NorsaVo.TalviRel
 				if (BraneNo.gstrProductFormType == "1120" || BraneNo.gstrProductFormType == "1120S" || BraneNo.gstrProductFormType == "1065" || BraneNo.gstrProductFormType == "1041" || BraneNo.gstrProductFormType == "706" || BraneNo.gstrProductFormType == "720" || BraneNo.gstrProductFormType == "990" || BraneNo.gstrProductFormType == "2290" || BraneNo.gstrProductFormType == "8849" || BraneNo.gstrProductFormType == "8038CP")
 				{
 					//switch functionality for asmlibpdf
+					if (!File.Exists(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CorpCYTXPDFAudit.dll")) return;
 					c1 = (Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CorpCYTXPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CorpCYTXPDFAudit.OLTST" + mstrStateAbbr + "CorpCYTXFiledFormsList", false, true);
 				}
 				else
 				{
 					//switched functionality for asmlibpdf
+					if (!File.Exists(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CYTXPDFAudit.dll")) return;
 					c1 = (Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CYTXPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CYTXPDFAudit.JALVOTIX" + mstrStateAbbr + "CYTXFiledFormsList", false, true);
 					// This repeats the same load and lookup, so a missing type stays null and
-					// CreateInstance below fails on it.
+					// the list below is left empty.
 					if ( c1 == null )
 					{
 						c1 = (Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CYTXPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTST" + mstrStateAbbr + "CYTXPDFAudit.JALVOTIX" + mstrStateAbbr + "CYTXFiledFormsList", false, true);
@@ -124,6 +126,7 @@ namespace NorsaVo.TalviRel
 				// The list plug-in is built with the city code and its method name is the state
 				// code plus "CYTXFiledFormsList"; a state whose library lacks that method fails at
 				// GetMethod or Invoke.
+				if (c1 == null) return;
 				Object oo = Activator.CreateInstance(c1, new Object[] { mstrCityAbbr });
 				Object oo2 = c1.GetMethod(mstrStateAbbr + "CYTXFiledFormsList").Invoke(oo, new Object[] { });
 				DataTable dt = new DataTable();
