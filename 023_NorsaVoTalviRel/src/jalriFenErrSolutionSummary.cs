@@ -102,6 +102,7 @@ namespace NorsaVo.TalviRel
 
 		private void cmdClose_Click(object sender, System.EventArgs e)
 		{	
+			this.Close();
 			this.Dispose();
 		}
 
