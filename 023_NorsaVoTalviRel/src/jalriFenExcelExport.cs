@@ -199,7 +199,7 @@ namespace NorsaVo.TalviRel
             {
                 // Write access is tested by creating and then deleting a probe file. Any exception
                 // on the way is reported as missing write permission.
-                string strFileName = lstrFilePath + "/Export.csv";
+                string strFileName = lstrFilePath + "/" + Path.GetRandomFileName();
                 System.IO.FileInfo fi1 = new System.IO.FileInfo(strFileName);
                 fi1.CreateText().Close();
                 if (System.IO.File.Exists(strFileName))
