@@ -173,7 +173,7 @@ namespace NorsaVo.TalviRel
                             {
 
                                 //double Quotes
-                                const_stringBuilder_local.Append("\"" + dtExport.Rows[j][k].ToString() + "\"");
+                                const_stringBuilder_local.Append("\"" + dtExport.Rows[j][k].ToString().Replace("\"", "\"\"") + "\"");
 
                                 if (k != dtExport.Columns.Count - 1)
                                 {
@@ -192,7 +192,7 @@ namespace NorsaVo.TalviRel
                         }
 
                         // writing to csv file
-                        byte[] data = new ASCIIEncoding().GetBytes(const_stringBuilder_local.ToString());
+                        byte[] data = new UTF8Encoding().GetBytes(const_stringBuilder_local.ToString());
                         FileStream file = new FileStream(strExpPath, FileMode.Create, FileAccess.Write);
                         file.Write(data, 0, data.Length);
                         file.Close();
@@ -398,14 +398,14 @@ namespace NorsaVo.TalviRel
 
             try // checking for write permission of the directory
             {
-                // Write access is tested by creating and then deleting a probe file named
-                // Export.csv in the chosen folder. Any exception, such as access denied, marks the
+                // Write access is tested by creating and then deleting a probe file with a
+                // random name in the chosen folder. Any exception, such as access denied, marks the
                 // path invalid.
-                string strExpFilePath = strPath + "/Export.csv";
+                string strExpFilePath = strPath + "/" + Path.GetRandomFileName();
 
                 FileInfo strFileInfo = new FileInfo(strExpFilePath);
 
-                // CreateText overwrites an existing Export.csv in that folder.
+                // The random name keeps existing files in that folder untouched.
                 strFileInfo.CreateText().Close();
 
                 if (File.Exists(strExpFilePath))
