@@ -478,8 +478,9 @@ namespace NorsaVo.TalviRel
                         draveLia objJALVOTIX = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Err.Message.ToString());
                         objJALVOTIX.ShowDialog();
                         // On a load or save failure, the error report is shown and then the parent
-                        // form is disposed.
-                        this.ParentForm.Dispose();
+                        // form, if there is one, is disposed.
+                        if (this.ParentForm != null)
+                            this.ParentForm.Dispose();
                     }
                     break;
 
@@ -639,7 +640,8 @@ namespace NorsaVo.TalviRel
                 {
                     draveLia objJALVOTIX = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Err.Message.ToString());
                     objJALVOTIX.ShowDialog();
-                    this.ParentForm.Dispose();
+                    mblnErrFlag = true;
+                    (this.ParentForm ?? this).Dispose();
                 }
                 // Input mode and the global error flag are reset after saving, so the form no
                 // longer counts as having unsaved input.
