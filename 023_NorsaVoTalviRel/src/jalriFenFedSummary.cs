@@ -15,7 +15,7 @@ namespace NorsaVo.TalviRel
         /// This starts as "" so callers never see null from SelectedCode.
         /// </summary>
         private string mstrSelectedCode = "";
-        private string[] tvwAllNodes;
+        private string[] tvwAllNodes = new string[0];
         /// <summary>
         /// Each row holds one state: its abbreviation, its '#'-joined codes and its '#'-joined
         /// descriptions.
