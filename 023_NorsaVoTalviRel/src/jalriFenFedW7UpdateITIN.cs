@@ -226,7 +226,10 @@ namespace NorsaVo.TalviRel
 				// this dialog with it.
 				draveLia olterror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ee.Message.ToString());
 				olterror.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 
 			// Input mode is switched back on only after the fields are filled, so loading them is
