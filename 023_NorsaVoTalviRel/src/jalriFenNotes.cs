@@ -892,7 +892,7 @@ namespace NorsaVo.TalviRel
         /// </summary>
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
-            if (gbxNote.Visible == true)
+            if (gbxNote.Visible == true && gbxNote.Controls["cmdSave"].Enabled == true)
             {
                 this.cmdSave_Click(sender, e);
             }
@@ -908,7 +908,10 @@ namespace NorsaVo.TalviRel
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            this.cmdNoteDelete_Click(sender, e);
+            if (this.Controls["cmdNoteDelete"].Enabled == true)
+            {
+                this.cmdNoteDelete_Click(sender, e);
+            }
         }
 
         private void cmdCancel_Click(object sender, System.EventArgs e)
