@@ -214,7 +214,10 @@ namespace NorsaVo.TalviRel
                     // Selects the first preparer, so cboPreparerName.Value is set before stored
                     // values are loaded. If no preparer row was added, there is no index 0 to
                     // select.
-                    cboPreparerName.SelectedIndex = 0;
+                    if (cboPreparerName.Items.Count > 0)
+                    {
+                        cboPreparerName.SelectedIndex = 0;
+                    }
                     // The handler is attached only after the initial selection. Setting
                     // SelectedIndex above therefore does not trigger an extra reload.
                     cboPreparerName.SelectionChanged += new System.EventHandler(this.cboPreparerName_SelectionChanged);
@@ -286,6 +289,7 @@ namespace NorsaVo.TalviRel
         {
             if (string.Compare(mstrReturnType, "INDIVIDUAL", true) == 0)
             {
+                this.lsvConfigureColumns.Items.Clear();
                 #region My Office Menu
                 // My Office Manager is added only when the VITA indicator is 0.
                 if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
@@ -294,7 +298,7 @@ namespace NorsaVo.TalviRel
                     string[] stMyOfficeItemText = { "Reviewed Returns", "Today's Accepted Returns", "Today's Rejected Returns" };
                     string[] stMyOfficeItemTag = { "JALVOTIXProReviewedReturn", "JALVOTIXProTodayAcceptedReturn", "JALVOTIXProTodayRejectedReturn" };
                     // Removes the items placed on the list at design time before the screen groups
-                    // are added. This clear happens only on this path.
+                    // are added. The list is also cleared above for every INDIVIDUAL return.
                     this.lsvConfigureColumns.Items.Clear();
                     ListViewItem[] lstMyOfficeItems = new ListViewItem[stMyOfficeItemText.Length];
                     ListViewGroup lstgrpMyOfficeGroup = new ListViewGroup("MyOfficeManager", HorizontalAlignment.Left);
@@ -372,9 +376,9 @@ namespace NorsaVo.TalviRel
                     "Incomplete List"
                     };
 
-                // Sized 7 but only 6 entries are filled. It is paired with the 6-caption VITA
+                // Sized 6, one entry for each caption. It is paired with the 6-caption VITA
                 // array by the length check below.
-                string[] stVITACltMgrItemVITAListTag = new string[7];
+                string[] stVITACltMgrItemVITAListTag = new string[6];
                 if ((BraneNo.gblnDesignView == true))
                 {
                     stVITACltMgrItemVITAListTag[0] = "JALVOTIXProManageReturnsNew";
@@ -854,6 +858,7 @@ namespace NorsaVo.TalviRel
                 // Defaults to the signed-in user's own preparer file. In XML mode this is replaced
                 // when the master-auth lookup finds a row.
                 string stPrepXmlFile = BraneNo.gstrPROPrepXmlFileName;
+                string stUserRefID = (BraneNo.gblnIsProDemoVersion == true || cboPreparerName.Value == null) ? BraneNo.gstrPROUserXmlFileName : cboPreparerName.Value.ToString();
                 if (BraneNo.gstrSoftwareModeInd != "SQL")
                 {
                     XMLConnect.gstrFileName = "OLTPRO30001";
@@ -865,7 +870,7 @@ namespace NorsaVo.TalviRel
                     }
                     else
                     {
-                        stMstQuery = "select uniqueRefMasterKey,PROPrepRefXML,OLTPRO_userID from oltpro_master_auth where OLTPRO_masterID ='" + BraneNo.gstrPROMasterID + "' & uniqueRefMasterKey='" + cboPreparerName.Value.ToString() + "'";
+                        stMstQuery = "select uniqueRefMasterKey,PROPrepRefXML,OLTPRO_userID from oltpro_master_auth where OLTPRO_masterID ='" + BraneNo.gstrPROMasterID + "' & uniqueRefMasterKey='" + stUserRefID + "'";
                     }
                     DataTable xmlMasterTemp1 = XMLConnect.XMLQuery(stMstQuery);
 
@@ -883,9 +888,9 @@ namespace NorsaVo.TalviRel
                 string stMystrQ = "select ReturnType,controlListToShow from OLTPRO_ExcelExportConfigInfo";
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
-                    // In SQL mode the row is chosen by master ID, the combo's user ID and the
+                    // In SQL mode the row is chosen by master ID, the selected user ID and the
                     // return type.
-                    stMystrQ = stMystrQ + " where OLTPRO_masterID='" + EscapeSqlValue(BraneNo.gstrPROMasterID) + "' and OLTPRO_userID='" + EscapeSqlValue(cboPreparerName.Value.ToString()) + "' and ReturnType='" + EscapeSqlValue(mstrReturnType) + "'";
+                    stMystrQ = stMystrQ + " where OLTPRO_masterID='" + EscapeSqlValue(BraneNo.gstrPROMasterID) + "' and OLTPRO_userID='" + EscapeSqlValue(stUserRefID) + "' and ReturnType='" + EscapeSqlValue(mstrReturnType) + "'";
                     stimgResult = objDBConnect.OLTDBQuery(stMystrQ);
                 }
                 else
@@ -974,7 +979,7 @@ namespace NorsaVo.TalviRel
             }
             else
             {
-                stUserRefID = cboPreparerName.Value.ToString();
+                stUserRefID = cboPreparerName.Value != null ? cboPreparerName.Value.ToString() : BraneNo.gstrPROUserXmlFileName;
             }
             string stPrepXmlFile = BraneNo.gstrPROPrepXmlFileName;
             // In XML mode the preparer's own file is found through the master-auth data. If no row
@@ -989,7 +994,7 @@ namespace NorsaVo.TalviRel
                 }
                 else
                 {
-                    stMstQuery = "select uniqueRefMasterKey,PROPrepRefXML,OLTPRO_userID from oltpro_master_auth where OLTPRO_masterID='" + BraneNo.gstrPROMasterID + "' & uniqueRefMasterKey='" + cboPreparerName.Value.ToString() + "'";
+                    stMstQuery = "select uniqueRefMasterKey,PROPrepRefXML,OLTPRO_userID from oltpro_master_auth where OLTPRO_masterID='" + BraneNo.gstrPROMasterID + "' & uniqueRefMasterKey='" + stUserRefID + "'";
                 }
                 DataTable xmlMasterTemp1 = XMLConnect.XMLQuery(stMstQuery);
 
