@@ -2869,6 +2869,8 @@ namespace NorsaVo.TalviRel
                             }
                         }
 
+                        PacketCount = Math.Ceiling(mstrCustomerDataPacket.Length / ((double)intPacketSize));
+                        string tmpstrClientWebServiceFName = strClientWebServiceFName;
                         gblnIsTryAgainClick = true;
 
                         do
@@ -2896,7 +2898,7 @@ namespace NorsaVo.TalviRel
                                     strUpdateDataRes = "";
 
                                     this.Cursor = Cursors.WaitCursor;
-                                    string tmpstrClientWebServiceFName = strClientWebServiceFName;
+                                    strClientWebServiceFName = tmpstrClientWebServiceFName;
                                     if (mstrClientReturnInfo.StartsWith("ORIAMENDED"))
                                     {
                                         string[] strAmdnd2 = mstrClientReturnInfo.Split('#');
@@ -3021,6 +3023,10 @@ namespace NorsaVo.TalviRel
                                             XMLConnect.gstrFileName = currXMLRef;
                                             nextPacketIndFrom = nextPacketIndFrom + 1;
                                         }
+                                        else
+                                        {
+                                            gblnIsTryAgainClick = false;
+                                        }
                                     }
                                     else if (strUpdateDataRes != "")
                                     {
@@ -3047,12 +3053,17 @@ namespace NorsaVo.TalviRel
                                             }
                                         }
                                     }
+                                    else
+                                    {
+                                        gblnIsTryAgainClick = false;
+                                    }
 
                                     this.Cursor = Cursors.Default;
 
                             }
                             catch (Exception ex)
                             {
+                                strClientWebServiceFName = tmpstrClientWebServiceFName;
                                 mstrTransFlow += "WSTransfermdtFAILED#";
                                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
                                 lblFileTransferRes.ForeColor = Color.Red;
