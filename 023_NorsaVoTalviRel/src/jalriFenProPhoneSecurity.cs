@@ -331,8 +331,8 @@ namespace NorsaVo.TalviRel
                 SendVerificationCode();
             }
 
-            cmdResend.Enabled = false;
-            cmdSubmit.Enabled = true;
+            cmdResend.Enabled = mstrVerificationCode.Trim() == "";
+            cmdSubmit.Enabled = mstrVerificationCode.Trim() != "";
         }
         private void cmdSubmit_Click(object sender, System.EventArgs e)
         {
@@ -385,9 +385,9 @@ namespace NorsaVo.TalviRel
                 strUpdQry = strUpdQry + ",verified_dttm='" + strcurDateTime + "'";
                 strUpdQry = strUpdQry + ",email='" + mstrPrepEmail + "'";
                 strUpdQry = strUpdQry + ",via_email_sms='" + Convert.ToString(rdoSendCodeViaInd.Value) + "'";
-                strUpdQry = strUpdQry + ",time_taken=DATEDIFF(second,'" + mstrRequesDTTM + "',GETDATE())";
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
+                    strUpdQry = strUpdQry + ",time_taken=DATEDIFF(second,'" + mstrRequesDTTM + "',GETDATE())";
                     if (mstrCalledfrom == "LOGIN")
                     {
                         strUpdQry = strUpdQry + " where verified_dttm='" + strcurDateTime + "' and verification_code='" + mstrVerificationCode + "' and OLTPRO_userID='" + mstrOLTPRO_userID + "'";
@@ -407,7 +407,8 @@ namespace NorsaVo.TalviRel
                     }
                     else if (mstrCalledfrom == "SETPREPSECURITY" || mstrCalledfrom == "SETSUBPREPSECURITY")
                     {
-                        strUpdQry = strUpdQry + " where OLTPRO_SecurePASS_msgID='" + mstrTableID + "' & OLTPRO_userID='" + mstrOLTPRO_userID + "'";
+                        XMLConnect.gstrFileName = "OLTPRO30020";
+                        strUpdQry = strUpdQry + " where OLTPRO_SecurePASS_InfoID='" + mstrTableID + "' & OLTPRO_userID='" + mstrOLTPRO_userID + "'";
                     }
                     XMLConnect.XMLQuery(strUpdQry);
                 }
@@ -547,9 +548,9 @@ namespace NorsaVo.TalviRel
                     strUpdQry = strUpdQry + ",verified_dttm='" + strcurDateTime + "'";
                     strUpdQry = strUpdQry + ",email='" + mstrPrepEmail + "'";
                     strUpdQry = strUpdQry + ",via_email_sms='GOOGLE'";
-                    strUpdQry = strUpdQry + ",time_taken=DATEDIFF(second,'" + mstrRequesDTTM + "',GETDATE())";
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {
+                        strUpdQry = strUpdQry + ",time_taken=DATEDIFF(second,'" + mstrRequesDTTM + "',GETDATE())";
 
                         strUpdQry = strUpdQry + " where verified_dttm='" + strcurDateTime + "' and verification_code='" + mstrVerificationCode + "' and OLTPRO_userID='" + mstrOLTPRO_userID + "'";
                        
