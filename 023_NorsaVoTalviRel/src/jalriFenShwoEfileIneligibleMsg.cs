@@ -121,6 +121,7 @@ namespace NorsaVo.TalviRel
                     string fName = dtCommon.Rows[0]["decedent_first_name"].ToString();
                     string mName = dtCommon.Rows[0]["decedent_middle_name"].ToString();
                     string lName = dtCommon.Rows[0]["decedent_last_name"].ToString();
+                    userName = lName.Trim() + ", " + (fName.Trim() + " " + mName.Trim()).Trim();
                     SSN = dtCommon.Rows[0]["decedent_ssn"].ToString();
                 }
             }
@@ -179,9 +180,9 @@ namespace NorsaVo.TalviRel
                 if (SSN != "")
                 {
                     // 706 and 709 numbers get SSN grouping 3-2-4, so "123456789" becomes
-                    // "123-45-6789". Any non-empty value shorter than 6 characters makes Substring
+                    // "123-45-6789". Any non-empty value shorter than 5 characters makes Substring
                     // throw.
-                    SSN = SSN.Substring(0, 3) + "-" + SSN.Substring(3, 3) + "-" + SSN.Substring(6);
+                    SSN = SSN.Substring(0, 3) + "-" + SSN.Substring(3, 2) + "-" + SSN.Substring(5);
                 }
             }
             else if (BraneNo.gstrProductFormType != "1040")
