@@ -35,7 +35,6 @@ namespace NorsaVo.TalviRel
 				cboNewState.Visible       = false;
 				dgvFiledState.Location    = new Point(dgvFiledState.Location.X,cboNewState.Location.Y);
 				pnlDialogBody.Size   = new Size(pnlDialogBody.Width,dgvFiledState.Location.Y+dgvFiledState.Height+10);
-				PopulateFiledStateInfo();
 			}
 			else
 			{
@@ -77,6 +76,11 @@ namespace NorsaVo.TalviRel
 			};
 
             XMLConnect.gstrFileName = strCustomerXMLRef;
+
+			if(Action=="FIELDSTATE")
+			{
+				PopulateFiledStateInfo();
+			};
 			
 			this.CancelButton           = cmdClose;
 			cmdClose.Click             += new EventHandler(cmdClose_Click);
