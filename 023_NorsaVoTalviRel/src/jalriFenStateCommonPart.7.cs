@@ -152,7 +152,7 @@ namespace NorsaVo.TalviRel
                 }
                 dblStWages = BraneNo.FormatAmount(txtStateWages.Text);
 
-                if (strCheckName == "ALL" || strCheckName == "txtStateWages")
+                if (strCheckName == "ALL" || strCheckName == "txtStateWages" || strFilingStatus == "joint")
                 {
                     double dblTotalWagesAndTips = 0;
                     // This reads every W-2 state row with no filter. The wages of all W-2 forms,
@@ -172,7 +172,7 @@ namespace NorsaVo.TalviRel
                     // state entry of 40000 plus a carried amount of 2500 (42500) is flagged.
                     dblMaxDiff = Math.Max(dblTotalWagesAndTips, dblFedWages);
 
-                    if (dblStWages + dblStWagesElrevan > dblMaxDiff)
+                    if ((strCheckName == "ALL" || strCheckName == "txtStateWages") && dblStWages + dblStWagesElrevan > dblMaxDiff)
                     {
                         dtErrMsg.Rows.Add(new object[] { "The State Wages & salary tips should not be greater than Federal Amount", "NC" });
                         errproSTCommonPart.SetError(txtStateWages, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
@@ -369,9 +369,9 @@ namespace NorsaVo.TalviRel
                 // exactly to the total.
                 if (strFilingStatus == "joint")
                 {
-                    // dblMaxDiff is set only inside the wages block above. When strCheckName names
-                    // any other field, it is still 0 here. The joint wages total is then compared
-                    // against 0 rather than against the wages limit.
+                    // dblMaxDiff is set inside the wages block above, which also runs for joint
+                    // filers whatever field strCheckName names. The joint wages total is therefore
+                    // compared against the wages limit.
                     if (dblMaxDiff != dblIncWagesPriAdj + FormatAmount(TxtIncWagesPriAdj.Text) + dblIncWagesSpAdj + FormatAmount(TxtIncWagesSpAdj.Text))
                     {
                         // The message appends ".00" to the default ToString of the total. A total
