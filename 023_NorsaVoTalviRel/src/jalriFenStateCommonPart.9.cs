@@ -441,7 +441,7 @@ namespace NorsaVo.TalviRel
                 strSql += ", fed_wages_salaries_tips='" + fed_line7_WagesSalTip + "'";
                 strSql += ", fed_taxable_int='" + fed_taxable_int + "'";
                 strSql += ", fed_ord_div='" + fed_ord_div + "'";
-                strSql += ", fed_taxable_refunds=='" + fed_taxable_refunds + "'";
+                strSql += ", fed_taxable_refunds='" + fed_taxable_refunds + "'";
                 strSql += ", fed_alimony='" + fed_alimony + "'";
                 strSql += ", fed_business_inc='" + fed_business_inc + "'";
                 strSql += ", fed_capital_gains='" + fed_capital_gains + "'";
