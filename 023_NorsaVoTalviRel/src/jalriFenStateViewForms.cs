@@ -348,6 +348,10 @@ namespace NorsaVo.TalviRel
                     {
                         stringCollection = (StringCollection)type.GetMethod("getStExtFormNames").Invoke(value, new object[0]);
                     }
+                    else if (BraneNo.gstrStateFormType.Contains("STOTHER"))
+                    {
+                        stringCollection = (StringCollection)type.GetMethod("getStOtherFormNames").Invoke(value, new object[0]);
+                    }
                     // Any error the add-in recorded during the build is shown instead of the PDF.
                     if (BraneNo.gstrcolProductErrMsg.Count > 0)
                     {
@@ -357,8 +361,8 @@ namespace NorsaVo.TalviRel
                     }
                     // Takes the first entry only and its second '#'-separated part as the PDF
                     // path. An empty collection, or an entry with no '#', throws here. That is
-                    // also what happens when gstrStateFormType is neither STRETURN nor STEXT,
-                    // since this branch has no STOTHER call.
+                    // also what happens when gstrStateFormType is none of STRETURN, STEXT or
+                    // STOTHER.
                     string[] array = stringCollection[0].ToString().Split(new char[]
                     {
                         '#'
