@@ -152,6 +152,8 @@ namespace NorsaVo.TalviRel
             // Added after the buttons are placed so the form grows by the same offset the buttons
             // were moved by.
             this.Height = this.Height + intBeforeRet;
+            pnlWarning.Height = pnlWarning.Height + intBeforeRet;
+            pnlDetails.Top = pnlDetails.Top + intBeforeRet;
             this.BringToFront();
             this.lblWarningHead.MouseUp += new MouseEventHandler(this.TitleBar_MouseUp);
             this.lblWarningHead.MouseMove += new MouseEventHandler(this.TitleBar_MouseMove);
@@ -172,16 +174,15 @@ namespace NorsaVo.TalviRel
                 // The details text is loaded each time the panel is opened.
                 rtxDetails.Text = strMessage;
                 pnlWarning.Height = pnlWarning.Height + pnlDetails.Height;
-                this.Height = 360;
+                this.Height = this.Height + pnlDetails.Height;
             }
             else
             {
                 llblShowDeatils.Text = "Show Details >>";
                 pnlDetails.Visible = false;
-                pnlWarning.Height = 360 - pnlDetails.Height;
-                // These sizes undo the expand step; any change to the details panel height must
-                // keep 360 - 238 = 122 consistent with the form height.
-                this.Height = 122;
+                pnlWarning.Height = pnlWarning.Height - pnlDetails.Height;
+                // These sizes undo the expand step by the details panel height.
+                this.Height = this.Height - pnlDetails.Height;
             }
 
         }
