@@ -1358,6 +1358,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             }
             catch (Exception err)
             {
+                BraneNo.gblnIsApplicationBusy = false;
                 NorsaVo.TalviRel.draveLia objdraveLia
                     = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                     NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, 
@@ -1705,7 +1706,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
 		{
 			if(e.KeyCode == Keys.Return)
 			{
-				if(dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+				if(dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
 				{
 					ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
 				}
