@@ -603,6 +603,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
                     errSend.ShowDialog();
                     // After the error report the control disposes itself. The Disposed handler
                     // then still flushes the form data to file.
+                    blnErrFlag = true;
                     this.Dispose(); return;
                 }
             }
