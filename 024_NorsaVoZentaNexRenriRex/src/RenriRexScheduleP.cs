@@ -173,11 +173,11 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             // the form code and the control, so the column and textbox in one call must refer to
             // the same stored field.
             BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_inventory_colA", "1001", txtHiInventoryColA);
-            BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_inventory_colB", "1001", txtHiInventoryColAEOY);
+            BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_inventory_colA_EOY", "1001", txtHiInventoryColAEOY);
             BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_buildings_colA", "1001", txtHiBuildingsColA);
-            BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_buildings_colB", "1001", txtHiBuildingsColAEOY);
+            BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_buildings_colA_EOY", "1001", txtHiBuildingsColAEOY);
             BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_land_colA", "1001", txtHiLandColA);
-            BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_land_colB", "1001", txtHiLandColAEOY);
+            BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_land_colA_EOY", "1001", txtHiLandColAEOY);
 
             BraneNo.changeApprIfOverride("hi", "hi_ccorp_n30_schp", "hi_tot_sale_colA", "1001", txtHiTotSaleColA);
         }
