@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
                 sqlStatement = sqlStatement + " " + "hi_share_sale_prop" + "='" + this.txtHiShareSaleProp.Text + "'";
                 sqlStatement = sqlStatement + ",hi_regul_invst" + "='" + this.txtHiRegulInvst.Text + "'";
                 XMLFormConnect.XMLQuery(sqlStatement);
-                XMLFormConnect.XMLQuery("delete from hi_scratchpad_info where table_name='hi_corp_schcr' and form_name='HI SCH-X PAGE2'");
+                XMLFormConnect.XMLQuery("delete from hi_scratchpad_info where table_name='hi_corp_schcr' and form_name='HI SCH-CR PAGE2'");
 
                 RenriRexFiledFormsList.ClearInputScreen(this);
                 CalculateRefundMeter();
