@@ -405,7 +405,23 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             {
                 RenriRexFiledFormsList.ClearInputScreen(this);
                String strQueryX = "update hi_corp_schcr set"
-                                        + " hi_entpr_zone='" + txtHiEntprZone.Text + "'"
+                                        + " hi_enrg_consv='" + txtHiEnrgConsv.Text + "'"
+                                        + ",hi_entpr_zone='" + txtHiEntprZone.Text + "'"
+                                        + ",hi_low_inc_hous='" + txtHiLowIncHous.Text + "'"
+                                        + ",hi_voc_rehabit='" + txtHiVocRehabit.Text + "'"
+                                        + ",hi_hitech_invst='" + txtHiHitechInvst.Text + "'"
+                                        + ",hi_indivi_dev='" + txtHiIndiviDev.Text + "'"
+                                        + ",hi_tech_inf_renov='" + txtHiTechInfRenov.Text + "'"
+                                        + ",hi_school_rep='" + txtHiSchoolRep.Text + "'"
+                                        + ",hi_nonref_hot_const='" + txtHiNonrefHotConst.Text + "'"
+                                        + ",hi_resi_const_remod='" + txtHiResiConstRemod.Text + "'"
+                                        + ",hi_n323_income_tax_cdt='" + txthiN323IncomeTaxCdt.Text + "'"
+                                        + ",hi_renew_enrg_n342='" + txtHiRenewEnrg342.Text + "'"
+                                        + ",hi_RETITC_carry_pryr='" + txtHiRETITCCarryPrYr.Text + "'"
+                                        + ",hi_cap_infra_tax_crdt='" + txtHiCapInfraTaxCrdt.Text + "'"
+                                        + ",hi_cesspool_cdt='" + txtHICesspoolCdt.Text + "'"
+                                        + ",hi_renewable_fuels_cdt='" + txtHIRenewableFuelsCdt.Text + "'"
+                                        + ",hi_organic_foods_cdt='" + txtHIOrganicFoodsCdt.Text + "'"
                                    + "";
                 XMLFormConnect.XMLQuery(strQueryX);
                 XMLFormConnect.XMLQuery("delete from hi_scratchpad_info where table_name='hi_corp_schcr' and form_name='HI SCH-X PAGE1'");
