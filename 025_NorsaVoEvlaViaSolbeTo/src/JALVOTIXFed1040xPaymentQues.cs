@@ -183,7 +183,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
                 // A saved "0" or empty value selects the check option, "3" selects the installment
                 // option and any other value selects withdrawal.
-                if (dtbl.Rows[0]["pay_credit_ind"].ToString() == "0" || dtbl.Rows[0]["pay_credit_ind"].ToString() == "")
+                if (dtbl.Rows[0]["pay_credit_ind"].ToString() == "0" || dtbl.Rows[0]["pay_credit_ind"].ToString() == "" || rdoPayCreditInd.Items.Count < 3)
                     rdoPayCreditInd.CheckedIndex = 0;
                 else if (dtbl.Rows[0]["pay_credit_ind"].ToString() == "3")
                 {
