@@ -128,6 +128,10 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 txtF2159AmountOweDesc.JALVOTIXText = roJALVOTIXDataTable.Rows[0]["f2159_amount_owe_desc"].ToString();
 
                 // paid week
+                chkF2159PaidWeekInd1.Checked = false;
+                chkF2159PaidWeekInd2.Checked = false;
+                chkF2159PaidWeekInd3.Checked = false;
+                chkF2159PaidWeekInd4.Checked = false;
                 if (roJALVOTIXDataTable.Rows[0]["f2159_paid_week_ind"].ToString() == "1")
                 {
                     chkF2159PaidWeekInd1.Checked = true;
@@ -176,6 +180,10 @@ namespace NorsaVo.EvlaVia.SolbeTo
             if (lvwInstallPayment.SelectedItems.Count != 1)
                 return;
 
+            VerifyAndSaveCustomerInfo();
+            if (blnErrFlag)
+                return;
+
             frmOLTF2159InstallmentDates frmF2159InstallmentDates = new frmOLTF2159InstallmentDates((decimal)1001, "EDIT", Convert.ToInt32(lvwInstallPayment.SelectedItems[0].Text));
             frmF2159InstallmentDates.Text += fnShowNameAndSSNInPopUp();
             frmF2159InstallmentDates.ShowDialog();
@@ -200,6 +208,10 @@ namespace NorsaVo.EvlaVia.SolbeTo
         {
             // Do nothing in case nothing is selected.
             if (lvwInstallPayment.SelectedItems.Count != 1)
+                return;
+
+            VerifyAndSaveCustomerInfo();
+            if (blnErrFlag)
                 return;
 
             frmOLTF2159InstallmentDates frmF2159InstallmentDates = new frmOLTF2159InstallmentDates((decimal)1001, "EDIT", Convert.ToInt32(lvwInstallPayment.SelectedItems[0].Text));
