@@ -386,7 +386,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         //Invoked by Back Button Context Menu
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
-            if (this.Controls["cmdJALVOTIXBack"].Visible)
+            if (pnlAnnuaizedWkst.Controls["cmdJALVOTIXBack"].Visible)
             {
                 cmdJALVOTIXBack_Click(sender, e);
             }
