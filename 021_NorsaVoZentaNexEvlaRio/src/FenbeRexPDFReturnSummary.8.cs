@@ -50,9 +50,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             }
             catch (Exception errobj)
             {
-                // On failure only a message is shown and execution carries on, so later calls run
-                // with doc and tmpimage still 0.
+                // On failure a message is shown and no work pad is written.
                 MessageBox.Show("CreateStmtPDF" + errobj.Message);
+                return;
             }
             double pg_height = 791;
             try
