@@ -631,6 +631,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 catch (Exception exp)
                 {
                     MessageBox.Show("CreateStmtPDF" + exp.Message);
+                    return;
                 }
                 try
                 {

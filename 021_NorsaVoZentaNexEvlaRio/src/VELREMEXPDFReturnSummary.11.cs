@@ -778,6 +778,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 catch (Exception ex)
                 {
                     MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    return;
                 }
 
                 try
