@@ -1246,7 +1246,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
                 // Grs Rec other than referenced above
                 BraneNo.gstrRegionName = "WELBEZOARForm1100SCHA_4";
-                objDataTable = XMLFormConnect.XMLQuery("select amount,type from ar_ccorp_statements where type='SCOTHGRS' or 'SCOTHGRSTOT'");
+                objDataTable = XMLFormConnect.XMLQuery("select amount,type from ar_ccorp_statements where type='SCOTHGRS' or type='SCOTHGRSTOT'");
                 // Rows of type SCOTHGRS add to the Arkansas column and rows of type SCOTHGRSTOT
                 // add to the everywhere column. Other types are skipped.
                 for (int i = 0; i < objDataTable.Rows.Count; i++)
@@ -1766,7 +1766,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 dblAr718MilesElrevan = BraneNo.JALVOTIXRound(dblAr718MilesElrevan);
                 dblEw718MilesElrevan = BraneNo.JALVOTIXRound(dblEw718MilesElrevan);
 
-                objDataTable = XMLFormConnect.XMLQuery("select amount,type from ar_ccorp_statements where type='AR718OTHGRS' or 'AR718OTHGRSTOT'");
+                objDataTable = XMLFormConnect.XMLQuery("select amount,type from ar_ccorp_statements where type='AR718OTHGRS' or type='AR718OTHGRSTOT'");
                 for (int i = 0; i < objDataTable.Rows.Count; i++)
                 {
                     if (objDataTable.Rows[i]["type"].ToString() == "AR718OTHGRS")
