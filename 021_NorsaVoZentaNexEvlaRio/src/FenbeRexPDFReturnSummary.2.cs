@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
             BraneNo.gstrRegionName = "WELBEZOShowAR1050_8";
             // The preparer block uses 8-point type. It is reset to 10 at the signature step.
-            mobjPDF.setfont(mintPDFpdi, 8);
+            mobjPDF.setfont(mintPDFfont, 8);
             if (BraneNo.mstrProductKey == "PRODSK")
             {
                 int intSelfPrepInd = 0;
@@ -841,7 +841,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             if (strPhone.Length > 0 & strPhone != "-")
                 mobjPDF.show_xy(strPhone, 405, 34);
 
-            mobjPDF.setfont(mintPDFpdi, 10);
+            mobjPDF.setfont(mintPDFfont, 10);
 
             // Coordinates are given as "x#y" strings for PrintSignatureImage. The third slot is
             // left empty.

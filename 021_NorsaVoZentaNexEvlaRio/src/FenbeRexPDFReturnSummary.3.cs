@@ -273,11 +273,11 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 }
                 // The foreign postal code is printed at 8 point, and the font goes back to 10
                 // point before the foreign-address "x" mark is drawn.
-                mobjPDF.setfont(mintPDFpdi, 8);
+                mobjPDF.setfont(mintPDFfont, 8);
 
                 mobjPDF.show_xy(strForeignZip, 302, 590);
 
-                mobjPDF.setfont(mintPDFpdi, 10);
+                mobjPDF.setfont(mintPDFfont, 10);
                 mobjPDF.show_xy("x", 404, 602);
             }
             string p_phone = strPhoneNo;			
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             BraneNo.gstrRegionName = "WELBEZOShowAR8453_PE";
             // The signature area is drawn at 8 point. The size goes back to 10 point before the
             // signature image is placed.
-            mobjPDF.setfont(mintPDFpdi, 8);
+            mobjPDF.setfont(mintPDFfont, 8);
             if (BraneNo.mstrProductKey == "PRODSK")
             {
                 int selfprepind = 0;
@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             
             }
             
-            mobjPDF.setfont(mintPDFpdi, 10);            
+            mobjPDF.setfont(mintPDFfont, 10);            
             // These "x#y" strings give the positions PrintSignatureImage uses for the signature
             // images.
             string strMgru = "176#110";

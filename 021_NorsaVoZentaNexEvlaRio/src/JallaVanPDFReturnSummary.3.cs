@@ -165,9 +165,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 if (strForeignProvince.Length > 10) mobjPDF.show_xy(strForeignProvince.Substring(0, 10), 174, 598); else mobjPDF.show_xy(strForeignProvince, 174, 598);
                 // The foreign postal code is drawn at 8 pt to fit the box. The font returns to 10
                 // pt before the country is drawn.
-                mobjPDF.setfont(mintPDFpdi, 8.0);
+                mobjPDF.setfont(mintPDFfont, 8.0);
                 mobjPDF.show_xy(strForeignZip, 305, 598);
-                mobjPDF.setfont(mintPDFpdi, 10.0);
+                mobjPDF.setfont(mintPDFfont, 10.0);
                 mobjPDF.show_xy(strForeignCountry, 460, 598);
                 //
                 mobjPDF.show_xy("X", 404, 609);
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
             // The preparer block is drawn at 8 pt. The font goes back to 10 pt at 425, so
             // everything drawn after this block uses the normal size.
-            mobjPDF.setfont(mintPDFpdi, 8.0);
+            mobjPDF.setfont(mintPDFfont, 8.0);
             
             if (TalviRel.BraneNo.mstrProductKey == "PRODSK")
             {
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     }
                 }
             }
-            mobjPDF.setfont(mintPDFpdi, 10.0);
+            mobjPDF.setfont(mintPDFfont, 10.0);
             //-----------------
             string strX_and_Y = "176#68";
             string strX_and_Y_1 = "85#282";
