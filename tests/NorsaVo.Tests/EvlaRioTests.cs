@@ -44,6 +44,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheCCorporationDeductsOfficerCompensationAndOtherSalariesOnce()
+        {
+            WriteReturn("1120", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sal_bal>50000</gross_sal_bal><officer_compen>5000</officer_compen><sal_wages_inp>3000</sal_wages_inp></ccorp_return><ar_ccorp><ar_ccorpID>1001</ar_ccorpID><ar_filing_ind>0</ar_filing_ind></ar_ccorp>");
+            new OLTSTARCCorpCalculation().CalculateSTARCCorpReturn();
+            Assert.Equal(new object[] { "5000", "3000", "42000" }, Figures("select ar_ccorp_comp_off,ar_ccorp_oth_sal_wage,ar_ccorp_net_taxable_inc from ar_ccorp"));
+        }
+
+        [Fact]
+        public void APartnersArkansasPercentageIsKeptOnItsScheduleK1WhenThePartnershipIsRecalculated()
+        {
+            WriteReturn("1065", "<k1_form_1065><k1_form_1065ID>1001</k1_form_1065ID><f1065_ey_profit_share>100</f1065_ey_profit_share></k1_form_1065>"
+                + "<ar_schedule_k1><ar_schedule_k1ID>2001</ar_schedule_k1ID><ar_k1_fcorp_id>1001</ar_k1_fcorp_id><ar_k1_arkansas_perc>50</ar_k1_arkansas_perc></ar_schedule_k1>");
+            new OLTSTARPShipCalculation().CalculateSTARPShipReturn();
+            DataTable dtK1 = XMLFormConnect.XMLQuery("select ar_schedule_k1ID,ar_k1_arkansas_perc from ar_schedule_k1");
+            Assert.Equal(new[] { "2001#50" }, dtK1.Rows.Cast<DataRow>().Select(drK1 => drK1[0] + "#" + drK1[1]));
+        }
+
+        [Fact]
         public void TheCCorporationsExtensionListsTheExtensionForms()
         {
             WriteReturn("1120", "");
