@@ -264,9 +264,8 @@ namespace NorsaVo.TalviRel
                 // instead.
                 strNetConnAvailable = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strNetConnAvailable, BraneNo.OLTEncryptPassword);
 
-                // IndexOf returns 0 when "SUCCESS" starts the decrypted reply, so only a match at
-                // a later position counts as reachable; a reply that begins with the word is
-                // treated as a failure.
+                // IndexOf returns 0 when "SUCCESS" starts the decrypted reply, so a match at any
+                // position, including the start, counts as reachable.
                 if (strNetConnAvailable.ToUpper().IndexOf("SUCCESS") >= 0)
                 {
                     blnNetConnAvailable = true;
