@@ -169,8 +169,8 @@ namespace NorsaVo.TalviRel
                     // blnConnected false, so it counts as a failed check.
                     strCopyConfirmation = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strCopyConfirmation, BraneNo.JALVOTIXEncryptPassword);
 
-                    // IndexOf must be greater than 0, so the reply counts as connected only when
-                    // SUCCESS appears after the first character of the decrypted text.
+                    // The reply counts as connected when SUCCESS appears anywhere in the
+                    // decrypted text, including at its start.
                     if (strCopyConfirmation.ToUpper().IndexOf("SUCCESS") >= 0)
                         blnConnected = true;
                 }
