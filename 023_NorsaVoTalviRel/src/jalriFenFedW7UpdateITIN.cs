@@ -571,7 +571,10 @@ namespace NorsaVo.TalviRel
 				{
 					draveLia olterror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
 					olterror.ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+					{
+						this.ParentForm.Dispose();
+					}
 				}
 
 				jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
