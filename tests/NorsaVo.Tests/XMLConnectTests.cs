@@ -1,6 +1,9 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
@@ -138,6 +141,52 @@ namespace NorsaVo.Tests
             Assert.Equal("TX", dt.Rows[0]["state"]);
             Assert.Equal(0, BraneNo.AutoPopulateByZipCode("75298").Rows.Count);
             Assert.False(File.Exists(Path.Combine(mstrFolder, "Exception", "JALVOTIXException.txt")));
+        }
+
+        [Fact]
+        public void AZipsCityPickerUsesTheDefaultCityItSelected()
+        {
+            CopyIcon();
+            DataTable dtZip = new DataTable();
+            dtZip.Columns.Add("city");
+            dtZip.Columns.Add("state");
+            foreach (string strCity in new[] { "ALPHA", "BETA", "GAMMA" })
+                dtZip.Rows.Add(strCity, "TX");
+            using (elraLin frmPick = new elraLin(dtZip, "75299", "BETA"))
+            {
+                frmPick.Show();
+                ((UltraButton)frmPick.Controls.Find("cmdUseZip", true).First()).PerformClick();
+                Assert.Equal("BETA", frmPick.ZipValue);
+            }
+        }
+
+        [Fact]
+        public void AnEstateReturnsIneligibleNoticeShowsTheDecedentAndGroupsTheSSN()
+        {
+            CopyIcon();
+            XMLConnect.gstrFileName = "TESTCLIENT";
+            XMLConnect.XMLFileQuery("insert into f706_label where decedent_ssn='123456789' & decedent_first_name='ANN' & decedent_middle_name='B' & decedent_last_name='LEE'", mstrFile);
+            string strType = BraneNo.gstrProductFormType;
+            BraneNo.gstrProductFormType = "706";
+            try
+            {
+                using (jalriFenShwoEfileIneligibleMsg frmMsg = new jalriFenShwoEfileIneligibleMsg("FED", ""))
+                {
+                    Assert.Equal("123-45-6789", frmMsg.Controls.Find("lblSSNValue", true).First().Text);
+                    Assert.Equal("LEE, ANN B", frmMsg.Controls.Find("lblUserNameValue", true).First().Text);
+                }
+            }
+            finally { BraneNo.gstrProductFormType = strType; }
+        }
+
+        private static void CopyIcon()
+        {
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
         }
 
         [Fact]
