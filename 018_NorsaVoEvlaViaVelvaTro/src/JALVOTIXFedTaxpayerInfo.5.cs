@@ -722,7 +722,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
             if (mstrStimulusEconomyImptInd != "1" && strCheckName == "ALL")
             {
-                if (rdoDisabledInd.Value.ToString() == "Y")
+                if (rdoDisabledInd.Value != null && rdoDisabledInd.Value.ToString() == "Y")
                 {
                     cboNoofMonthsDisabled.Appearance.BackColor = System.Drawing.Color.White;
                     errproPrimarySec.SetError(cboNoofMonthsDisabled, "");
