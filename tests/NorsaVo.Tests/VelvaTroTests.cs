@@ -482,6 +482,43 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ACellPhoneGoesToThePhoneHistoryAreaCodeFirst()
+        {
+            JALVOTIXFedTaxpayerInfo objScreen = new JALVOTIXFedTaxpayerInfo();
+            pnlHost.Controls.Add(objScreen);
+            Find<TextBox>(objScreen, "txtOccupation").Text = "TEACHER";
+            SetText(objScreen, "txtAreacode", "555");
+            SetText(objScreen, "txtPhone", "2345678");
+            Find<UltraOptionSet>(objScreen, "rdoCustF1095ARecvIndPr").CheckedIndex = 1;
+
+            Assert.True(SaveAndContinue(objScreen) is JALVOTIXFedTaxpayerAddr, Errors(objScreen));
+            Assert.Equal("5552345678", Value("select phone from ind_phone_chg_history", "phone"));
+        }
+
+        [Fact]
+        public void DeletingASpouseScheduleK1Of1120SDeletesItsEntries()
+        {
+            string strID = XMLConnect.XMLQuery("insert into k1_form_1120s where k1_1120s_whose='S'").Rows[0]["k1_form_1120sID"].ToString();
+            XMLConnect.XMLQuery("insert into k1_1120s_other_income where k1_f1120s_id='" + strID + "'");
+            DataTable dtForms = new DataTable();
+            foreach (string strColumn in new[] { "FormName", "TableName", "HasSubTableEntry", "UniqueID" }) { dtForms.Columns.Add(strColumn); }
+            dtForms.Rows.Add("SCHK1-1120s(1)", "k1_form_1120s", "1", strID);
+            jalriFenFilingStatusChangeRemoveRef frmRemove = new jalriFenFilingStatusChangeRemoveRef(dtForms);
+            frmRemove.Show();
+            Find<DataGridView>(frmRemove, "dgvExistingRecSummary")[0, 0].Value = "1";
+            EventHandler objConfirm = delegate
+            {
+                foreach (talsaNorNew frmConfirm in Application.OpenForms.OfType<talsaNorNew>().ToArray()) { frmConfirm.cmdWarningYes.PerformClick(); }
+            };
+            Application.Idle += objConfirm;
+            try { Find<UltraButton>(frmRemove, "cmdDelete").PerformClick(); }
+            finally { Application.Idle -= objConfirm; }
+
+            Assert.Null(Value("select k1_form_1120sID from k1_form_1120s", "k1_form_1120sID"));
+            Assert.Null(Value("select k1_f1120s_id from k1_1120s_other_income", "k1_f1120s_id"));
+        }
+
+        [Fact]
         public void HelpFromTheMenuOfTheCheckListWithNoControlActiveThrowsNothing()
         {
             JALVOTIXFedPersonalChkList objScreen = new JALVOTIXFedPersonalChkList();
