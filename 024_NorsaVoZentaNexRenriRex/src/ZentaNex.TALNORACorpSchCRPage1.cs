@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
                                         + ",hi_organic_foods_cdt='" + txtHIOrganicFoodsCdt.Text + "'"
                                    + "";
                 XMLFormConnect.XMLQuery(strQueryX);
-                XMLFormConnect.XMLQuery("delete from hi_scratchpad_info where table_name='hi_corp_schcr' and form_name='HI SCH-X PAGE1'");
+                XMLFormConnect.XMLQuery("delete from hi_scratchpad_info where table_name='hi_corp_schcr' and form_name='HI SCH-CR PAGE1'");
                 RenriRexFiledFormsList.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
