@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (!(mblnErrFlag))
+                    if ((!mblnErrFlag) && (!(mblnIsExceptionThrown)))
                     {
                         string strFormNo = "";
                         string strFormNoLineDesc = "";
