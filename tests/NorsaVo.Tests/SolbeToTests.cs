@@ -564,6 +564,19 @@ namespace NorsaVo.Tests
             Assert.Equal("DALLAS", Text(new JALVOTIXFedF2159Info("0"), "txtF2159UsCity"));
         }
 
+        [Fact]
+        public void AnnualizedWorksheetGoesBackFromTheContextMenu()
+        {
+            Form frmHost = new Form();
+            frmHost.Controls.Add(pnlHeader);
+            JALVOTIXFedF1040ESAnnualized objAnnualized = new JALVOTIXFedF1040ESAnnualized();
+            splHost.Panel2.Controls.Add(objAnnualized);
+            frmHost.Show();
+            objAnnualized.ContextMenuStrip.Items["backButtonToolStripMenuItem"].PerformClick();
+            Assert.True(objAnnualized.IsDisposed);
+            frmHost.Dispose();
+        }
+
         #endregion
 
         #region Amended return (Form 1040-X)
