@@ -191,13 +191,13 @@ namespace NorsaVo.TalviRel
                     // tot_st_wages and line 7 wages, rounded to whole dollars. For example,
                     // tot_st_wages of 52,300.40 against line 7 of 50,000 gives 52,300. If the two
                     // are equal, the line 7 figure is used.
-                    if (tot_st_wages > BraneNo.FormatAmount(dtind_income.Rows[0]["line7_WagesSalTip"].ToString()))
+                    if (tot_st_wages > mdblline7Wages)
                     {
                         mdblline7Wages = Math.Round(tot_st_wages);
                     }
                     else
                     {
-                        mdblline7Wages = Math.Round(BraneNo.FormatAmount(dtind_income.Rows[0]["line7_WagesSalTip"].ToString()));
+                        mdblline7Wages = Math.Round(mdblline7Wages);
                     }
                     lblFedWages.Text = "$" + FormatElrevanAsString(mdblline7Wages.ToString());
                     lblFedTaxableInt.Text = "$" + FormatElrevanAsString(BraneNo.FormatAmount(dtind_income.Rows[0]["taxable_int"].ToString()).ToString());
