@@ -435,7 +435,7 @@ namespace NorsaVo.TalviRel
             appearance28.Image = JALVOTIXGeneralResource.ow;
             editorButton10.Appearance = appearance28;
             editorButton10.ButtonStyle = UIElementButtonStyle.WindowsVista;
-            editorButton10.Tag = "City Allocation#Taxable Amount for IRA Distributions#ind_city_joint_info#city_tax_tot_ira_dist#1001";
+            editorButton10.Tag = "City Allocation#Taxable Amount for IRA Distributions#ind_city_joint_info#city_sp_tax_tot_ira_dist#1001";
             this.txtCityIRADistSp.ButtonsRight.Add(editorButton10);
             this.txtCityIRADistSp.ClipMode = MaskMode.Raw;
             this.txtCityIRADistSp.DataMode = MaskMode.Raw;
