@@ -92,5 +92,18 @@ namespace NorsaVo.Tests
             Assert.Equal(0, BraneNo.IsValidDate(BraneNo.TaxYear + 2, 1, 1));
             Assert.Equal(0, BraneNo.IsValidDate(1889, 1, 1));
         }
+
+        [Fact]
+        public void ABusinessDueDateOnAHolidayMovesToTheNextDay()
+        {
+            // 15 January 2029 is the third Monday of January.
+            Assert.Equal("16,01,2029", OLTBIZCommonFunctions.fnGetNextWorkingDay(15, 1, 2029));
+        }
+
+        [Fact]
+        public void AYearBeginningLateInJanuaryOfALeapYearCountsItsLeapDay()
+        {
+            Assert.Equal(1, OLTBIZCommonFunctions.fnBizShortYear(2024, 1, 30, 2025, 1, 28));
+        }
     }
 }

@@ -115,6 +115,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ReopeningABusinessReturnKeepsStoredOwnersAndWindfallValues()
+        {
+            File.WriteAllText(mstrFile, JALVOTIXDumpProc.JALVOTIXPutInfo("<CustomerData>" +
+                "<investment_cdt><investment_cdtID>1001</investment_cdtID><f3468_wind_fac_prop>500</f3468_wind_fac_prop></investment_cdt>" +
+                "<misc1099><misc1099ID>1001</misc1099ID><whose_misc>S</whose_misc></misc1099>" +
+                "<misc1099><misc1099ID>1002</misc1099ID></misc1099></CustomerData>"));
+            XMLConnect.gstrFileName = "TESTCLIENT";
+            BraneNo.gblnIsReturnDataIsFromSite = false;
+            XMLFormConnect.LoadFileContentToMemory();
+
+            OLTBIZCommonFunctions.fnCodeToCorrectCustData();
+
+            Assert.Equal("500", XMLFormConnect.XMLQuery("select f3468_wind_fac_prop from investment_cdt").Rows[0]["f3468_wind_fac_prop"]);
+            DataTable dt = XMLFormConnect.XMLQuery("select whose_misc from misc1099");
+            Assert.Equal("S", dt.Rows[0]["whose_misc"]);
+            Assert.Equal("P", dt.Rows[1]["whose_misc"]);
+        }
+
+        [Fact]
         public void AggregateMaxComparesIdsAsNumbers()
         {
             XMLConnect.gstrFileName = "TESTCLIENT";
