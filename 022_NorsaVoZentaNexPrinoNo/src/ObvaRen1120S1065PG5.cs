@@ -999,11 +999,11 @@ namespace NorsaVo.ZentaNex.PrinoNo
                             strtablename = str[2];
                             strFieldName = str[3];
                             strRowID = str[4];
-                            DataTable dtTempOverride = XMLFormConnect.XMLQuery("select CT_overrideID from CT_override where table_name='" + strtablename + "' & field_name='" + strFieldName + "' & parent_id='" + strRowID + "'");
+                            DataTable dtTempOverride = XMLFormConnect.XMLQuery("select ct_overrideID from ct_override where table_name='" + strtablename + "' & field_name='" + strFieldName + "' & parent_id='" + strRowID + "'");
                             // Only the first matching override row is queued for removal.
                             if (dtTempOverride.Rows.Count > 0)
                             {
-                                dtOverRideDelRec.Rows.Add(new object[] { dtTempOverride.Rows[0]["CT_overrideID"].ToString() });
+                                dtOverRideDelRec.Rows.Add(new object[] { dtTempOverride.Rows[0]["ct_overrideID"].ToString() });
                             }
                         }
                         // Confirmation is asked only when an override exists. Removing it triggers
@@ -1017,7 +1017,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                             {
                                 for (int i = 0; i < dtOverRideDelRec.Rows.Count; i++)
                                 {
-                                    XMLFormConnect.XMLQuery("delete from CT_override where CT_overrideID='" + dtOverRideDelRec.Rows[i]["StOverrideID"].ToString() + "'");
+                                    XMLFormConnect.XMLQuery("delete from ct_override where ct_overrideID='" + dtOverRideDelRec.Rows[i]["StOverrideID"].ToString() + "'");
                                 }
                                 CalculateRefundMeter();
                                 LoadStoredValues();
