@@ -47,9 +47,9 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDoOveride_ContextMenu);
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
 
-            // Adding members is switched off both in the menu and on the Add button.
+            // Adding members is switched on both in the menu and on the Add button.
             // JALVOTIXAddButton_ContextMenu checks the button's Enabled state too.
-            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = true;
 
 
             #region "Add Edit Delete Button creation"
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // share to Add, Edit, Delete and then Save.
             cmdSchAbAdd.TabIndex = txtCtPetSchcResDis.TabIndex + 1;
             this.gbxInputs.Controls.Add(cmdSchAbAdd);
-            cmdSchAbAdd.Enabled = false;
+            cmdSchAbAdd.Enabled = true;
             Infragistics.Win.Misc.UltraButton cmdSchAbEdit = toCM.GenerateEditButton();
             cmdSchAbEdit.Click += new System.EventHandler(this.cmdSchAbEdit_Click);
             cmdSchAbEdit.Name = "cmdSchAbEdit";
