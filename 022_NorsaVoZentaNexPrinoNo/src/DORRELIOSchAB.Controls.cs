@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             cmdJALVOTIXSchABDelete.Name = "cmdSchAbDelete";
             cmdJALVOTIXSchABDelete.TabIndex = this.txtCtAbOthStSrcPeInc.TabIndex + 3;
             gbxInputs.Controls.Add(cmdJALVOTIXSchABDelete);
-            cmdJALVOTIXSchABDelete.Enabled = false;
+            cmdJALVOTIXSchABDelete.Enabled = true;
             // Buttons sit in a column 10 pixels right of the member grid.
             int x = this.dgvCTSchAB.Location.X + this.dgvCTSchAB.Width + 10;
             // Space in the grid's height that the three stacked buttons don't use.
