@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                     // The page is saved before the scratchpad opens so the dialog works against
                     // the values now on screen. If validation fails, the dialog does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !IsDisposed)
                     {
                         string strFormName = "";
                         string tableName = "";
