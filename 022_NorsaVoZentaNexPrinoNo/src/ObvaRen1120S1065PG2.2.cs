@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !IsDisposed)
             {
                 string strFormName = "";
                 string strTableName = "";
