@@ -578,7 +578,10 @@ namespace NorsaVo.TalviRel
 				{
 					draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					objErrorReport.ShowDialog();
-					ParentForm.Dispose();
+					if (ParentForm != null)
+					{
+						ParentForm.Dispose();
+					}
 				}
 			}
 		}
