@@ -85,6 +85,48 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AMemberSelectedOnPassThroughEntityTaxPage2IsDeleted()
+        {
+            WriteReturn("1120S", "<ct_scorp_1120s><ct_scorp_1120sID>1001</ct_scorp_1120sID><ct_pass_thr_elec_ind>1</ct_pass_thr_elec_ind></ct_scorp_1120s><ct_corp_pet><ct_corp_petID>1001</ct_corp_petID></ct_corp_pet><ct_pet_mem_info><ct_pet_mem_infoID>1001</ct_pet_mem_infoID><ct_pet_mem_id>1</ct_pet_mem_id><ct_pet_mem_type>CORPORATE MEMBER</ct_pet_mem_type><ct_pet_mem_tax_cdt>1500</ct_pet_mem_tax_cdt></ct_pet_mem_info>");
+            Control ctlPage2 = new DORRELIOCORPPETPG2();
+            Host(ctlPage2);
+            DataGridView dgvMembers = Find<DataGridView>(ctlPage2, "dgvCTSchD");
+            dgvMembers.Rows[0].Selected = true;
+            AnswerYes(() => Find<UltraButton>(ctlPage2, "cmdSchAbDelete").PerformClick());
+            Assert.Equal(0, dgvMembers.Rows.Count);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ct_pet_mem_infoID from ct_pet_mem_info").Rows.Count);
+        }
+
+        [Fact]
+        public void DeletingScheduleCTABDeletesItsMembersAndOverridesToo()
+        {
+            WriteReturn("1120S", "<ct_scorp_1120s><ct_scorp_1120sID>1001</ct_scorp_1120sID><ct_std_alt_basis_ind>1</ct_std_alt_basis_ind></ct_scorp_1120s><ct_corp_sch_ab><ct_corp_sch_abID>1001</ct_corp_sch_abID></ct_corp_sch_ab><ct_ab_mem_info><ct_ab_mem_infoID>1001</ct_ab_mem_infoID><ct_ab_mem_id>1</ct_ab_mem_id><ct_ab_mem_type>CORPORATE MEMBER</ct_ab_mem_type><ct_ab_mem_tax_cdt>700</ct_ab_mem_tax_cdt></ct_ab_mem_info><ct_override><ct_overrideID>1001</ct_overrideID><table_name>ct_corp_sch_ab</table_name><field_name>ct_ab_st_src_pe_inc_lss</field_name><parent_id>1001</parent_id><override_elrevan>500</override_elrevan></ct_override>");
+            Control ctlSchAB = new DORRELIOSchAB();
+            Host(ctlSchAB);
+            DataGridView dgvMembers = Find<DataGridView>(ctlSchAB, "dgvCTSchAB");
+            Assert.Equal(1, dgvMembers.Rows.Count);
+            AnswerYes(() => ctlSchAB.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            Assert.Equal(0, dgvMembers.Rows.Count);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ct_overrideID from ct_override").Rows.Count);
+        }
+
+        /// <summary>Answers Yes to the confirmation that the given action asks.</summary>
+        private static void AnswerYes(Action actRun)
+        {
+            Timer tmrAnswer = new Timer { Interval = 100 };
+            tmrAnswer.Tick += delegate
+            {
+                talsaNorNew frmAsk = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault();
+                if (frmAsk == null) return;
+                tmrAnswer.Stop();
+                frmAsk.cmdWarningYes.PerformClick();
+            };
+            tmrAnswer.Start();
+            actRun();
+            tmrAnswer.Stop();
+        }
+
+        [Fact]
         public void AMemberWithoutItsTypeIsReportedAndNotAdded()
         {
             WriteReturn("1120S", "<ct_ab_mem_info></ct_ab_mem_info>");
