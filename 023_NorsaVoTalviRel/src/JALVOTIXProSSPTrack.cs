@@ -28,20 +28,23 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// SSP_Integrate.SSP_integrating_ind works as a lock between runs. The value read before it
-        /// is set to '1' decides whether this run does the work, and the last statement sets it
-        /// back to '0'.
+        /// is set to '1' decides whether this run does the work, and a run that did the work sets
+        /// it back to '0' at the end.
         /// </summary>
         public void UpdateSSPTrack()
         {
             DataTable dtSSPIntegrate = objDBConnect.OLTDBQuery("select * from SSP_Integrate");
+            bool blnUploadSucceeded = false;
             if (BraneNo.gstrSoftwareModeInd == "SQL")
             {
                 if (dtSSPIntegrate.Rows.Count > 0)
                 {
                     // When a row already exists, it holds the earlier value of the flag. This run
-                    // only sends data when that value was 0.
+                    // only takes the flag and sends data when that value was 0, so a held flag keeps
+                    // the time it was taken, which the home screen uses to free a stale one.
                     intSSPIntegratingInd = BraneNo.FormatInt(dtSSPIntegrate.Rows[0]["SSP_integrating_ind"].ToString());
-                    objDBConnect.OLTDBQuery("update SSP_Integrate set SSP_integrating_ind='1',Login_LastBackupTime='" + System.DateTime.Now.ToString() + "'");
+                    if (intSSPIntegratingInd == 0)
+                        objDBConnect.OLTDBQuery("update SSP_Integrate set SSP_integrating_ind='1',Login_LastBackupTime='" + System.DateTime.Now.ToString() + "'");
                 }
                 else if (dtSSPIntegrate.Rows.Count == 0)
                 {
@@ -231,9 +234,8 @@ namespace NorsaVo.TalviRel
                                         }
                                     }
                                     strPingCheck = JALVOTIXEncryptDecrypt.DecryptData(strPingCheck, BraneNo.JALVOTIXEncryptPassword);
-                                    // IndexOf must be greater than 0, so a decrypted reply that
-                                    // starts with "SUCCESS" at index 0 does not count as a working
-                                    // connection.
+                                    // Any decrypted reply that contains "SUCCESS", including at
+                                    // index 0, counts as a working connection.
                                     if (strPingCheck.ToUpper().IndexOf("SUCCESS") >= 0)
                                     {
                                         blnReturn = true;
@@ -288,6 +290,7 @@ namespace NorsaVo.TalviRel
                             if (strBackupResult == "SUCCESS")
                             {
                                 ////update flag in client DB
+                                blnUploadSucceeded = true;
                                 objDBConnect.OLTDBQuery("update SSP_login_track_" + BraneNo.TaxYear + " set Integrate_ind='1' where SSP_OLTPRO_masterID='" + SqlEscape(BraneNo.gstrPROMasterID) + "' and Integrate_ind='0'");
                                 objDBConnect.OLTDBQuery("update SSP_patch_info_track_" + BraneNo.TaxYear + " set Integrate_ind='1' where SSP_OLTPRO_masterID='" + SqlEscape(BraneNo.gstrPROMasterID) + "' and Integrate_ind='0'");
                                 objDBConnect.OLTDBQuery("update SSP_login_fail_track_" + BraneNo.TaxYear + " set Integrate_ind='1' where SSP_accName='" + SqlEscape(BraneNo.gstrPROAccountName) + "' and Integrate_ind='0'");
@@ -308,13 +311,15 @@ namespace NorsaVo.TalviRel
                 {
                     BraneNo.gblnIsApplicationBusy = false;
                 }
-                // This runs whether or not the upload succeeded, and sets the pending rows in the
+                // This runs only after the upload succeeded, and sets the pending rows in the
                 // local XML store to sent.
-                fnwritetoFile();
+                if (blnUploadSucceeded)
+                    fnwritetoFile();
                 frmLoadWinControlBusyStatus.intCollectedReturnCount = 0;
             }
             BraneNo.gblnIsApplicationBusy = false;
-            objDBConnect.OLTDBQuery("update SSP_Integrate set SSP_integrating_ind='0'");  //Reset flag to default
+            if (BraneNo.gstrSoftwareModeInd != "SQL" || intSSPIntegratingInd == 0)
+                objDBConnect.OLTDBQuery("update SSP_Integrate set SSP_integrating_ind='0'");  //Reset flag to default
         }
 
         /// <summary>
