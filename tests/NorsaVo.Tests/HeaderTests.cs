@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -153,6 +155,27 @@ namespace NorsaVo.Tests
             string strDated = Directory.GetDirectories(Path.Combine(mstrFolder, "Backup data", "DEMO2025")).Single();
             Assert.StartsWith("DSK", strReturn);
             Assert.True(File.Exists(Path.Combine(strDated, strReturn + XMLConnect.mstrCustomerInfoExt)));
+        }
+
+        [Fact]
+        public void PrintThisPageFitsAScreenWiderAndTallerThanThePaperInsideTheMargins()
+        {
+            // A 1370 by 950 screen capture on a 650 by 900 margin area: the width limits, so it
+            // prints 650 by 450, its shape kept, and nothing lands right of the margin.
+            JALVOTIXProPrintThisPage objPrint = new JALVOTIXProPrintThisPage();
+            Bitmap bmpScreen = new Bitmap(1370, 950);
+            using (Graphics g = Graphics.FromImage(bmpScreen)) { g.Clear(Color.Black); }
+            ((System.Collections.Generic.List<Image>)typeof(JALVOTIXProPrintThisPage).GetField("_pages", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(objPrint)).Add(bmpScreen);
+            Bitmap bmpPaper = new Bitmap(800, 1000);
+            using (Graphics g = Graphics.FromImage(bmpPaper))
+            {
+                g.Clear(Color.White);
+                typeof(JALVOTIXProPrintThisPage).GetMethod("printDoc_PrintPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objPrint,
+                    new object[] { null, new PrintPageEventArgs(g, new Rectangle(50, 50, 650, 900), new Rectangle(0, 0, 800, 1000), null) });
+            }
+            Assert.Equal(Color.Black.ToArgb(), bmpPaper.GetPixel(690, 490).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), bmpPaper.GetPixel(690, 510).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), bmpPaper.GetPixel(710, 100).ToArgb());
         }
 
         /// <summary>Clicks LOGOUT on a new header, answering the backup question yes or no, after an optional step on it.</summary>
