@@ -267,7 +267,7 @@ namespace NorsaVo.TalviRel
             appearance117.Image = JALVOTIXGeneralResource.information2;
             editorButton10.Appearance = appearance117;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
-            editorButton10.Tag = "City Allocation#Taxable amount for pensions and annuities#ind_city_joint_info#city_tax_tot_pen#1001";
+            editorButton10.Tag = "City Allocation#Taxable amount for pensions and annuities#ind_city_joint_info#city_sp_tax_tot_pen#1001";
             this.txtCityTaxPenSp.ButtonsRight.Add(editorButton10);
             this.txtCityTaxPenSp.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtCityTaxPenSp.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;

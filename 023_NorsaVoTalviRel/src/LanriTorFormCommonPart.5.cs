@@ -655,7 +655,7 @@ namespace NorsaVo.TalviRel
             appearance233.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.ow;
             editorButton76.Appearance = appearance233;
             editorButton76.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
-            editorButton76.Tag = "City Allocation#Rent real estate, royalties, partnerships#ind_city_joint_info#city_supp_income#1001";
+            editorButton76.Tag = "City Allocation#Rent real estate, royalties, partnerships#ind_city_joint_info#city_sp_supp_income#1001";
             this.txtCitySuppIncomeSp.ButtonsRight.Add(editorButton76);
             this.txtCitySuppIncomeSp.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtCitySuppIncomeSp.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;

@@ -141,7 +141,7 @@ namespace NorsaVo.TalviRel
             appearance7.Image = JALVOTIXGeneralResource.ow;
             editorButton3.Appearance = appearance7;
             editorButton3.ButtonStyle = UIElementButtonStyle.WindowsVista;
-            editorButton3.Tag = "City Allocation#Rent real estate, royalties, partnerships#ind_city_joint_info#city_supp_income#1001";
+            editorButton3.Tag = "City Allocation#Rent real estate, royalties, partnerships#ind_city_joint_info#city_sp_supp_income#1001";
             this.txtCitySuppIncomeSp.ButtonsRight.Add(editorButton3);
             this.txtCitySuppIncomeSp.ClipMode = MaskMode.Raw;
             this.txtCitySuppIncomeSp.DataMode = MaskMode.Raw;
@@ -309,7 +309,7 @@ namespace NorsaVo.TalviRel
             appearance19.Image = JALVOTIXGeneralResource.ow;
             editorButton7.Appearance = appearance19;
             editorButton7.ButtonStyle = UIElementButtonStyle.WindowsVista;
-            editorButton7.Tag = "City Allocation#Taxable amount for pensions and annuities#ind_city_joint_info#city_tax_tot_pen#1001";
+            editorButton7.Tag = "City Allocation#Taxable amount for pensions and annuities#ind_city_joint_info#city_sp_tax_tot_pen#1001";
             this.txtCityTaxPenSp.ButtonsRight.Add(editorButton7);
             this.txtCityTaxPenSp.ClipMode = MaskMode.Raw;
             this.txtCityTaxPenSp.DataMode = MaskMode.Raw;
