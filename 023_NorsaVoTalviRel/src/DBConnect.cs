@@ -408,20 +408,14 @@ namespace NorsaVo.TalviRel
             bool blnEncryptedQry = false;
             string strTmpQuery = strQueryClause.Trim().Substring(0, 6).ToUpper();
 
-            strQueryClause = strQueryClause.Replace(" , ", ",");
-            strQueryClause = strQueryClause.Replace(" ,", ",");
-            strQueryClause = strQueryClause.Replace(", ", ",");
-            strQueryClause = strQueryClause.Replace(" = ", "=");
-            strQueryClause = strQueryClause.Replace(" =", "=");
-            strQueryClause = strQueryClause.Replace("= ", "=");
-            strQueryClause = strQueryClause.Replace("  ", " ");
+            strQueryClause = fnTrimQuerySeparators(strQueryClause);
 
             if (strQueryClause != null)
             {
                 // Splitting the string by spaces
                 string[] arrSplit = null;
                 char[] delimiterChars = { ' ' };
-                arrSplit = strQueryClause.Split(delimiterChars);
+                arrSplit = strQueryClause.TrimStart().Split(delimiterChars);
 
                 string strQueryType = arrSplit[0].ToUpper().Trim();
 
@@ -1133,6 +1127,10 @@ namespace NorsaVo.TalviRel
                         break;
 
                     #endregion
+
+                    default:
+                        strDBQryClause = strQueryClause;
+                        break;
                 }
 
 
@@ -1140,6 +1138,21 @@ namespace NorsaVo.TalviRel
             }
 
             return strDBQryClause;
+        }
+
+        /// <summary>
+        /// Removes the extra spaces around commas and equal signs outside the quoted string values
+        /// </summary>
+        private static string fnTrimQuerySeparators(string strTmpVal)
+        {
+            string[] arrParts = strTmpVal.Split('\'');
+
+            for (int intP = 0; intP < arrParts.Length; intP += 2)
+            {
+                arrParts[intP] = arrParts[intP].Replace(" , ", ",").Replace(" ,", ",").Replace(", ", ",").Replace(" = ", "=").Replace(" =", "=").Replace("= ", "=").Replace("  ", " ");
+            }
+
+            return string.Join("'", arrParts);
         }
 
         /// <summary>
@@ -1445,7 +1458,13 @@ namespace NorsaVo.TalviRel
             {
                 string strMoveToErrDir = BraneNo.gstrApplicationStartPath + "\\Exception\\ERRORS" + DateTime.Now.ToBinary() + "." + BraneNo.gstrCustFileNameSuffix + "ERR";
 
-                System.IO.File.Move(strOutdir, strMoveToErrDir);
+                try
+                {
+                    System.IO.File.Move(strOutdir, strMoveToErrDir);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
