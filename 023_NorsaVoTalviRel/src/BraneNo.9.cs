@@ -511,8 +511,8 @@ namespace NorsaVo.TalviRel
 
                     strReturn = JALVOTIXEncryptDecrypt.DecryptData(strReturn, JALVOTIXEncryptPassword);
 
-                    // The match must not start at position 0, so a reply that begins with
-                    // "SUCCESS" does not count as connected.
+                    // A reply that contains "SUCCESS" anywhere, including at the start, counts as
+                    // connected.
                     if (strReturn.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnected = true;
