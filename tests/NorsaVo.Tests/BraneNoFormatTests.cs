@@ -84,6 +84,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void NameControlDropsOnlyTheWordThe()
+        {
+            Assert.Equal("MATH", BraneNo.NameControl("Mathews"));
+            Assert.Equal("HAGU", BraneNo.NameControl("The Hague"));
+        }
+
+        [Fact]
+        public void TextChecksLookAtEveryCharacterAndKeepALowerCaseSuffix()
+        {
+            Assert.Equal(0, BraneNo.IsValidTextArea("AB\r!"));
+            Assert.Equal(1, BraneNo.IsValidTextArea("AB\r\nCD"));
+            Assert.Equal("01/02/2025 10:30 PM", BraneNo.RemoveInvalidChar("DATEANDTIME", "01/02/2025 10:30 pm"));
+        }
+
+        [Fact]
         public void IsValidDateKnowsLeapYearsAndTheYearRange()
         {
             Assert.Equal(1, BraneNo.IsValidDate(2024, 2, 29));

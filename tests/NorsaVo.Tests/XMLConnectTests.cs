@@ -75,6 +75,14 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void UpdateWhoseWhereMatchesNothingAddsNoRecord()
+        {
+            XMLConnect.XMLFileQuery("update customer set first_name='ZED' where relation='X'", mstrFile);
+
+            Assert.Equal(3, XMLConnect.XMLFileQuery("select customerID from customer", mstrFile).Rows.Count);
+        }
+
+        [Fact]
         public void DeleteRemovesOnlyTheMatchedRecords()
         {
             XMLConnect.XMLFileQuery("delete from customer where relation='D'", mstrFile);
