@@ -21,7 +21,7 @@ namespace NorsaVo.TalviRel
             for (int x = 0; x < content.Length; x++)
             {
                 int z;
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 //filter the entered content for 0123456789
                 if ((z >= 48 && z <= 57))
                 {
@@ -144,7 +144,7 @@ namespace NorsaVo.TalviRel
             for (int x = 0; x < content.Length; x++)
             {
                 
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 //filter the entered content for 09AZ$
                 if (((z >= 65 && z <= 90) || (z >= 48 && z <= 57) || (z >= 40 && z <= 47) || (z == 32 || content[x] == '$' ||  z == 10 || z == 13)))
                 {
@@ -197,7 +197,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 //filter the entered content for 09AZ$
                 if ((z >= 63 && z <= 95) || (z >= 33 && z <= 38) || (z >= 97 && z <= 126) || (z >= 48 && z <= 59) || (z >= 40 && z <= 47) || (z == 32 || content[x] == '=' || z == 10 || z == 13))
                 {
@@ -243,7 +243,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 //filter the entered content for 09AZ$
                 if ((z >= 65 && z <= 91) || (z >= 48 && z <= 58) || (z >= 40 && z <= 47) || (z == 32 || content[x] == '$' || z == 10 || z == 13 || z == 93))
                 {
@@ -274,7 +274,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 //filter the entered content for 09AZ$
                 if ((z >= 65 && z <= 91) || (z >= 48 && z <= 58) || (z >= 40 && z <= 47) || (z == 32 || z == 39 || content[x] == '$' || z == 10 || z == 13 || z == 93))
                 {
@@ -300,7 +300,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 // Code 60 is '<'. Digits are not kept in this name line, unlike FormatNameLine2.
                 if ((z >= 65 && z <= 90) || (z == 32 || z == 60 || z == 45 || content[x] == ' '))
                 {
@@ -318,7 +318,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 // Allows & < - / and digits on top of letters and space.
                 if ((z >= 65 && z <= 90) || (z == 32 || z == 38 || z == 60 || z == 45 || z == 47 || content[x] == ' ' || (z >= 48 && z <= 57)))
                 {
@@ -341,7 +341,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 if ((z >= 65 && z <= 90) || (z >= 48 && z <= 57) || (z == 32 || z == 45 || z == 47 || content[x] == '-'))
                 {
                     filted = filted + content[x].ToString();
@@ -358,7 +358,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 if ((z >= 65 && z <= 90) || (z == 32))
                 {
                     filted = filted + content[x].ToString();
@@ -374,7 +374,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 if ((z >= 65 && z <= 90) || (z == 32 || z == 45 || content[x] == ' '))
                 {
                     filted = filted + content[x].ToString();
@@ -390,7 +390,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 if ((z >= 65 && z <= 90) || (z == 32 || z == 45 || content[x] == ' '))
                 {
                     filted = filted + content[x].ToString();
@@ -412,7 +412,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 if ((z >= 65 && z <= 90) || (z == 32 || z == 45))
                 {
                     filted = filted + content[x].ToString();
@@ -429,7 +429,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 // Keeps letters, digits, space and - , & + /.
                 if ((z >= 65 && z <= 90) || (z == 32 || z == 45 || z == 44 || z == 38 || z == 43 || z == 47 || (z >= 48 && z <= 57)))
                 {
@@ -476,7 +476,7 @@ namespace NorsaVo.TalviRel
             for (int x = 0; x < chkvalidEIN.Length; x++)
             {
                 // Every character must be 0-9. Any sign, space or dash in the body returns 0.
-                asciiCharCode = Convert.ToInt16(chkvalidEIN[x]); ;
+                asciiCharCode = Convert.ToInt32(chkvalidEIN[x]); ;
                 if (asciiCharCode < 48 || asciiCharCode > 57)
                 {
                     return 0;
@@ -493,7 +493,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
                 if ((z >= 65 && z <= 90) || (z == 32 || z == 45 || z == 44 || z == 38 || z == 43 || z == 47 || (z >= 48 && z <= 57)))
                 {
                     filted = filted + content[x].ToString();
@@ -510,7 +510,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
 
                 // Allows A-Z, digits, space and , + / . & - and the apostrophe. Lowercase passes
                 // because of ToUpper. An empty string returns 1.
@@ -534,7 +534,7 @@ namespace NorsaVo.TalviRel
             int z;
             for (int x = 0; x < content.Length; x++)
             {
-                z = Convert.ToInt16(content[x]);
+                z = Convert.ToInt32(content[x]);
 
                 // Removing a character shifts the next one into index x, so x is stepped back
                 // to examine it. With "\r\n", the "\n" is examined and removed too.
@@ -634,7 +634,7 @@ namespace NorsaVo.TalviRel
                 int intA;
                 for (int i = 0; i < strTemp.Length; i++)
                 {
-                    intA = Convert.ToInt16(strTemp[i]);
+                    intA = Convert.ToInt32(strTemp[i]);
 
                     if (!((intA >= 48 && intA <= 57) /* numbers */
                             || intA == 32 /* space */
@@ -666,7 +666,7 @@ namespace NorsaVo.TalviRel
                 int intA;
                 for (int i = 0; i < strTemp.Length; i++)
                 {
-                    intA = Convert.ToInt16(strTemp[i]);
+                    intA = Convert.ToInt32(strTemp[i]);
 
                     if (!((intA >= 48 && intA <= 57) /* numbers */
                             || intA == 58 /* colon */

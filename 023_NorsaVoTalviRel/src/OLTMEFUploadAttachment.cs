@@ -1633,7 +1633,7 @@ namespace NorsaVo.TalviRel
             // survive. Lower case is already gone after ToUpper.
             for (int i = 0, loopTo = content.Length - 1; i <= loopTo; i++)
             {
-                j = Convert.ToInt16(content[i]); //Convert the current character
+                j = Convert.ToInt32(content[i]); //Convert the current character
                 if ((j >= 65 && j <= 91) || (j >= 48 && j <= 58) || (j >= 40 && j <= 47) || j == 32 || content[i] == '$' || j == 10 || j == 13 || j == 93 || j == 95) //Keep only the allowed characters
                 {
                     // Line breaks become spaces so the words on either side stay apart.

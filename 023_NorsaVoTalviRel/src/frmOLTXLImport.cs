@@ -1274,7 +1274,7 @@ namespace NorsaVo.TalviRel
             for (int k = 0; k < count; k++)
             {
                 // Codes 48–57 are '0'–'9' and 46 is '.'.
-                contentAsAsciiCode = Convert.ToInt16(content[k]);
+                contentAsAsciiCode = Convert.ToInt32(content[k]);
 
                 if (contentAsAsciiCode == 46)
                 {
@@ -1284,7 +1284,7 @@ namespace NorsaVo.TalviRel
 
             for (int k = 0; k < count; k++)
             {
-                contentAsAsciiCode = Convert.ToInt16(content[k]);
+                contentAsAsciiCode = Convert.ToInt32(content[k]);
 
                 if (contentAsAsciiCode > 57 || contentAsAsciiCode < 48)
                 {

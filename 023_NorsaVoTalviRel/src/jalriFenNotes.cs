@@ -1629,7 +1629,7 @@ namespace NorsaVo.TalviRel
 
             while (inti < intLen)
             {
-                j = System.Convert.ToInt16(content[inti]);
+                j = System.Convert.ToInt32(content[inti]);
 
                 if (content[inti] == '&' || j == 39)
                 {
