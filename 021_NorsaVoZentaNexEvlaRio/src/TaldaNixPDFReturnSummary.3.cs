@@ -227,11 +227,11 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 mobjPDF.show_xy(strForeignCountry, 460, 585.5);
 
                 // print X Box if foreign
-                mobjPDF.setfont(mintPDFpdi, 7.0);
+                mobjPDF.setfont(mintPDFfont, 7.0);
                 // The X is drawn at 7 points and the font goes straight back to 10, because the
                 // text drawn after this expects the 10-point size.
                 mobjPDF.show_xy("X", 405, 597.5);
-                mobjPDF.setfont(mintPDFpdi, 10.0);
+                mobjPDF.setfont(mintPDFfont, 10.0);
                 
             }
             else
@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             BraneNo.gstrRegionName = "WELBEZOShowAR8453_S";
             
             // Paid Prepare print
-            mobjPDF.setfont(mintPDFpdi, 8.0);
+            mobjPDF.setfont(mintPDFfont, 8.0);
             if (BraneNo.mstrProductKey == "PRODSK")
             {
 				int self_filing_fedinc_ret_ind = 0;
@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
             }
 
 
-            mobjPDF.setfont(mintPDFpdi, 10.0);
+            mobjPDF.setfont(mintPDFfont, 10.0);
             
             // Sign the Return
             string xy = "176#67";

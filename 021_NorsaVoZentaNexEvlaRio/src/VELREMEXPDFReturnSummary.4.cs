@@ -605,7 +605,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
             // The preparer block is drawn at 8 points so it fits the small boxes. The font goes
             // back to 10 points afterwards for the signature and the footer.
-            mobjPDF.setfont(mintPDFpdi, 8.0);
+            mobjPDF.setfont(mintPDFfont, 8.0);
             if (BraneNo.mstrProductKey == "PRODSK")
             {
                 int intPrepInd = 0;
@@ -660,7 +660,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     }
                 }
             }
-            mobjPDF.setfont(mintPDFpdi, 10.0);
+            mobjPDF.setfont(mintPDFfont, 10.0);
 
             // The signature positions are passed as "x#y" strings. The preparer position is empty,
             // so no preparer signature is placed.
