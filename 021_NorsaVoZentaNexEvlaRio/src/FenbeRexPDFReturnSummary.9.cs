@@ -725,6 +725,7 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     catch (Exception e)
                     {
                         MessageBox.Show("CreateStmtPDF" + e.Message);
+                        return;
                     }
 
                     try

@@ -632,6 +632,7 @@ private void ky_char_val(double Xpos, double Ypos, string value)
 		    catch (Exception e)
 		    {
 			    MessageBox.Show("CreateStmtPDF" + e.Message);
+			    return;
 		    }
 
 
