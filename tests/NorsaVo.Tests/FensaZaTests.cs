@@ -340,7 +340,7 @@ namespace NorsaVo.Tests
                 + "<nm_pitB_wrksht><nm_pitB_wrkshtID>1002</nm_pitB_wrkshtID><nm_pitB_wks_busi_name>ZENITH</nm_pitB_wks_busi_name></nm_pitB_wrksht>"
                 + "<nm_scratchpad_info><nm_scratchpad_infoID>1001</nm_scratchpad_infoID><table_name>nm_pitB_wrksht</table_name><parent_id>1002</parent_id></nm_scratchpad_info>");
             using (frmGALREVANPITBworksheet frmWorksheet = new frmGALREVANPITBworksheet("NMPITBWorksheet", "Edit", "1001", "PITB Worksheet."))
-                Assert.Equal(new[] { "talsaNorNew" }, ClosingDialogs(() => frmWorksheet.GetType().GetMethod("OLTDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmWorksheet, new object[] { frmWorksheet, EventArgs.Empty })));
+                Assert.Equal(new[] { "talsaNorNew" }, ClosingDialogs(() => frmWorksheet.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick()));
             Assert.Equal("ZENITH", XMLFormConnect.XMLQuery("select nm_pitB_wks_busi_name from nm_pitB_wrksht").Rows.Cast<DataRow>().Single()[0]);
             Assert.Equal("1002", Stored("nm_scratchpad_info", "parent_id"));
         }
@@ -368,7 +368,7 @@ namespace NorsaVo.Tests
                 + "<nm_scratchpad_info><nm_scratchpad_infoID>1001</nm_scratchpad_infoID><table_name>nm_pit_cg</table_name><parent_id>1002</parent_id></nm_scratchpad_info>");
             GALREVANSchCG objCG = Host(new GALREVANSchCG());
             Find<DataGridView>(objCG, "dgvSCHCGMainForm").Rows[0].Selected = true;
-            ClosingDialogs(() => objCG.GetType().GetMethod("OLTDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objCG, new object[] { objCG, EventArgs.Empty }));
+            ClosingDialogs(() => objCG.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
             Assert.Equal(new[] { "1002" }, XMLFormConnect.XMLQuery("select nm_pit_cgID from nm_pit_cg").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
             Assert.Equal(new[] { "1001" }, XMLFormConnect.XMLQuery("select nm_pit_cg_childdetID from nm_pit_cg_childdet").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
             Assert.Equal("1002", Stored("nm_scratchpad_info", "parent_id"));

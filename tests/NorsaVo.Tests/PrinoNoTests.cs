@@ -92,7 +92,8 @@ namespace NorsaVo.Tests
             Host(ctlPage2);
             DataGridView dgvMembers = Find<DataGridView>(ctlPage2, "dgvCTSchD");
             dgvMembers.Rows[0].Selected = true;
-            AnswerYes(() => Find<UltraButton>(ctlPage2, "cmdSchAbDelete").PerformClick());
+            RenbeVanTests.ConfirmNextWarning();
+            Find<UltraButton>(ctlPage2, "cmdSchAbDelete").PerformClick();
             Assert.Equal(0, dgvMembers.Rows.Count);
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ct_pet_mem_infoID from ct_pet_mem_info").Rows.Count);
         }
@@ -105,25 +106,10 @@ namespace NorsaVo.Tests
             Host(ctlSchAB);
             DataGridView dgvMembers = Find<DataGridView>(ctlSchAB, "dgvCTSchAB");
             Assert.Equal(1, dgvMembers.Rows.Count);
-            AnswerYes(() => ctlSchAB.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            RenbeVanTests.ConfirmNextWarning();
+            ctlSchAB.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal(0, dgvMembers.Rows.Count);
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ct_overrideID from ct_override").Rows.Count);
-        }
-
-        /// <summary>Answers Yes to the confirmation that the given action asks.</summary>
-        private static void AnswerYes(Action actRun)
-        {
-            Timer tmrAnswer = new Timer { Interval = 100 };
-            tmrAnswer.Tick += delegate
-            {
-                talsaNorNew frmAsk = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault();
-                if (frmAsk == null) return;
-                tmrAnswer.Stop();
-                frmAsk.cmdWarningYes.PerformClick();
-            };
-            tmrAnswer.Start();
-            actRun();
-            tmrAnswer.Stop();
         }
 
         [Fact]

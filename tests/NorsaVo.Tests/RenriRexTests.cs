@@ -162,17 +162,8 @@ namespace NorsaVo.Tests
                 + "<hi_scratchpad_info><hi_scratchpad_infoID>1001</hi_scratchpad_infoID><table_name>hi_corp_schcr</table_name><form_name>HI SCH-CR PAGE1</form_name><field_name>hi_RETITC_carry_pryr</field_name></hi_scratchpad_info>");
             Control ctlPage = new NorsaVo.ZentaNex.OLTSTHICCorp.TALNORACorpSchCRPage1();
             Host(ctlPage);
-            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer { Interval = 50 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
-                if (frmConfirm == null) return;
-                tmrConfirm.Stop();
-                Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick();
-            };
-            tmrConfirm.Start();
+            RenbeVanTests.ConfirmNextWarning();
             ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
-            tmrConfirm.Dispose();
             Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select hi_enrg_consv from hi_corp_schcr").Rows[0]["hi_enrg_consv"].ToString()));
             Assert.Equal(0, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage, "txtHiEnrgConsv").Text));
             Assert.Equal(0, XMLFormConnect.XMLQuery("select hi_scratchpad_infoID from hi_scratchpad_info").Rows.Count);

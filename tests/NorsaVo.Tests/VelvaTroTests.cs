@@ -225,6 +225,7 @@ namespace NorsaVo.Tests
             Assert.True(objNext is JALVOTIXFedTaxpayerAddr, Errors(objScreen));
             Assert.Equal("123456789", Value("select ssn from customer where relation='P'", "ssn"));
             Assert.Equal("ANNA", Value("select first_name from customer where relation='P'", "first_name"));
+            Assert.Equal("5552345678", Value("select phone from ind_phone_chg_history", "phone"));
             JALVOTIXFedTaxpayerInfo objReopened = new JALVOTIXFedTaxpayerInfo();
             Assert.Equal("SMITH", Find<JALVOTIXTxtBox>(objReopened, "txtLastName").JALVOTIXText);
             Assert.Equal("1980", Find<UltraComboEditor>(objReopened, "cboBirthYear").Value);
@@ -479,20 +480,6 @@ namespace NorsaVo.Tests
             SetText(objExtension, "txtLine4", "1000");
             SaveAndContinue(objExtension);
             Assert.Equal("0", Value("select line6 from ind_4868", "line6"));
-        }
-
-        [Fact]
-        public void ACellPhoneGoesToThePhoneHistoryAreaCodeFirst()
-        {
-            JALVOTIXFedTaxpayerInfo objScreen = new JALVOTIXFedTaxpayerInfo();
-            pnlHost.Controls.Add(objScreen);
-            Find<TextBox>(objScreen, "txtOccupation").Text = "TEACHER";
-            SetText(objScreen, "txtAreacode", "555");
-            SetText(objScreen, "txtPhone", "2345678");
-            Find<UltraOptionSet>(objScreen, "rdoCustF1095ARecvIndPr").CheckedIndex = 1;
-
-            Assert.True(SaveAndContinue(objScreen) is JALVOTIXFedTaxpayerAddr, Errors(objScreen));
-            Assert.Equal("5552345678", Value("select phone from ind_phone_chg_history", "phone"));
         }
 
         [Fact]
