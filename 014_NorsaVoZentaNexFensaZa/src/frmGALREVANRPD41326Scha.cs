@@ -15,7 +15,6 @@ namespace NorsaVo.ZentaNex.NM
     {
         bool mblnErrFlag;
         bool blnIsSaveClicked = false;
-        bool blnErrFlag = false;
         string Action = "";
         string NMformName = "";
         DataTable dtResData;

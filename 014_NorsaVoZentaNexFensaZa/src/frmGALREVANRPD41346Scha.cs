@@ -20,7 +20,6 @@ namespace NorsaVo.ZentaNex.NM
         private string NMformName = "";
         private bool mblnErrFlag = false;
         private bool blnIsSaveClicked = false;
-        private bool blnErrFlag = false;
         private DataTable dtResData;
 
 

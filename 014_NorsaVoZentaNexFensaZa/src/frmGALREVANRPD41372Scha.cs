@@ -9,7 +9,6 @@ namespace NorsaVo.ZentaNex.NM
     {
         bool mblnErrFlag = false, blnIsSaveClicked = false;
         string Action = "";
-        bool blnErrFlag = false;
         string NMformName = "";
         public bool gblnNeedToCallCalculation = false;
         public bool mblnIsExceptionThrown = false;

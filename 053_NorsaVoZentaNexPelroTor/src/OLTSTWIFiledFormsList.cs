@@ -447,7 +447,6 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 if (Dt7.Rows.Count > 0)
                 {
                     wi_schQI_cal_nontx_gain = BraneNo.FormatAmount(Dt7.Rows[0]["wi_schQI_cal_nontx_gain"].ToString());                    
-                    wi_schQI_DtYrInsSold = BraneNo.FormatAmount(Dt7.Rows[0]["wi_schQI_DtYrInsSold"].ToString());                    
                 }
                 #endregion
 
