@@ -20,7 +20,6 @@ namespace NorsaVo.ZentaNex.NM
         private string Action = "";
         private string NMformName = "";
         private string RecordID = "";
-        private bool blnErrFlag = false;
         private string nm_rpd41320_schaID = "";
         private DataTable dtResData;
         public bool gblnNeedToCallCalculation = false;
@@ -757,7 +756,7 @@ namespace NorsaVo.ZentaNex.NM
         {
             //Validate the screen
             VerifyAndSaveCustomerInfo();
-            if (this.blnErrFlag == false)
+            if (this.mblnErrFlag == false)
             {
                 string sTableName = "";
                 string sFieldName = "";
