@@ -761,9 +761,9 @@ namespace NorsaVo.ZentaNex.WI
                     NorsaVo.TalviRel.BraneNo.FormatDouble(txtWiESamt3.Text.ToString()) > 0 || NorsaVo.TalviRel.BraneNo.FormatDouble(txtWiESamt4.Text.ToString()) > 0)
                 objBribeRenBankingBlock.StateBankingBlock("VALIDATE");
 
-            // The dialog needs an error flag and at least one collected message. Banking errors
-            // alone do not open it.
-            if ((mblnErrFlag == true || objBribeRenBankingBlock.mblnErrFlag == true) && errortable.Rows.Count > 0)
+            // The dialog needs this screen's flag and at least one collected message. Banking
+            // errors alone do not open it.
+            if (mblnErrFlag == true && errortable.Rows.Count > 0)
             {
                 if (strCheckName == "ALL")
                 {

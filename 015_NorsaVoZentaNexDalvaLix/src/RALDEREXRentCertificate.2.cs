@@ -103,8 +103,6 @@ namespace NorsaVo.ZentaNex.WI
         private void VerifyAndSaveCustomerInfo()
         {
             ValidateInputs("ALL");
-            long lngNumOccupant;
-            long.TryParse(txtWiNumOoccupant.Text, out lngNumOccupant);
             double wsngWolDenY = 0.0;
             double wsngWolNomY = 0.0;
             double tempratiocalc = 0.0;
@@ -113,7 +111,7 @@ namespace NorsaVo.ZentaNex.WI
 
 
 
-            if (lngNumOccupant > 1 && rdoWiEqualShrPayInd.Value.ToString() == "0")
+            if (BraneNo.FormatInt(txtWiNumOoccupant.Text) > 1 && rdoWiEqualShrPayInd.Value.ToString() == "0")
             {
                 wsngWolDenY = BraneNo.FormatDouble(txtWiFoodTotPaidAll.Text) + BraneNo.FormatDouble(txtWiOtherTotPaidAll.Text) + BraneNo.FormatDouble(txtWiRentTotPaidAll.Text) + BraneNo.FormatDouble(txtWiUtilityTotPaidAll.Text);
                 wsngWolNomY = BraneNo.FormatDouble(txtWiFoodElrevanPaid.Text) + BraneNo.FormatDouble(txtWiOtherElrevanPaid.Text) + BraneNo.FormatDouble(txtWiRentElrevanPaid.Text) + BraneNo.FormatDouble(txtWiUtilityElrevanPaid.Text);
@@ -229,7 +227,7 @@ namespace NorsaVo.ZentaNex.WI
                     strSql += ",wi_sig_day='" + cboWiSigDay.Value + "'";
                     strSql += ",wi_sig_month='" + cboWiSigMonth.Value + "'";
                     strSql += ",wi_sig_year='" + cboWiSigYear.Value + "'";
-                    if (lngNumOccupant > 1 && rdoWiEqualShrPayInd.Value.ToString() == "0")
+                    if (BraneNo.FormatInt(txtWiNumOoccupant.Text) > 1 && rdoWiEqualShrPayInd.Value.ToString() == "0")
                     {
                         strSql += ",wi_rent_tot_paid_all='" + txtWiRentTotPaidAll.Text + "'";
                         strSql += ",wi_rent_elrevan_paid='" + txtWiRentElrevanPaid.Text + "'";

@@ -39,21 +39,14 @@ namespace NorsaVo.ZentaNex.WI
 
                 DataTable dtWIData1 = XMLFormConnect.XMLQuery(strWIData1);
 
-                // Only the first row is read. An empty table clears the earnings fields and the
-                // worksheet choice.
+                // Only the first row is read. An empty table leaves the fields as ClearInputScreen
+                // set them.
                 if (dtWIData1.Rows.Count > 0)
                 {
                     txtWi2441PrEarnInc.Text = BraneNo.InputFieldFmtAmount(dtWIData1.Rows[0]["wi_2441_pr_earn_inc"].ToString().Trim()).ToString();
                     txtWi2441SpEarnInc.Text = BraneNo.InputFieldFmtAmount(dtWIData1.Rows[0]["wi_2441_sp_earn_inc"].ToString().Trim()).ToString();
                     txtWi2441FedAgi.Text = BraneNo.InputFieldFmtAmount(dtWIData1.Rows[0]["wi_2441_fed_agi"].ToString().Trim()).ToString();
                     rdoWI2441WkshInd.Value = BraneNo.FormatInt(dtWIData1.Rows[0]["wi_2441_wrksht_ind"].ToString().Trim());
-                }
-                else
-                {
-                    txtWi2441PrEarnInc.Text = txtWi2441PrEarnInc.NullText;
-                    txtWi2441SpEarnInc.Text = txtWi2441SpEarnInc.NullText;
-                    txtWi2441FedAgi.Text = txtWi2441FedAgi.NullText;
-                    rdoWI2441WkshInd.CheckedIndex = -1;
                 }
             }
             catch (Exception ex)
@@ -155,6 +148,10 @@ namespace NorsaVo.ZentaNex.WI
             txtWi2441CompEic.Text = txtWi2441CompEic.NullText;
             txtWi2441FedElrevan.Text = txtWi2441FedElrevan.NullText;
             txtWi2441WrkFedAgi.Text = txtWi2441WrkFedAgi.NullText;
+            txtWi2441PrEarnInc.Text = txtWi2441PrEarnInc.NullText;
+            txtWi2441SpEarnInc.Text = txtWi2441SpEarnInc.NullText;
+            txtWi2441FedAgi.Text = txtWi2441FedAgi.NullText;
+            rdoWI2441WkshInd.CheckedIndex = -1;
             txtWi2441WrkTotDep.Appearance.BackColor = Color.White;
             txtWi2441QualExp.Appearance.BackColor = Color.White;
             txtWi2441PryrNumQual.Appearance.BackColor = Color.White;

@@ -148,8 +148,6 @@ namespace NorsaVo.ZentaNex.WI
             ReloadWISchCM();
             // The Disposed handler is attached here and again later, so it runs twice on disposal.
             Disposed += RALDEREXScheduleCM_Disposed;
-            // This grid's double-click handler is detached and added again at the end, so a
-            // double-click on it runs the edit handler once.
             dgvWISchEntiytDet.DoubleClick += cmdWIIntEdit_Click;
             txtWiSchCMRehapName.Enter += AfterInfraTextBoxEnter;
             txtWiSchCMRehapName.Leave += AfterInfraTextBoxLeaveVerify;
@@ -239,8 +237,6 @@ namespace NorsaVo.ZentaNex.WI
             txtWiSchCMUnusdRehCrd.DoubleClick += fnScratchPadValue;
             Disposed += RALDEREXScheduleCM_Disposed;
             dgvWISchCS.DoubleClick += cmdCMEdit_Click;
-            dgvWISchEntiytDet.DoubleClick -= cmdWIIntEdit_Click;
-            dgvWISchEntiytDet.DoubleClick += cmdWIIntEdit_Click;
         }
         #endregion Constructor
         #region Properties

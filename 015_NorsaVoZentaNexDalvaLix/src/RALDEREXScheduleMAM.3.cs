@@ -340,8 +340,8 @@ namespace NorsaVo.ZentaNex.WI
                         // An empty name or FEIN from the database is shown as empty text, as
                         // InitEntity leaves it, and an empty amount as "0.00"; the values are
                         // saved back as is by SaveSchManData.
-                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"])-1].Cells["wi_sch_entityname"].Value = reader["entityname"].ToString().Trim().Length < 1 ? "" : reader["entityname"].ToString().Trim();
-                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"]) - 1].Cells["wi_sch_fein"].Value = reader["fein"].ToString().Trim().Length < 1 ? "" : reader["fein"].ToString().Trim();
+                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"])-1].Cells["wi_sch_entityname"].Value = reader["entityname"].ToString().Trim();
+                        this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"]) - 1].Cells["wi_sch_fein"].Value = reader["fein"].ToString().Trim();
                         this.dgvWISchEntiytDet.Rows[Convert.ToInt32(reader["WIEntityid"]) - 1].Cells["wi_sch_amount"].Value = reader["amount"].ToString().Trim().Length < 1 ? "0.00" : reader["amount"].ToString().Trim();
                     }
                 }

@@ -22,6 +22,7 @@ namespace NorsaVo.ZentaNex.WI
         private void ReloadWISchRSummary()
         {   
             gbxInputs.Visible = false;
+            gbxWIwarning.Visible = false;
             dgvWIRSummary.Rows.Clear();
             ClearInputScreen();
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
@@ -84,7 +85,6 @@ namespace NorsaVo.ZentaNex.WI
                 // Selects every record except the first one, which was already saved as complete
                 // above.
                 System.Data.DataTable dtOtherRes = XMLFormConnect.XMLQuery("select wi_schedule_rID,wi_quaresexp_ind,wi_quaresact_ind,wi_quarescomb_ind,wi_quaresenerg_ind,wi_resact_ind,wi_resenerg_ind,wi_rescomb_ind,wi_research_expA,wi_research_expB,wi_research_expC from wi_schedule_r where wi_schedule_rID !='" + wi_scheduleRID + "'");
-                gbxWIwarning.Visible = false;
                 for (int i = 0; i < dtOtherRes.Rows.Count; i++)
                 {
                     bool blnIncomplete = false;
