@@ -490,7 +490,7 @@ namespace NorsaVo.TalviRel
                     strErrMgs = "Please verify that Sum of Primary and/or Spouse Exemptions must be equal to the Federal exemptions. ";
                     break;
                 case "LaPenaltyDateErr":
-                    strErrMgs = "Please enter a date later than 05/16/" + (Convert.ToInt32(TaxYear) + 1);
+                    strErrMgs = "Please enter a date later than 05/16/" + (TaxYear + 1);
                     break;
                 case "CombatZoneErr":
                     strErrMgs = "Please select a Combat Zone Information";

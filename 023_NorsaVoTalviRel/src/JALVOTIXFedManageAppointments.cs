@@ -700,15 +700,6 @@ namespace NorsaVo.TalviRel
             }
         }
 
-        private string ToLongTimeString(DateTime DTapptime)
-        {
-            return string.Format("{0}:{1}:{2} {3}",
-                                 DTapptime.Hour,
-                                 DTapptime.Minute,
-                                 DTapptime.Second,
-                                 DTapptime.Hour >= 12 ? "PM" : "AM");
-        }
-
         //Doubles the quotes of a value that goes into a database statement
         private string SqlValue(string strValue)
         {

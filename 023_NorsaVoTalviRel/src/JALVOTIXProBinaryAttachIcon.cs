@@ -26,10 +26,6 @@ namespace NorsaVo.TalviRel
         public static UltraButton fnCreateIconInfo(string strFedorSt, string strBinType, string strBinTypeRef, string strBinTableName, string strBinFieldName, string strParentId, string strFormIdentTag, string strPdfIdentTag)
         {
 
-            mstrParentId = strParentId;
-            mstrFormIdentTag = strFormIdentTag;
-            mstrPdfIdentTag = strPdfIdentTag;
-
             UltraButton objBtnBinary = new UltraButton();
             Appearance fButtonapp = new Appearance();
             fButtonapp.ForeColor = System.Drawing.Color.Black;

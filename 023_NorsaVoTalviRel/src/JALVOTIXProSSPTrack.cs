@@ -318,7 +318,7 @@ namespace NorsaVo.TalviRel
                 frmLoadWinControlBusyStatus.intCollectedReturnCount = 0;
             }
             BraneNo.gblnIsApplicationBusy = false;
-            if (BraneNo.gstrSoftwareModeInd != "SQL" || intSSPIntegratingInd == 0)
+            if (intSSPIntegratingInd == 0)
                 objDBConnect.OLTDBQuery("update SSP_Integrate set SSP_integrating_ind='0'");  //Reset flag to default
         }
 

@@ -494,12 +494,6 @@ namespace NorsaVo.TalviRel
                             lblFileTransferRes.Text = "SUCCESS";
                             mintAutoUpdateStatus = 50;
                         }
-                        else if (strCopyConfirmation.Trim() == "FAILED" || strCopyConfirmation.Trim() == "")
-                        {
-                            lblFileTransferRes.ForeColor = System.Drawing.Color.Red;
-                            lblFileTransferRes.Text = "FAILED";
-                            mintAutoUpdateStatus = 50;
-                        }
                         else
                         {
                             lblFileTransferRes.ForeColor = System.Drawing.Color.Red;

@@ -297,9 +297,6 @@ namespace NorsaVo.TalviRel
                     //My office start
                     string[] stMyOfficeItemText = { "Reviewed Returns", "Today's Accepted Returns", "Today's Rejected Returns" };
                     string[] stMyOfficeItemTag = { "JALVOTIXProReviewedReturn", "JALVOTIXProTodayAcceptedReturn", "JALVOTIXProTodayRejectedReturn" };
-                    // Removes the items placed on the list at design time before the screen groups
-                    // are added. The list is also cleared above for every INDIVIDUAL return.
-                    this.lsvConfigureColumns.Items.Clear();
                     ListViewItem[] lstMyOfficeItems = new ListViewItem[stMyOfficeItemText.Length];
                     ListViewGroup lstgrpMyOfficeGroup = new ListViewGroup("MyOfficeManager", HorizontalAlignment.Left);
                     lstgrpMyOfficeGroup.Header = "My Office Manager";

@@ -2898,7 +2898,6 @@ namespace NorsaVo.TalviRel
                                     strUpdateDataRes = "";
 
                                     this.Cursor = Cursors.WaitCursor;
-                                    strClientWebServiceFName = tmpstrClientWebServiceFName;
                                     if (mstrClientReturnInfo.StartsWith("ORIAMENDED"))
                                     {
                                         string[] strAmdnd2 = mstrClientReturnInfo.Split('#');
