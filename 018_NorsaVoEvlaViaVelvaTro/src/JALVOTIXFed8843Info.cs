@@ -242,12 +242,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
                             XMLConnect.XMLQuery("update oltpro_customer_info set formtype='" + strQueryFormType + "' where CustomerXMLRef='" + strXMLRef + "'");
                         }
                     }
-
-                    // This must run before CalculateRefundMeter and the session-history insert,
-                    // which use the return file.
                     }
                     finally
                     {
+                        // This must run before CalculateRefundMeter and the session-history insert,
+                        // which use the return file.
                         XMLConnect.gstrFileName = strXMLRef;
                     }
 

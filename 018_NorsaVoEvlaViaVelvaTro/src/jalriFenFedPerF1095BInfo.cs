@@ -353,9 +353,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         // length leaves the SSN box empty instead of showing a partial value.
                         if (objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Length == 9)
                         {
-                            // Substring works on the stored value with its dashes removed, so the
-                            // cuts fall on the same digits that the length check counted.
-                            txtF1095BIndivSsn.JALVOTIXText = objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Substring(0, 3) + "-" + objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Substring(3, 2) + "-" + objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", "").Substring(5);
+                            txtF1095BIndivSsn.JALVOTIXText = JALVOTIXFedCommonFunctions.fnFormatIntBaseSSN(objQuery1.Rows[0]["f1095b_indiv_ssn"].ToString().Replace("-", ""));
                         }
 
                         txtF1095BOthIndivName.JALVOTIXText = objQuery1.Rows[0]["f1095b_oth_indiv_name"].ToString();

@@ -203,9 +203,11 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 }
                 catch (Exception excpError)
                 {
+                    mblnErrFlag = true;
                     draveLia frmMain = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, excpError.Message.ToString());
                     frmMain.ShowDialog();
                     Dispose();
+                    return;
                 }
                 // The meter is recalculated after every save that passes validation, so the refund
                 // meter follows each stored change.
