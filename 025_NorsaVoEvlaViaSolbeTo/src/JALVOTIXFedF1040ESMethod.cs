@@ -483,6 +483,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 catch (Exception E)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, E.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             objDBConnect.ForceDBClose();
