@@ -207,10 +207,10 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
+                bool blnStarted = objPdfProcess.Start();
 
                 // detect and dispose the memory whenever the process has exited
-                if (objPdfProcess.HasExited)
+                if (blnStarted && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
