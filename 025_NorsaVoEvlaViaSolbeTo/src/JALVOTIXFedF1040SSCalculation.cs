@@ -162,11 +162,16 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 ApplicationBusyThread.Start();
             }
             
-            CalculateF1040SSReturn();
-
-            // This flag is cleared only after the calculation finishes, including when no busy
-            // thread was started.
-            BraneNo.gblnIsApplicationBusy = false;
+            try
+            {
+                CalculateF1040SSReturn();
+            }
+            finally
+            {
+                // This flag is cleared once the calculation ends, even when it throws, including
+                // when no busy thread was started.
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
         /// <summary>
