@@ -619,6 +619,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 double orgCreditForMakingWorkPay = 0;
                 double orgAmerOpputerCredit = 0;
                 double orgRefundCreditForMinTax = 0;
+                double orgOtherPayments = 0;
                 dataTable = XMLConnect.XMLQuery(
                     "select " +
                     "fed_tax_withheld," +
@@ -646,7 +647,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     orgEIC = FormatAmount(dataTable.Rows[0]["eic"].ToString().Trim());
                     orgAddlChildTaxCredit = FormatAmount(dataTable.Rows[0]["add_child_tax_credit"].ToString().Trim());
                     FormatAmount(dataTable.Rows[0]["app_tax_ext"].ToString().Trim());
-                    double orgOtherPayments = FormatAmount(dataTable.Rows[0]["other_payments"].ToString().Trim());
+                    orgOtherPayments = FormatAmount(dataTable.Rows[0]["other_payments"].ToString().Trim());
                     orgCreditForMakingWorkPay = FormatAmount(dataTable.Rows[0]["making_wrkpay_cdt"].ToString().Trim());
                     orgAmerOpputerCredit = FormatAmount(dataTable.Rows[0]["refund_amer_opt_cdt"].ToString().Trim());
                     orgRefundCreditForMinTax = FormatAmount(dataTable.Rows[0]["refund_crd_min_tax"].ToString().Trim());
@@ -657,7 +658,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 oriest_tax_pay = orgPrevYrApplied;
                 orieic = orgEIC;
                 oricredits_forms = orgAddlChildTaxCredit;
-                oricredits_forms = oricredits_forms + orgCreditForMakingWorkPay + orgAmerOpputerCredit + orgRefundCreditForMinTax;
+                oricredits_forms = oricredits_forms + orgOtherPayments + orgRefundCreditForMinTax;
             }
 
             double dblElrevanPaidWithExt = dblExtPayElrevan;
