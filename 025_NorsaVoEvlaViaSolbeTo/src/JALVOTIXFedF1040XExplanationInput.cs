@@ -169,7 +169,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
                 DataTable MyDataTable1 = XMLConnect.XMLQuery("select paperfile_reasonsID from paperfile_reasons where which_type='FED'");
                 DataTable MyDataTable2 = XMLConnect.XMLQuery("select form_8879ID from form_8879 where no8879_ind='1'");
-                if (MyDataTable1.Rows.Count == 0 && MyDataTable2.Rows.Count == 0)
+                if (MyDataTable1.Rows.Count == 0 && MyDataTable2.Rows.Count == 0 && (strElrevanYouOwe > 0 || strRefund > 0))
                 {
                     if (strElrevanYouOwe > 0)
                     {
