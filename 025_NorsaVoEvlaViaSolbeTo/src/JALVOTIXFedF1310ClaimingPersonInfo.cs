@@ -404,7 +404,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     
 
                   }
-                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
+                catch (Exception ex) { blnErrFlag = true; BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
 
     }
 
