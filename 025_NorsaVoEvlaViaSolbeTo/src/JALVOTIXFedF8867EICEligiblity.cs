@@ -145,7 +145,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 dblExempt += FormatAmount(result.Rows[row]["child_tax_ext_tot"].ToString().Trim());
                 dblOrdinaryDividends += FormatAmount(result.Rows[row]["child_ord_div_tot"].ToString().Trim());
                 dblAlaskaFundDiv += FormatAmount(result.Rows[row]["child_alaska_div"].ToString().Trim());
-                dblTaxablePovision += dblTaxableScholarshipGrants;
+                dblTaxablePovision = dblTaxableScholarshipGrants;
             }
 
             result = XMLConnect.XMLQuery("select f4797_1231_loss,f4797_p1_sub_tot from form_4797");
@@ -891,8 +891,8 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 if (strFilingStatus == "joint")
                 {
                     
-                    if (((Convert.ToInt32(strBirthYear) <= doublesevencheck1) || (Convert.ToInt32(strBirthYear) >= doublesevencheck2))
-                        && ((Convert.ToInt32(strSpBirthYear) <= doublesevencheck1) || (Convert.ToInt32(strSpBirthYear) >= doublesevencheck2)))
+                    if (((FormatInt(strBirthYear) <= doublesevencheck1) || (FormatInt(strBirthYear) >= doublesevencheck2))
+                        && ((FormatInt(strSpBirthYear) <= doublesevencheck1) || (FormatInt(strSpBirthYear) >= doublesevencheck2)))
                     {
                         intfindrule = 31;
                         strRequiredAge = "N";
@@ -900,7 +900,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 }
                 else
                 {
-                    if ((Convert.ToInt32(strBirthYear) <= doublesevencheck1) || (Convert.ToInt32(strBirthYear) >= doublesevencheck2))
+                    if ((FormatInt(strBirthYear) <= doublesevencheck1) || (FormatInt(strBirthYear) >= doublesevencheck2))
                     {
                         intfindrule = 11;
                         strRequiredAge = "N";
@@ -962,7 +962,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
                     strNatural = "Y";
                 }
-                if (Convert.ToInt32(strSsn.Substring(0, 1)) == 9)
+                if (strSsn != "" && Convert.ToInt32(strSsn.Substring(0, 1)) == 9)
                 {
                     intfindrule = 23;
                     strValidssn = "N";
@@ -970,7 +970,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
                 if ((strFilingStatus == "joint") || (strFilingStatus == "separate") || ((strFilingStatus == "hoh") && (strIndMariedfmt == "1") && (strSpClaimDependable == "0") && (strSpowninccome == "0") && (strSpfilenrtax == "0") && (strSpclaimexemption == "1")))
                 {
-                    if (Convert.ToInt32(strSpSsn.Substring(0, 1)) == 9)
+                    if (strSpSsn != "" && Convert.ToInt32(strSpSsn.Substring(0, 1)) == 9)
                     {
                         intfindrule = 22;
                         strValidssn = "N";
