@@ -222,7 +222,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
         /// <summary>
         /// Decides whether Form 8888 is still needed and sets mintNextPageInd. It compares the
-        /// return's refund with the total spread across the form_8888 rows. The refund comes from
+        /// return's refund with the total spread across the form_8888 rows and the paper check. The refund comes from
         /// ind_1040X instead of ind_tax_refund_owe when an amended return is included and the form
         /// is not 1040SS. If the two are equal, the next page is the one built for mintNextPageInd
         /// == 1. Before that, a single account or a check-only choice may be folded back into the
@@ -238,6 +238,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             double dblTotalRefund = 0;
             double dblTaxInfoRefund = 0;
             double dblf8888Refund = 0;
+            double dblPaperCheck = 0;
             string strForm1040Ind = "";
 
             DataTable dtform1040 = XMLConnect.XMLQuery("select form1040_ind from ind_label");
@@ -267,6 +268,10 @@ namespace NorsaVo.EvlaVia.SolbeTo
             }
 
             DataTable dtPaperCheckVal = XMLConnect.XMLQuery("select elrevan_refby_check from f8888_bond_paper");
+            for (int i = 0; i < dtPaperCheckVal.Rows.Count; i++)
+            {
+                dblPaperCheck = dblPaperCheck + BraneNo.FormatAmount(dtPaperCheckVal.Rows[i]["elrevan_refby_check"].ToString());
+            }
 
 
             dt2012refund = XMLConnect.XMLQuery("select amount_acc1 from form_8888");
@@ -278,16 +283,16 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
             // The four credit amounts are never assigned in this method, so dblTotalRefund is
             // always 0 here. dblElrevanReportOnOtherForm then equals the sum of the deposit rows
-            // alone.
+            // and the paper-check amount.
             dblTotalRefund = dbl2012HealthCredit + dbl2012OnlineEdu + dbl2012FirstTimeBuyer + dbl2012SalesLossRefund;
 
-            dblElrevanReportOnOtherForm = dblTotalRefund + dblf8888Refund;
+            dblElrevanReportOnOtherForm = dblTotalRefund + dblf8888Refund + dblPaperCheck;
 
 
-            // This is an exact double comparison. For example, a 1500.00 refund split as 1000.00 +
-            // 500.00 passes, but any rounding difference in FormatAmount sends the user back to
-            // the refund page.
-            if ((dblTaxInfoRefund - dblElrevanReportOnOtherForm) == 0)
+            // The difference is rounded to cents before comparing. For example, a 1500.00 refund
+            // split as 1000.00 + 500.00 passes, even with small rounding differences from
+            // FormatAmount.
+            if (Math.Round(dblTaxInfoRefund - dblElrevanReportOnOtherForm, 2) == 0)
             {
 
                 double dblDDReportAmount = 0;
@@ -306,9 +311,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     state_use_ind = BraneNo.FormatInt( dtReportElrevan.Rows[0]["state_use_ind"].ToString());
                 }
 
-                // Since dblTotalRefund is always 0, any bond/paper row is deleted here. The next
-                // query therefore sees that table empty.
-                if (dblTotalRefund == 0 )
+                // A bond/paper row is deleted here only when it carries no paper-check amount. The
+                // next query then sees that table empty in that case.
+                if (dblTotalRefund == 0 && dblPaperCheck == 0)
                 {
                     dt2012refund = XMLConnect.XMLQuery("select elrevan_bond_purch,elrevan_buy_bonds from f8888_bond_paper");
                     if (dt2012refund.Rows.Count > 0)
