@@ -547,7 +547,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 					this.txtWorkPhoneArea.JALVOTIXErrorFlag = 1;
 					this.blnErrFlag = true;
 				}
-				else if (this.txtWorkPhoneBestTimeToCall.JALVOTIXText == "")
+				else if (this.txtWorkPhoneBestTimeToCall.JALVOTIXText == "" && this.txtWorkPhoneArea.JALVOTIXText.Trim() != "" && this.txtWorkPhoneNo.JALVOTIXText.Trim() != "")
 				{
 					this.errproSummarySec.SetError(this.txtWorkPhoneBestTimeToCall, "Please enter Best Time for us to Call, it should be 4 digit length (For example: 1020 or 2010)");
 					this.txtWorkPhoneBestTimeToCall.txtData.BackColor = BraneNo.JALVOTIXErrColor;
