@@ -366,7 +366,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     dblElrevanLine4 = BraneNo.FormatAmount(txtF9465PaymentWithret.JALVOTIXText.Trim());
                     strMonthlyPay = BraneNo.FormatAmount(txtF9465MonthlyPayment.JALVOTIXText.Trim());
 
-                    double dblRevisedMonthElrevan = BraneNo.JALVOTIXRound((dblTotalElrevanOwe-dblElrevanLine4) / 72);
+                    double dblRevisedMonthElrevan = BraneNo.JALVOTIXRound((dblTotalElrevanOwe + BraneNo.FormatAmount(txtF9465AddnBalanceDue.JALVOTIXText.Trim()) - dblElrevanLine4) / 72);
 
                     if (dblRevisedMonthElrevan > strMonthlyPay && chkPayLowElrevan.Checked ==true)
                     {
@@ -545,7 +545,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 dblElrevanLine4 = BraneNo.FormatAmount(txtF9465PaymentWithret.JALVOTIXText.Trim());
                 dblMnthlyElrevan = BraneNo.FormatAmount(txtF9465MonthlyPayment.JALVOTIXText.Trim());
                 dblMnthlyRevsdElrevan = BraneNo.FormatAmount(txtF9465RevisedMnthpayElrevan.JALVOTIXText.Trim());
-                dblMnthlyElrevan1 = BraneNo.JALVOTIXRound((dblTotalElrevanOwe - dblElrevanLine4) / 72);
+                dblMnthlyElrevan1 = BraneNo.JALVOTIXRound((dblTotalElrevanOwe + BraneNo.FormatAmount(txtF9465AddnBalanceDue.JALVOTIXText.Trim()) - dblElrevanLine4) / 72);
                 if (strCheckName == "ALL" || strCheckName == "txtF9465MonthlyPayment")
                 {
                     if ((dblMnthlyElrevan1 > dblMnthlyElrevan) && (dblMnthlyElrevan1 > dblMnthlyRevsdElrevan) && chkPayLowElrevan.Checked == false)
@@ -669,7 +669,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             double dblTotElrevanOwe = BraneNo.FormatAmount(lblF9465AmountTaxOwe.Text.Trim());
             dblPayElrevan = BraneNo.FormatAmount(txtF9465PaymentWithret.JALVOTIXText.Trim());
             dblMnthPayElrevan = BraneNo.FormatAmount(txtF9465MonthlyPayment.JALVOTIXText.Trim());
-            dblLn11Elrevan = BraneNo.JALVOTIXRound((dblTotElrevanOwe - dblPayElrevan) / 72);
+            dblLn11Elrevan = BraneNo.JALVOTIXRound((dblTotElrevanOwe + BraneNo.FormatAmount(txtF9465AddnBalanceDue.JALVOTIXText.Trim()) - dblPayElrevan) / 72);
             dblMnthPayRevElrevan = BraneNo.FormatAmount(txtF9465RevisedMnthpayElrevan.JALVOTIXText.Trim());
             if (dblLn11Elrevan > dblMnthPayElrevan)
             {
