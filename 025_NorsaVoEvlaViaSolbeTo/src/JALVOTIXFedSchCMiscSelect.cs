@@ -387,10 +387,10 @@ namespace NorsaVo.EvlaVia.SolbeTo
             if (intCountM1099MISCRent > 0)
             {
                 int intCountMiscRent = 0;
-                dtrentM1099 = XMLConnect.XMLQuery("select misc1099ID from misc1099 where rent>0");
+                dtrentM1099 = XMLConnect.XMLQuery("select misc1099ID from misc1099 where rent>0 and Box1_2_ind='E'");
                 intCountMiscRent = dtrentM1099.Rows.Count;
                 int intCountMiscRoyalty = 0;
-                dtrentM1099 = XMLConnect.XMLQuery("select misc1099ID from misc1099 where royalties>0");
+                dtrentM1099 = XMLConnect.XMLQuery("select misc1099ID from misc1099 where royalties>0 and Box1_2_ind='E'");
                 intCountMiscRoyalty = dtrentM1099.Rows.Count;
 
                 int intCountRentElrevan = 0;
