@@ -1178,10 +1178,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 {
                     string strJALVOTIXPayCreditInd = "";
                     string strJALVOTIXPayCreditSuBInd = "";
-                    // Index 1 is Credit Card only in the four-item list. In the three-item
-                    // paper-file list index 1 is Electronic Funds Withdrawal, yet it is still
-                    // saved as pay_credit_ind "0" with subtype "CC".
-                    if (rdoPayCreditInd.CheckedIndex == 1) //Credit Card
+                    // Credit Card is the item whose value is "CC", present only in the four-item
+                    // list; it is saved as pay_credit_ind "0" with subtype "CC".
+                    if (rdoPayCreditInd.Value.ToString() == "CC") //Credit Card
                     {
                         strJALVOTIXPayCreditInd = "0";
                         strJALVOTIXPayCreditSuBInd = "CC";
