@@ -168,7 +168,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 if (chkReqWaiverInd.Checked || chkReqAnnPayInd.Checked)
                 {
                     upCusInfo += ",tax_fr_last_yr_ret='" + txtTaxFrLastYrRet.JALVOTIXText + "'";
-                    upCusInfo += ",waiver_desc='" + txtWaiverDesc.JALVOTIXText + "'";
+                    upCusInfo += ",waiver_desc='" + BraneNo.FmtValue(txtWaiverDesc.JALVOTIXText) + "'";
                     upCusInfo += ",waiver_elrevan='" + txtWaiverElrevan.JALVOTIXText + "'";
                     upCusInfo += ",f2210_completed_ind='1'";
                 }
