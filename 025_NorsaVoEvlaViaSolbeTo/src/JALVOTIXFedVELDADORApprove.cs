@@ -240,7 +240,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             }
 
             //age check
-            if (Convert.ToInt32(dob) > 1988)
+            if (BraneNo.FormatInt(dob) > 1988)
             {
                 missingState = 1;
             }
