@@ -166,7 +166,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
             lblNoteContent.Text = "You can divide your refund of $" + mdblRefundTmp.ToString() + " into two or three accounts - Balance $" + (mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3));
 
-            if ((mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3)) == 0)
+            if (Math.Round(mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3), 2) == 0)
             {
                 for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
                 {
@@ -179,6 +179,18 @@ namespace NorsaVo.EvlaVia.SolbeTo
                         if (txtBox.JALVOTIXText.Trim() == "" || txtBox.JALVOTIXText.Trim() == "0")
                             txtBox.txtData.ReadOnly = true;
 
+                    }
+                }
+            }
+            else
+            {
+                for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
+                {
+                    if (this.Controls[iLoop].Name.Substring(0, 3) == "txt")
+                    {
+                        JALVOTIXTxtBox txtBox = (JALVOTIXTxtBox)this.Controls[iLoop];
+                        if (txtBox.JALVOTIXText.Trim() == "" || txtBox.JALVOTIXText.Trim() == "0")
+                            txtBox.txtData.ReadOnly = false;
                     }
                 }
             }
@@ -307,7 +319,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 this.errproSummarySec.SetError(txtEfwAmount1, "");
                 this.txtEfwAmount1.JALVOTIXErrorFlag = 0;
 
-                if ((dblE5Elrevan1 + dblE5Elrevan2 + dblE5Elrevan3) != mdblRefundTmp)
+                if (Math.Round(dblE5Elrevan1 + dblE5Elrevan2 + dblE5Elrevan3, 2) != Math.Round(mdblRefundTmp, 2))
                 {
                     errproSummarySec.SetError(this.txtEfwAmount1, BraneNo.getErrorMessage("ElrevanMisMatch"));
                     this.txtEfwAmount1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -326,7 +338,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 if (dblE5Elrevan1 > 0)
                 {
                     if (this.txtAccountNbr1.JALVOTIXText.Trim() == "" || this.txtRoutingNbr1.JALVOTIXText.Trim() == "" ||
-                        this.txtRoutingNbr1.JALVOTIXText.Trim().Length != 9)
+                        this.txtRoutingNbr1.JALVOTIXText.Trim().Length != 9 || (!BraneNo.IsValidAccNum(this.txtAccountNbr1.JALVOTIXText.Trim())))
                     {
 
                         if (this.txtAccountNbr1.JALVOTIXText.Trim() == "" || (!BraneNo.IsValidAccNum(this.txtAccountNbr1.JALVOTIXText.Trim())))
