@@ -155,6 +155,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 catch (Exception generatedExceptionName)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, generatedExceptionName.Message.ToString());
+                    blnErrFlag = true;
                 }
 
 
