@@ -297,6 +297,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 				catch (Exception ex)
 				{
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+					mblnErrFlag = true;
 				}
 			}
 		}
