@@ -348,7 +348,8 @@ namespace NorsaVo.ZentaNex.WelneNo
                 // the hidden inputs. Reset stays enabled.
                 this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
                 this.ContextMenuStrip.Items["helpToolStripMenuItem"].Enabled = false;                
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
+                if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+                    this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
                 this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Enabled = false;
                 this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Enabled = false;                
             }
