@@ -163,6 +163,8 @@ namespace NorsaVo.ZentaNex.WelneNo
                     // From here until gstrFileName is restored, every XMLFormConnect query reads
                     // the backed-up original return rather than the current amendment. Code
                     // inserted in this span sees the wrong file.
+                    try
+                    {
                     NorsaVo.TalviRel.XMLConnect.gstrFileName = strtargetPath;
                     // If the counter lookup found no row, strtargetPath is still empty and this
                     // load is attempted with an empty file name.
@@ -214,12 +216,16 @@ namespace NorsaVo.ZentaNex.WelneNo
                         txtCt1120OverpaymtOrgOveride.Text = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(dtAmdBID.Rows[0]["ct_1120_overpaymt"].ToString()).ToString();
                     }
 
+                    }
+                    finally
+                    {
                     // Load the current file content into memory again
                     NorsaVo.TalviRel.XMLConnect.gstrFileName = OriFilename; ;
                     // The current amendment must be reloaded before the override lookups and
                     // appearance changes below, because those read ct_amended_1120x from the
                     // current return's data.
                     NorsaVo.TalviRel.XMLFormConnect.LoadFileContentToMemory();
+                    }
 
                     // Retrieve Overridden Values from Original Return 
                     txtCt1120NetIncomeOrgOveride.Text = ct_GetOverRideAmount("ct_1120_net_income_org", txtCt1120NetIncomeOrgOveride.Text.ToString(), "ct_amended_1120x", "").ToString();
@@ -266,9 +272,9 @@ namespace NorsaVo.ZentaNex.WelneNo
             }
             catch (Exception ex)
             {
-                // This reads the file name in use when the exception was thrown. It can be the
-                // backup path if the failure happened between the two file switches, and in that
-                // case the current amendment is not reloaded.
+                // This reads the current file name. A failure between the two file switches
+                // restores the original file name and reloads the current amendment before this
+                // runs.
                 string strConnFileName = NorsaVo.TalviRel.XMLConnect.gstrFileName;
                 mblnIsExceptionThrown = true; // flags that an exception happened
                 Form frmSendErrorRport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strConnFileName, ex.Message.ToString());
