@@ -17,6 +17,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             // The region name is set before any loading so that an error report raised in the
             // catch block names this retrieval step.
             BraneNo.gstrRegionName = "DORRELIORetrive";
+            string workingFileName = XMLConnect.gstrFileName;
             try
             {
                 // The amounts are read from the single row of ct_ccorp_1120 and are only displayed
@@ -297,6 +298,11 @@ namespace NorsaVo.ZentaNex.WelneNo
                 // The report shows the file name as it stands when the error occurs, which may be
                 // the backup path if the failure happens between 124 and 181.
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
+                if (XMLConnect.gstrFileName != workingFileName)
+                {
+                    XMLConnect.gstrFileName = workingFileName;
+                    XMLFormConnect.LoadFileContentToMemory();
+                }
                 base.Dispose();
             }
             // The explanation summary is reloaded after both success and failure, because this
