@@ -725,7 +725,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             editorButton12.Appearance = appearance55;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton12.Key = "SCRATCH";
-            editorButton12.Tag = "CT 1120K Page 1#Neighborhood Assistance (Column D)#ct_1120k#ct_neigh_assis_cold#1001";
+            editorButton12.Tag = "CT 1120K Page 1#Student Loan Carryforward#ct_1120k#ct_stu_ln_cary_elrevan#1001";
             this.txtCTStuLoanCaryElrevan.ButtonsRight.Add(editorButton12);
             this.txtCTStuLoanCaryElrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtCTStuLoanCaryElrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
