@@ -64,6 +64,15 @@ namespace NorsaVo.ZentaNex.WelneNo
                 strQueryClause += ",ct_1120jet_cola='0'";
                 strQueryClause += ",ct_1120jet_colb='0'";
                 strQueryClause += ",ct_1120jet_colc='0'";
+                strQueryClause += ",ct_1120aac_cola='0'";
+                strQueryClause += ",ct_1120aac_colb='0'";
+                strQueryClause += ",ct_1120aac_colc='0'";
+                strQueryClause += ",ct_1120ydoc_cola='0'";
+                strQueryClause += ",ct_1120ydoc_colb='0'";
+                strQueryClause += ",ct_1120ydoc_colc='0'";
+                strQueryClause += ",ct_1120_chet_cola='0'";
+                strQueryClause += ",ct_1120_chet_colb='0'";
+                strQueryClause += ",ct_1120_chet_colc='0'";
 
                 XMLFormConnect.XMLQuery(strQueryClause);
                 //Delete WordPad Data
@@ -105,6 +114,12 @@ namespace NorsaVo.ZentaNex.WelneNo
                 BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120jet_cola", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120jet_colb", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120jet_colc", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120aac_cola", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120aac_colb", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120aac_colc", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120ydoc_cola", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120ydoc_colb", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ct", "ct_1120k", "ct_1120ydoc_colc", "1001");
 
                 CalculateRefundMeter();
 
