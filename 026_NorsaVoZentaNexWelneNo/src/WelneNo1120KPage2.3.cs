@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                     txtCt1120EdpcCole.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ct_1120edpc_cole"].ToString());
                     txtCT1120hpcCola.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ct_1120hpc_cola"].ToString());
                     txtCT1120hpcColc.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ct_1120hpc_colc"].ToString());
+                    txtCt1120HpcCole.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ct_1120hpc_cole"].ToString());
                     txtCT1120rcCola.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ct_1120rc_cola"].ToString());
                     txtCT1120rcColb.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ct_1120rc_colb"].ToString());
                     txtCT1120rcColc.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ct_1120rc_colc"].ToString());
@@ -145,9 +146,8 @@ namespace NorsaVo.ZentaNex.WelneNo
             BraneNo.changeApprIfScracthPad("CT", "ct_1120k", "ct_1120hcic_cole", "1001", this.txtCt1120HcicCole);
             BraneNo.changeApprIfScracthPad("CT", "ct_1120k", "ct_1120_uconn_colf", "1001", this.txtCt1120UconnColf);
             BraneNo.changeApprIfScracthPad("CT", "ct_1120k", "ct_1120fcic_cole", "1001", this.txtCt1120FcicCole);
-            // ct_1120hpc_cole is marked here and in the override pass, but it is neither selected
-            // by the query nor filled by the load, so its text box keeps whatever ClearInputScreen
-            // left in it.
+            // ct_1120hpc_cole is marked here and in the override pass, and is selected by the
+            // query and filled by the load like the other column-e totals.
             BraneNo.changeApprIfScracthPad("CT", "ct_1120k", "ct_1120hpc_cole", "1001", this.txtCt1120HpcCole);
             BraneNo.changeApprIfScracthPad("CT", "ct_1120k", "ct_1120hh_cole", "1001", this.txtCt1120HhCole);
             BraneNo.changeApprIfScracthPad("CT", "ct_1120k", "ct_1120atp_cole", "1001", this.txtCt1120QuatezoCole);
