@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         }
                         if (i == 16)
                         {
+                            dblAvailCarryfwd = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(this.gbxInputs.Controls["txtCtRdcp2TotCdtEarn" + i].Text));
                             dblCarryFwd = BraneNo.JALVOTIXRound(dblAvailCarryfwd - (BraneNo.FormatDouble(this.gbxInputs.Controls["txtCtRdcp2CdtApplCurr" + i].Text) + BraneNo.FormatDouble(this.gbxInputs.Controls["txtCtRdcp2CdtExchg" + i].Text)));
                         }
                         else
