@@ -45,7 +45,6 @@ namespace NorsaVo.ZentaNex.WelneNo
 				{
 					double strCarryforword = 0;
 					double strCarryforwordNextyr = 0;
-					double strCarryFInlast = 0;
 
 					// The row index i is also the suffix of the text box names, so boxes 1 to 16
 					// must exist in gbxInputs or the lookup returns null and the loop throws.
@@ -66,20 +65,9 @@ namespace NorsaVo.ZentaNex.WelneNo
 						// rounded. For example, 1000 earned and 300 applied before gives 700.
 						strCarryforword = BraneNo.JALVOTIXRound(BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2TotCdtEarn"+i].Text) - BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2CdtApplPrev"+i].Text));
 						
-						// Row 15 starts from strCarryFInlast instead of its own carryforward, so
-						// its next-year figure does not come from its earned and prior-applied
-						// amounts.
-						if(i==15)
-						{
-							strCarryforwordNextyr = BraneNo.JALVOTIXRound(strCarryFInlast - (BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2CdtApplCurr"+i].Text) + BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2CdtExchg"+i].Text)));
-						}
-						else
-						{
-							// Next-year carryforward is this row's carryforward less the credit
-							// applied this year and the credit exchanged. For example, 700 - (200
-							// + 100) gives 400.
-							strCarryforwordNextyr = BraneNo.JALVOTIXRound(strCarryforword - (BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2CdtApplCurr"+i].Text) + BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2CdtExchg"+i].Text)));
-						}
+						// Next-year carryforward is this row's carryforward less the credit applied
+						// this year and the credit exchanged. For example, 700 - (200 + 100) gives 400.
+						strCarryforwordNextyr = BraneNo.JALVOTIXRound(strCarryforword - (BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2CdtApplCurr"+i].Text) + BraneNo.FormatDouble(gbxInputs.Controls["txtCtRcp2CdtExchg"+i].Text)));
 						
 						strQueryClause = "update ct_1120rc_part2 set ";
 				
