@@ -236,6 +236,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCT1120ParentcoFein.Text = this.txtCT1120ParentcoFein.NullText;
             this.txtCT1120ParentcoName.Text = this.txtCT1120ParentcoName.NullText;
             this.txtCT1120BusiAddress.Text = this.txtCT1120BusiAddress.NullText;
+            this.txtCT1120BusiCity.Text = this.txtCT1120BusiCity.NullText;
             this.txtCTCcorpBankName.Text = this.txtCTCcorpBankName.NullText;
 
             txtCT1120SurvTaxregNo.Text = txtCT1120SurvTaxregNo.NullText;
