@@ -686,7 +686,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                 }
                 // The date is compared with today only after it has passed all checks, so the
                 // Value of each combo is read only once all three have a selection.
-                if (blnError == false)
+                if (blnError == false && cboCCorpEwday.SelectedIndex > 0 && cboCCorpEwmonth.SelectedIndex > 0 && cboCCorpEwyear.SelectedIndex > 0)
                 {
                     int intDiff = 0;
                     // NumofDays is called as (month, day, year, month, day, year), first with the
