@@ -117,6 +117,8 @@ namespace NorsaVo.ZentaNex.ObviZo
 			// keeps a reload from carrying over styling from the previous load.
 			txtCoSfCoGrosSale.Appearance.BackColor=System.Drawing.Color.White;
 			txtCoSfCoGrosSale.ReadOnly=false;
+			//Total gross sale from trade or business conducted
+			txtCoSfTotGrosSale.Text=txtCoSfTotGrosSale.NullText;
 			//CO gross receipts or sales
 			txtCoSfCoGrosRev.Text=txtCoSfCoGrosRev.NullText;
 			txtCoSfCoGrosRev.Appearance.BackColor=System.Drawing.Color.White;
@@ -129,6 +131,8 @@ namespace NorsaVo.ZentaNex.ObviZo
 			txtCoSfCoGrosRents.Text=txtCoSfCoGrosRents.NullText;
 			txtCoSfCoGrosRents.Appearance.BackColor=System.Drawing.Color.White;
 			txtCoSfCoGrosRents.ReadOnly=false;
+			//Total gross rents
+			txtCoSfTotGrosRents.Text=txtCoSfTotGrosRents.NullText;
 			//CO gross proceeds from sale of real or tangible property
 			txtCoSfCoGrosProceed.Text=txtCoSfCoGrosProceed.NullText;
 			txtCoSfCoGrosProceed.Appearance.BackColor=System.Drawing.Color.White;
