@@ -330,7 +330,8 @@ namespace NorsaVo.ZentaNex.ObviZo {
         
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) {
             this.VerifyAndSaveCustomerInfo();
-            if ((mblnErrFlag == false)) {
+            if (((mblnErrFlag == false)
+                        && (mblnIsExceptionThrown == false))) {
                 string strAppliedTbl;
                 strAppliedTbl = "";
                 string strDataMember;
