@@ -269,9 +269,10 @@ namespace NorsaVo.ZentaNex.ObviZo
             this.Disposed += new EventHandler(this.GALRITOR0113_Disposed);
 
             // This handler is attached after LoadStoredValues, so loading the stored choice does
-            // not raise it. The worksheet group keeps its designer state until the user changes
-            // the option.
+            // not raise it. It is run once here so the worksheet group matches the loaded
+            // choice.
             rdoCo0113WrkshtInd.ValueChanged += new EventHandler(rdoCo0113WrkshtInd_ValueChanged);
+            rdoCo0113WrkshtInd_ValueChanged(this, EventArgs.Empty);
             // The 1040 layout hides gbxDR0113, so its option handler is only run for the other
             // return types. It runs after LoadStoredValues so that it sees the loaded choice.
             if(BraneNo.gstrProductFormType != "1040")
