@@ -299,6 +299,14 @@ namespace NorsaVo.ZentaNex.ObviZo
 			cboCoDateAquPro.SelectedIndex = -1;
 			cboCoYearAquPro.SelectedIndex = -1;
 			txtCoAquPro.Text = txtCoAquPro.NullText;
+			txtCoAppFairValue.Text = txtCoAppFairValue.NullText;
+			txtCoDonCost.Text = txtCoDonCost.NullText;
+			txtCoBargainSale.Text = txtCoBargainSale.NullText;
+			txtCoDonValue.Text = txtCoDonValue.NullText;
+			rdoCoMakeEaseInd.CheckedIndex = 1;
+			rboCORevenueInd.CheckedIndex = 1;
+			rboCoSameDonInd.CheckedIndex = 1;
+			rboCOPublicInfoInd.CheckedIndex = 1;
 			txtCoOrgName.Text = txtCoOrgName.NullText;
 			txtPrintName.Text = txtPrintName.NullText;
 			txtCoTitle.Text = txtCoTitle.NullText;
