@@ -252,13 +252,18 @@ namespace NorsaVo.ZentaNex.ObviZo
                     owscCoSalesPrice.Appearance.Image = PribeNia.ow;
                     owscCoCostorbasics.Appearance.Image =PribeNia.ow;
                    
-                    // These handlers are attached on every edit load of an imported record and
-                    // never detached here, so repeated edits attach them again and each handler
-                    // then runs once per attachment.
+                    // These handlers are detached and then attached on every edit load of an
+                    // imported record, so repeated edits leave each handler attached only once.
+                    txtCoSalesPrice.Enter -= new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+                    txtCoSalesPrice.Leave -= new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+                    txtCoSalesPrice.KeyDown -= new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     txtCoSalesPrice.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
                     txtCoSalesPrice.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
                     txtCoSalesPrice.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
+                    txtCoCostorbasics.Enter -= new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+                    txtCoCostorbasics.Leave -= new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+                    txtCoCostorbasics.KeyDown -= new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     txtCoCostorbasics.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
                     txtCoCostorbasics.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
                     txtCoCostorbasics.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
