@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !mblnIsExceptionThrown)
                     {
                         string caller_id = "", caller_form = "", caller_call = "", miscValueA = "", mainID = "";
                         string[] tags = mskTemp.ButtonsRight[0].Tag.ToString().Split('#');
