@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !mblnIsExceptionThrown)
             {
                 string strSourceColumn = "", strSelectedColumn = "", strnxtFillinKeyCtrl = "", strnxtFillinKeyFormName = "", strRptCaption = "";
                 string[] strSubTag = currActctrl.ButtonsRight[0].Tag.ToString().Split('#');
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         {
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !mblnIsExceptionThrown)
             {
                 string strSourceColumn = "", strKeyValue = "", strKeyColumn = "", strErrorMsg = "", strErrorType = "";
                 UltraMaskedEdit editor = (UltraMaskedEdit)sender;
