@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     if (curMaskedControl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strSTState = "";
                             string strSchedule = "";
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strOverAndUnder = "";
                 string strFieldNoVal = "";
