@@ -43,6 +43,35 @@ namespace NorsaVo.ZentaNex.ObviZo
             txtCo106CrEmpOwnColb.Text = txtCo106CrEmpOwnColb.NullText;
             txtCo106CrHomeCertNum.Text = txtCo106CrHomeCertNum.NullText;
             txtCo106CrAirCertNum.Text = txtCo106CrAirCertNum.NullText;
+            txtCo106crHomeCrdt.Text = txtCo106crHomeCrdt.NullText;
+            txtCo106crHomeCrdtColb.Text = txtCo106crHomeCrdtColb.NullText;
+            txtCo106crCurContri.Text = txtCo106crCurContri.NullText;
+            txtCo106CrEmpHome.Text = txtCo106CrEmpHome.NullText;
+            txtCo106CrEmpHomeColb.Text = txtCo106CrEmpHomeColb.NullText;
+            txtCo106crNonEngy.Text = txtCo106crNonEngy.NullText;
+            txtCo106crNonEngyColb.Text = txtCo106crNonEngyColb.NullText;
+            txtCo106CrEzContr.Text = txtCo106CrEzContr.NullText;
+            txtCo106CrEzContrColb.Text = txtCo106CrEzContrColb.NullText;
+            txtCo106crSaltAct.Text = txtCo106crSaltAct.NullText;
+            txtCo106crSaltActColb.Text = txtCo106crSaltActColb.NullText;
+            txtCo106crAltTran.Text = txtCo106crAltTran.NullText;
+            txtCo106crAltTranColb.Text = txtCo106crAltTranColb.NullText;
+            txtCo106crRefEngy.Text = txtCo106crRefEngy.NullText;
+            txtCo106crRefEngyColb.Text = txtCo106crRefEngyColb.NullText;
+            txtCo106crRefHeat.Text = txtCo106crRefHeat.NullText;
+            txtCo106crRefHeatColb.Text = txtCo106crRefHeatColb.NullText;
+            txtCo106CrFilmInc.Text = txtCo106CrFilmInc.NullText;
+            txtCo106CrFilmIncColb.Text = txtCo106CrFilmIncColb.NullText;
+            txtCo106CrFoodAcc.Text = txtCo106CrFoodAcc.NullText;
+            txtCo106CrFoodAccColb.Text = txtCo106CrFoodAccColb.NullText;
+            txtCo106crGasAvid.Text = txtCo106crGasAvid.NullText;
+            txtCo106crGasAvidColb.Text = txtCo106crGasAvidColb.NullText;
+            txtCo106CrEleLawn.Text = txtCo106CrEleLawn.NullText;
+            txtCo106CrEleLawnColb.Text = txtCo106CrEleLawnColb.NullText;
+            txtCo106CrAircraftManuCdt.Text = txtCo106CrAircraftManuCdt.NullText;
+            txtCo106CrAircraftColb.Text = txtCo106CrAircraftColb.NullText;
+            txtCo106CrApprentCrdt.Text = txtCo106CrApprentCrdt.NullText;
+            txtCo106CrApprentColb.Text = txtCo106CrApprentColb.NullText;
 
             // An index of -1 leaves no option of the radio group selected.
             rdoCo106crBusPerInd.CheckedIndex = -1;
