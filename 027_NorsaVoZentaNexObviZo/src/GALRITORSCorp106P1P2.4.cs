@@ -140,6 +140,14 @@ namespace NorsaVo.ZentaNex.ObviZo
         private void ClearInputScreen()
         {
             txtCoScorp106Acno.Text = txtCoScorp106Acno.NullText;
+            txtCoScorp106Bus.Text = "";
+            txtCoScorp106OffTitle.Text = "";
+            txtCoScorpIncSchk.Text = txtCoScorpIncSchk.NullText;
+            txtCoScorpIncSchk.Appearance.BackColor = System.Drawing.Color.White;
+            chkCoScropQualiCharitind.Checked = false;
+            chkCoScorpComposite.Checked = false;
+            chkCo106RepTransInd.Checked = false;
+            chkCo106SaltActInd.Checked = false;
             cboCoCorpReturnFiled.SelectedIndex = -1;
             txtCoScorp106BeginDespre.Text = txtCoScorp106BeginDespre.NullText;
             txtCoScorp106EndDespre.Text = txtCoScorp106EndDespre.NullText;
@@ -424,10 +432,19 @@ namespace NorsaVo.ZentaNex.ObviZo
                 string bstrSQLStmt="";
                 XMLFormConnect.XMLQuery(bstrSQLStmt);
 
-                // Removes override entries for two fields of the co_credit_schd table under parent
-                // "1001", so those overrides do not outlive the deleted data.
-                BraneNo.DelOverrideFieldOnDelScreen("co", "co_credit_schd", "co_schd_part1_b", "1001");
-                BraneNo.DelOverrideFieldOnDelScreen("co", "co_credit_schd", "co_schd_part1_c", "1001");
+                // Removes override entries for the overridable fields of the co_scorp_106 table under
+                // parent "1001", so those overrides do not outlive the deleted data.
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_106_begin_despre", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_106_end_despre", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_inc_schK", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_tot_otherinc", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_allow_ded", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_gross_conserv", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_non_ref_crd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_106_add_vehi_crdt", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_106_bus_meals_ded", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_mod_incre", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("co", "co_scorp_106", "co_scorp_mod_decre", "1001");
 
                 CalculateRefundMeter();
                 LoadStoredValues();
