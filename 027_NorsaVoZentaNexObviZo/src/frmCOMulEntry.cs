@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                 {
                     draveLia foltrs = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     foltrs.ShowDialog();
+                    mblnErrFlag = true;
                     // After the error report dialog closes, the form is disposed whatever the user
                     // chose.
                     this.Dispose();
