@@ -497,6 +497,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia theErrorDia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     theErrorDia.ShowDialog();
                     this.Dispose();
