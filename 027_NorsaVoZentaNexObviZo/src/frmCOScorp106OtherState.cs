@@ -421,7 +421,8 @@ namespace NorsaVo.ZentaNex.ObviZo
                 {
                     NorsaVo.TalviRel.draveLia gfrmErrorMsg = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     gfrmErrorMsg.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
