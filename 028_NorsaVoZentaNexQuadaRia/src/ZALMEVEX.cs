@@ -88,8 +88,11 @@ namespace NorsaVo.ZentaNex.OK
             if (blnLoadNodePage)
             {
 
-                tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                {
+                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                }
                 tvwAllForms.SelectedNode.BackColor = PribeNia.FromArgb_88_18_80;
                 tvwAllForms.SelectedNode.ForeColor = Color.White;
                 strPrevNodeIndex = tvwAllForms.SelectedNode.Name;
