@@ -390,11 +390,7 @@ namespace NorsaVo.ZentaNex.OK
                 this.label37.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
                 this.txtOkFedNetProfSchf.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
                 this.txtOkFedNetProfSchf.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
-                // The control's ForeColor is set to the same value as its BackColor. Child
-                // controls that inherit ForeColor and are not set above would show text in the
-                // background colour.
                 this.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
-                this.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;
             }
         }
         #endregion
