@@ -179,9 +179,11 @@ namespace NorsaVo.ZentaNex.OK
                 {
                     // This flag tells cmdSave_Click not to reload values after a failed save.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     var SendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The region name is switched first, so an error report from the refund-meter step
                 // is labelled separately from the update step.
@@ -195,6 +197,7 @@ namespace NorsaVo.ZentaNex.OK
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     var SendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendReport.ShowDialog();
                     this.Dispose();
