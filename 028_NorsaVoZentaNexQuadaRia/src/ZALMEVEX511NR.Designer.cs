@@ -1694,7 +1694,7 @@ namespace NorsaVo.ZentaNex.OK
             editorButton149.Appearance = appearance145;
             editorButton149.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton149.Key = "SCRATCH";
-            editorButton149.Tag = "OK511NR#Enter your oklahoma affordable housing tax credit#ok_frm511#ok_affort_house_tax_elrevan#1001";
+            editorButton149.Tag = "OK511NR#Enter your Oklahoma installment payment pursuant to IRC Section 965(h) and 68 O.S. Sec. 2368(K)#ok_frm511#ok_install_payment_elrevan#1001";
             this.txtOkInstallPaymentElrevan.ButtonsRight.Add(editorButton149);
             this.txtOkInstallPaymentElrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtOkInstallPaymentElrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
