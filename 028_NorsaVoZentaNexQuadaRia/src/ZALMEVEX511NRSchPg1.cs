@@ -12,8 +12,8 @@ namespace NorsaVo.ZentaNex.OK
     {
         /// <summary>
         /// Reads the state filing flag, fills the two reason lists and sets refund-field access
-        /// from the federal form type. The rest of the method still runs after the catch block
-        /// closes the error dialog.
+        /// from the federal form type. The method returns once the catch block closes the error
+        /// dialog.
         /// </summary>
         private void IntializeControls()
         {
@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.OK
                 NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // When state filing is off, the override message takes the inputs' place at the
