@@ -228,6 +228,8 @@ namespace NorsaVo.ZentaNex.OK {
                     draveLia _frmSendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Convert.ToString(exception1.Message));
                     _frmSendErr.ShowDialog();
                     base.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -241,6 +243,7 @@ namespace NorsaVo.ZentaNex.OK {
                     draveLia _frmSendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Convert.ToString(ex1.Message));
                     _frmSendErr.ShowDialog();
                     base.Dispose();
+                    mblnErrFlag = true;
                 }
 
             }
@@ -288,17 +291,6 @@ namespace NorsaVo.ZentaNex.OK {
             }
 
 
-            if (mblnErrFlag && (ErrorMessage.Rows.Count > 0) && (strCheckName == "ALL"))
-            {
-                mblnIsBlockValidation = false;
-                valvaNix _frmformerrormsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), ErrorMessage);
-                _frmformerrormsg.ShowDialog();
-                if (_frmformerrormsg.mblnContinueWithErrors)
-                {
-                    this.ResetAllErrProMsgs();
-                }
-            }
-
             if ((strCheckName == "ALL") || (strCheckName == "txtOkOshaConsult") || (strCheckName == "txtok511CDiscIndebt") || (strCheckName == "txtok511Cablededuction"))
             {                
                 if (BraneNo.FormatAmount(txtOkOshaConsult.Text) > 1000)
@@ -323,6 +315,17 @@ namespace NorsaVo.ZentaNex.OK {
                     errproSchPg2.SetError(txtok511Cablededuction, ErrorMessage.Rows[ErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
                     this.txtok511Cablededuction.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
+                }
+            }
+
+            if (mblnErrFlag && (ErrorMessage.Rows.Count > 0) && (strCheckName == "ALL"))
+            {
+                mblnIsBlockValidation = false;
+                valvaNix _frmformerrormsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), ErrorMessage);
+                _frmformerrormsg.ShowDialog();
+                if (_frmformerrormsg.mblnContinueWithErrors)
+                {
+                    this.ResetAllErrProMsgs();
                 }
             }
         }
