@@ -703,7 +703,7 @@ namespace NorsaVo.ZentaNex.OK
             {
                 cboOkIncTaxPaidSt.Appearance.BackColor = System.Drawing.Color.White;
                 errorProSTOK.SetError(cboOkIncTaxPaidSt, "");
-                if ((cboOkIncTaxPaidSt.SelectedIndex < 1))
+                if ((cboOkIncTaxPaidSt.SelectedIndex < 0) || (cboOkIncTaxPaidSt.Text.Trim() == ""))
                 {
                     MyErrTable.Rows.Add(BraneNo.getErrorMessage("StateErr"),"C");
                     errorProSTOK.SetError(cboOkIncTaxPaidSt, MyErrTable.Rows[MyErrTable.Rows.Count - 1]["ErrMessage"].ToString());
