@@ -233,6 +233,8 @@ namespace NorsaVo.ZentaNex.OK
                     // restored at the end of this branch.
                     XMLFormConnect.StoreMemoryContentToFile();
                     XMLConnect.gstrFileName = strInitialAmdFile;
+                    try
+                    {
                     //Loading the Original Original Return....
                     XMLFormConnect.LoadFileContentToMemory();
 
@@ -283,9 +285,13 @@ namespace NorsaVo.ZentaNex.OK
                         txtOkEstTaxExtAmountOv.Text = Convert.ToString(ok_pay_extension + ok_est_tax_payment);
                         txtOk511XRefundCdtOv.Text = Convert.ToString(BraneNo.FormatAmount(dtresdata.Rows[0]["ok_low_inc_prop_tax_cred"].ToString()) + BraneNo.FormatAmount(dtresdata.Rows[0]["ok_sales_tax_relief_cred"].ToString()) + BraneNo.FormatAmount(dtresdata.Rows[0]["ok_eic"].ToString()));
                     }
+                    }
+                    finally
+                    {
                     //Reassigning the file name....
                     XMLConnect.gstrFileName = strFileName;
                     XMLFormConnect.LoadFileContentToMemory();
+                    }
 
                     //Making the txt fields read only
                     txtOkExempRegularOv.ReadOnly = true;
