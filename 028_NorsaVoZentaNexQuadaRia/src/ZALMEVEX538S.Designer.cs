@@ -206,8 +206,8 @@ namespace NorsaVo.ZentaNex.OK
 			{
 				if(ctrl.Text.Trim() !="")
 				{					
-						double dblVerify = Convert.ToDouble(ctrl.Text);
-						if (dblVerify == 0)
+						double dblVerify;
+						if (double.TryParse(ctrl.Text, out dblVerify) && dblVerify == 0)
 						{
 							ctrl.Text = "";
 						}					
@@ -230,8 +230,8 @@ namespace NorsaVo.ZentaNex.OK
 				}
 				else if(ctrl.Text.Trim() !="")
 				{					
-					double dblVerify = Convert.ToDouble(ctrl.Text);
-					if(dblVerify==0)
+					double dblVerify;
+					if (double.TryParse(ctrl.Text, out dblVerify) && dblVerify == 0)
 					{
 						ctrl.Text = ctrl.NullText.Trim();
 					}					
@@ -251,8 +251,8 @@ namespace NorsaVo.ZentaNex.OK
 				}
 				else if(ctrl.Text.Trim() !="")
 				{			
-					double dblVerify = Convert.ToDouble(ctrl.Text);
-					if(dblVerify==0)
+					double dblVerify;
+					if (double.TryParse(ctrl.Text, out dblVerify) && dblVerify == 0)
 					{
 						ctrl.Text = ctrl.NullText.Trim();
 					}					
@@ -351,8 +351,8 @@ namespace NorsaVo.ZentaNex.OK
 			{
 				if(ctrl.Text.Trim() !="")
 				{					
-					double dblVerify = Convert.ToDouble(ctrl.Text);
-					if (dblVerify == 0)
+					double dblVerify;
+					if (double.TryParse(ctrl.Text, out dblVerify) && dblVerify == 0)
 					{
 						ctrl.Text = "";
 					}					
@@ -374,8 +374,8 @@ namespace NorsaVo.ZentaNex.OK
 				}
 				else if(ctrl.Text.Trim() !="")
 				{					
-					double dblVerify = Convert.ToDouble(ctrl.Text);
-					if(dblVerify==0)
+					double dblVerify;
+					if (double.TryParse(ctrl.Text, out dblVerify) && dblVerify == 0)
 					{
 						ctrl.Text = ctrl.NullText.Trim();
 					}					
