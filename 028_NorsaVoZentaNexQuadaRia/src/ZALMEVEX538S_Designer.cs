@@ -1569,7 +1569,7 @@ namespace NorsaVo.ZentaNex.OK
             appearance63.Image = ((object)(ZALMEVEXResource.ow));
             editorButton30.Appearance = appearance63;
             editorButton30.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
-            editorButton30.Tag = "OK511#Credit for Taxes Paid to Another State#ok_frm511#ok_cred_tax_paid_ot_st#1001";
+            editorButton30.Tag = "Form 538S/538H#Earned Income Credit (EIC) received#ok_frm538S#ok_538S_eic_rec_adv_eic#1001";
             this.txtOk538SEicRecAdvEic.ButtonsRight.Add(editorButton30);
             this.txtOk538SEicRecAdvEic.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtOk538SEicRecAdvEic.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
