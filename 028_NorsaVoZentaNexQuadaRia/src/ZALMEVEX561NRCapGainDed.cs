@@ -290,11 +290,12 @@ namespace NorsaVo.ZentaNex.OK
             catch (Exception ex)
             {
                 // On a query failure the error report is shown and the control disposes itself.
-                // Execution still continues to the visibility logic below with the indicator at 0.
+                // The rest of this setup is then skipped.
                 mblnIsExceptionThrown = true;
                 draveLia ErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 ErrRpt.ShowDialog();
                 Dispose();
+                return;
             }
 
             // A filing indicator of 1 shows only the nonresident section, placed at the top of the
@@ -347,7 +348,8 @@ namespace NorsaVo.ZentaNex.OK
                     ContextMenuStrip.Items["helpToolStripMenuItem"].Enabled = false;
                     ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
                     ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-                    ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
+                    if (ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+                        ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
                     ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = false;
                     gbxFormOverrideMsg.Visible = true;
                     gbxFormOverrideMsg.Location = new Point(4, 0);
