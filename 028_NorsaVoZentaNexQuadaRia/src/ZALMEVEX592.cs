@@ -420,11 +420,17 @@ namespace NorsaVo.ZentaNex.OK
         /// <summary>
         /// Age is taken as tax year minus birth year; birth month and day are ignored. For example,
         /// with tax year 2023 and birth year 1961, the age is 62 and Add is enabled. Choosing the
-        /// empty item passes "" to Convert.ToInt16, which throws.
+        /// empty item disables Add.
         /// </summary>
         private void cboOk592ElgMemYear_ValueChanged(object sender, EventArgs e)
         {
-            int UWY_age = TalviRel.BraneNo.TaxYear - Convert.ToInt16(cboOk592ElgMemYear.Value.ToString());
+            string strYear = Convert.ToString(cboOk592ElgMemYear.Value).Trim();
+            if (strYear == "")
+            {
+                gbxSTOK592.Controls["cmdOK592EligExpAdd"].Enabled = false;
+                return;
+            }
+            int UWY_age = TalviRel.BraneNo.TaxYear - Convert.ToInt16(strYear);
             if (UWY_age >= 62)
                 gbxSTOK592.Controls["cmdOK592EligExpAdd"].Enabled = true;
             else
@@ -650,6 +656,7 @@ namespace NorsaVo.ZentaNex.OK
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     TalviRel.draveLia errorReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     errorReport.ShowDialog();
                     this.Dispose();
@@ -659,7 +666,8 @@ namespace NorsaVo.ZentaNex.OK
         }
         /// <summary>
         /// Clears the screen and, in Edit mode, fills it from the stored record. It then always
-        /// reloads the expense grid. On error it reports the problem and disposes the parent form.
+        /// reloads the expense grid. On error it reports the problem and disposes the screen,
+        /// once it is shown.
         /// </summary>
         private void LoadStoredValues()
         {
@@ -702,14 +710,9 @@ namespace NorsaVo.ZentaNex.OK
                             txtOk592OthRelSpc.Enabled = false;
                         txtOk592OthRelSpc.Text = dtResData.Rows[0]["ok_592_oth_rel_spc"].ToString();
                         txtOk592NumFamCare.Text = dtResData.Rows[0]["ok_592_numfam_care"].ToString();
-                        // The Add button is enabled here because the year ValueChanged handler is
-                        // not attached during the constructor's load. An empty stored year throws
-                        // and goes to the catch.
-                        int UWY_age = TalviRel.BraneNo.TaxYear - Convert.ToInt16(cboOk592ElgMemYear.Value.ToString());
-                        if (UWY_age >= 62)
-                            gbxSTOK592.Controls["cmdOK592EligExpAdd"].Enabled = true;
-                        else
-                            gbxSTOK592.Controls["cmdOK592EligExpAdd"].Enabled = false;
+                        // The Add button is set here because the year ValueChanged handler is
+                        // not attached during the constructor's load.
+                        cboOk592ElgMemYear_ValueChanged(cboOk592ElgMemYear, EventArgs.Empty);
                     }
                 }
                 ReloadQuaExpSummary();
@@ -719,7 +722,8 @@ namespace NorsaVo.ZentaNex.OK
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia errorReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 errorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.Visible)
+                    this.Dispose();
             }
         }
 
