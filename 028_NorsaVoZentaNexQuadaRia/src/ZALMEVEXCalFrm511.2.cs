@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.OK
             ok_num_other_dep = noOfotherdep;
 
             //Line 13
-            ok_tot_exemp = ok_pr_tot_exemp + ok_sp_tot_exemp + ok_num_dep_child;
+            ok_tot_exemp = ok_pr_tot_exemp + ok_sp_tot_exemp + ok_num_dep_child + ok_num_other_dep;
 
             ok_sub_from_511A = 0;
             // ok_sub_from_511A is reset before OKCalSchAB runs. ok_511A_tot_sub and
@@ -696,16 +696,15 @@ namespace NorsaVo.ZentaNex.OK
                 ok_cred_tax_paid_ot_st = Math.Round(ok_cred_tax_paid_ot_st);
                 ok_cred_tax_paid_ot_st = GetOverRideAmount("ok_frm511", "ok_cred_tax_paid_ot_st", "1001", ok_cred_tax_paid_ot_st);
 
-                // For joint filers the contribution is reduced to 2000 when above 2000, and to
-                // 1000 when between 1000 and 2000. Other filing statuses pass it through
-                // unchanged.
+                // For joint filers the contribution is capped at 2000. Other filing statuses
+                // are capped at 1000.
                 if (filing_status == "joint")
                 {
                     if (ok_bio_research_contr > 2000)
                         ok_bio_research_contr = 2000;
-                    else if (ok_bio_research_contr > 1000)
-                        ok_bio_research_contr = 1000;
                 }
+                else if (ok_bio_research_contr > 1000)
+                    ok_bio_research_contr = 1000;
 
                 if (noOfRows_cr > 0)
                 {
@@ -1120,7 +1119,7 @@ namespace NorsaVo.ZentaNex.OK
                 ok_538H_tot_all_dep_inc = Math.Round(ok_538H_tot_all_dep_inc);
 
                 //Line 4
-                ok_538H_ss_pay_medi = tax_ss_benefits + ok_538H_medi_payment;
+                ok_538H_ss_pay_medi = ss_benefits + ok_538S_medi_payment;
                 ok_538H_ss_pay_medi = Math.Round(ok_538H_ss_pay_medi);
 
                 //Line 5
