@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.OK
                 if ((ok_fed_NRB_other_ret_inc + ok_fed_NRB_fed_gov_ret_tot + ok_fed_NRB_mili_ret_elrevan) > 10000)
                     ok_fed_NRB_other_ret_inc = 10000 - (ok_fed_NRB_fed_gov_ret_tot + ok_fed_NRB_mili_ret_elrevan);
             }
-            else if (ok_fed_nr_ret_inc_wksh3 < 100000 && (filing_status == "joint" || filing_status == "widow") && ok_nr_ret_inc_temp > 0)
+            else if (ok_fed_nr_ret_inc_wksh3 < 100000 && (filing_status == "joint" || filing_status == "widow") && ok_nr_ret_inc_temp > 0 && noOf_pri_1099r > 0 && noOf_sp_1099r > 0)
             {
                 // The 20000 cap applies only when both the primary and the spouse have 1099-R
                 // entries.
@@ -159,7 +159,7 @@ namespace NorsaVo.ZentaNex.OK
                 if ((ok_st_NRB_other_ret_inc +  ok_st_NRB_fed_gov_ret_tot + ok_st_NRB_mili_ret_elrevan) > 10000)
                     ok_st_NRB_other_ret_inc = 10000 - (ok_st_NRB_fed_gov_ret_tot + ok_st_NRB_mili_ret_elrevan);
             }
-            else if (ok_st_nr_ret_inc_wksh3 < 100000 && (filing_status == "joint" || filing_status == "widow") && ok_nr_ret_inc_temp > 0)
+            else if (ok_st_nr_ret_inc_wksh3 < 100000 && (filing_status == "joint" || filing_status == "widow") && ok_nr_ret_inc_temp > 0 && noOf_pri_1099r > 0 && noOf_sp_1099r > 0)
             {
                 if (noOf_pri_1099r > 0 && noOf_sp_1099r > 0)
                 {
