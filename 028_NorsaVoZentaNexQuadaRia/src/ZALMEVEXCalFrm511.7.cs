@@ -90,6 +90,7 @@ namespace NorsaVo.ZentaNex.OK
 
             #region Calculation ok_exempt_inst_div.
 
+            ok_exempt_inst_div = 0;
             dtResData = TalviRel.XMLFormConnect.XMLQuery("select exempt_inst_div from div1099");
             for (int rown = 0; rown < dtResData.Rows.Count; rown++)
             {
