@@ -587,14 +587,15 @@ namespace NorsaVo.ZentaNex.OK
                                     // is set, OnLocateForm then gets an empty string, empties the
                                     // list and hides it.
                                     txtSearchForm.Text = "";
+                                    return;
                                 }
                                 else
                                 {
                                     if (tvwAllForms.Nodes[i] != null)
                                         tvwAllForms.Nodes[i].Expand();
                                 }
-                                // This break ends only the scan of this root's children; the outer
-                                // loop goes on with the later roots.
+                                // This break ends only the scan of this root's children; unless a
+                                // node was loaded, the outer loop goes on with the later roots.
                                 break;
                             }
                         }
