@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.OK
                     System.Data.DataTable dtRecID;
                     if (mstrAction.ToUpper() == "ADD")
                     {
-                        strSQL = "select ok_511_nol_taxable_incID from ok_511_nol_taxable_inc where ok_invest_job_cred_yy='" + System.Convert.ToString(cboOkNolInterYr.Value) + "'";
+                        strSQL = "select ok_511_nol_taxable_incID from ok_511_nol_taxable_inc where ok_nol_inter_yr='" + System.Convert.ToString(cboOkNolInterYr.Value) + "'";
                         System.Data.DataTable dt = null;
                         dt = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSQL);
                         if (dt.Rows.Count > 0)
@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.OK
                 {
                     NorsaVo.TalviRel.draveLia objErrMsg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrMsg.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
