@@ -216,9 +216,9 @@ namespace NorsaVo.ZentaNex.OK
                 catch (Exception ex)
                 {
                     // On failure the error is reported and the form is disposed. The save button
-                    // handler never writes the data file in this case, because
-                    // StoreMemoryContentToFile comes after VerifyAndSaveCustomerInfo returns and
-                    // the form is already gone.
+                    // handler never writes the data file in this case, because the error flag is
+                    // set here before VerifyAndSaveCustomerInfo returns.
+                    mblnErrFlag = true;
                     draveLia OLTErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     OLTErrorReport.ShowDialog();
                     this.Dispose();
