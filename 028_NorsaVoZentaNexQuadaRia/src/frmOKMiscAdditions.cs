@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.OK
 
             txtOk511BOtAddElrevan1.Enter += new EventHandler(AfterMaskedTextBoxEnter);
             txtOk511BOtAddElrevan1.Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            txtOk511BOtAddElrevan1.KeyDown += new KeyEventHandler(AfterMaskedTextBoxLeaveVerify);
+            txtOk511BOtAddElrevan1.Validated += new EventHandler(AfterMaskedTextBoxLeaveVerify);
             cboOk511BOtAddDesc1.Enter += new EventHandler(AfterInfraComboEnter);
             cboOk511BOtAddDesc1.Leave += new EventHandler(AfterInfraComboLeaveVerify);
             cboOk511BOtAddDesc1.MouseWheel += new MouseEventHandler(ComboMouseWheel);
@@ -183,8 +183,8 @@ namespace NorsaVo.ZentaNex.OK
         }
 
         /// <summary>
-        /// Wired to KeyDown, so this runs on every key press in the amount field, not only when
-        /// focus leaves.
+        /// Wired to Validated, so this runs after the amount field is validated on leaving, not
+        /// on every key press.
         /// </summary>
         private void AfterMaskedTextBoxLeaveVerify(object sender, EventArgs e)
         {
@@ -459,8 +459,9 @@ namespace NorsaVo.ZentaNex.OK
                 }
                 catch (Exception ex)
                 {
-                    // A save failure reports the error and disposes the form. mblnErrFlag stays
-                    // false, so cmdSave_Click still tries to store and close afterwards.
+                    // A save failure reports the error and disposes the form. mblnErrFlag is set,
+                    // so cmdSave_Click does not store and close afterwards.
+                    mblnErrFlag = true;
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errorReport.ShowDialog();
                     base.Dispose();
