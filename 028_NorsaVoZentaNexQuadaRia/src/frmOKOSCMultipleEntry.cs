@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.OK
                 this.Dispose();
                 
                 // blnErrFlag is only cleared by ValidateInputs, so a close is cancelled only if an
-                // earlier validation left it set.
+                // earlier validation or a failed save left it set.
                 if (blnErrFlag)
                     e.Cancel = true;
 
@@ -451,6 +451,8 @@ namespace NorsaVo.ZentaNex.OK
                     //instantiate the error report form
                     NorsaVo.TalviRel.draveLia loSendError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     loSendError.ShowDialog();
+
+                    blnErrFlag = true;
 
                     //To kill the form from the memory
                     this.Dispose();
