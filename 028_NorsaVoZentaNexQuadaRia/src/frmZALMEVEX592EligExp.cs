@@ -414,6 +414,7 @@ namespace NorsaVo.ZentaNex.OK
                     /*Added to halt calculation in error scenarios*/
                     draveLia jalvotixSendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixSendErrReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -458,7 +459,8 @@ namespace NorsaVo.ZentaNex.OK
                 mblnIsExceptionThrown = true;
                 draveLia jalvotixSendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 jalvotixSendErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.Visible)
+                    this.Dispose();
             }
         }
 
