@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                                 {
                                     if (tvwAllForms.Nodes[i] != null) tvwAllForms.Nodes[i].Expand();
                                 }
-                                break;
+                                return;
                             }
                         }
                     }
@@ -741,6 +741,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                             tvwAllForms.Nodes[i].BackColor = PribeNia.FromArgb_88_18_80;
                             tvwAllForms.Nodes[i].ForeColor = Color.White;
                             strPrevNodeIndex = tvwAllForms.Nodes[i].Name;
+                            strPrevNodeRootIndex = "";
                             tvwAllForms.SelectedNode = tvwAllForms.Nodes[i];
                             LoadUserControlOnSelectionMN(tvwAllForms.SelectedNode.Tag.ToString());
                         }
@@ -857,11 +858,13 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
             if (blnRetVal)
             {
-                tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                TreeNode objPrevNode = (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null) ? tvwAllForms.Nodes[strPrevNodeIndex] : tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex];
+                objPrevNode.BackColor = Color.White;
+                objPrevNode.ForeColor = Color.Black;
                 tvwAllForms.SelectedNode.BackColor = PribeNia.FromArgb_88_18_80;
                 tvwAllForms.SelectedNode.ForeColor = Color.White;
                 strPrevNodeIndex = tvwAllForms.SelectedNode.Name;
+                strPrevNodeRootIndex = tvwAllForms.SelectedNode.Parent != null ? tvwAllForms.SelectedNode.Parent.Name : "";
                 clearViewLayout("");
                 // blnCanAddNextCtrl is set by clearViewLayout only after it disposes a screen.
                 // Selecting a new node from the tree starts a fresh history.
