@@ -158,9 +158,9 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                 // Withholding credits plus the estimated tax, each rounded. For example, 1,200
                 // plus 3,000 gives 4,200.
                 LclInterest = Math.Round(lcldb2_elrevan) + Math.Round(lclEstPaid);
-                // Required annual payment less what was paid. The result goes negative when
-                // payments exceed the requirement. For example, 5,000 - 4,200 = 800.
-                lclPenalty = Math.Round(lcldbReqpay) - Math.Round(LclInterest);
+                // Required annual payment less what was paid. The result is 0 when payments
+                // exceed the requirement. For example, 5,000 - 4,200 = 800.
+                lclPenalty = Math.Max(0, Math.Round(lcldbReqpay) - Math.Round(LclInterest));
                 lcldInterest = Math.Round(Math.Round(lclPenalty) * 0.02);
                 // Scales the shortfall by the day count read from the worksheet. For example, 800
                 // * 30 * 0.00008 = 1.92, which rounds to 2.
@@ -252,8 +252,8 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
                 }
 
-                // The credit total is added to every quarter below, not only to the first.
-                lclPaidForfstnd = lcldbCredits;
+                // A quarter of the credit total is added to every quarter below, not only to the first.
+                lclPaidForfstnd = lcldbCredits * 0.25;
                 lclTotalsecond = Math.Round(Math.Round(lclPshpElrevan1) + Math.Round(lclPaidForfstnd));
 
                 // Any excess over the installment carries forward into the next quarter. A
