@@ -317,13 +317,13 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                         strUpdateQueryClause += ",mn_fidu_acc_type='" + this.rdoMnFiduAccType.Value + "'";
                         strUpdateQueryClause += ",mn_fidu_acc_num='" + BraneNo.Formatdescription(this.txtMnFiduAccNum.Text) + "'";
                         strUpdateQueryClause += ",mn_bank_info_ind='" + rdoBankInfoInd.CheckedIndex.ToString() + "'";
-                        // Only the flag matching the refund sign is set to 1. The other flag keeps
-                        // its stored value. The refund value here is the one read at the last
+                        // Only the flag matching the refund sign is set to 1. The other flag is
+                        // set to 0. The refund value here is the one read at the last
                         // load, not a value recalculated by this save.
                         if (mn_fidu_refund > 0)
-                            strUpdateQueryClause += ",mn_direct_dep_ind=1";
+                            strUpdateQueryClause += ",mn_direct_dep_ind=1,mn_elect_with_ind=0";
                         else
-                            strUpdateQueryClause += ",mn_elect_with_ind=1";
+                            strUpdateQueryClause += ",mn_elect_with_ind=1,mn_direct_dep_ind=0";
                         strUpdateQueryClause += ",mn_fidu_ew_day='" + BraneNo.Formatdescription(Convert.ToString(cboMnEwday.Value)) + "'";
                         strUpdateQueryClause += ",mn_fidu_ew_mon='" + BraneNo.Formatdescription(Convert.ToString(cboMnEwmonth.Value)) + "'";
                         strUpdateQueryClause += ",mn_fidu_ew_year='" + BraneNo.Formatdescription(Convert.ToString(cboMnEwyear.Value)) + "'";
