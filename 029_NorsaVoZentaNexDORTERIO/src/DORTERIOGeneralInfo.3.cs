@@ -260,29 +260,9 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
                 if (rdoBankInfoInd.CheckedIndex != 0)
                 {
-                    // The routing and account checks below run only when this condition holds.
-                    if (txtMnFiduRouNum.Text == "" || txtMnFiduAccNum.Text == "")
+                    if (txtMnFiduRouNum.Text.Trim().Length == 9)
                     {
-                        if (txtMnFiduRouNum.Text.Trim().Length == 9)
-                        {
-                            if (!BraneNo.IsValidRTN(txtMnFiduRouNum.Text))
-                            {
-                                dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
-                                errproSTMN.SetError(txtMnFiduRouNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtMnFiduRouNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                                mblnErrFlag = true;
-                            }
-
-                            // Both routing entries must match exactly, including spaces.
-                            if (txtMnFiduRouNum.Text != txtMnFiduRetypeRouNum.Text)
-                            {
-                                dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
-                                errproSTMN.SetError(txtMnFiduRetypeRouNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
-                                txtMnFiduRetypeRouNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                                mblnErrFlag = true;
-                            }
-                        }
-                        else if (txtMnFiduRouNum.Text.Trim().Length != 9)
+                        if (!BraneNo.IsValidRTN(txtMnFiduRouNum.Text))
                         {
                             dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                             errproSTMN.SetError(txtMnFiduRouNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
@@ -290,23 +270,39 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                             mblnErrFlag = true;
                         }
 
-                        // The account number must be 1 to 17 characters after trimming. The
-                        // retyped copy is compared only when this passes, so one field is marked
-                        // per problem.
-                        if (txtMnFiduAccNum.Text.Trim() == "" || txtMnFiduAccNum.Text.Length > 17)
+                        // Both routing entries must match exactly, including spaces.
+                        if (txtMnFiduRouNum.Text != txtMnFiduRetypeRouNum.Text)
                         {
-                            dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
-                            errproSTMN.SetError(txtMnFiduAccNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtMnFiduAccNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
+                            errproSTMN.SetError(txtMnFiduRetypeRouNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
+                            txtMnFiduRetypeRouNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        else if (txtMnFiduAccNum.Text != txtMnRetypeFiduAccNum.Text)
-                        {
-                            dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
-                            errproSTMN.SetError(txtMnRetypeFiduAccNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtMnRetypeFiduAccNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                            mblnErrFlag = true;
-                        }
+                    }
+                    else if (txtMnFiduRouNum.Text.Trim().Length != 9)
+                    {
+                        dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
+                        errproSTMN.SetError(txtMnFiduRouNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
+                        txtMnFiduRouNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        mblnErrFlag = true;
+                    }
+
+                    // The account number must be 1 to 17 characters after trimming. The
+                    // retyped copy is compared only when this passes, so one field is marked
+                    // per problem.
+                    if (txtMnFiduAccNum.Text.Trim() == "" || txtMnFiduAccNum.Text.Length > 17)
+                    {
+                        dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
+                        errproSTMN.SetError(txtMnFiduAccNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
+                        txtMnFiduAccNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        mblnErrFlag = true;
+                    }
+                    else if (txtMnFiduAccNum.Text != txtMnRetypeFiduAccNum.Text)
+                    {
+                        dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
+                        errproSTMN.SetError(txtMnRetypeFiduAccNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());
+                        txtMnRetypeFiduAccNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        mblnErrFlag = true;
                     }
                 }
             }
@@ -412,15 +408,12 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                             int iTodayMonth = 0;
                             int iTodayYear = 0;
                             DateTime dtToday = DateTime.Today;
-                            string strDate = "";
 
-                            // Today's month, day and year are read from fixed positions in
-                            // DateTime.ToString(). For "03/15/2024 12:00:00 AM" that gives month
-                            // 3, day 15 and year 2024.
-                            strDate = dtToday.ToString();
-                            iTodayMonth = BraneNo.FormatInt(strDate.Substring(0, 2));
-                            iTodayDay = BraneNo.FormatInt(strDate.Substring(3, 2));
-                            iTodayYear = BraneNo.FormatInt(strDate.Substring(6, 4));
+                            // Today's month, day and year are taken directly from the DateTime
+                            // parts, so the result does not depend on the culture's format.
+                            iTodayMonth = dtToday.Month;
+                            iTodayDay = dtToday.Day;
+                            iTodayYear = dtToday.Year;
                             if (cboMnEwday.SelectedIndex > 0)
                                 iCurDay = BraneNo.FormatInt(cboMnEwday.Value.ToString());
                             if (cboMnEwmonth.SelectedIndex > 0)
