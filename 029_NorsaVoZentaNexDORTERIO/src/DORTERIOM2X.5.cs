@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                         if (chkMnM2XOtherInd.Checked)
                         {
                             strUpdate1 += ",mn_m2x_other_ind='1'";
-                            strUpdate1 = strUpdate1 + ",mn_m2x_other_exp=" + (txtMnM2XOtherExp.Text.ToUpper());
+                            strUpdate1 = strUpdate1 + ",mn_m2x_other_exp='" + BraneNo.Formatdescription(txtMnM2XOtherExp.Text.ToUpper()) + "'";
                         }
                         else
                         {
