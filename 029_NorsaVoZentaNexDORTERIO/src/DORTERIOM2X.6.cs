@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                     // clears the number, so stale input is dropped rather than kept.
                     if (intOtherSiteAmdInd == 1 && BraneNo.FormatAmount(txtMnM2XFilmProdCdtScr.Text) > 0)
                     {
-                        if (txtMnM2XFilmCertNum.Text == "" || txtMnM2XFilmCertNum.Text.Length == 0 || txtMnM2XFilmCertNum.Text.Trim().Length != 17)
+                        if (txtMnM2XFilmCertNum.Text == "" || txtMnM2XFilmCertNum.Text.Length == 0 || txtMnM2XFilmCertNum.Text.Length != 17)
                         {
                             objJALVOTIXErrTable.Rows.Add("Please enter Valid Certificate Number. Certificate Number in the Format of TAXC (Hyphen) -> 4 digits (Hyphen) -> 2 digits (Hyphen) -> 4 digits.", "C");
                             // The field's error text is taken from the row just added, so the
@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
                     if (intOtherSiteAmdInd == 1 && BraneNo.FormatAmount(txtMnM2XTaxCdtOwnrScr.Text) > 0)
                     {
-                        if (txtMnM2XM2XAoCert.Text == "" || txtMnM2XM2XAoCert.Text.Length == 0 || txtMnM2XM2XAoCert.Text.Trim().Length != 9)
+                        if (txtMnM2XM2XAoCert.Text == "" || txtMnM2XM2XAoCert.Text.Length == 0 || txtMnM2XM2XAoCert.Text.Length != 9)
                         {
                             // The prefix is built from the last two characters of TaxYear. For
                             // TaxYear 2023 the expected value is like AO23-1234, 9 characters in
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
                     if (intOtherSiteAmdInd == 1 && BraneNo.FormatAmount(txtMnM2XHseTaxCrdtScr.Text) > 0)
                     {
-                        if (txtMnM2XHseTaxCrdtNo.Text == "" || txtMnM2XHseTaxCrdtNo.Text.Length == 0 || txtMnM2XHseTaxCrdtNo.Text.Trim().Length != 15)
+                        if (txtMnM2XHseTaxCrdtNo.Text == "" || txtMnM2XHseTaxCrdtNo.Text.Length == 0 || txtMnM2XHseTaxCrdtNo.Text.Length != 15)
                         {
                             objJALVOTIXErrTable.Rows.Add("Please enter Valid Certificate Number. Certification Number in the Format of SHTC (Hyphen) -> 4 digits (Hyphen) -> 5 digits.", "C");
                             errorProSTMN.SetError(txtMnM2XHseTaxCrdtNo, objJALVOTIXErrTable.Rows[objJALVOTIXErrTable.Rows.Count - 1]["ErrMessage"].ToString());
