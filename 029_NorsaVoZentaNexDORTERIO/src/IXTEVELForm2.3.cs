@@ -105,11 +105,10 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 					txtMnM2CdtSusAviation.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mn_m2_cdt_sus_aviation"].ToString()).ToString();
 					txtMnM2SusAvtonCdtNo.Text = dtResData.Rows[0]["mn_m2_sus_avton_cdt_no"].ToString();
 				}
-				double lcMnFedBonTotWksht = 0;
 				dtResData = XMLFormConnect.XMLQuery("select mn_wkm2_fed_bon_tot from mn_fed_bon_depr_wksht");
 				if (dtResData.Rows.Count > 0)
 				{
-					lcMnFedBonTotWksht = BraneNo.FormatAmount(dtResData.Rows[0]["mn_wkm2_fed_bon_tot"].ToString());
+					txtMnM2FedBonTotWksht.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["mn_wkm2_fed_bon_tot"].ToString()).ToString();
 				}
 			}
 			catch (Exception ex)
@@ -157,7 +156,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 			BraneNo.changeApprIfScracthPad("MN","mn_fidu_m2","mn_m2_emp_retend_crdt","1001",txtMnM2EmpRetCrdSub); 
 			BraneNo.changeApprIfScracthPad("MN","mn_fidu_m2","mn_m2_oth_subtraction","1001",txtMnM2OthSubtraction);
 			// This one reads from the federal bonus depreciation worksheet table rather than
-			// mn_fidu_m2. Its control is not filled in by the load above.
+			// mn_fidu_m2. Its control is filled in from that table by the load above.
 			BraneNo.changeApprIfScracthPad("MN","mn_fed_bon_depr_wksht","mn_wkm2_fed_bon_tot","1001",txtMnM2FedBonTotWksht); 
 	
 			//SCRP05864: Scratchpad: Manual Override entries are overwritten when recalculation button is activated
