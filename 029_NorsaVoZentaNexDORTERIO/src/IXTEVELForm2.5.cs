@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                         DataTable dtbDel = new DataTable("RecForDel");
                         dtbDel.Columns.Add("StOverrideID");
 
-                        if (strAry.Length > 1)
+                        if (strAry.Length > 4)
                         {
                             strForm = strAry[0];
                             strTLoc = strAry[1];
