@@ -202,11 +202,12 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
             LoadStoredValues();
 
             // These handlers are wired after LoadStoredValues so that setting the stored values
-            // does not fire them once per checkbox; only the five listed boxes refresh the panels
+            // does not fire them once per checkbox; only the six listed boxes refresh the panels
             // when toggled.
             this.chkMnM2RTResTrustInd.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             this.chkMnM2OtherResInd.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             this.chkMnM2AssetLocatInd.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+            this.chkMnM2AdminTrustInd.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             this.chkMnM2ResBeneTrustInd.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             this.chkMnM2ResSttlGrntInd.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
 
