@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.RendaNia
                     {
                         cboMnState.Appearance.BackColor = System.Drawing.Color.White;
                         errproM2RT.SetError(cboMnState, "");
-                        if (cboMnState.SelectedIndex == -1 || cboMnState.SelectedIndex == 0)
+                        if (cboMnState.SelectedIndex == -1)
                         {
                             dt_Errors.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                             errproM2RT.SetError(cboMnState, dt_Errors.Rows[dt_Errors.Rows.Count - 1]["ErrMessage"].ToString());
