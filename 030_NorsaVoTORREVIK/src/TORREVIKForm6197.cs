@@ -78,10 +78,14 @@ namespace NorsaVo.TORREVIK
                 catch (System.Exception err)
                 {
                     this.mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
                     draveLia SendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, sFileName,
                         err.Message.ToString());
                     SendError.ShowDialog();
                     this.Dispose();
+                    NorriLor.isUserInputMode = false;
+                    BraneNo.gblnUserInputErrFlag = false;
+                    return;
                 }
                 CalculateRefundMeter();
                 NorriLor.isUserInputMode = false;
