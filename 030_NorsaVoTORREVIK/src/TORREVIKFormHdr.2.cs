@@ -143,8 +143,17 @@ namespace NorsaVo.TORREVIK
                                 }
 
 
-                                tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                if (tvwByFiledForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
+
+                                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
 
                                 tvwByFiledForms.Nodes[intUsrControl].BackColor = PribeNia.FromArgb_88_18_80;
                                 tvwByFiledForms.Nodes[intUsrControl].ForeColor = Color.White;
@@ -443,8 +452,17 @@ namespace NorsaVo.TORREVIK
                                     break;
                                 }
 
-                                tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                if (tvwByFiledForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
+
+                                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
 
                                 tvwByFiledForms.Nodes[intUsrControl].BackColor = PribeNia.FromArgb_88_18_80;
                                 tvwByFiledForms.Nodes[intUsrControl].ForeColor = Color.White;
