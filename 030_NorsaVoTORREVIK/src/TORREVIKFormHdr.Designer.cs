@@ -51,7 +51,7 @@ namespace NorsaVo.TORREVIK
                         else if (sptContFindTree.FixedPanel == FixedPanel.Panel2)
                             d = this.GetSplitContainerFullDistance(sptContFindTree) - this.sptContFindTree.SplitterDistance;
                         else
-                            d = (int)((double)this.sptContFindTree.SplitterDistance / (double)this.GetSplitContainerFullDistance(sptContFindTree)) * 100;
+                            d = (int)(((double)this.sptContFindTree.SplitterDistance / (double)this.GetSplitContainerFullDistance(sptContFindTree)) * 100);
 
                         strSplitterDistance += ",split_search_form_tree='" + d + "'";
                     }
@@ -63,7 +63,7 @@ namespace NorsaVo.TORREVIK
                         else if (sptcontTreeRefMtr.FixedPanel == FixedPanel.Panel2)
                             d = this.GetSplitContainerFullDistance(sptcontTreeRefMtr) - this.sptcontTreeRefMtr.SplitterDistance;
                         else
-                            d = (int)((double)this.sptcontTreeRefMtr.SplitterDistance / (double)this.GetSplitContainerFullDistance(sptcontTreeRefMtr)) * 100;
+                            d = (int)(((double)this.sptcontTreeRefMtr.SplitterDistance / (double)this.GetSplitContainerFullDistance(sptcontTreeRefMtr)) * 100);
 
                         strSplitterDistance += ",split_tree_ref_mtr='" + d + "'";
                     }
@@ -75,7 +75,7 @@ namespace NorsaVo.TORREVIK
                         else if (sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2)
                             d = this.GetSplitContainerFullDistance(sptContLeftNavInputScr) - this.sptContLeftNavInputScr.SplitterDistance;
                         else
-                            d = (int)((double)this.sptContLeftNavInputScr.SplitterDistance / (double)this.GetSplitContainerFullDistance(sptContLeftNavInputScr)) * 100;
+                            d = (int)(((double)this.sptContLeftNavInputScr.SplitterDistance / (double)this.GetSplitContainerFullDistance(sptContLeftNavInputScr)) * 100);
 
                         strSplitterDistance += ",split_left_nav_inp_scr='" + d + "'";
                     }
@@ -87,7 +87,7 @@ namespace NorsaVo.TORREVIK
                         else if (SplitUserInputInsPreview.FixedPanel == FixedPanel.Panel2)
                             d = this.GetSplitContainerFullDistance(SplitUserInputInsPreview) - this.SplitUserInputInsPreview.SplitterDistance;
                         else
-                            d = (int)((double)this.SplitUserInputInsPreview.SplitterDistance / (double)this.GetSplitContainerFullDistance(SplitUserInputInsPreview)) * 100;
+                            d = (int)(((double)this.SplitUserInputInsPreview.SplitterDistance / (double)this.GetSplitContainerFullDistance(SplitUserInputInsPreview)) * 100);
 
                         strSplitterDistance += ",split_inp_scr_right_nav='" + d + "'";
                     }
@@ -99,7 +99,7 @@ namespace NorsaVo.TORREVIK
                         else if (SplitInstructPreview.FixedPanel == FixedPanel.Panel2)
                             d = this.GetSplitContainerFullDistance(SplitInstructPreview) - this.SplitInstructPreview.SplitterDistance;
                         else
-                            d = (int)((double)this.SplitInstructPreview.SplitterDistance / (double)this.GetSplitContainerFullDistance(SplitInstructPreview)) * 100;
+                            d = (int)(((double)this.SplitInstructPreview.SplitterDistance / (double)this.GetSplitContainerFullDistance(SplitInstructPreview)) * 100);
 
                         strSplitterDistance += ",split_instruct_pdf='" + d + "'";
                     }
@@ -171,7 +171,7 @@ namespace NorsaVo.TORREVIK
             else if (sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2)
                 d = this.GetSplitContainerFullDistance(sptContLeftNavInputScr) - this.sptContLeftNavInputScr.SplitterDistance;
             else
-                d = (int)((double)this.sptContLeftNavInputScr.SplitterDistance / (double)this.GetSplitContainerFullDistance(sptContLeftNavInputScr)) * 100;
+                d = this.sptContLeftNavInputScr.SplitterDistance;
 
             d = (d / 2) - 5;
             this.infrF720FormNavHdr.Tabs["AllForms"].FixedWidth = d;
@@ -233,7 +233,7 @@ namespace NorsaVo.TORREVIK
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent();
                 }
@@ -357,7 +357,7 @@ namespace NorsaVo.TORREVIK
             bool blnExecuteFurther = true;
             if (this.strPrevNodeIndex == this.tvwByFiledForms.SelectedNode.Name)
             {
-                if (this.tvwAllForms.Nodes[strPrevNodeIndex].BackColor != mcolJALVOTIXImportedNodeBackColor)
+                if (this.tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor != mcolJALVOTIXImportedNodeBackColor)
                 {
                     blnExecuteFurther = false;
                 }
