@@ -197,6 +197,10 @@ namespace NorsaVo.TORREVIK
                         {
                             strQuery += "f720_account_type='S'";
                         }
+                        else
+                        {
+                            strQuery += "f720_account_type=''";
+                        }
                         strQuery += ",f720_routing_nbr='" + BraneNo.FmtValue(txtF720RoutingNbr.Text.Trim()) + "'";
                         strQuery += ",f720_account_nbr='" + BraneNo.FmtValue(txtF720AccountNbr.Text.Trim()) + "'";
                         if (chkF720AccountTypeYes.Checked)
@@ -459,6 +463,7 @@ namespace NorsaVo.TORREVIK
                 }
                 catch (Exception exp)
                 {
+                    NorsaVo.TalviRel.XMLConnect.gstrFileName = strRegion;
                     mblnIsExceptionThrown = true;
                     draveLia objErrorFrm = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, strRegion, exp.Message.ToString());
