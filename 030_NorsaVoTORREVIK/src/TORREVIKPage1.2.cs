@@ -93,8 +93,12 @@ namespace NorsaVo.TORREVIK
 				catch (Exception exception)
 				{
 					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, exception.Message).ShowDialog();
 					base.Dispose();
+					isUserInputMode = false;
+					BraneNo.gblnUserInputErrFlag = false;
+					return;
 				}
 				CalculateRefundMeter();
 				isUserInputMode = false;
