@@ -121,11 +121,13 @@ namespace NorsaVo.TORREVIK
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia errorDialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, sXMLPath, ex.Message.ToString());
                     errorDialog.ShowDialog();
                     this.Dispose();
                 }
-                CalculateRefundMeter();//Call refund meter calcualtion
+                if (!this.IsDisposed)
+                    CalculateRefundMeter();//Call refund meter calcualtion
                 NorriLor.isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
             }
