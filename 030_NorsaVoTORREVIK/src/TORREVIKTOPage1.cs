@@ -922,13 +922,16 @@ namespace NorsaVo.TORREVIK
                     // When the save throws, the error report dialog is shown and then this control
                     // is disposed.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strSetupXMLFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
-
+                    isUserInputMode = false;
+                    BraneNo.gblnUserInputErrFlag = false;
+                    return;
                 }
                 // The refund meter is refreshed and the input flags are cleared after every save
-                // attempt that got past validation.
+                // attempt that got past validation and completed without an exception.
                 CalculateRefundMeter();
                 isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
