@@ -487,6 +487,8 @@ namespace NorsaVo.TORREVIK
                 ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
             mintRecordID = 0;
+            strSubProductcode = "";
+            strBusiMainCateg = "";
             isUserInputMode = true;
         }
         private void cmdSchADelete_Click(object sender, EventArgs e)
