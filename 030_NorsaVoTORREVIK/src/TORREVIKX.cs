@@ -333,11 +333,13 @@ namespace NorsaVo.TORREVIK
                 mblnIsExceptionThrown = true;
                 draveLia lfrmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 lfrmError.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
+                isUserInputMode = true;
+                return;
             }
 
-            // The grids are reloaded even after an exception, but by then the parent form has
-            // already been disposed.
+            // The grids are reloaded only when the stored values were read without an exception.
             ReloadLiabilityInfo();
             ReloadSchcInfo();
 
@@ -371,7 +373,8 @@ namespace NorsaVo.TORREVIK
                 mblnIsExceptionThrown = true;
                 draveLia lfrmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 lfrmError.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
 
             // The values are compared exactly against 0.0, so any nonzero amount, however small,
@@ -385,6 +388,10 @@ namespace NorsaVo.TORREVIK
             {
                 pnlOverPayment.Enabled = true;
                 lblF720XTotAdjust.Text = BraneNo.InputFieldFmtMoney(ldblF720XOverPayment.ToString());
+            }
+            else
+            {
+                lblF720XTotAdjust.Text = BraneNo.InputFieldFmtMoney(ldblF720XBalanceDue.ToString());
             }
         }
 
@@ -578,7 +585,8 @@ namespace NorsaVo.TORREVIK
                 mblnIsExceptionThrown = true;
                 draveLia lfrmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 lfrmError.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
 
             // Called last, so the total adjustment and the panel state reflect the rows that were
@@ -711,7 +719,8 @@ namespace NorsaVo.TORREVIK
                 mblnIsExceptionThrown = true;
                 draveLia lfrmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 lfrmError.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
 
             LoadTotalAdjustment();
