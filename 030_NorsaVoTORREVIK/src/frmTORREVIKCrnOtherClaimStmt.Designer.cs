@@ -176,11 +176,11 @@ namespace NorsaVo.TORREVIK
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             BraneNo.gblnUserInputErrFlag = false;
-            if (mstrAction.ToUpper() == "ADD")
+            if (mstrAction == "ADD")
             {
                 ResetAllValues();
             }
-            else if (mstrAction.ToUpper() == "EDIT")
+            else if (mstrAction == "EDIT")
             {
                 ResetAllValues();
                 ReloadStmnt();
