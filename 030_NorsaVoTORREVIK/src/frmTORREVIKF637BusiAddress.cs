@@ -473,6 +473,7 @@ namespace NorsaVo.TORREVIK
 
                     ResetAllValues();
                     gbxStatementInfo.Visible = false;
+                    Controls["cmdStmntAdd"].Enabled = true;
                 }
             }
         }
@@ -705,7 +706,7 @@ namespace NorsaVo.TORREVIK
                     }
                 }
 
-                if ((strCheckName == "ALL") || (strCheckName == "txtF637FrgnCity"))
+                if (((strCheckName == "ALL") || (strCheckName == "txtF637FrgnCity")) && (txtF637FrgnCity.Appearance.BackColor != BraneNo.JALVOTIXErrColor))
                 {
                     txtF637FrgnCity.Appearance.BackColor = System.Drawing.Color.White;
                     errpro720F637BusiAddr.SetError(txtF637FrgnCity, "");
