@@ -135,6 +135,7 @@ namespace NorsaVo.TORREVIK
 
             txtF637Name.Text = "";
             txtF637Tin.Text = "";
+            txtF637Title.Text = "";
             txtF637Perc.Text = "";
             txtF637PhoneNo.Text = "";
 
