@@ -480,7 +480,7 @@ namespace NorsaVo.TORREVIK
                         }
                         ReloadSummary();
                     }
-                    else
+                    else if (BraneNo.gblnWarningConfirmInd)
                     {
                         dgvMultiSum.SelectedRows[0].SetValues(new object[] { "", "", "" });
                         VerifyAndSaveCustomerInfo();
@@ -533,7 +533,7 @@ namespace NorsaVo.TORREVIK
                                         XMLFormConnect.XMLQuery("delete from f720_vaccines_info where f720_vaccines_infoID='" + irdControlId.ToString() + "'");
                                         break;
                                 }
-                                dgvMultiSum.Rows[i].SetValues(new object[] { "", "", "" });
+                                dgvMultiSum.SelectedRows[i].SetValues(new object[] { "", "", "" });
                             }
                             else
                             {
