@@ -172,6 +172,7 @@ namespace NorsaVo.TORREVIK
                 {
                     dgvOthClaStmtSum.Columns["Rate"].Width = dgvOthClaStmtSum.Columns["Rate"].Width + 8;
                     dgvOthClaStmtSum.Columns["TypOfUse"].Width = dgvOthClaStmtSum.Columns["TypOfUse"].Width + 9;
+                    Rtclmnwidth = false;
                 }
 
             }
@@ -603,7 +604,6 @@ namespace NorsaVo.TORREVIK
             mblnIsExceptionThrown = false;
             gblnNeedToCallCalculation = false;
             mstrAction = null;
-            mstrcode = "";
 
         }
         #endregion
