@@ -488,8 +488,9 @@ namespace NorsaVo.TORREVIK
                             strValue = strIrsNo + "-" + strTaxDesc;
                             // The stored category was removed from the pick list in
                             // IntializeControls, so it is added back here to let the combo display
-                            // it when the record is opened.
-                            cboLiabTaxDesc.Items.Add(strValue);
+                            // it when the record is opened; it is added only once.
+                            if (cboLiabTaxDesc.FindStringExact(strValue) == -1)
+                                cboLiabTaxDesc.Items.Add(strValue);
                             cboLiabTaxDesc.Value = strValue;
                         }
 
