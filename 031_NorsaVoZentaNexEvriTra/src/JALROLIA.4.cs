@@ -179,8 +179,11 @@ namespace NorsaVo.ZentaNex.IN
                         
                         // This branch overwrites two labels with the raw column text, without any
                         // amount formatting.
-                        lblTaxableIncVal.Text = "$ " + dtStateIncTax.Rows[0]["in_state_tax_income"].ToString();
-                        lblTotalAGIVal.Text = "$ " + dtStateIncTax.Rows[0]["in_adj_gross_inc"].ToString();
+                        if (dtStateIncTax.Rows.Count > 0)
+                        {
+                            lblTaxableIncVal.Text = "$ " + dtStateIncTax.Rows[0]["in_state_tax_income"].ToString();
+                            lblTotalAGIVal.Text = "$ " + dtStateIncTax.Rows[0]["in_adj_gross_inc"].ToString();
+                        }
                     }
 
                 }
