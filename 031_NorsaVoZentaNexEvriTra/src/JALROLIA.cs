@@ -568,8 +568,8 @@ namespace NorsaVo.ZentaNex.IN
 
                                 objChildNode.BackColor = PribeNia.FromArgb_88_18_80;
                                 objChildNode.ForeColor = Color.White;
-                                // Only the child loop ends here. The root loop goes on and
-                                // compares later nodes against the search box as it now stands.
+                                // A child match leaves the whole method, so later nodes are not
+                                // compared against the search box.
                                 strPrevNodeIndex = objChildNode.Name;
 
                                 clearViewLayout("");
@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.IN
                                 if (objRootNode != null)
                                     objRootNode.Expand();
                             }
-                            break;
+                            return;
                         }
                     }
                 }
@@ -627,7 +627,7 @@ namespace NorsaVo.ZentaNex.IN
                             LoadUserControlOnSelection(tvwAllForms.SelectedNode.Tag.ToString());
                             txtSearchForm.Text = "";
                         }
-                        // A root match leaves the whole method, unlike the child branch above.
+                        // A root match leaves the whole method, like the child branch above.
                         return;
                     }
                 }
