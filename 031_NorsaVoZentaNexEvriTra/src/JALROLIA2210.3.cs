@@ -110,11 +110,6 @@ namespace NorsaVo.ZentaNex.IN
                 txtInCurryrEstiTaxD.Enabled = false;
             }
 
-            txtInCurryrEstiTaxA.Enabled = true;
-            txtInCurryrEstiTaxB.Enabled = true;
-            txtInCurryrEstiTaxC.Enabled = true;
-            txtInCurryrEstiTaxD.Enabled = true;
-
             txtInLastYrGrossInc.Enabled = true;
             txtInLastYrFarmInc.Enabled = true;
             txtInCurrYrGrossInc.Enabled = true;
@@ -123,7 +118,6 @@ namespace NorsaVo.ZentaNex.IN
             txtInCdtsCurryear.Enabled = true;
             txtInWhTaxCrd.Enabled = true;
             txtInPriorTax.Enabled = true;
-            txtInEstiTxPay.Enabled = true;
             rdoInTypeMthdInd.Enabled = true;
             chkInFiledPaidInd.Enabled = true;
 
