@@ -297,6 +297,7 @@ namespace NorsaVo.ZentaNex.IN
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     // On a failed save this control is disposed after the report so the partly
                     // updated screen cannot be used again.
+                    this.mblnErrFlag = true;
                     this.Dispose();
                 }
             }
