@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.IN
 				XMLFormConnect.XMLQuery(strUpdateIN_40);
 				XMLFormConnect.XMLQuery("delete from in_override where table_name ='in_schedule_2210'");
 				CalculateRefundMeter();
+				ClearInputScreen();
 				LoadStoredValues();
 			}
 		}
