@@ -225,9 +225,9 @@ namespace NorsaVo.ZentaNex.IN
 							strParentIDName=strArrRecords[3];
 							strParentID=strArrRecords[4];
 						
-							// The tag splits as check#table#column#parent-id-name#parent-id, but
-							// this query matches table_name against the third part and field_name
-							// against the fourth. A tag with fewer than five parts throws
+							// The tag splits as form#line#table#field#parent-id, as the override
+							// dialog stores it, so table_name is matched against the third part and
+							// field_name against the fourth. A tag with fewer than five parts throws
 							// IndexOutOfRange before any query runs.
 							DataTable dtResData = XMLFormConnect.XMLQuery("select in_overrideID from in_override where table_name='" +  strColName + "' & field_name='" +  strParentIDName + "' & parent_id='" +  strParentID +"'");
 							if (dtResData.Rows.Count>0)
