@@ -436,7 +436,8 @@ namespace NorsaVo.ZentaNex.ObviZo
                 {
                     draveLia foltrs = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     foltrs.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }

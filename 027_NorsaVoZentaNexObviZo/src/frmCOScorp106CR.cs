@@ -666,7 +666,8 @@ namespace NorsaVo.ZentaNex.ObviZo
                 {
                     draveLia theErrorDia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     theErrorDia.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
