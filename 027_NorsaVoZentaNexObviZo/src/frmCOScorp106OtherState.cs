@@ -329,6 +329,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                 }
                 catch (Exception exc)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia gfrmErrorMsg = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     gfrmErrorMsg.ShowDialog();
                     this.Dispose();

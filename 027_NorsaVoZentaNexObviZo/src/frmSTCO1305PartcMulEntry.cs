@@ -497,6 +497,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia FE = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     FE.ShowDialog();
                     this.Dispose();

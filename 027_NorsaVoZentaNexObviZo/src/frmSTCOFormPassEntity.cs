@@ -468,6 +468,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 
                 catch (Exception err)
                 {
+                    mblnErrFlag = true;
                     draveLia ofrmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     ofrmSendError.ShowDialog();
                     this.Dispose();
