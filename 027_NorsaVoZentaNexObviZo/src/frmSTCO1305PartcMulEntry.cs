@@ -718,7 +718,8 @@ namespace NorsaVo.ZentaNex.ObviZo
                 {
                     draveLia FE = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     FE.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
