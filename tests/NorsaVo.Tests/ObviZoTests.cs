@@ -123,5 +123,29 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.TaxYear.ToString(), Find<UltraComboEditor>(frmAgain, "cboCo1316SubtableYear").Text);
             frmAgain.Close();
         }
+
+        [Fact]
+        public void Form1303DeleteClearsTheDeletedAmountsFromTheScreen()
+        {
+            WriteReturn("1120", "<co_1303><co_1303ID>1001</co_1303ID><co_appr_market_val>5000</co_appr_market_val><co_donor_cost>1200</co_donor_cost></co_1303>");
+            Control ctl1303 = new GALRITORForm1303();
+            Host(ctl1303);
+            Assert.Equal(5000, BraneNo.FormatAmount(Find<Control>(ctl1303, "txtCoAppFairValue").Text));
+            Timer tmrConfirm = new Timer { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            ctl1303.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select co_1303ID from co_1303").Rows.Count);
+            Assert.Equal(0, BraneNo.FormatAmount(Find<Control>(ctl1303, "txtCoAppFairValue").Text));
+            Assert.Equal(0, BraneNo.FormatAmount(Find<Control>(ctl1303, "txtCoDonCost").Text));
+        }
     }
 }
