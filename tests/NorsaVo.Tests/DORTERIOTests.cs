@@ -71,13 +71,14 @@ namespace NorsaVo.Tests
         [Fact]
         public void FormM2SavesTheFederalTaxableIncomeHasTheReturnRecalculatedAndShowsItAgain()
         {
-            WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2><mn_fed_bon_depr_wksht><mn_fed_bon_depr_wkshtID>1001</mn_fed_bon_depr_wkshtID></mn_fed_bon_depr_wksht>");
+            WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2><mn_fed_bon_depr_wksht><mn_fed_bon_depr_wkshtID>1001</mn_fed_bon_depr_wkshtID><mn_wkm2_fed_bon_tot>700</mn_wkm2_fed_bon_tot></mn_fed_bon_depr_wksht>");
             Control ctlM2 = new NorsaVo.ZentaNex.OLTSTMN1041.IXTEVELForm2();
             Label lblRefundMeterEvent = Host(ctlM2);
             Find<UltraMaskedEdit>(ctlM2, "txtMnFidFedTaxInc").Text = "12000";
             Find<UltraButton>(ctlM2, "cmdSave").PerformClick();
             Assert.Equal(12000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mn_fid_fed_tax_inc from mn_fidu_m2").Rows[0]["mn_fid_fed_tax_inc"].ToString()));
             Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            Assert.Equal(700, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mn_wkm2_fed_bon_tot from mn_fed_bon_depr_wksht").Rows[0]["mn_wkm2_fed_bon_tot"].ToString()));
             frmHost.Controls.Clear();
             ctlM2 = new NorsaVo.ZentaNex.OLTSTMN1041.IXTEVELForm2();
             Host(ctlM2);
