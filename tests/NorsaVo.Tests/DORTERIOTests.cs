@@ -69,6 +69,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationRefusesAWrongRoutingNumberWhenBothBankNumbersAreFilledIn()
+        {
+            WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2>");
+            Control ctlGeneral = new NorsaVo.ZentaNex.OLTSTMN1041.DORTERIOGeneralInfo();
+            Host(ctlGeneral);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlGeneral, "rdoBankInfoInd").CheckedIndex = 1;
+            Find<Control>(ctlGeneral, "txtMnFiduRouNum").Text = Find<Control>(ctlGeneral, "txtMnFiduRetypeRouNum").Text = "123456789";
+            Find<Control>(ctlGeneral, "txtMnFiduAccNum").Text = Find<Control>(ctlGeneral, "txtMnRetypeFiduAccNum").Text = "12345";
+            CloseNextDialog<valvaNix>();
+            Find<UltraButton>(ctlGeneral, "cmdSave").PerformClick();
+            Assert.Equal(BraneNo.getErrorMessage("RouteErr"), ErrorOfMN(ctlGeneral, "txtMnFiduRouNum"));
+        }
+
+        [Fact]
         public void FormM2SavesTheFederalTaxableIncomeHasTheReturnRecalculatedAndShowsItAgain()
         {
             WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2><mn_fed_bon_depr_wksht><mn_fed_bon_depr_wkshtID>1001</mn_fed_bon_depr_wkshtID><mn_wkm2_fed_bon_tot>700</mn_wkm2_fed_bon_tot></mn_fed_bon_depr_wksht>");
