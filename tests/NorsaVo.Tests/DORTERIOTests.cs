@@ -83,6 +83,14 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheEstimatedTaxPenaltyCountsAQuarterOfTheCreditsInEachQuarter()
+        {
+            WriteReturn("1041", "<mn_15><mn_15ID>1001</mn_15ID><mn15_req_anu_pay>4000</mn15_req_anu_pay></mn_15><mn_pship_m3><mn_pship_m3ID>1001</mn_pship_m3ID><mn_pship_tot_cdt>2000</mn_pship_tot_cdt></mn_pship_m3>");
+            new NorsaVo.ZentaNex.OLTSTMN1041.DORTERIOForm15().CalculatePenalty();
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mn15_underpay_col_A from mn_15").Rows[0]["mn15_underpay_col_A"].ToString()));
+        }
+
+        [Fact]
         public void FormM2SavesTheFederalTaxableIncomeHasTheReturnRecalculatedAndShowsItAgain()
         {
             WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2><mn_fed_bon_depr_wksht><mn_fed_bon_depr_wkshtID>1001</mn_fed_bon_depr_wkshtID><mn_wkm2_fed_bon_tot>700</mn_wkm2_fed_bon_tot></mn_fed_bon_depr_wksht>");
