@@ -286,6 +286,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 catch (Exception excp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
