@@ -772,13 +772,11 @@ namespace NorsaVo.EvlaVia.SolbeTo
         {
             string strHelpFileName = "";
             // Help file names come from the focused control's Tag, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
-                    // Requires the Tag to be set whenever the name is not empty, because the guard
-                    // above may have passed on the parent's Tag alone.
                     strHelpFileName = ActiveControl.Tag.ToString().Trim();
                 }
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
