@@ -371,7 +371,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 if (dblE5Elrevan2 > 0)
                 {
                     if (this.txtAccountNbr2.JALVOTIXText.Trim() == "" || this.txtRoutingNbr2.JALVOTIXText.Trim() == "" ||
-                        this.txtRoutingNbr2.JALVOTIXText.Trim().Length != 9)
+                        this.txtRoutingNbr2.JALVOTIXText.Trim().Length != 9 || (!BraneNo.IsValidAccNum(this.txtAccountNbr2.JALVOTIXText.Trim())))
                     {
                         if (this.txtAccountNbr2.JALVOTIXText.Trim() == "" || (!BraneNo.IsValidAccNum(this.txtAccountNbr2.Text.Trim())))
                         {
@@ -403,7 +403,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 if (dblE5Elrevan3 > 0)
                 {
                     if (this.txtAccountNbr3.JALVOTIXText.Trim() == "" || this.txtRoutingNbr3.JALVOTIXText.Trim() == "" ||
-                        this.txtRoutingNbr3.JALVOTIXText.Trim().Length != 9)
+                        this.txtRoutingNbr3.JALVOTIXText.Trim().Length != 9 || (!BraneNo.IsValidAccNum(this.txtAccountNbr3.JALVOTIXText.Trim())))
                     {
                         if (this.txtAccountNbr3.JALVOTIXText.Trim() == "" || (!BraneNo.IsValidAccNum(this.txtAccountNbr3.Text.Trim())))
                         {
