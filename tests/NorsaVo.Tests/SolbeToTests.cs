@@ -386,6 +386,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void RentRoutedToScheduleCNeedsNoRentalScheduleE()
+        {
+            WriteClient("SOLBETO",
+                "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind></ind_label>"
+                + "<misc1099><misc1099ID>1001</misc1099ID><rent>500</rent><Box1_2_ind>C</Box1_2_ind></misc1099>"
+                + "<misc1099><misc1099ID>1002</misc1099ID><royalties>300</royalties><Box1_2_ind>E</Box1_2_ind></misc1099>"
+                + "<sche_form_partI><sche_form_partIID>1001</sche_form_partIID><schdE_type_property>0</schdE_type_property></sche_form_partI>"
+                + "<scheduleC><scheduleCID>1001</scheduleCID></scheduleC>");
+            Assert.IsType<JALVOTIXFedSchEMiscSelect>(SaveAndContinue(new JALVOTIXFedSchCMiscSelect()));
+            Assert.False(BraneNo.gblnIsMiscErrorSet);
+        }
+
+        [Fact]
         public void PatronageDividendsForAMissingScheduleFAreReported()
         {
             WriteClient("SOLBETO",
