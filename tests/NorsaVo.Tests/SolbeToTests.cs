@@ -315,6 +315,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PaperFiledReturnOwingCanBePaidByWithdrawal()
+        {
+            XMLConnect.XMLQuery("update ind_tax_refund_owe set overpaid='0',refund='0',elrevan_owe='2500'");
+            XMLConnect.XMLQuery("update ind_label set fed_paper_file_ind='1'");
+            JALVOTIXFedTaxSummary objSummary = new JALVOTIXFedTaxSummary();
+            Find<UltraOptionSet>(objSummary, "rdoPayCreditInd").CheckedIndex = 1;
+            Assert.IsType<JALVOTIXFedRefundDirDeposit>(SaveAndContinue(objSummary));
+            Assert.Equal("2", Value("select pay_credit_ind from ind_payments", "pay_credit_ind"));
+        }
+
+        [Fact]
         public void DeceasedTaxpayerRefundGoesThroughForm1310()
         {
             XMLConnect.XMLQuery("update customer set deceased_ind='Y' where relation='P'");
