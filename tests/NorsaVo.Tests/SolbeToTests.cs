@@ -315,6 +315,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form9465RequestNeedsNoWorkPhone()
+        {
+            XMLConnect.XMLQuery("update ind_tax_refund_owe set overpaid='0',refund='0',elrevan_owe='2500'");
+            JALVOTIXFedF9465Info objInfo = new JALVOTIXFedF9465Info("0");
+            SetText(objInfo, "txtHomePhoneArea", "214");
+            SetText(objInfo, "txtHomePhoneNo", "5551234");
+            SetText(objInfo, "txtHomePhoneBestTimeToCall", "1020");
+            Assert.IsType<JALVOTIXFedF9465InstallAgrRea>(SaveAndContinue(objInfo));
+        }
+
+        [Fact]
         public void PaperFiledReturnOwingCanBePaidByWithdrawal()
         {
             XMLConnect.XMLQuery("update ind_tax_refund_owe set overpaid='0',refund='0',elrevan_owe='2500'");
