@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.OK
                 {
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -444,7 +445,8 @@ namespace NorsaVo.ZentaNex.OK
                 this.mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.Visible)
+                    this.Dispose();
             }
         }
 
