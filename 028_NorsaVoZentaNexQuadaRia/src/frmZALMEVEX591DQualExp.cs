@@ -438,6 +438,7 @@ namespace NorsaVo.ZentaNex.OK
 					
                     draveLia formsenderrorreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					formsenderrorreport.ShowDialog();
+					mblnErrFlag = true;
 					this.Dispose();
 				}
 			}
@@ -474,7 +475,8 @@ namespace NorsaVo.ZentaNex.OK
                 mblnIsExceptionThrown = true;
                 draveLia formsenderrorreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				formsenderrorreport.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.Visible)
+					this.Dispose();
 			}
 		}
 		private void ClearInputScreen()
