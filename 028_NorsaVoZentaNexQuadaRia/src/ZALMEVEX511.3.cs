@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.OK
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState((int)ScrollBars.Vertical))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
