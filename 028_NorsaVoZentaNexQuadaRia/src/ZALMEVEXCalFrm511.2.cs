@@ -1651,6 +1651,7 @@ namespace NorsaVo.ZentaNex.OK
                 ok_overpayment = 0;
                 ok_elrevan_cred_next_year = 0;
                 ok_don_from_refund = 0;
+                ok_tot_ded_ref = 0;
                 ok_refund = 0;
 
                 dtResData = TalviRel.XMLFormConnect.XMLQuery("select ok_schds_511ID from ok_schds_511");
