@@ -512,10 +512,10 @@ namespace NorsaVo.ZentaNex.OK
             ok_num_dep_child = noOfdepchild;
             ok_num_other_dep = noOfotherdep;
 
-            // Other dependents are kept in ok_num_other_dep but do not enter this total; only the
-            // primary, the spouse and qualifying children do. For example, a joint return with two
-            // exemptions each and one child gives 2 + 2 + 1 = 5.
-            ok_tot_exemp = ok_pr_tot_exemp + ok_sp_tot_exemp + ok_num_dep_child;
+            // The total counts the primary, the spouse, qualifying children and other dependents.
+            // For example, a joint return with two exemptions each, one child and one other
+            // dependent gives 2 + 2 + 1 + 1 = 6.
+            ok_tot_exemp = ok_pr_tot_exemp + ok_sp_tot_exemp + ok_num_dep_child + ok_num_other_dep;
 
             strAdoptionCdtSelect = "";
             strAdoptionCdtSelect = "select ";
