@@ -285,6 +285,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheStateHookCountsAnOtherDependentInTheTotalExemptions()
+        {
+            AddClientReturn("<customer><customerID>1002</customerID><relation>D</relation><first_name>ROSE</first_name><last_name>SOONER</last_name><det_relation>GP</det_relation><dep_dependent>1</dep_dependent></customer>");
+            XMLConnect.gstrFileName = "DSKPROOK";
+            XMLFormConnect.LoadFileContentToMemory();
+            ZentaNexCommonCode.fnstateEntirecalculation();
+            Assert.Equal("1", Value("select ok_tot_exemp from ok_frm511", "ok_tot_exemp"));
+        }
+
+        [Fact]
         public void FileMyReturnShowsTheCalculatedReturnsRefundAndItsViewForms()
         {
             AddClientReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>OK</state_abbr><who>P</who><st_withheld>3000</st_withheld></state_withheld>");
