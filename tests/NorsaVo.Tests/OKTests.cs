@@ -402,6 +402,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form592OpensAStoredMemberWithoutABirthDate()
+        {
+            AddClientReturn("<ok_frm592><ok_frm592ID>1001</ok_frm592ID><ok_592_elgmem_fname>MAE</ok_592_elgmem_fname><ok_592_elgmem_lname>SOONER</ok_592_elgmem_lname><ok_592_elgmem_year></ok_592_elgmem_year></ok_frm592>");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlSummary = ClickMenu(objOK, "OK592");
+            Find<DataGridView>(ctlSummary, "dgvRecords").Rows[0].Selected = true;
+            string strShown = ClickAndCloseDialogs(() => Find<Button>(ctlSummary, "cmdEdit").PerformClick());
+            Assert.Contains("MAE", strShown);
+            Assert.Equal("", ExceptionLog());
+        }
+
+        [Fact]
         public void Form511CRKeepsACreditUnderItsLineAndShowsItAgain()
         {
             AddClientReturn("");
