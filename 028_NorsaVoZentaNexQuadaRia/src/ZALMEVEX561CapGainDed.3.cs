@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.OK
             if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, while the setter takes
-                // positive ones. So Y is negated first. Scrolled 120 px down, the getter gives
+                // positive ones. So both offsets are negated first. Scrolled 120 px down, the getter gives
                 // -120, and Page Down sets 170. Page keys move 50 px and arrow keys move 5 px.
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
