@@ -280,6 +280,7 @@ namespace NorsaVo.ZentaNex.OK
                         XMLConnect.gstrFileName, error.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 //Write OK511 - ok_torn_cred_2001_ind
                 try
@@ -295,6 +296,7 @@ namespace NorsaVo.ZentaNex.OK
                         XMLConnect.gstrFileName, error.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

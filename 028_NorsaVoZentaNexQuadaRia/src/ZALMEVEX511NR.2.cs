@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.OK
                         NorsaVo.TalviRel.draveLia myErrFrm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                         myErrFrm.ShowDialog();
                         this.Dispose();
+                        return;
                     }
                     TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                     try

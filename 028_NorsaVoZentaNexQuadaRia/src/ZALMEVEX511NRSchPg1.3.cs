@@ -87,6 +87,7 @@ namespace NorsaVo.ZentaNex.OK
 					draveLia.ShowDialog();
 
 					this.Dispose();
+					return;
 
 				}
 

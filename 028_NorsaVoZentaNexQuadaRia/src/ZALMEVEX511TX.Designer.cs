@@ -673,6 +673,7 @@ namespace NorsaVo.ZentaNex.OK
                     draveLia Rptfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, MyException.Message.ToString());
                     Rptfrm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";

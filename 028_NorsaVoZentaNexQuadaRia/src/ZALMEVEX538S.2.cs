@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.OK
                     draveLia mthdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, mthVerifyAndSaveCustomerInfoException.Message.ToString());
                     mthdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 try
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.OK
                     draveLia mthdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, mthVerifyAndSaveCustomerInfoException.Message.ToString());
                     mthdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 try
                 {
@@ -311,6 +313,7 @@ namespace NorsaVo.ZentaNex.OK
                     draveLia mthdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, mthVerifyAndSaveCustomerInfoException.Message.ToString());
                     mthdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //Calculate JALVOTIXRefund

@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.OK
 					draveLia pJalriFenSendReport=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					pJalriFenSendReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName="ZaldaTialRefundMeter";
 				try
