@@ -248,6 +248,8 @@ namespace NorsaVo.Tests
             AddClientReturn("", "1");
             NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
             Control ctlForm511NR = ClickMenu(objOK, "OK511NR");
+            // The installment payment's scratch pad writes its own field.
+            Assert.EndsWith("#ok_frm511#ok_install_payment_elrevan#1001", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511NR, "txtOkInstallPaymentElrevan").ButtonsRight[0].Tag.ToString());
             Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlForm511NR, "rdoOkUsetaxCh").Value = "3";
             Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511NR, "txtOkUseTaxTmp").Text = "60";
             ClickAndCloseDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(ctlForm511NR, "cmdSave").PerformClick());
@@ -461,6 +463,7 @@ namespace NorsaVo.Tests
             {
                 Control ctlEIC = ClickMenu(objOK, "OK511EIC");
                 Assert.Equal("OLTSTOK511EIC", ctlEIC.Name);
+                Assert.NotEqual(ctlEIC.BackColor, ctlEIC.ForeColor);
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWages = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlEIC, "txtOkFedWagesSalTips");
                 Assert.EndsWith("#ok_eic_wksht#ok_fed_wages_sal_tips#1001", txtWages.ButtonsRight[0].Tag.ToString());
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWagesPy = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlEIC, "txtOkFedWagesSalTipsPy");
