@@ -354,12 +354,13 @@ namespace NorsaVo.EvlaVia.SolbeTo
                         {
                             lblWarningMsg1.Visible = true; lblWarningMsg2.Visible = false;
                         }
-                        // When the court-representative indicator is set, message 1 is shown only
-                        // if the surviving-spouse indicator is also "1" on the same row; message 2
-                        // is never made visible here.
+                        // When the court-representative indicator is set, message 2 is shown, and
+                        // message 1 is shown only if the surviving-spouse indicator is also "1" on
+                        // the same row.
                         if (dtblJALVOTIXListViewSurvSp.Rows[intRecs]["f1310_court_app_rep_ind"].ToString() == "1")
                         {
                             lblWarningMsg1.Visible = false;
+                            lblWarningMsg2.Visible = true;
                             if (dtblJALVOTIXListViewSurvSp.Rows[intRecs]["f1310_surv_sp_ind"].ToString() == "1")
                             {
                                 lblWarningMsg1.Visible = true; 
