@@ -305,7 +305,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             txtSpouseSSN.txtData.ReadOnly = true;
             txtTaxpayerName.txtData.ReadOnly = true;
 
-            chkF2159FrgnAddrInd.Enabled = false;
+            chkTaxpayerFrgnAddInd.Enabled = false;
             txtTaxpayerFrgnAddress.txtData.ReadOnly = true;
             txtTaxpayerFrgnCity.txtData.ReadOnly = true;
             txtTaxpayerFrgnZip.txtData.ReadOnly = true;
@@ -678,8 +678,6 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
                 if (strCheckName == "ALL")
                 {
-                    txtF2159UsZipext.txtData.BackColor = System.Drawing.Color.White;
-                    errproF2159.SetError(txtF2159UsZipext, "");
                     if (cboF2159UsState.SelectedIndex != -1 && cboF2159UsState.SelectedIndex != 0)
                     {
                         if (BraneNo.IsValidZip(cboF2159UsState.Value.ToString(), txtF2159UsZip.JALVOTIXText) == 0)
