@@ -326,7 +326,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     string mstrQuery = "update f2159_payrol_ded_agree set ";
                     if (chkF2159MoneyirsWeekInd4.Checked)
                     {
-                        mstrQuery += "f2159_week_oth_specify='" + txtF2159WeekOthSpecify.JALVOTIXText + "'";
+                        mstrQuery += "f2159_week_oth_specify='" + BraneNo.FmtValue(txtF2159WeekOthSpecify.JALVOTIXText) + "'";
                     }
                     else
                     {
@@ -405,6 +405,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
