@@ -356,6 +356,10 @@ namespace NorsaVo.Tests
             Assert.Equal("P", Value("select which_decedent from f1310", "which_decedent"));
             Assert.Equal("1", Value("select f1310_death_proof_ind from f1310", "f1310_death_proof_ind"));
             Assert.Equal("1", Value("select f1310_file_ind from organiser_ind", "f1310_file_ind"));
+
+            // A court-appointed representative gets its warning line on the summary.
+            XMLConnect.XMLQuery("update f1310 set f1310_court_app_rep_ind='1'");
+            Assert.True(Find<Label>(new JALVOTIXFedF1310Summary(), "lblWarningMsg2").Visible);
         }
 
         [Fact]
