@@ -587,6 +587,8 @@ namespace NorsaVo.Tests
         {
             JALVOTIXFedF2159Info objF2159 = new JALVOTIXFedF2159Info("0");
             splHost.Panel2.Controls.Add(objF2159);
+            // The employer's address may be foreign; only the taxpayer's is locked.
+            Assert.True(Find<CheckBox>(objF2159, "chkF2159FrgnAddrInd").Enabled);
             SetText(objF2159, "txtF2159UsAddrs", "100 MAIN ST");
             SetText(objF2159, "txtF2159UsCity", "DA");
             Find<UltraComboEditor>(objF2159, "cboF2159UsState").Value = "TX";
