@@ -664,7 +664,7 @@ namespace NorsaVo.Tests
                 + "<ind_income><ind_incomeID>1001</ind_incomeID><wages_salaries_tips>50000</wages_salaries_tips><total_income>50000</total_income></ind_income>"
                 + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>50000</tot_adj_gross_inc></ind_agincome>"
                 + "<ind_tax_credit><ind_tax_creditID>1001</ind_tax_creditID><deduction>15000</deduction><tax>3800</tax><child_tax_cdt>2000</child_tax_cdt></ind_tax_credit>"
-                + "<ind_payments><ind_paymentsID>1001</ind_paymentsID><fed_tax_withheld>3400</fed_tax_withheld></ind_payments>"
+                + "<ind_payments><ind_paymentsID>1001</ind_paymentsID><fed_tax_withheld>3400</fed_tax_withheld><other_payments>300</other_payments></ind_payments>"
                 + "<ind_tax_refund_owe><ind_tax_refund_oweID>1001</ind_tax_refund_oweID><overpaid>1600</overpaid></ind_tax_refund_owe>");
 
             new JALVOTIXFedF1040XCalculations();
@@ -672,6 +672,7 @@ namespace NorsaVo.Tests
             Assert.Equal("SOLBETO", XMLConnect.gstrFileName);
             Assert.Equal("50000", Value("select adj_gross_inc_oa from ind_1040X", "adj_gross_inc_oa"));
             Assert.Equal("52000", Value("select adj_gross_inc from ind_1040X", "adj_gross_inc"));
+            Assert.Equal("300", Value("select credits_forms_oa from ind_1040X", "credits_forms_oa"));
             // New total tax 4200 - 2000 = 2200 against payments 3400 less the 1600 refunded.
             Assert.Equal("2200", Value("select tot_tax from ind_1040X", "tot_tax"));
             Assert.Equal("1800", Value("select diff_tp_op from ind_1040X", "diff_tp_op"));
