@@ -707,6 +707,14 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AmendedReturnWithNothingOwedOrDueGoesOnToTheSummary()
+        {
+            XMLConnect.XMLQuery("update ind_1040X set elrevan_u_owe='0',refund='0'");
+            JALVOTIXFedF1040XPDFSummary objAmdSummary = Assert.IsType<JALVOTIXFedF1040XPDFSummary>(SaveAndContinue(new JALVOTIXFedF1040XExplanationInput()));
+            Assert.Equal("NEITHER OWE TAX NOR DUE A REFUND", Find<Label>(objAmdSummary, "lblElrevanRefundOwe").Text);
+        }
+
+        [Fact]
         public void AmendedRefundIsCappedByTheAmountAppliedToNextYear()
         {
             XMLConnect.XMLQuery("update auth_access set OtherSiteAmdInd='1'");
