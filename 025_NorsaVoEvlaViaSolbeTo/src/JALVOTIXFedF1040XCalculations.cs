@@ -116,11 +116,16 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 ApplicationBusyThread.Start();
             }
 
-            //Calculate return
-            CalculateF1040XReturn();
-
-            //Set flag indicating application is not busy
-            BraneNo.gblnIsApplicationBusy = false;
+            try
+            {
+                //Calculate return
+                CalculateF1040XReturn();
+            }
+            finally
+            {
+                //Set flag indicating application is not busy, even when the calculation throws
+                BraneNo.gblnIsApplicationBusy = false;
+            }
 
         }
 
