@@ -386,6 +386,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 catch (Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 

@@ -674,9 +674,8 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 }
                 catch (Exception ex)
                 {
-                    // A failed save is only logged; blnErrFlag stays false, so navigation carries
-                    // on as if the save worked.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
