@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.OK
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(((int)(System.Windows.Forms.ScrollBars.Vertical))))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
