@@ -57,11 +57,29 @@ namespace NorsaVo.Tests
             Assert.Equal(700, BraneNo.FormatAmount(drRow["ct_rcp2_cdt_carryfwd"].ToString()));
             Assert.Equal(400, BraneNo.FormatAmount(drRow["ct_rcp2_carryfwd_nxtyr"].ToString()));
             Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            // Row 15 carries its own credit forward like the other rows.
+            Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2TotCdtEarn15").Text = "500";
+            Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtApplPrev15").Text = "100";
+            Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtApplCurr15").Text = "50";
+            Find<UltraButton>(ctlRC, "cmdSave").PerformClick();
+            Assert.Equal(350, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_rcp2_carryfwd_nxtyr from ct_1120rc_part2 where ct_1120rc_part2_seq_no='15'").Rows[0]["ct_rcp2_carryfwd_nxtyr"].ToString()));
             frmHost.Controls.Clear();
             ctlRC = new WelneNo1120RC();
             Host(ctlRC);
             Assert.Equal(1000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2TotCdtEarn1").Text));
             Assert.Equal(200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtApplCurr1").Text));
+        }
+
+        [Fact]
+        public void ScheduleRDCCarriesTheNewestYearsCreditForward()
+        {
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID></ct_ccorp_1120><ct_1120rdc><ct_1120rdcID>1001</ct_1120rdcID></ct_1120rdc>");
+            Control ctlRDC = new WelneNo1120PELLAVAN();
+            Host(ctlRDC);
+            Find<UltraMaskedEdit>(ctlRDC, "txtCtRdcp2TotCdtEarn16").Text = "1000";
+            Find<UltraMaskedEdit>(ctlRDC, "txtCtRdcp2CdtApplCurr16").Text = "200";
+            Find<UltraButton>(ctlRDC, "cmdSave").PerformClick();
+            Assert.Equal(800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_rdcp2_carryfwd_nxtyr from ct_1120rdc_part3 where ct_1120rdc_part3_seq_no='16'").Rows[0]["ct_rdcp2_carryfwd_nxtyr"].ToString()));
         }
 
         [Fact]
