@@ -133,6 +133,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Schedule2210FollowsTheMethodChosenWhenItsBoxIsChecked()
+        {
+            AddClientReturn("");
+            Control ctl2210 = ClickMenu(OpenINReturn(), "SELVIRIA210");
+            Find<UltraOptionSet>(ctl2210, "rdoInTypeMthdInd").CheckedIndex = 0;
+            Find<CheckBox>(ctl2210, "chk2210ind").Checked = true;
+            Assert.False(Find<Control>(ctl2210, "txtInCurryrEstiTaxA").Enabled);
+            Assert.True(Find<Control>(ctl2210, "txtInEstiTxPay").Enabled);
+        }
+
+        [Fact]
         public void FileThisReturnOpensGeneralInformationOnTheResidencyThatFileMyReturnHasJustListed()
         {
             // A new return: its IN row is written to the file by File My Return, after the return was opened.
