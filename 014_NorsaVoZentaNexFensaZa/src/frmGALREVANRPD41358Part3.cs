@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.NM
 							System.Windows.Forms.SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (this.GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical))
+					else if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 					{
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{

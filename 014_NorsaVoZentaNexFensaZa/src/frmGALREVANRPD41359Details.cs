@@ -487,12 +487,12 @@ namespace NorsaVo.ZentaNex.NM
 					}
 					else
 					{
-						// PageUp and PageDown scroll the form 50 px, but only when the vertical
+						// PageUp and PageDown scroll the form 50 px, but only when a
 						// scroll bar is shown and focus is in an editor's inner box.
 						// AutoScrollPosition reads back negative and is set positive. For example,
 						// if the form is scrolled 120 px, Y reads -120 and is set to 170 on
 						// PageDown.
-						if (this.GetScrollState((int)ScrollBars.Vertical))
+						if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 						{
 							if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{

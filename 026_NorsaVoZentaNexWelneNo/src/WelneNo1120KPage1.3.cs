@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if ((keyData == Keys.Next))
                 {

@@ -1344,10 +1344,10 @@ namespace NorsaVo.TORREVIK
         #endregion "Theme Color"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The scroll keys are handled only when a vertical scrollbar is showing.
+            // The scroll keys are handled only while a scroll bar is showing.
             // AutoScrollPosition reads back negative and is set with positive values, so the
             // current offset is negated first. For example, a Y of -100 becomes 150 on PageDown.
-            if (GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.PageUp) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);

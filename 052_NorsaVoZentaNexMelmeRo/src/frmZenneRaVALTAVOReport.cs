@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     }
                     else
                     {
-                        if (this.GetScrollState((int)ScrollBars.Vertical))
+                        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
