@@ -516,7 +516,8 @@ namespace NorsaVo.TORREVIK
                         if (strCrn != "" && strCreditDesc != "")
                         {
                             strValue = strCrn + "-" + strCreditDesc;
-                            cboSchcCreditDesc.Items.Add(strValue);
+                            if (cboSchcCreditDesc.FindStringExact(strValue) == -1)
+                                cboSchcCreditDesc.Items.Add(strValue);
                             cboSchcCreditDesc.Value = strValue;
 
                         }
