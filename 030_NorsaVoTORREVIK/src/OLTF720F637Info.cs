@@ -250,14 +250,18 @@ namespace NorsaVo.TORREVIK
 					// Set so that cmdSave_Click skips reloading the stored values after a failed
 					// save.
 					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia errorRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, tmpfileName, errExc.Message.ToString());
 					errorRep.ShowDialog();
 					// The control is disposed after the error report, so nothing after the save
 					// should assume it is still usable.
 					this.Dispose();
+					isUserInputMode = false;
+					BraneNo.gblnUserInputErrFlag = false;
+					return;
 				}
-				// Runs whether the update succeeded or the catch reported an error, so the refund
-				// meter and input flags are reset on both paths.
+				// Runs only when the update succeeded, so the refund meter and input flags are
+				// reset after a save.
 				CalculateRefundMeter();
 				isUserInputMode = false;
 				BraneNo.gblnUserInputErrFlag = false;

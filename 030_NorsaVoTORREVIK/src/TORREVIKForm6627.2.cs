@@ -284,9 +284,13 @@ namespace NorsaVo.TORREVIK
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia draveLia1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, CompFileName, ex.Message.ToString());
                     draveLia1.ShowDialog();
                     this.Dispose();
+                    isUserInputMode = false;
+                    BraneNo.gblnUserInputErrFlag = false;
+                    return;
                 }
                 CalculateRefundMeter();
 

@@ -347,6 +347,7 @@ namespace NorsaVo.TORREVIK
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     VerifyAndSaveCustomerInfo();
+                    if (mblnIsExceptionThrown) { return; }
                     // Values are reloaded only when the save raised no error, so a failed save
                     // leaves the user's entries on screen.
                     if (!mblnErrFlag)

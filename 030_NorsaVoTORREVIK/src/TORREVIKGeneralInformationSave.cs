@@ -465,10 +465,14 @@ namespace NorsaVo.TORREVIK
                 {
                     NorsaVo.TalviRel.XMLConnect.gstrFileName = strRegion;
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objErrorFrm = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, strRegion, exp.Message.ToString());
                     objErrorFrm.ShowDialog();
                     this.Dispose();
+                    NorriLor.isUserInputMode = false;
+                    BraneNo.gblnUserInputErrFlag = false;
+                    return;
                 }
                 CalculateRefundMeter();
                 NorriLor.isUserInputMode = false;

@@ -242,9 +242,13 @@ namespace NorsaVo.TORREVIK
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, currFile, ex.Message.ToString());
                     frm.ShowDialog();
                     this.Dispose();
+                    isUserInputMode = false;
+                    BraneNo.gblnUserInputErrFlag = false;
+                    return;
                 }
 
                 CalculateRefundMeter();

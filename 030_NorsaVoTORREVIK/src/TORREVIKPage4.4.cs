@@ -159,6 +159,7 @@ namespace NorsaVo.TORREVIK
         private void fnSupplementalInfo(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (mblnIsExceptionThrown) { return; }
             LinkLabel ctrLnkSupplementalInfo = (LinkLabel)sender;
             // The link Tag is '#'-separated. Here index 0, 2 and 3 feed the explanation form, and
             // the form opens only when the Tag has exactly four parts.
