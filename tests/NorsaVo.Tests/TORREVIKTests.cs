@@ -405,6 +405,28 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form637sOtherBusinessesStartEachNewEntryWithoutTheTitleOfTheLast()
+        {
+            OpenForm(NewReturn(), "Form 637");
+            // As the page's link opens it, shown here without blocking.
+            using (frmTORREVIKF637BusiInfo frmBusiness = new frmTORREVIKF637BusiInfo("F720F637LN6", "1001"))
+            {
+                frmBusiness.Show();
+                Find<UltraButton>(frmBusiness, "cmdStmntAdd").PerformClick();
+                Find<Control>(frmBusiness, "txtF637Name").Text = "ALPHA CO";
+                Find<Control>(frmBusiness, "txtF637Tin").Text = "521234567";
+                Find<Control>(frmBusiness, "txtF637Title").Text = "OWNER";
+                Find<UltraButton>(frmBusiness, "cmdSave").PerformClick();
+                Find<UltraButton>(frmBusiness, "cmdStmntAdd").PerformClick();
+                Find<Control>(frmBusiness, "txtF637Name").Text = "BETA CO";
+                Find<Control>(frmBusiness, "txtF637Tin").Text = "521234568";
+                Find<UltraButton>(frmBusiness, "cmdSave").PerformClick();
+            }
+            Assert.Equal("OWNER", Value("select f637_title from f637_busi_info where f637_name='ALPHA CO'"));
+            Assert.Equal("", Value("select f637_title from f637_busi_info where f637_name='BETA CO'"));
+        }
+
+        [Fact]
         public void TheGeneralFormsOfPart043OpenFromTheHeader()
         {
             TORREVIKFormHdr objHdr = NewReturn();
