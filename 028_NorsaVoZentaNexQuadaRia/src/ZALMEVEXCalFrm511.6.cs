@@ -93,17 +93,14 @@ namespace NorsaVo.ZentaNex.OK
             {
                 // The 20000 cap applies only when both the primary and the spouse have 1099-R
                 // entries.
-                if (noOf_pri_1099r > 0 && noOf_sp_1099r > 0)
-                {
-                    if (ok_nr_ret_inc_temp > 20000)
-                        ok_fed_NRB_other_ret_inc = 20000;
-                    else
-                        ok_fed_NRB_other_ret_inc = ok_nr_ret_inc_temp;
-                    if ((ok_fed_NRB_other_ret_inc + ok_fed_NRB_fed_gov_ret_tot + ok_fed_NRB_mili_ret_elrevan) > 20000)
-                        ok_fed_NRB_other_ret_inc = 20000 - (ok_fed_NRB_fed_gov_ret_tot + ok_fed_NRB_mili_ret_elrevan);
-                    if (ok_fed_NRB_other_ret_inc < 0)
-                        ok_fed_NRB_other_ret_inc = 0;
-                }
+                if (ok_nr_ret_inc_temp > 20000)
+                    ok_fed_NRB_other_ret_inc = 20000;
+                else
+                    ok_fed_NRB_other_ret_inc = ok_nr_ret_inc_temp;
+                if ((ok_fed_NRB_other_ret_inc + ok_fed_NRB_fed_gov_ret_tot + ok_fed_NRB_mili_ret_elrevan) > 20000)
+                    ok_fed_NRB_other_ret_inc = 20000 - (ok_fed_NRB_fed_gov_ret_tot + ok_fed_NRB_mili_ret_elrevan);
+                if (ok_fed_NRB_other_ret_inc < 0)
+                    ok_fed_NRB_other_ret_inc = 0;
             }
             else if (noOf_pri_1099r > 0)
             {
@@ -161,17 +158,14 @@ namespace NorsaVo.ZentaNex.OK
             }
             else if (ok_st_nr_ret_inc_wksh3 < 100000 && (filing_status == "joint" || filing_status == "widow") && ok_nr_ret_inc_temp > 0 && noOf_pri_1099r > 0 && noOf_sp_1099r > 0)
             {
-                if (noOf_pri_1099r > 0 && noOf_sp_1099r > 0)
-                {
-                    if (ok_nr_ret_inc_temp > 20000)
-                        ok_st_NRB_other_ret_inc = 20000;
-                    else
-                        ok_st_NRB_other_ret_inc = ok_nr_ret_inc_temp;
-                    if ((ok_st_NRB_other_ret_inc +  ok_st_NRB_fed_gov_ret_tot + ok_st_NRB_mili_ret_elrevan) > 20000)
-                        ok_st_NRB_other_ret_inc = 20000 - (ok_st_NRB_fed_gov_ret_tot + ok_st_NRB_mili_ret_elrevan);
-                    if (ok_st_NRB_other_ret_inc < 0)
-                        ok_st_NRB_other_ret_inc = 0;
-                }
+                if (ok_nr_ret_inc_temp > 20000)
+                    ok_st_NRB_other_ret_inc = 20000;
+                else
+                    ok_st_NRB_other_ret_inc = ok_nr_ret_inc_temp;
+                if ((ok_st_NRB_other_ret_inc +  ok_st_NRB_fed_gov_ret_tot + ok_st_NRB_mili_ret_elrevan) > 20000)
+                    ok_st_NRB_other_ret_inc = 20000 - (ok_st_NRB_fed_gov_ret_tot + ok_st_NRB_mili_ret_elrevan);
+                if (ok_st_NRB_other_ret_inc < 0)
+                    ok_st_NRB_other_ret_inc = 0;
             }
             else if (noOf_pri_1099r > 0)
             {
