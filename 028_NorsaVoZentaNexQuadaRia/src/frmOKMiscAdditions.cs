@@ -67,7 +67,6 @@ namespace NorsaVo.ZentaNex.OK
 
             txtOk511BOtAddElrevan1.Enter += new EventHandler(AfterMaskedTextBoxEnter);
             txtOk511BOtAddElrevan1.Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            txtOk511BOtAddElrevan1.Validated += new EventHandler(AfterMaskedTextBoxLeaveVerify);
             cboOk511BOtAddDesc1.Enter += new EventHandler(AfterInfraComboEnter);
             cboOk511BOtAddDesc1.Leave += new EventHandler(AfterInfraComboLeaveVerify);
             cboOk511BOtAddDesc1.MouseWheel += new MouseEventHandler(ComboMouseWheel);
@@ -175,32 +174,6 @@ namespace NorsaVo.ZentaNex.OK
                 }
                 // A zero entered in any form, such as "0" or "0.0", is normalised to the same
                 // NullText.
-                if (maskedEdit.Text.Trim() != "" && Convert.ToDouble(maskedEdit.Text) == 0d)
-                {
-                    maskedEdit.Text = maskedEdit.NullText.Trim();
-                }
-            }
-        }
-
-        /// <summary>
-        /// Wired to Validated, so this runs after the amount field is validated on leaving, not
-        /// on every key press.
-        /// </summary>
-        private void AfterMaskedTextBoxLeaveVerify(object sender, EventArgs e)
-        {
-            UltraMaskedEdit maskedEdit = (UltraMaskedEdit)sender;
-            maskedEdit.BorderStyle = UIElementBorderStyle.Dashed;
-            if (!maskedEdit.ReadOnly)
-            {
-                maskedEdit.Appearance.BackColor = Color.White;
-            }
-            if (maskedEdit.InputMask.IndexOf("double") != -1)
-            {
-                if (maskedEdit.Text.Trim() == "")
-                {
-                    maskedEdit.Text = maskedEdit.NullText.Trim();
-                    return;
-                }
                 if (maskedEdit.Text.Trim() != "" && Convert.ToDouble(maskedEdit.Text) == 0d)
                 {
                     maskedEdit.Text = maskedEdit.NullText.Trim();
