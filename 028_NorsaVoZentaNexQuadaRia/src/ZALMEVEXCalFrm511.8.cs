@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.OK
         string strAdoptionCdtSelect = "";
         int i = 0, ok_exemp_blind, noOfdepchild, noOfotherdep, ok_st_market_pg_ind=0,noOfRows_pen, state_filing_ind=0;
         string ok_st_other_inc_des = "";
-        double ok_res_type_ind, ok_exempt_inst_div, ok_military_ret_elrevan, ok_511A_civil_service, ok_538H_medi_payment, r1099_dist_code1_elrevan=0,
+        double ok_res_type_ind, ok_exempt_inst_div, ok_military_ret_elrevan, ok_511A_civil_service, r1099_dist_code1_elrevan=0,
             ok_retire_eligible_elrevan, ok_ret_inc_temp;
         public double ok_fed_wages_salaries_tips, ok_fed_taxable_int, ok_fed_ord_div, ok_fed_taxable_refunds
             = 0, ok_fed_alimony = 0, ok_fed_business_inc
