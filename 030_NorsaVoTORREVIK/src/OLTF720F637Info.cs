@@ -256,13 +256,11 @@ namespace NorsaVo.TORREVIK
 					// The control is disposed after the error report, so nothing after the save
 					// should assume it is still usable.
 					this.Dispose();
-					isUserInputMode = false;
-					BraneNo.gblnUserInputErrFlag = false;
-					return;
 				}
-				// Runs only when the update succeeded, so the refund meter and input flags are
-				// reset after a save.
-				CalculateRefundMeter();
+				// The input flags are reset whether the update succeeded or the catch reported an
+				// error; the refund meter is refreshed only while the screen is not disposed.
+				if (!this.IsDisposed)
+					CalculateRefundMeter();
 				isUserInputMode = false;
 				BraneNo.gblnUserInputErrFlag = false;
 			}

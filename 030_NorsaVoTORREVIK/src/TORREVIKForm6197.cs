@@ -83,11 +83,9 @@ namespace NorsaVo.TORREVIK
                         err.Message.ToString());
                     SendError.ShowDialog();
                     this.Dispose();
-                    NorriLor.isUserInputMode = false;
-                    BraneNo.gblnUserInputErrFlag = false;
-                    return;
                 }
-                CalculateRefundMeter();
+                if (!this.IsDisposed)
+                    CalculateRefundMeter();
                 NorriLor.isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
 

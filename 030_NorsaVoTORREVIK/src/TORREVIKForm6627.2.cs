@@ -288,11 +288,9 @@ namespace NorsaVo.TORREVIK
                     draveLia draveLia1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, CompFileName, ex.Message.ToString());
                     draveLia1.ShowDialog();
                     this.Dispose();
-                    isUserInputMode = false;
-                    BraneNo.gblnUserInputErrFlag = false;
-                    return;
                 }
-                CalculateRefundMeter();
+                if (!this.IsDisposed)
+                    CalculateRefundMeter();
 
                 isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;

@@ -470,11 +470,9 @@ namespace NorsaVo.TORREVIK
                         BraneNo.gstrRegionName, strRegion, exp.Message.ToString());
                     objErrorFrm.ShowDialog();
                     this.Dispose();
-                    NorriLor.isUserInputMode = false;
-                    BraneNo.gblnUserInputErrFlag = false;
-                    return;
                 }
-                CalculateRefundMeter();
+                if (!this.IsDisposed)
+                    CalculateRefundMeter();
                 NorriLor.isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
             }

@@ -96,11 +96,9 @@ namespace NorsaVo.TORREVIK
 					mblnErrFlag = true;
 					new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, exception.Message).ShowDialog();
 					base.Dispose();
-					isUserInputMode = false;
-					BraneNo.gblnUserInputErrFlag = false;
-					return;
 				}
-				CalculateRefundMeter();
+				if (!this.IsDisposed)
+					CalculateRefundMeter();
 				isUserInputMode = false;
 				BraneNo.gblnUserInputErrFlag = false;
 			}

@@ -246,12 +246,10 @@ namespace NorsaVo.TORREVIK
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, currFile, ex.Message.ToString());
                     frm.ShowDialog();
                     this.Dispose();
-                    isUserInputMode = false;
-                    BraneNo.gblnUserInputErrFlag = false;
-                    return;
                 }
 
-                CalculateRefundMeter();
+                if (!this.IsDisposed)
+                    CalculateRefundMeter();
                 isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
 

@@ -926,13 +926,11 @@ namespace NorsaVo.TORREVIK
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strSetupXMLFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
-                    isUserInputMode = false;
-                    BraneNo.gblnUserInputErrFlag = false;
-                    return;
                 }
-                // The refund meter is refreshed and the input flags are cleared after every save
-                // attempt that got past validation and completed without an exception.
-                CalculateRefundMeter();
+                // The input flags are cleared after every save attempt that got past validation;
+                // the refund meter is refreshed only when a failed save has not disposed the page.
+                if (!this.IsDisposed)
+                    CalculateRefundMeter();
                 isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
             }
