@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                             mblnErrFlag = true;
                         }
                     }
-                    else if (txtMnFiduRouNum.Text.Trim().Length != 9)
+                    else
                     {
                         dtbValidationErrorMsgs.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                         errproSTMN.SetError(txtMnFiduRouNum, dtbValidationErrorMsgs.Rows[dtbValidationErrorMsgs.Rows.Count - 1]["ErrMessage"].ToString());

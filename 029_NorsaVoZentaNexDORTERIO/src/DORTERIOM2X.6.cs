@@ -82,11 +82,11 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                             txtMnM2XFilmCertNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        else if (txtMnM2XFilmCertNum.Text.Length == 17)
+                        else
                         {
                             // The Substring positions assume exactly 17 characters: TAXC, hyphen,
                             // 4 digits, hyphen, 2 digits, hyphen, 4 digits (4+1+4+1+2+1+4 = 17).
-                            // The else-if above ensures the untrimmed text has that length before
+                            // The if above ensures the untrimmed text has that length before
                             // any Substring runs.
                             if (txtMnM2XFilmCertNum.Text.Substring(0, 4) != "TAXC" ||
                                 txtMnM2XFilmCertNum.Text.Substring(4, 1) != "-" ||
@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                             txtMnM2XM2XAoCert.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        else if (txtMnM2XM2XAoCert.Text.Length == 9)
+                        else
                         {
                             // The first four characters must match "AO" plus the year digits
                             // exactly, so the check changes with TaxYear without any edit here.
@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                             txtMnM2XHseTaxCrdtNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        else if (txtMnM2XHseTaxCrdtNo.Text.Length == 15)
+                        else
                         {
                             // The expected layout is SHTC, hyphen, 4 digits, hyphen, 5 digits
                             // (4+1+4+1+5 = 15). The positions here depend on that length.
