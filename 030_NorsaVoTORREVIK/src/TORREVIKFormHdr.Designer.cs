@@ -166,9 +166,7 @@ namespace NorsaVo.TORREVIK
         private void fnCorpFormNavHdr()
         {
             int d = 0;
-            if (sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel1)
-                d = this.sptContLeftNavInputScr.SplitterDistance;
-            else if (sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2)
+            if (sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2)
                 d = this.GetSplitContainerFullDistance(sptContLeftNavInputScr) - this.sptContLeftNavInputScr.SplitterDistance;
             else
                 d = this.sptContLeftNavInputScr.SplitterDistance;

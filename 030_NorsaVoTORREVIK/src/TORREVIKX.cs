@@ -379,7 +379,7 @@ namespace NorsaVo.TORREVIK
 
             // The values are compared exactly against 0.0, so any nonzero amount, however small,
             // decides which branch runs.
-            if(ldblF720XBalanceDue != 0.0)
+            if(ldblF720XBalanceDue != 0.0 || ldblF720XOverPayment == 0.0)
             {
                 pnlOverPayment.Enabled = false;
                 lblF720XTotAdjust.Text = BraneNo.InputFieldFmtMoney(ldblF720XBalanceDue.ToString());
@@ -388,10 +388,6 @@ namespace NorsaVo.TORREVIK
             {
                 pnlOverPayment.Enabled = true;
                 lblF720XTotAdjust.Text = BraneNo.InputFieldFmtMoney(ldblF720XOverPayment.ToString());
-            }
-            else
-            {
-                lblF720XTotAdjust.Text = BraneNo.InputFieldFmtMoney(ldblF720XBalanceDue.ToString());
             }
         }
 

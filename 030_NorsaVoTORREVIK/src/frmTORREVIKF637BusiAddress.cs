@@ -706,18 +706,6 @@ namespace NorsaVo.TORREVIK
                     }
                 }
 
-                if (((strCheckName == "ALL") || (strCheckName == "txtF637FrgnCity")) && (txtF637FrgnCity.Appearance.BackColor != BraneNo.JALVOTIXErrColor))
-                {
-                    txtF637FrgnCity.Appearance.BackColor = System.Drawing.Color.White;
-                    errpro720F637BusiAddr.SetError(txtF637FrgnCity, "");
-                    if ((txtF637FrgnCity.Text != "") && (BraneNo.FmtName(txtF637FrgnCity.Text) == 0))
-                    {
-                        errpro720F637BusiAddr.SetError(txtF637FrgnCity, "Enter the valid Foreign city");
-                        txtF637FrgnCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                        mblnErrFlag = true;
-                    }
-                }
-
                 if ((strCheckName == "ALL") || (strCheckName == "txtF637FrgnState"))
                 {
                     txtF637FrgnState.Appearance.BackColor = System.Drawing.Color.White;

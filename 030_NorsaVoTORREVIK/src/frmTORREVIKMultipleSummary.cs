@@ -533,12 +533,8 @@ namespace NorsaVo.TORREVIK
                                         XMLFormConnect.XMLQuery("delete from f720_vaccines_info where f720_vaccines_infoID='" + irdControlId.ToString() + "'");
                                         break;
                                 }
-                                dgvMultiSum.SelectedRows[i].SetValues(new object[] { "", "", "" });
                             }
-                            else
-                            {
-                                dgvMultiSum.SelectedRows[i].SetValues(new object[] { "", "", "" });
-                            }
+                            dgvMultiSum.SelectedRows[i].SetValues(new object[] { "", "", "" });
                         }
                         VerifyAndSaveCustomerInfo();
                         if (!mblnErrFlag)
