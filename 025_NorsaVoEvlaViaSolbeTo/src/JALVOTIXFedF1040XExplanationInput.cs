@@ -180,7 +180,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                         this.Parent.Controls.Add(NextObj);
                         this.Dispose();
                     }
-                    else if (strRefund > 0)
+                    else
                     {
                         XMLConnect.XMLQuery("update ind_tax_refund_owe set bank_info_ind='0'");
 

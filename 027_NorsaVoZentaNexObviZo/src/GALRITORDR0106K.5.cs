@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     // The scratchpad and override rows are removed for the whole co_dr0106k table,
                     // not per record. This happens only when every record is deleted below.
-                    if (!gbxCOSCHK1.Visible || dgvCODR0106K.Rows.Count == 1)
+                    if (dgvCODR0106K.Rows.Count == 1)
                     {
                         XMLFormConnect.XMLQuery("delete from co_scratchpad_info where table_name='co_dr0106k'");
                         XMLFormConnect.XMLQuery("delete from co_override where table_name='co_dr0106k'");

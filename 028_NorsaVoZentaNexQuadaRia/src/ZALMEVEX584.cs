@@ -728,7 +728,7 @@ namespace NorsaVo.ZentaNex.OK
 
                         l_strQuery += ",ok_584_cryovr_cdt_yrs='" + BraneNo.FormatCorpdescription(txtOkCarryOverCdtYrs.Text.Trim()) + "'";
                         l_strQuery += ",ok_584_carry_over_cdt='" + BraneNo.FormatAmount(txtOkCarryOverCdt.Text) + "'";
-                        if (txtOkEmpCdtTaxyear.Text.Trim() != "" && Convert.ToDouble(txtOkEmpCdtTaxyear.Text) > 5000) l_strQuery += ",ok_emp_cdt_taxyear='5000'";
+                        if (BraneNo.FormatAmount(txtOkEmpCdtTaxyear.Text) > 5000) l_strQuery += ",ok_emp_cdt_taxyear='5000'";
                         else l_strQuery += ",ok_emp_cdt_taxyear='" + BraneNo.FormatAmount(txtOkEmpCdtTaxyear.Text) + "'";
                         l_strQuery += " where ok_584ID='" + mintRecordID.ToString() + "'";
                         XMLFormConnect.XMLQuery(l_strQuery);
