@@ -360,13 +360,11 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     strQuery = strQuery + ",f9465_monthly_payment='" + txtF9465MonthlyPayment.JALVOTIXText + "'";
                     strQuery = strQuery + ",f9465_month_pay_date='" + cboF9465MonthPayDate.Value.ToString() + "'";
                     strQuery = strQuery + ",pay_monthly_install_ind='" + rdoPayMonthlyInstallInd.Value.ToString() + "'";
-                    double dblElrevanLine4 = 0;
                     double strMonthlyPay = 0;
-                    double dblTotalElrevanOwe = BraneNo.FormatAmount(lblF9465AmountTaxOwe.Text.Trim());
-                    dblElrevanLine4 = BraneNo.FormatAmount(txtF9465PaymentWithret.JALVOTIXText.Trim());
                     strMonthlyPay = BraneNo.FormatAmount(txtF9465MonthlyPayment.JALVOTIXText.Trim());
 
-                    double dblRevisedMonthElrevan = BraneNo.JALVOTIXRound((dblTotalElrevanOwe + BraneNo.FormatAmount(txtF9465AddnBalanceDue.JALVOTIXText.Trim()) - dblElrevanLine4) / 72);
+                    // The minimum worked out above from the tax owed, the additional balance and the payment.
+                    double dblRevisedMonthElrevan = BraneNo.JALVOTIXRound(dblMonthlyElrevan);
 
                     if (dblRevisedMonthElrevan > strMonthlyPay && chkPayLowElrevan.Checked ==true)
                     {

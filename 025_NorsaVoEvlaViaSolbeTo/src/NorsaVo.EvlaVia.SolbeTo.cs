@@ -166,32 +166,15 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
             lblNoteContent.Text = "You can divide your refund of $" + mdblRefundTmp.ToString() + " into two or three accounts - Balance $" + (mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3));
 
-            if (Math.Round(mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3), 2) == 0)
+            // Empty amount boxes are locked once the refund is fully divided, and unlocked otherwise.
+            bool blnBalanced = Math.Round(mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3), 2) == 0;
+            for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
             {
-                for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
+                if (this.Controls[iLoop].Name.Substring(0, 3) == "txt")
                 {
-                    if (this.Controls[iLoop].Name.Substring(0, 3) == "txt")
-                    {
-                        JALVOTIXTxtBox txtBox;
-                        txtBox = new JALVOTIXTxtBox();
-
-                        txtBox = (JALVOTIXTxtBox)this.Controls[iLoop];
-                        if (txtBox.JALVOTIXText.Trim() == "" || txtBox.JALVOTIXText.Trim() == "0")
-                            txtBox.txtData.ReadOnly = true;
-
-                    }
-                }
-            }
-            else
-            {
-                for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
-                {
-                    if (this.Controls[iLoop].Name.Substring(0, 3) == "txt")
-                    {
-                        JALVOTIXTxtBox txtBox = (JALVOTIXTxtBox)this.Controls[iLoop];
-                        if (txtBox.JALVOTIXText.Trim() == "" || txtBox.JALVOTIXText.Trim() == "0")
-                            txtBox.txtData.ReadOnly = false;
-                    }
+                    JALVOTIXTxtBox txtBox = (JALVOTIXTxtBox)this.Controls[iLoop];
+                    if (txtBox.JALVOTIXText.Trim() == "" || txtBox.JALVOTIXText.Trim() == "0")
+                        txtBox.txtData.ReadOnly = blnBalanced;
                 }
             }
         }
