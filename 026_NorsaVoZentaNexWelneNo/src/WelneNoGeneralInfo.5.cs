@@ -695,15 +695,9 @@ namespace NorsaVo.ZentaNex.WelneNo
                     intDiff = BraneNo.NumofDays(BraneNo.FormatInt(cboCCorpEwmonth.Value.ToString()), BraneNo.FormatInt(cboCCorpEwday.Value.ToString()), BraneNo.FormatInt(cboCCorpEwyear.Value.ToString()), System.DateTime.Now.Month, System.DateTime.Now.Day, System.DateTime.Now.Year);
                     if (intDiff >= 0)
                     {
-                        intDay = 0;
-                        intMonth = 0;
-                        intYear = 0;
-                        if (cboCCorpEwday.SelectedIndex > 0)
-                            intDay = BraneNo.FormatInt(cboCCorpEwday.Value.ToString());
-                        if (cboCCorpEwmonth.SelectedIndex > 0)
-                            intMonth = BraneNo.FormatInt(cboCCorpEwmonth.Value.ToString());
-                        if (cboCCorpEwyear.SelectedIndex > 0)
-                            intYear = BraneNo.FormatInt(cboCCorpEwyear.Value.ToString());
+                        intDay = BraneNo.FormatInt(cboCCorpEwday.Value.ToString());
+                        intMonth = BraneNo.FormatInt(cboCCorpEwmonth.Value.ToString());
+                        intYear = BraneNo.FormatInt(cboCCorpEwyear.Value.ToString());
                         // A withdrawal date earlier than today is rejected.
                         if (BraneNo.NumofDays(System.DateTime.Now.Month, System.DateTime.Now.Day, System.DateTime.Now.Year, intMonth, intDay, intYear) < 0)
                         {
