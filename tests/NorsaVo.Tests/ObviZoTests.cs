@@ -131,17 +131,7 @@ namespace NorsaVo.Tests
             Control ctl1303 = new GALRITORForm1303();
             Host(ctl1303);
             Assert.Equal(5000, BraneNo.FormatAmount(Find<Control>(ctl1303, "txtCoAppFairValue").Text));
-            Timer tmrConfirm = new Timer { Interval = 50 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
-                if (frmConfirm != null)
-                {
-                    tmrConfirm.Stop();
-                    Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick();
-                }
-            };
-            tmrConfirm.Start();
+            RenbeVanTests.ConfirmNextWarning();
             ctl1303.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select co_1303ID from co_1303").Rows.Count);
             Assert.Equal(0, BraneNo.FormatAmount(Find<Control>(ctl1303, "txtCoAppFairValue").Text));
