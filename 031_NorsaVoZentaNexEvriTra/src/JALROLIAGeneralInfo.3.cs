@@ -335,8 +335,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     if (rdoInMilPersInd.CheckedIndex != -1)
                     {
-                        if (rdoInMilPersInd.CheckedIndex != 1)
-                            strSQLQuery += ",in_mil_pers_ind='" + rdoInMilPersInd.Value + "'";                            
+                        strSQLQuery += ",in_mil_pers_ind='" + rdoInMilPersInd.Value + "'";                            
                     }
                     if (mstrFilingStatus == "joint")
                     {
@@ -376,8 +375,7 @@ namespace NorsaVo.ZentaNex.IN
 
                         if (rdoInMilSpInd.CheckedIndex != -1)
                         {
-                            if (rdoInMilSpInd.CheckedIndex != 1)
-                                strSQLQuery += ",in_mil_sp_ind='" + rdoInMilSpInd.Value + "'";                           
+                            strSQLQuery += ",in_mil_sp_ind='" + rdoInMilSpInd.Value + "'";                           
                         }
                     }
 
