@@ -669,9 +669,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia SendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 SendError.ShowDialog();
-                // Here the whole parent form is closed, not only this control, because the check
-                // runs inside the constructor, before the screen is usable.
-                this.ParentForm.Dispose();
+                // The check runs inside the constructor, before this control has a parent form,
+                // so the parent form is closed only when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
