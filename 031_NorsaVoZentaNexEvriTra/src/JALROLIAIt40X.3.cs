@@ -26,6 +26,7 @@ namespace NorsaVo.ZentaNex.IN
 
             // Make sure that all XML Calls from this point,assume this Region name for XML files
             BraneNo.gstrRegionName = "JALROLIARetrive";
+            string strfnameatload = XMLConnect.gstrFileName;
 
             // Any failure in this block sets mblnIsExceptionThrown, shows the error report dialog
             // and then disposes this control, so nothing after a failed query runs.
@@ -397,6 +398,11 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia fmexception = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, errCollection.Message.ToString());
                 fmexception.ShowDialog();
+                if (XMLConnect.gstrFileName != strfnameatload)
+                {
+                    XMLConnect.gstrFileName = strfnameatload;
+                    XMLFormConnect.LoadFileContentToMemory();
+                }
                 // The control is disposed after the error dialog closes, so callers must not use
                 // it after a failed load.
                 this.Dispose();
