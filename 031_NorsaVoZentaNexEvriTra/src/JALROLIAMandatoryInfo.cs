@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.IN
                         lblInMilPersInd.Enabled = false;
                         rdoInMilPersInd.Enabled = false;
                         // CheckedIndex 1 is the second item, "No" (DataValue "0"). The save writes
-                        // the military flag only when index 0, "Yes", is checked.
+                        // the military flag whenever an answer is checked.
                         rdoInMilPersInd.CheckedIndex = 1;
                         errproSTIN.SetError(rdoInMilPersInd, "");
                         cboInJobPCounty.Enabled = true;
@@ -484,9 +484,9 @@ namespace NorsaVo.ZentaNex.IN
                     // an empty string back to that item.
                     if (cboInOutOfStatePri.Value.ToString() != "---SELECT---") custQuery.Append(",in_out_of_state_pri='" + cboInOutOfStatePri.Value + "'");
                     else custQuery.Append(",in_out_of_state_pri=''");
-                      // Only a "Yes" answer is written. With "No" or no answer, the stored
+                      // The checked answer is written. With no answer, the stored
                       // in_mil_pers_ind column is left as it was.
-                      if (rdoInMilPersInd.CheckedIndex != -1 && rdoInMilPersInd.CheckedIndex != 1) custQuery.Append(",in_mil_pers_ind='" + rdoInMilPersInd.Value + "'");
+                      if (rdoInMilPersInd.CheckedIndex != -1) custQuery.Append(",in_mil_pers_ind='" + rdoInMilPersInd.Value + "'");
                        
                     if (mstrFilingStatus == "joint")
                     {
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.IN
                         else custQuery.Append(",in_job_s_county=''");
                         if (cboInOutOfStateSp.Value.ToString() != "---SELECT---") custQuery.Append(",in_out_of_state_sp='" + cboInOutOfStateSp.Value + "'");
                         else custQuery.Append(",in_out_of_state_sp=''");
-                         if (rdoInMilSpInd.CheckedIndex != -1 && rdoInMilSpInd.CheckedIndex != 1) custQuery.Append(",in_mil_sp_ind='" + rdoInMilSpInd.Value + "'");
+                         if (rdoInMilSpInd.CheckedIndex != -1) custQuery.Append(",in_mil_sp_ind='" + rdoInMilSpInd.Value + "'");
                     }
                     // Both indicators are set to '1' on every successful save, whatever the screen
                     // holds.
