@@ -309,26 +309,26 @@ namespace NorsaVo.ZentaNex.IN
 
                     sqlString = "update in_msid set";
                     sqlString = sqlString + " in_msid_st_tax_wth='" + (this.txtinmsidsttaxwth.Text) + "'";
-                    sqlString = sqlString + ",in_msid_st_id='" + (this.txtinmsidstid.Text) + "'";
+                    sqlString = sqlString + ",in_msid_st_id='" + BraneNo.FmtValue(this.txtinmsidstid.Text) + "'";
                     sqlString = sqlString + ",in_msid_loc_inc='" + (this.txtinmsidlocinc.Text) + "'";
                     sqlString = sqlString + ",in_msid_cty_cd='" + (this.cboinmsidctycd.Value).ToString() + "'";
                     sqlString = sqlString + ",in_msid_loc_tax_wth='" + (this.txtinmsidloctaxwth.Text) + "'";
-                    sqlString = sqlString + ",in_msid_isur_name='" + (this.txtinmsidisurname.Text) + "'";
+                    sqlString = sqlString + ",in_msid_isur_name='" + BraneNo.FmtValue(this.txtinmsidisurname.Text) + "'";
                     sqlString = sqlString + ",in_msid_isur_add_ind='" + Convert.ToInt16(this.chkinmsidisuraddind.Checked) + "'";
                     sqlString = sqlString + ",in_msid_st_inc='" + (this.txtinmsidstinc.Text) + "'";
                     sqlString = sqlString + ",in_msid_isur_fein='" + (this.txtinmsidisurfein.Text) + "'";
                     sqlString = sqlString + ",in_msid_rept_fein_ssn='" + strLabelSSN + "'";
                     sqlString = sqlString + ",in_msid_rept_id_ind='0'";
-                    sqlString = sqlString + ",in_msid_rept_name='" + strCustName + "'";
+                    sqlString = sqlString + ",in_msid_rept_name='" + BraneNo.FmtValue(strCustName) + "'";
                     sqlString = sqlString + ",in_msid_rept_add_ind=' " + strForeignAddrInd + "'";
                     sqlString = sqlString + ",in_msid_correct_ind='" + Convert.ToInt16(this.chkinmsidcorrectind.Checked) + "'";
                     sqlString = sqlString + ",in_msid_void_ind='" + Convert.ToInt16(this.chkinmsidvoidind.Checked) + "'";
 
                     if ((strForeignAddrInd == "1"))
                     {
-                        sqlString = sqlString + ",in_msid_rept_addr1='" + (strAddress1) + "'";
-                        sqlString = sqlString + ",in_msid_rept_addr2='" + (strAddress2) + "'";
-                        sqlString = sqlString + ",in_msid_rept_city='" + (strCity) + "'";
+                        sqlString = sqlString + ",in_msid_rept_addr1='" + BraneNo.FmtValue(strAddress1) + "'";
+                        sqlString = sqlString + ",in_msid_rept_addr2='" + BraneNo.FmtValue(strAddress2) + "'";
+                        sqlString = sqlString + ",in_msid_rept_city='" + BraneNo.FmtValue(strCity) + "'";
                         sqlString = sqlString + ",in_msid_rept_st='" + (strForeignState) + "'";
                         sqlString = sqlString + ",in_msid_rept_frg_cty='" + (strForeignCountyCd) + "'";
                         sqlString = sqlString + ",in_msid_rept_zip='" + (strZip) + "'";
@@ -336,9 +336,9 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        sqlString = sqlString + ",in_msid_rept_addr1='" + (strAddress1) + "'";
-                        sqlString = sqlString + ",in_msid_rept_addr2='" + (strAddress2) + "'";
-                        sqlString = sqlString + ",in_msid_rept_city='" + (strCity) + "'";
+                        sqlString = sqlString + ",in_msid_rept_addr1='" + BraneNo.FmtValue(strAddress1) + "'";
+                        sqlString = sqlString + ",in_msid_rept_addr2='" + BraneNo.FmtValue(strAddress2) + "'";
+                        sqlString = sqlString + ",in_msid_rept_city='" + BraneNo.FmtValue(strCity) + "'";
                         sqlString = sqlString + ",in_msid_rept_st='" + (strState) + "'";
                         sqlString = sqlString + ",in_msid_rept_zip='" + (strZip) + "'";
                         sqlString = sqlString + ",in_msid_rept_zip_ext='" + (strZipExt) + "'";
@@ -346,9 +346,9 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     if ((this.chkinmsidisuraddind.Checked))
                     {
-                        sqlString = sqlString + ",in_msid_isur_addr1='" + (this.txtinmsidisurafddr1.Text) + "'";
-                        sqlString = sqlString + ",in_msid_isur_addr2='" + (this.txtinmsidisurfaddr2.Text) + "'";
-                        sqlString = sqlString + ",in_msid_isur_city='" + (this.txtinmsidisurfcity.Text) + "'";
+                        sqlString = sqlString + ",in_msid_isur_addr1='" + BraneNo.FmtValue(this.txtinmsidisurafddr1.Text) + "'";
+                        sqlString = sqlString + ",in_msid_isur_addr2='" + BraneNo.FmtValue(this.txtinmsidisurfaddr2.Text) + "'";
+                        sqlString = sqlString + ",in_msid_isur_city='" + BraneNo.FmtValue(this.txtinmsidisurfcity.Text) + "'";
                         sqlString = sqlString + ",in_msid_isur_st='" + (this.txtinmsidisurfst.Value).ToString() +"'";
                         sqlString = sqlString + ",in_msid_isur_frg_cty='" + (this.cboinmsidisurfrgcty.Value).ToString() +"'";
                         sqlString = sqlString + ",in_msid_isur_zip='" + (this.txtinmsidisurfzip.Text) + "'";
@@ -356,9 +356,9 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        sqlString = sqlString + ",in_msid_isur_addr1='" + (this.txtinmsidisuraddr1.Text) + "'";
-                        sqlString = sqlString + ",in_msid_isur_addr2='" + (this.txtinmsidisuraddr2.Text) + "'";
-                        sqlString = sqlString + ",in_msid_isur_city='" + (this.txtinmsidisurcity.Text) + "'";
+                        sqlString = sqlString + ",in_msid_isur_addr1='" + BraneNo.FmtValue(this.txtinmsidisuraddr1.Text) + "'";
+                        sqlString = sqlString + ",in_msid_isur_addr2='" + BraneNo.FmtValue(this.txtinmsidisuraddr2.Text) + "'";
+                        sqlString = sqlString + ",in_msid_isur_city='" + BraneNo.FmtValue(this.txtinmsidisurcity.Text) + "'";
                         sqlString = sqlString + ",in_msid_isur_st='" + (this.cboinmsidisurst.Value).ToString() +"'";
                         sqlString = sqlString + ",in_msid_isur_zip='" + (this.txtinmsidisurzip.Text) + "'";
                         sqlString = sqlString + ",in_msid_isur_zip_ext='" + (this.txtinmsidisurzipExt.Text) + "'";
