@@ -181,6 +181,11 @@ namespace NorsaVo.ZentaNex.IN
             cboinmsidisurfrgcty.SelectedIndex = -1;
             txtinmsidisurzip.Text = txtinmsidisurzip.NullText;
             txtinmsidisurzipExt.Text = txtinmsidisurzipExt.NullText;
+            txtinmsidisurafddr1.Text = txtinmsidisurafddr1.NullText;
+            txtinmsidisurfaddr2.Text = txtinmsidisurfaddr2.NullText;
+            txtinmsidisurfcity.Text = txtinmsidisurfcity.NullText;
+            txtinmsidisurfst.Text = txtinmsidisurfst.NullText;
+            txtinmsidisurfzip.Text = txtinmsidisurfzip.NullText;
             ResetAllErrProMsgs();
         }
 
