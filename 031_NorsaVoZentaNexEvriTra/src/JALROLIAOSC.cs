@@ -1139,8 +1139,9 @@ namespace NorsaVo.ZentaNex.IN
             }
         }
         /// <summary>
-        /// Removes the override stored for the active amount field. The table, field and parent ID
-        /// come from parts 3 to 5 of the button tag, and the user is asked to confirm first.
+        /// Removes the override stored for the active amount field. The table and field come from
+        /// parts 3 and 4 of the button tag, the parent ID from mintRecordID, and the user is asked
+        /// to confirm first.
         /// </summary>
         void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
@@ -1169,7 +1170,7 @@ namespace NorsaVo.ZentaNex.IN
                             controlName = strTagVal[1];
                             strTablename = strTagVal[2];
                             strFieldname = strTagVal[3];
-                            strParentId = strTagVal[4];
+                            strParentId = mintRecordID.ToString();
                             // Only the first matching override row is queued for deletion.
                             DataTable dtLocOverrIDFrStDeduc = XMLFormConnect.XMLQuery("select in_overrideID from in_override where table_name='" + strTablename + "' & field_name='" + strFieldname + "' & parent_id='" + strParentId + "'");
                             if (dtLocOverrIDFrStDeduc.Rows.Count > 0)
