@@ -657,9 +657,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                // This disposes the whole parent form, not just this control, because the
-                // constructor cannot return a usable screen here.
-                this.ParentForm.Dispose();
+                // This disposes the whole parent form when there is one; during construction
+                // there is none yet.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         internal static void invisbleButtons(System.Windows.Forms.UserControl usrCntrl)
