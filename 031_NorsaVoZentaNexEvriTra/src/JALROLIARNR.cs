@@ -1389,18 +1389,13 @@ namespace NorsaVo.ZentaNex.IN
 
                 string[] ChkbxAr = { "chkInRnrResStKY", "chkInRnrResStMI", "chkInRnrResStOH", "chkInRnrResStPA", "chkInRnrResStWI" };
 
-                // Checks the box whose name ends with the stored state code. An empty or unknown
-                // code leaves every box as it was.
+                // Checks the box whose name ends with the stored state code and clears the others.
+                // An empty or unknown code leaves every box cleared.
                 for (int Chckbxno = 0; Chckbxno < 5; Chckbxno++)
                 {
-                    if (ChkbxAr[Chckbxno].Substring(13).Trim() == strInRnrResSt)
-                    {
-                        var Chekbx = (CheckBox) Controls["gbxIN40RNR"].Controls["pnlInRnr"].Controls[ChkbxAr[Chckbxno]];
+                    var Chekbx = (CheckBox) Controls["gbxIN40RNR"].Controls["pnlInRnr"].Controls[ChkbxAr[Chckbxno]];
 
-                        Chekbx.Checked = true;
-
-                        break;
-                    }
+                    Chekbx.Checked = ChkbxAr[Chckbxno].Substring(13).Trim() == strInRnrResSt;
 
                 }
 
