@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.IN
             
             // The error dialog opens only for a full check. A per-field check on leaving a control
             // just marks the field. If the user chooses to continue with errors, the marks are
-            // cleared, but mblnErrFlag stays true, so the save is still skipped.
+            // cleared and the save goes on, unless no fund is chosen, which it cannot store.
             if (this.mblnErrFlag == true && dt.Rows.Count > 0 && strCheckName == "ALL")
             {
                 this.mblnIsBlockValidation = false;
@@ -656,6 +656,7 @@ namespace NorsaVo.ZentaNex.IN
                 if (fmJALVOTIXErrMsg.mblnContinueWithErrors == true)
                 {
                     this.ResetAllErrProMsgs();
+                    this.mblnErrFlag = this.cboINcredit.SelectedIndex < 0;
                 }
 
               
@@ -741,9 +742,10 @@ namespace NorsaVo.ZentaNex.IN
                 this.mblnIsExceptionThrown = true;
                 draveLia fmJALVOTIXErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fmJALVOTIXErrSend.ShowDialog();
-                // An error here disposes the whole parent form, not just this control, because the
-                // constructor has not finished building the screen.
-                this.ParentForm.Dispose();
+                // An error here disposes the parent form only when there is one; it is not yet
+                // set while the constructor is still building the screen.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -916,7 +918,7 @@ namespace NorsaVo.ZentaNex.IN
 
         /// <summary>
         /// Loads the stored row into the entry box, but only in Edit mode. The code goes in through
-        /// the combo's Text, so the combo must already hold the item for that code.
+        /// the combo's Value, so the combo must already hold the item for that code.
         /// </summary>
         private void LoadStoredValues()
         {
@@ -931,7 +933,7 @@ namespace NorsaVo.ZentaNex.IN
                     dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                     if (dtResData.Rows.Count > 0)
                     {
-                        this.cboINcredit.Text = dtResData.Rows[0]["in_sch_donate_code"].ToString();
+                        this.cboINcredit.Value = dtResData.Rows[0]["in_sch_donate_code"].ToString();
                         this.txtInElrevanClaimed.Text = dtResData.Rows[0]["in_sch_donate_elrevan"].ToString();
                     }
                 }
