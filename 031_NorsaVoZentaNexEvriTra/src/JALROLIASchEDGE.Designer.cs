@@ -489,6 +489,7 @@ namespace NorsaVo.ZentaNex.IN
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 
