@@ -465,6 +465,7 @@ namespace NorsaVo.ZentaNex.IN
 				frmShow1.ShowDialog();
 				// After a load failure the screen disposes itself rather than staying half-built.
 				this.Dispose();
+				return;
 			}
 			// Focus goes to Edit when there is something to edit, otherwise to Add.
 			if (dgvINItmEdgeRCdts.Rows.Count > 0) this.Controls["cmdSubEdit"].Focus();
@@ -581,7 +582,7 @@ namespace NorsaVo.ZentaNex.IN
 		/// <summary>
 		/// Validates everything first. Saving writes in two steps. An ADD first inserts an empty
 		/// row to obtain its ID, and then a single update fills in every field for that ID. An EDIT
-		/// uses the ID held in the hidden grid column of the selected row.
+		/// uses the ID of the record that was loaded for editing.
 		/// </summary>
 		private void VerifyAndSaveCustomerInfo()
 		{
@@ -604,7 +605,7 @@ namespace NorsaVo.ZentaNex.IN
 					}
 					else
 					{
-						id = dgvINItmEdgeRCdts.SelectedRows[0].Cells["EdgeRId"].Value.ToString().Trim();
+						id = (dtResData != null && dtResData.Rows.Count > 0) ? dtResData.Rows[0]["in_eco_ret_cdtID"].ToString().Trim() : dgvINItmEdgeRCdts.SelectedRows[0].Cells["EdgeRId"].Value.ToString().Trim();
 					}
 					string sqlStr = "update in_eco_ret_cdt set";
 					sqlStr += " in_eco_ret_fed_id='" + txtINEdgeRFedID.Text + "'";
