@@ -1020,7 +1020,7 @@ namespace NorsaVo.ZentaNex.IN
             LoadStoredValues();
         }
         /// <summary>
-        /// After confirmation, writes "0" to every column, including the name and FEIN/SSN. It then
+        /// After confirmation, writes "0" to every column and clears the name and FEIN/SSN. It then
         /// removes this table's scratch-pad rows, refreshes the refund meter and reloads the
         /// screen.
         /// </summary>
@@ -1038,8 +1038,8 @@ namespace NorsaVo.ZentaNex.IN
                 strQuery += ",in_us_govt_bond='0'";
                 strQuery += ",in_within_recep='0'";
                 strQuery += ",in_outside_recep='0'";
-                strQuery += ",in_name_buss='0'";
-                strQuery += ",in_fed_ssn='0'";
+                strQuery += ",in_name_buss=''";
+                strQuery += ",in_fed_ssn=''";
                 strQuery += ",in_fed_schdC_ind='0'";
                 strQuery += ",in_fed_schdE_ind='0'";
                 strQuery += ",in_fed_schdF_ind='0'";
