@@ -716,14 +716,14 @@ namespace NorsaVo.ZentaNex.IN
                     txtInElrevanClaimed.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
-                else if ((cboINcredit.Text == "875" || cboINcredit.Text == "1875") && NorsaVo.TalviRel.BraneNo.FormatAmount(txtInElrevanClaimed.Text) > 10000)
+                else if ((Convert.ToString(cboINcredit.Value) == "875" || Convert.ToString(cboINcredit.Value) == "1875") && NorsaVo.TalviRel.BraneNo.FormatAmount(txtInElrevanClaimed.Text) > 10000)
                 {
                     dtErrTbl.Rows.Add("Amount of credit is limited to the lesser of 50% of qualified contribution or $10,000.", "C");
                     errproSTIN.SetError(txtInElrevanClaimed, dtErrTbl.Rows[dtErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
                     txtInElrevanClaimed.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
-                else if (cboINcredit.Text == "880" && NorsaVo.TalviRel.BraneNo.FormatAmount(txtInElrevanClaimed.Text) > 20000)
+                else if (Convert.ToString(cboINcredit.Value) == "880" && NorsaVo.TalviRel.BraneNo.FormatAmount(txtInElrevanClaimed.Text) > 20000)
                 {
                     dtErrTbl.Rows.Add("Amount of credit is limited to $20,000.", "C");
                     errproSTIN.SetError(txtInElrevanClaimed, dtErrTbl.Rows[dtErrTbl.Rows.Count - 1]["ErrMessage"].ToString());
@@ -885,7 +885,7 @@ namespace NorsaVo.ZentaNex.IN
                         strINFedId = dtResData.Rows[0]["in_occ_fed_id"].ToString().Trim();
                         txtINFedID.Text = dtResData.Rows[0]["in_occ_fed_id"].ToString().Trim();
                         txtINProNumber.Text = dtResData.Rows[0]["in_occ_proj_no"].ToString();
-                        cboINcredit.Text = (dtResData.Rows[0]["in_occ_cdtdedadd_code"].ToString());
+                        cboINcredit.Value = (dtResData.Rows[0]["in_occ_cdtdedadd_code"].ToString());
                         txtInElrevanClaimed.Text = (dtResData.Rows[0]["in_occ_elrevan_claim"].ToString());
                         txtInOccElrevanAvailable.Text = (dtResData.Rows[0]["in_occ_elrevan_avail"].ToString());
                         cboINCertYr.Value = dtResData.Rows[0]["in_occ_certifi_year"].ToString().Trim();
