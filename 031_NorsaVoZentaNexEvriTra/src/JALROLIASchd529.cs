@@ -418,6 +418,7 @@ namespace NorsaVo.ZentaNex.IN
                              BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 OLTSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             
             if(dgvINItm529Cdts.Rows.Count > 0)
