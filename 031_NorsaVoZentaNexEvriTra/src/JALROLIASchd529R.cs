@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.IN
     double dblinmulcolb = 0;
     double dblincrdrecap = 0;
     string mstrAction="";
+    string mstrEditID="";
     bool mblnErrFlag=false;
     bool mblnIsBlockValidation = false;    
     bool mblnIsExceptionThrown = false;
@@ -531,7 +532,7 @@ namespace NorsaVo.ZentaNex.IN
                 }
                 else
                 {
-                    strSTIN00001ID = dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim();
+                    strSTIN00001ID = mstrEditID;
                 }
 
                 strUpdQry = "update in_529crdt_tax set";
@@ -681,6 +682,7 @@ namespace NorsaVo.ZentaNex.IN
             {
 
 
+                mstrEditID = dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim();
                 string strQryMain = "select in_529crdt_taxID,in_529crd_accno,in_529crd_elrevan,in_tot_prev_crdts,in_mul_colb,in_crd_recap";
                 strQryMain = strQryMain + " from in_529crdt_tax where in_529crdt_taxID='" + dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim() + "'";
 
