@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.IN
                     // It does not open if validation fails.
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !this.IsDisposed)
                     {
                         string strcust_frmName = string.Empty;
                         string strcust_RegionName = string.Empty;
@@ -633,7 +633,7 @@ namespace NorsaVo.ZentaNex.IN
             // Saves before opening the override dialog so that it sees the current values.
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 string strcust_frmName = string.Empty;
                 string strcust_RegionName = string.Empty;
