@@ -480,9 +480,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia frmSendError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
-                // After an error report the control disposes itself, so the focus lines below run
-                // on a disposed control.
+                // After an error report the control disposes itself and skips the focus lines
+                // below.
                 this.Dispose();
+                return;
             }
             if (dgvINSchdINPro.Rows.Count > 0) Controls["cmdSubEdit"].Focus();
             else Controls["cmdSubAdd"].Focus();
@@ -727,7 +728,7 @@ namespace NorsaVo.ZentaNex.IN
                 TalviRel.BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
-                    string selectIndQuery = "select in_sch_in_pro_id,in_sch_pro_cnty_code,in_sch_pro_cnty_mwi from in_sch_in_pro where in_sch_in_proID='" + dgvINSchdINPro.SelectedRows[0].Cells["ProId"].Value.ToString().Trim() + "'";
+                    string selectIndQuery = "select in_sch_in_proID,in_sch_pro_cnty_code,in_sch_pro_cnty_mwi from in_sch_in_pro where in_sch_in_proID='" + dgvINSchdINPro.SelectedRows[0].Cells["ProId"].Value.ToString().Trim() + "'";
                     dtResData = XMLFormConnect.XMLQuery(selectIndQuery);
                     if (dtResData.Rows.Count > 0)
                     {
@@ -846,8 +847,9 @@ namespace NorsaVo.ZentaNex.IN
                 TalviRel.draveLia frmSendError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
                 // This runs inside the constructor, so it closes the whole parent form rather than
-                // only this control, and ParentForm can still be null at that point.
-                this.ParentForm.Dispose();
+                // only this control, and ParentForm can still be null at that point, in which case
+                // nothing is closed.
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
