@@ -505,6 +505,7 @@ namespace NorsaVo.ZentaNex.IN
                 draveLia sendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 sendErr.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Focus goes to Edit when there are entries, otherwise to Add.
             if (dgvINItmConCredits.Rows.Count > 0)
