@@ -128,8 +128,9 @@ namespace NorsaVo.ZentaNex.IN
 
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The screen is saved before leaving. Navigation happens only when validation passes.
-            VerifyAndSaveCustomerInfo();
+            // The screen is saved before leaving, unless only the warning group is shown.
+            // Navigation happens only when validation passes.
+            if (gbxFormOverrideMsg.Visible == false) VerifyAndSaveCustomerInfo();
             if (mblnErrFlag == false)
             {
                 LinkLabel ctrl = (LinkLabel)sender;
