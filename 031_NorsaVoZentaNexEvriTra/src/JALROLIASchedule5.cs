@@ -241,8 +241,10 @@ namespace NorsaVo.ZentaNex.IN
 
         private void LinkLabelClickEvent(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            // Saves the schedule first. The link only navigates if that save passed validation.
-            VerifyAndSaveCustomerInfo();
+            // Saves the schedule first, unless only the nonresident notice is shown. The link only
+            // navigates if any save made passed validation.
+            if (!this.gbxFormOverrideMsg.Visible)
+                VerifyAndSaveCustomerInfo();
             if (!mblnErrFlag)
             {
                 LinkLabel SourceControl = (LinkLabel)sender;
