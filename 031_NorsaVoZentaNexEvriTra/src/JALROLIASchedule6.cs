@@ -176,10 +176,10 @@ namespace NorsaVo.ZentaNex.IN
         private void cmdSubAddOthCdt_Click(Object sender, EventArgs e)
         {
             // overind 1 saves the current lines without validation before the other-credit dialog
-            // opens. Unlike the scratch-pad path it is not reset here; VerifyAndSaveCustomerInfo
-            // keeps skipping validation until some handler sets overind back to 0.
+            // opens. It is set back to 0 straight after the save, so later saves validate again.
             overind = 1;
             VerifyAndSaveCustomerInfo();
+            overind = 0;
             // The multi-entry dialog raises this global when its change needs a recalculation. It
             // is cleared before and after so only this dialog's result triggers the refund meter.
             BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -622,6 +622,7 @@ namespace NorsaVo.ZentaNex.IN
                     // flushes data to file.
                     BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + lnkCtrl.Tag.ToString().ToUpper().Trim();
                     this.Dispose();
+                    return;
                 }
             }
             // Runs when the link did not dispose the screen, for example because of an empty tag.
