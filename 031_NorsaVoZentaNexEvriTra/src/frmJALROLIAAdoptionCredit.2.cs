@@ -138,8 +138,8 @@ namespace NorsaVo.ZentaNex.IN
 					txtInFedAdopWkshtA5Ln4.ButtonsRight[0].Tag = "IN Adoption Credit Worksheet#Enter the amount of " + (BraneNo.TaxYear - 1) + " carryforward credit used in " + BraneNo.TaxYear + "#" + "in_fed_adop_wksht#in_fed_adop_wksht_ln4#" + intInFedAdopWkshtA5Id;
 
 					// This runs after the loop above so each call gets the loaded worksheet ID. If
-					// a slot had no matching row, its ID keeps whatever value it held before this
-					// load.
+					// a slot had no matching row, its ID stays at the 0 set when the screen was
+					// cleared.
 					BraneNo.changeApprIfOverride("in", "in_fed_adop_wksht", "in_fed_adop_wksht_ln4", intInFedAdopWkshtA1Id.ToString(), txtInFedAdopWkshtA1Ln4);
 					BraneNo.changeApprIfOverride("in", "in_fed_adop_wksht", "in_fed_adop_wksht_ln4", intInFedAdopWkshtA2Id.ToString(), txtInFedAdopWkshtA2Ln4);
 					BraneNo.changeApprIfOverride("in", "in_fed_adop_wksht", "in_fed_adop_wksht_ln4", intInFedAdopWkshtA3Id.ToString(), txtInFedAdopWkshtA3Ln4);
@@ -159,6 +159,22 @@ namespace NorsaVo.ZentaNex.IN
 			txtInFedAdopWkshtA3Ln4.Text = txtInFedAdopWkshtA3Ln4.NullText;
 			txtInFedAdopWkshtA4Ln4.Text = txtInFedAdopWkshtA4Ln4.NullText;
 			txtInFedAdopWkshtA5Ln4.Text = txtInFedAdopWkshtA5Ln4.NullText;
+			txtWkshtA1Ln1.Text = txtWkshtA1Ln1.NullText;
+			txtWkshtA1Ln2.Text = txtWkshtA1Ln2.NullText;
+			txtWkshtA2Ln1.Text = txtWkshtA2Ln1.NullText;
+			txtWkshtA2Ln2.Text = txtWkshtA2Ln2.NullText;
+			txtWkshtA3Ln1.Text = txtWkshtA3Ln1.NullText;
+			txtWkshtA3Ln2.Text = txtWkshtA3Ln2.NullText;
+			txtWkshtA4Ln1.Text = txtWkshtA4Ln1.NullText;
+			txtWkshtA4Ln2.Text = txtWkshtA4Ln2.NullText;
+			txtWkshtA5Ln1.Text = txtWkshtA5Ln1.NullText;
+			txtWkshtA5Ln2.Text = txtWkshtA5Ln2.NullText;
+			txtWkshtLn45.Text = txtWkshtLn45.NullText;
+			intInFedAdopWkshtA1Id = 0;
+			intInFedAdopWkshtA2Id = 0;
+			intInFedAdopWkshtA3Id = 0;
+			intInFedAdopWkshtA4Id = 0;
+			intInFedAdopWkshtA5Id = 0;
 			// The colours go back to white here so that an override highlight from an earlier
 			// record does not carry over. The override check during loading can colour the boxes
 			// again.
