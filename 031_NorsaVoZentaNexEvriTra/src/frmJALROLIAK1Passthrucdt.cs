@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.IN
                         txtINProNumber.Text = dtResData.Rows[0]["in_pass_proj_pin_no"].ToString();
 
                         //in_pass_cdt_code,
-                        cboINcredit.Text = dtResData.Rows[0]["in_pass_cdt_code"].ToString();
+                        cboINcredit.Value = dtResData.Rows[0]["in_pass_cdt_code"].ToString();
 
                         //in_pass_elrevan_claim,
                         txtInElrevanClaimed.Text = dtResData.Rows[0]["in_pass_elrevan_claim"].ToString();
