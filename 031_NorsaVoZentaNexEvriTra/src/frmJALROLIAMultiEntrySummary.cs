@@ -374,9 +374,14 @@ namespace NorsaVo.ZentaNex.IN
                     draveLia f4 = new draveLia
                         (BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     f4.ShowDialog();
-                    // After an error report the form is disposed, and mblnIsExceptionThrown keeps
-                    // cmdSave_Click from saving or closing it again.
-                    this.Dispose();
+                    // After an error report an open form is disposed, and mblnIsExceptionThrown
+                    // keeps cmdSave_Click from saving or closing it again. While the constructor
+                    // runs the form is not shown yet and is left for its caller to show.
+                    if (this.Visible)
+                    {
+                        this.Dispose();
+                        return;
+                    }
                 }
             }
 
