@@ -409,8 +409,8 @@ namespace NorsaVo.ZentaNex.IN
                 }
                 else if (objUMt.Text.Trim() != "")
                 {
-                    double dbChk = Convert.ToDouble(objUMt.Text);
-                    if (dbChk == 0)
+                    double dbChk;
+                    if (double.TryParse(objUMt.Text, out dbChk) && dbChk == 0)
                     {
                         objUMt.Text = objUMt.NullText.Trim();
                     }
