@@ -406,22 +406,22 @@ namespace NorsaVo.ZentaNex.IN
                     {
                         if (!chkInCt40PrForInd.Checked) // if ckeck box is unchecked
                         {
-                            chrQuery = chrQuery + ",in_ct40_res_pr_addr1='" + txtInCt40ResPrAddr1.Text + "'";
-                            chrQuery = chrQuery + ",in_ct40_res_pr_addr2='" + txtInCt40ResPrAddr2.Text + "'";
-                            chrQuery = chrQuery + ",in_ct40_res_pr_city='" + txtInCt40ResPrCity.Text + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_addr1='" + BraneNo.FmtValue(txtInCt40ResPrAddr1.Text) + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_addr2='" + BraneNo.FmtValue(txtInCt40ResPrAddr2.Text) + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_city='" + BraneNo.FmtValue(txtInCt40ResPrCity.Text) + "'";
                             chrQuery = chrQuery + ",in_ct40_res_pr_st='" + cboInCt40ResPrSt.Value.ToString() + "'";
-                            chrQuery = chrQuery + ",in_ct40_res_pr_zip='" + txtInCt40ResPrZip.Text + "'";
-                            chrQuery = chrQuery + ",in_ct40_pr_zip_ext='" + txtInCt40PrZipExt.Text + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_zip='" + BraneNo.FmtValue(txtInCt40ResPrZip.Text) + "'";
+                            chrQuery = chrQuery + ",in_ct40_pr_zip_ext='" + BraneNo.FmtValue(txtInCt40PrZipExt.Text) + "'";
                             chrQuery = chrQuery + ",in_ct40_pr_for_cou=''";
                         }
                         else   // if check box is checked
                         {
-                            chrQuery = chrQuery + ",in_ct40_res_pr_addr1='" + txtInCt40ResPrFrgAddr1.Text + "'";
-                            chrQuery = chrQuery + ",in_ct40_res_pr_addr2='" + txtInCt40ResPrFrgAddr2.Text + "'";
-                            chrQuery = chrQuery + ",in_ct40_res_pr_city='" + txtInCt40ResPrFrgCity.Text + "'";
-                            chrQuery = chrQuery + ",in_ct40_res_pr_st='" + txtInCt40ResPrFrgSt.Text.ToString() + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_addr1='" + BraneNo.FmtValue(txtInCt40ResPrFrgAddr1.Text) + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_addr2='" + BraneNo.FmtValue(txtInCt40ResPrFrgAddr2.Text) + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_city='" + BraneNo.FmtValue(txtInCt40ResPrFrgCity.Text) + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_st='" + BraneNo.FmtValue(txtInCt40ResPrFrgSt.Text.ToString()) + "'";
                             chrQuery = chrQuery + ",in_ct40_pr_for_cou='" + cboInCt40ResPrFrgCty.Value.ToString() + "'";
-                            chrQuery = chrQuery + ",in_ct40_res_pr_zip='" + txtInCt40ResPrFrgZip.Text + "'";
+                            chrQuery = chrQuery + ",in_ct40_res_pr_zip='" + BraneNo.FmtValue(txtInCt40ResPrFrgZip.Text) + "'";
                             chrQuery = chrQuery + ",in_ct40_pr_zip_ext=''";
                         }
                     }
@@ -442,22 +442,22 @@ namespace NorsaVo.ZentaNex.IN
                         {
                             if (!chkInCt40SpForInd.Checked) // if ckeck box is unchecked
                             {
-                                chrQuery = chrQuery + ",in_ct40_res_sp_addr1='" + txtInCt40ResSpAddr1.Text + "'";
-                                chrQuery = chrQuery + ",in_ct40_res_sp_addr2='" + txtInCt40ResSpAddr2.Text + "'";
-                                chrQuery = chrQuery + ",in_ct40_res_sp_city='" + txtInCt40ResSpCity.Text + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_addr1='" + BraneNo.FmtValue(txtInCt40ResSpAddr1.Text) + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_addr2='" + BraneNo.FmtValue(txtInCt40ResSpAddr2.Text) + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_city='" + BraneNo.FmtValue(txtInCt40ResSpCity.Text) + "'";
                                 chrQuery = chrQuery + ",in_ct40_res_sp_st='" + cboInCt40ResSpSt.Value.ToString() + "'";
-                                chrQuery = chrQuery + ",in_ct40_res_sp_zip='" + txtInCt40ResSpZip.Text + "'";
-                                chrQuery = chrQuery + ",in_ct40_sp_zip_ext='" + txtInCt40SpZipExt.Text + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_zip='" + BraneNo.FmtValue(txtInCt40ResSpZip.Text) + "'";
+                                chrQuery = chrQuery + ",in_ct40_sp_zip_ext='" + BraneNo.FmtValue(txtInCt40SpZipExt.Text) + "'";
                                 chrQuery = chrQuery + ",in_ct40_sp_for_cou=''";
                             }
                             else  // if check box is checked
                             {
-                                chrQuery = chrQuery + ",in_ct40_res_sp_addr1='" + txtInCt40ResSpFrgAddr1.Text + "'";
-                                chrQuery = chrQuery + ",in_ct40_res_sp_addr2='" + txtInCt40ResSpFrgAddr2.Text + "'";
-                                chrQuery = chrQuery + ",in_ct40_res_sp_city='" + txtInCt40ResSpFrgCity.Text + "'";
-                                chrQuery = chrQuery + ",in_ct40_res_sp_st='" + txtInCt40ResSpFrgSt.Text.ToString() + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_addr1='" + BraneNo.FmtValue(txtInCt40ResSpFrgAddr1.Text) + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_addr2='" + BraneNo.FmtValue(txtInCt40ResSpFrgAddr2.Text) + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_city='" + BraneNo.FmtValue(txtInCt40ResSpFrgCity.Text) + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_st='" + BraneNo.FmtValue(txtInCt40ResSpFrgSt.Text.ToString()) + "'";
                                 chrQuery = chrQuery + ",in_ct40_sp_for_cou='" + cboInCt40ResSpFrgCty.Value.ToString() + "'";
-                                chrQuery = chrQuery + ",in_ct40_res_sp_zip='" + txtInCt40ResSpFrgZip.Text + "'";
+                                chrQuery = chrQuery + ",in_ct40_res_sp_zip='" + BraneNo.FmtValue(txtInCt40ResSpFrgZip.Text) + "'";
                                 chrQuery = chrQuery + ",in_ct40_sp_zip_ext=''";
                             }
                         }
@@ -621,7 +621,7 @@ namespace NorsaVo.ZentaNex.IN
 
                 }
             }
-            else if (rdoInPhyAddSpInd.Value.ToString() == "1")
+            if (rdoInPhyAddSpInd.Value.ToString() == "1")
             {
                 if (chkInCt40SpForInd.Checked) // if check box is checked
                 {
