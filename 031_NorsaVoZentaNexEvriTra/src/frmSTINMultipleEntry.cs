@@ -505,6 +505,7 @@ namespace NorsaVo.ZentaNex.IN
                 if (f.mblnContinueWithErrors)
                 {
                     ResetAllErrProMsgs();
+                    mblnErrFlag = true;
                 }
             }
         }
