@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.WV {
         // This function shows the pdf of the selected filed form when the user presses enter in the grid
         private void dgvShowPDFSummary_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return) {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1) ShowPDFSummaryGridEvent();
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1) ShowPDFSummaryGridEvent();
                 // Marking the key handled stops the grid's default Enter behaviour of moving to
                 // the next row.
                 e.Handled = true;
