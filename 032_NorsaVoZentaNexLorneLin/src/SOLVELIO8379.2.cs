@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.WV
             if (strFilingStatus == "joint")
             {
                 chkInjSpouseSsnSp.Enabled = true;
-                chkInjSpouseSsnSp.Text = strFirstNameSp + " " + strMiddleInitialSp + " " + strLastNameSp + " ( " + strSsnSp.Substring(0, 3) + "-" + strSsnSp.Substring(3, 2) + "-" + strSsnSp.Substring(5, 4) + " )";
+                chkInjSpouseSsnSp.Text = strFirstNameSp + " " + strMiddleInitialSp + " " + strLastNameSp + ((strSsnSp != null && strSsnSp.Length >= 9) ? " ( " + strSsnSp.Substring(0, 3) + "-" + strSsnSp.Substring(3, 2) + "-" + strSsnSp.Substring(5, 4) + " )" : "");
             }
             else
             {
