@@ -179,6 +179,7 @@ namespace NorsaVo.ZentaNex.WV
                      draveLia frmSndErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                      frmSndErr.ShowDialog();
                      Dispose();
+                     return;
                  }
                  // Removes the scratchpad data for each field so it does not outlive the deleted
                  // row.
