@@ -206,9 +206,10 @@ namespace NorsaVo.ZentaNex.WV
                 mblnIsExceptionThrown = true;
                 draveLia jalriFenErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 jalriFenErrRep.ShowDialog();
-                // After disposing, execution continues below the catch and still runs
-                // RetrievePartYrInfo and further queries on the disposed control.
+                // After disposing, execution stops here so no further queries run on the
+                // disposed control.
                 this.Dispose();
+                return;
             }
             //Programmatically set values
             RetrievePartYrInfo();
@@ -281,25 +282,10 @@ namespace NorsaVo.ZentaNex.WV
                     else // NO selected, so go back to original selection
                     {
                         intStOverrideResidentStatus = 0;
-                        // The revert is based on the stored state_filing_ind and
-                        // wv_part_yr_non_resident, not on intStateFilingIndPrevious, so the
-                        // restored selection can differ from what LoadStoredValues showed.
-                        if (intStateFilingInd == 0)
-                        {
-                            // Setting Value here raises ValueChanged again. With
-                            // intStOverrideResidentStatus now 0, the nested call compares against
-                            // intStateFilingIndPrevious, and if the restored index differs from it
-                            // the confirmation dialog is shown a second time.
-                            rdoResidentType.Value = intStateFilingInd;
-                        }
-                        else if (intWvPartYrNonResident == 1)
-                        {
-                            rdoResidentType.Value = 1;
-                        }
-                        else
-                        {
-                            rdoResidentType.Value = 2;
-                        }
+                        // The revert restores intStateFilingIndPrevious, the selection shown
+                        // before. The nested ValueChanged then finds no difference and does not
+                        // prompt again.
+                        rdoResidentType.CheckedIndex = intStateFilingIndPrevious;
                     }
                 }
             }
