@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.WV
                 // invoke subroutine to calculate income and adjustment totals
                 IncAdjCalculation();
 
+                intWvNrsInd = 0;
                 if (intWvStateNonResInd == 1)
                 {
                     // The exact-equality test treats a non-resident as qualifying only when all
@@ -159,8 +160,8 @@ namespace NorsaVo.ZentaNex.WV
                     if (dblStateTotIncome == dblStWagesSalariesTips && dblStateTotAdj == 0)
                     {
                         // Residence in one of the five listed neighbouring states is needed as
-                        // well. A match sets the indicator to 1, and nothing in this method sets
-                        // it back to 0.
+                        // well. A match sets the indicator to 1; it is cleared to 0 before these
+                        // checks.
                         strSqlQuery = "SELECT residentof FROM ind_label WHERE (residentof='VA' or residentof='PA' or residentof='KY' or residentof='MD' or residentof='OH')";
                         dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
                         if (dtResData.Rows.Count > 0)
