@@ -425,6 +425,27 @@ namespace NorsaVo.ZentaNex.WV
 						this.rdoWvChildrenTrustFund.CheckedIndex = 3;
 						this.txtWvChildrenTrustFund.Text = BraneNo.InputFieldFmtAmount(this.dtResData.Rows[0]["wv_children_trust_fund"].ToString());
 					}
+					if (this.dtResData.Rows[0]["wv_children_trust_fund_sp"].ToString().ToUpper() == "5")
+					{
+						this.rdoWvChildrenTrustFundSP.CheckedIndex = 0;
+					}
+					else if (this.dtResData.Rows[0]["wv_children_trust_fund_sp"].ToString().ToUpper() == "25")
+					{
+						this.rdoWvChildrenTrustFundSP.CheckedIndex = 1;
+					}
+					else if (this.dtResData.Rows[0]["wv_children_trust_fund_sp"].ToString().ToUpper() == "100")
+					{
+						this.rdoWvChildrenTrustFundSP.CheckedIndex = 2;
+					}
+					else if (this.dtResData.Rows[0]["wv_children_trust_fund_sp"].ToString().ToUpper() == "0")
+					{
+						this.rdoWvChildrenTrustFundSP.CheckedIndex = -1;
+					}
+					else
+					{
+						this.rdoWvChildrenTrustFundSP.CheckedIndex = 3;
+						this.txtWvChildrenTrustFundSP.Text = BraneNo.InputFieldFmtAmount(this.dtResData.Rows[0]["wv_children_trust_fund_sp"].ToString());
+					}
 				}
 			}
 			catch (Exception ex)
