@@ -591,13 +591,12 @@ namespace NorsaVo.ZentaNex.WV
                     cboWV210PayYrColD.Appearance.BackColor = Color.White;
                     errproWVIT210.SetError(cboWV210PayYrColD, "");
                     // Three conditions are tested: January with a day before 15, April with a day
-                    // of 15 or later, and any month from 4 up. Because of the third condition,
-                    // every April date is flagged, including 4/10, and so is every month from 5 to
-                    // 12. 1/14 fails, while 1/15, 2/1 and 3/31 pass. The year part is not
-                    // compared.
+                    // of 15 or later, and any month after 4. Because of the third condition,
+                    // every month from 5 to 12 is flagged. 1/14 and 4/15 fail, while 1/15, 2/1,
+                    // 3/31 and 4/10 pass. The year part is not compared.
                     if (Convert.ToInt16(cboWV210PayMonColD.Text.Trim()) == 1 && Convert.ToInt16(cboWV210PayDayColD.Text.Trim()) < 15 ||
                        Convert.ToInt16(cboWV210PayMonColD.Text.Trim()) == 4 && Convert.ToInt16(cboWV210PayDayColD.Text.Trim()) >= 15 ||
-                       Convert.ToInt16(cboWV210PayMonColD.Text.Trim()) >= 4)
+                       Convert.ToInt16(cboWV210PayMonColD.Text.Trim()) > 4)
                     {
                         dt.Rows.Add("Payment date should be after January 18 " + nxtyr + " and on or before April 18 " + nxtyr, "C");
                         errproWVIT210.SetError(cboWV210PayMonColD, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
