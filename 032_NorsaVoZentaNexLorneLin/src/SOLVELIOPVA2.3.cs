@@ -22,18 +22,18 @@ namespace NorsaVo.ZentaNex.WV
                 {
                     strSqlQuery = "Update wv_sch_pva2 set";
                     strSqlQuery = strSqlQuery + " wv_pva2_iden_ssn	='" + txtWvPva2IdenSsn.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_pva2_iden_first_name='" + txtWvPva2IdenFirstName.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_pva2_iden_last_name	='" + txtWvPva2IdenLastName.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_pva2_iden_bus_name	='" + txtWvPva2IdenBusName.Text + "'";
+                    strSqlQuery = strSqlQuery + ",wv_pva2_iden_first_name='" + BraneNo.FmtValue(txtWvPva2IdenFirstName.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_pva2_iden_last_name	='" + BraneNo.FmtValue(txtWvPva2IdenLastName.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_pva2_iden_bus_name	='" + BraneNo.FmtValue(txtWvPva2IdenBusName.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_iden_beg_day	='" + cboWvPva2IdenBegDay.Text + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_iden_beg_mon	='" + cboWvPva2IdenBegMon.Text + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_iden_beg_yr	='" + cboWvPva2IdenBegYr.Text + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_iden_end_day	='" + cboWvPva2IdenEndDay.Text + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_iden_end_mon	='" + cboWvPva2IdenEndMon.Text + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_iden_end_yr	='" + cboWvPva2IdenEndYr.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_first_name='" + txtWvPva2BusIdFirstName.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_last_name ='" + txtWvPva2BusIdLastName.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_bus_name ='" + txtWvPva2BusIdBusName.Text + "'";
+                    strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_first_name='" + BraneNo.FmtValue(txtWvPva2BusIdFirstName.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_last_name ='" + BraneNo.FmtValue(txtWvPva2BusIdLastName.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_bus_name ='" + BraneNo.FmtValue(txtWvPva2BusIdBusName.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_bus_addr='" + BraneNo.FormatAddress(txtWvPva2BusIdBusAddr.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_bus_city='" + BraneNo.FormatCity(txtWvPva2BusIdBusCity.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_pva2_bus_id_bus_state='" + cboWvPva2BusIdBusState.Text + "'";
