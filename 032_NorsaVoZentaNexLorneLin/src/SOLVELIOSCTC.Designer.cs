@@ -425,6 +425,9 @@ namespace NorsaVo.ZentaNex.WV
                     if (rdoWvsctcfedreqind.Value.ToString() == "0")
                     {
                         dblMaxIncListYes = NorsaVo.TalviRel.BraneNo.FormatAmount(txtWvSctcFedAgiHomeOwn.Text) + NorsaVo.TalviRel.BraneNo.FormatAmount(txtWvSctcHouseholdInc0.Text);
+                        this.strSqlQuery = "update wv_schedule_sctc set ";
+                        this.strSqlQuery += " wv_sctc_max_inc_list_yes    \t='" + dblMaxIncListYes.ToString() + "'";
+                        NorsaVo.TalviRel.XMLFormConnect.XMLQuery(this.strSqlQuery);
                     }
                     else
                     {
