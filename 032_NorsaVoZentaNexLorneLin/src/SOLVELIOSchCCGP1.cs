@@ -164,6 +164,8 @@ namespace NorsaVo.ZentaNex.WV
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objJALVOTIXErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objJALVOTIXErrReport.ShowDialog();
                     this.Dispose();
@@ -173,7 +175,7 @@ namespace NorsaVo.ZentaNex.WV
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed) CalculateRefundMeter();
                 }
                 catch (Exception ex)
                 {
