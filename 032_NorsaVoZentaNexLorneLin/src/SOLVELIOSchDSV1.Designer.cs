@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.WV
             this.txtWvDsv1VehiIdnum.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtWvDsv1VehiIdnum.Location = new System.Drawing.Point(483, 189);
             this.txtWvDsv1VehiIdnum.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.txtWvDsv1VehiIdnum.MaxLength = 12;
+            this.txtWvDsv1VehiIdnum.MaxLength = 17;
             this.txtWvDsv1VehiIdnum.Name = "txtWvDsv1VehiIdnum";
             this.txtWvDsv1VehiIdnum.Size = new System.Drawing.Size(285, 22);
             this.txtWvDsv1VehiIdnum.TabIndex = 6;
