@@ -156,21 +156,21 @@ namespace NorsaVo.ZentaNex.WV
                 {
                     //Database Update statement
                     strSqlQuery = "update wv_sch_dsv1 set";
-                    strSqlQuery = strSqlQuery + " wv_dsv1_drseler_taxid='" + txtWvDsv1DrselerTaxid.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_mke='" + txtWvDsv1VehiMke.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_mdl='" + txtWvDsv1VehiMdl.Text + "'";
+                    strSqlQuery = strSqlQuery + " wv_dsv1_drseler_taxid='" + BraneNo.FmtValue(txtWvDsv1DrselerTaxid.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_mke='" + BraneNo.FmtValue(txtWvDsv1VehiMke.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_mdl='" + BraneNo.FmtValue(txtWvDsv1VehiMdl.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_mon='" + cboWvDsv1VehiMon.Value + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_day='" + cboWvDsv1VehiDay.Value + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_yr='" + cboWvDsv1VehiYr.Value + "'";
-                    strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_idnum='" + txtWvDsv1VehiIdnum.Text + "'";
+                    strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_idnum='" + BraneNo.FmtValue(txtWvDsv1VehiIdnum.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_vehi_esti_vlu='" + txtWvDsv1VehiEstiVlu.Text + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_drseler_cert_ind='" + rdoWvDsv1DrselerCertInd.Value + "'";
-                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_nme='" + txtWvDsv1OrgNme.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_add='" + txtWvDsv1OrgAdd.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_city='" + txtWvDsv1OrgCity.Text + "'";
+                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_nme='" + BraneNo.FmtValue(txtWvDsv1OrgNme.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_add='" + BraneNo.FmtValue(txtWvDsv1OrgAdd.Text) + "'";
+                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_city='" + BraneNo.FmtValue(txtWvDsv1OrgCity.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_org_state='" + cboWvDsv1OrgState.Value + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_org_zip='" + txtWvDsv1OrgZip.Text + "'";
-                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_taxid='" + txtWvDsv1OrgTaxid.Text + "'";
+                    strSqlQuery = strSqlQuery + ",wv_dsv1_org_taxid='" + BraneNo.FmtValue(txtWvDsv1OrgTaxid.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_reduce_price='" + txtWvDsv1ReducePrice.Text + "'";
                     strSqlQuery = strSqlQuery + ",wv_dsv1_vlu_vehi='" + txtWvDsv1VluVehi.Text + "'";
                     XMLFormConnect.XMLQuery(strSqlQuery);
