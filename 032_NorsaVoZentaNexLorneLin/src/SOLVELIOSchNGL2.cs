@@ -136,10 +136,10 @@ namespace NorsaVo.ZentaNex.WV
                 try
                 {
                     strSqlQuery = "update wv_sch_ngl2 set";
-                    strSqlQuery += " wv_ngl2_ind_taxid='" + txtWvNgl2IndTaxid.Text + "'";
-                    strSqlQuery += ",wv_ngl2_buss_taxid='" + txtWvNgl2BussTaxid.Text + "'";
-                    strSqlQuery += ",wv_ngl2_ind_naics_code='" + txtWvNgl2IndNaicsCode.Text + "'";
-                    strSqlQuery += ",wv_ngl2_buss_naics_code='" + txtWvNgl2BussNaicsCode.Text + "'";
+                    strSqlQuery += " wv_ngl2_ind_taxid='" + TalviRel.BraneNo.FmtValue(txtWvNgl2IndTaxid.Text) + "'";
+                    strSqlQuery += ",wv_ngl2_buss_taxid='" + TalviRel.BraneNo.FmtValue(txtWvNgl2BussTaxid.Text) + "'";
+                    strSqlQuery += ",wv_ngl2_ind_naics_code='" + TalviRel.BraneNo.FmtValue(txtWvNgl2IndNaicsCode.Text) + "'";
+                    strSqlQuery += ",wv_ngl2_buss_naics_code='" + TalviRel.BraneNo.FmtValue(txtWvNgl2BussNaicsCode.Text) + "'";
                     strSqlQuery += ",wv_ngl2_appor_fact_penti='" + txtWvNgl2ApporFactPenti.Text + "'";
                     strSqlQuery += ",wv_ngl2_prop_taxagj_crd='" + txtWvNgl2PropTaxagjCrd.Text + "'";
                     strSqlQuery += ",wv_ngl2_ownship_perc='" + txtWvNgl2OwnshipPerc.Text + "'";
