@@ -322,6 +322,7 @@ namespace NorsaVo.ZentaNex.WV
                                                                             excep.Message.ToString());
                     frmprogressbar.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 LoadStoredValues();
