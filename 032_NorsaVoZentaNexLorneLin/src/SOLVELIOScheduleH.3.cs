@@ -52,17 +52,12 @@ namespace NorsaVo.ZentaNex.WV
 
                 if (strCheckName == "ALL" || strCheckName == "txtPhysicianFeinPr")
                 {
-                    // An empty FEIN leaves the value at 0 and is then caught by the 9-character
-                    // length test below.
-                    double dblFEIN = 0;
-                    if (txtPhysicianFeinPr.Text != "")
-                        dblFEIN = Convert.ToDouble(txtPhysicianFeinPr.Text);
                     txtPhysicianFeinPr.Appearance.BackColor = Color.White;
                     errproWVSCHH.SetError(txtPhysicianFeinPr, "");
                     // The length is measured on trimmed text, so surrounding spaces do not count
                     // toward the 9 characters.
                     if (txtPhysicianFeinPr.Text.Trim().Length != 9
-                    || BraneNo.IsValidEIN(dblFEIN.ToString()) == 0)
+                    || BraneNo.IsValidEIN(txtPhysicianFeinPr.Text.Trim()) == 0)
                     {
                         dtblErrMessages.Rows.Add(BraneNo.getErrorMessage("FinErr").ToString(), "C");
                         errproWVSCHH.SetError(txtPhysicianFeinPr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
@@ -275,13 +270,10 @@ namespace NorsaVo.ZentaNex.WV
 
                 if (strCheckName == "ALL" || strCheckName == "txtPhysicianFeinSp")
                 {
-                    double dblFEIN = 0;
-                    if (txtPhysicianFeinSp.Text != "")
-                        dblFEIN = Convert.ToDouble(txtPhysicianFeinSp.Text);
                     txtPhysicianFeinSp.Appearance.BackColor = Color.White;
                     errproWVSCHH.SetError(txtPhysicianFeinSp, "");
                     // This spouse check passes the raw text to IsValidEIN, while the filer check
-                    // passes the converted number.
+                    // passes the trimmed text.
                     if (txtPhysicianFeinSp.Text.Trim().Length != 9
                     || BraneNo.IsValidEIN(txtPhysicianFeinSp.Text) == 0)
                     {
