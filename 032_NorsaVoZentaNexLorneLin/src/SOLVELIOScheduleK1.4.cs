@@ -138,10 +138,11 @@ namespace NorsaVo.ZentaNex.WV
                     draveLia objErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, oExc.Message.ToString());
                     objErrRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
-                // These appearance calls sit outside the try, so they run after the fields are
-                // filled even when the load threw. Each call looks up one column of this record by
+                // These appearance calls sit outside the try and run after the fields are filled,
+                // but not when the load threw. Each call looks up one column of this record by
                 // its ID. The first two mark amounts the user overrode, and the rest mark amounts
                 // backed by a worksheet. A field added to the load above gets no marking unless it
                 // is also listed here.
@@ -316,6 +317,8 @@ namespace NorsaVo.ZentaNex.WV
                 // values from a previously edited entry.
                 ClearInputScreen();
                 LoadStoredValues();
+                if (this.IsDisposed)
+                    return;
                 // Focus goes to the partner name once the stored values are in place.
                 gbxInputs.Controls["txtWvSchk1PartnrName"].Focus();
             }
