@@ -286,19 +286,19 @@ namespace NorsaVo.ZentaNex.WV
                     }
                     this.txtWvNrW2NrName.Text = BraneNo.FormatName(this.txtWvNrW2NrName.Text);
                     this.strQueryClause = "update wv_nr_w2 set ";
-                    this.strQueryClause = this.strQueryClause + " wv_nr_w2_nr_name='" + this.txtWvNrW2NrName.Text + "'";
+                    this.strQueryClause = this.strQueryClause + " wv_nr_w2_nr_name='" + BraneNo.FmtValue(this.txtWvNrW2NrName.Text) + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_nr_ssn='" + this.txtWvNrW2NrSSN.Text + "'";
-                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_nr_addr='" + this.txtWvNrW2NrAddr.Text + "'";
-                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_nr_city='" + this.txtWvNrW2NrCity.Text + "'";
+                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_nr_addr='" + BraneNo.FmtValue(this.txtWvNrW2NrAddr.Text) + "'";
+                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_nr_city='" + BraneNo.FmtValue(this.txtWvNrW2NrCity.Text) + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_nr_state='" + this.cboWvNrW2NrState.SelectedItem.ToString() + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_nr_zip='" + this.txtWvNrW2NrZip.Text + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_type_ind='" + this.rdoWvNrW2TypeInd.Value + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_inc_with_nr='" + this.txtWvNrW2IncWithNr.Text + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_inc_tax_with='" + this.txtWvNrW2IncTaxWith.Text + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_fein='" + this.txtWvNrW2OrgFein.Text + "'";
-                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_name='" + this.txtWvNrW2OrgName.Text + "'";
-                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_addr='" + this.txtWvNrW2OrgAddr.Text + "'";
-                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_city='" + this.txtWvNrW2OrgCity.Text + "'";
+                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_name='" + BraneNo.FmtValue(this.txtWvNrW2OrgName.Text) + "'";
+                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_addr='" + BraneNo.FmtValue(this.txtWvNrW2OrgAddr.Text) + "'";
+                    this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_city='" + BraneNo.FmtValue(this.txtWvNrW2OrgCity.Text) + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_state='" + this.cboWvNrW2OrgState.Value + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_zip='" + this.txtWvNrW2OrgZip.Text + "'";
                     this.strQueryClause = this.strQueryClause + ",wv_nr_w2_org_beg_day='" + this.cboWvNrW2OrgBegDay.Value + "'";
