@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     draveLia frmExp = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     frmExp.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.Visible) this.Dispose();
                 }
 
                 // Runs after loading, whether or not the query failed, so the amount box shows
