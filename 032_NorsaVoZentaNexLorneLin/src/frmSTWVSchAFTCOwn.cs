@@ -126,7 +126,8 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia Errfrm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     Errfrm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
                 BraneNo.changeApprIfScracthPad("wv", "wv_aftc_unused_cdt_owner", "wv_aftc_owner_cdt_elrevan", mstrRecordID, txtWvAftcOwnerCdtElrevan);
                 
