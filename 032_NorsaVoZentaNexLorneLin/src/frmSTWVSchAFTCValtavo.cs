@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     var ofrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ofrm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.Visible) this.Dispose();
                 }
 
                 BraneNo.changeApprIfScracthPad("wv", "wv_aftc_valtavo", "wv_aftc_valtavo_cdt_elrevan", mstrRecordID, txtWvAftcValtavoCdtElrevan);
