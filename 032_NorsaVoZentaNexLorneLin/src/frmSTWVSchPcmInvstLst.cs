@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.Visible) this.Dispose();
                 }
                 #region Scratch Pad - Get and Set Modified Values
                 // These calls run after the load, including after a failed one, and set each
