@@ -162,7 +162,8 @@ namespace NorsaVo.ZentaNex.WV
                     this.mblnIsExceptionThrown = true;
                     draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString());
                     report.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
 
                 BraneNo.changeApprIfScracthPad("wv", "wv_sch_pcm_cryovr", "wv_pcm_cryovr_origcrd", this.mstrRecordID, this.txtWvPcmCryovrOrigcrd);
@@ -238,7 +239,7 @@ namespace NorsaVo.ZentaNex.WV
                     }
 
                     strSqlQuery = "update wv_sch_pcm_cryovr set";
-                    strSqlQuery = strSqlQuery + " wv_pcm_cryovr_yrcrd='" + this.cboWvPcmCryovrYrcrd.Value.ToString() + "'";
+                    strSqlQuery = strSqlQuery + " wv_pcm_cryovr_yrcrd='" + Convert.ToString(this.cboWvPcmCryovrYrcrd.Value) + "'";
                     strSqlQuery = strSqlQuery + ",wv_pcm_cryovr_origcrd='" + BraneNo.FormatAmount(this.txtWvPcmCryovrOrigcrd.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_pcm_cryovr_usd_prior='" + BraneNo.FormatAmount(this.txtWvPcmCryovrUsdPrior.Text) + "'";
                     strSqlQuery = strSqlQuery + ",wv_pcm_cryovr_usd_tsyr='" + BraneNo.FormatAmount(this.txtWvPcmCryovrUsdTsyr.Text) + "'";
