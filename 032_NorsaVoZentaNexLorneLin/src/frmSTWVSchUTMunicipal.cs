@@ -321,10 +321,10 @@ namespace NorsaVo.ZentaNex.WV
                         mstrAction = "EDIT";
                     }
                     strSqlQuery = "update wv_sch_ut_municipal set";
-                    // In EDIT mode the combo is hidden and the label holds the stored city name,
-                    // so the label wins; in ADD mode the label is empty and the combo value is
+                    // When the screen was opened for EDIT the combo is hidden and the shown label
+                    // holds the stored city name, so the label wins; otherwise the combo value is
                     // used.
-                    if (lblWVSchUTMunicipalName.Text != "")
+                    if (lblWVSchUTMunicipalName.Visible && lblWVSchUTMunicipalName.Text != "")
                         strSqlQuery = strSqlQuery + " wv_ut_city_name='" + lblWVSchUTMunicipalName.Text.Replace("'", "''") + "'";
                     else
                         strSqlQuery = strSqlQuery + " wv_ut_city_name='" + Convert.ToString(cboWVSchUTMunicipalName.Value).Replace("'", "''") + "'";
@@ -352,9 +352,9 @@ namespace NorsaVo.ZentaNex.WV
             tmpErrTable.Columns.Add("ErrType");
             mblnErrFlag = false;
 
-            // Only a new entry is checked; in EDIT the city comes from the stored record and
-            // cannot be blank from this screen.
-            if (mstrAction.ToUpper() == "ADD")
+            // A new entry, or any entry whose combo is still shown, is checked; when the screen
+            // was opened for EDIT the city comes from the stored record and cannot be blank here.
+            if (mstrAction.ToUpper() == "ADD" || cboWVSchUTMunicipalName.Visible)
             {
                 if (strCheckName == "ALL" || strCheckName == "cboWVSchUTMunicipalName")
                 {
