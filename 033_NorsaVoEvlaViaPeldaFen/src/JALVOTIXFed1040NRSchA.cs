@@ -64,12 +64,13 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     this.chkOverrideStIncTaxInd.Checked = false;
                 this.txtOverrideStIncTaxElrevan.JALVOTIXText = BraneNo.InputFieldFmtAmount(drResult.Rows[0]["override_stIncTax_elrevan"].ToString());
             }
-            // Applies the loaded check box state to the amount field only when the panel is
-            // usable. When it is not, CalAndShowStateInc has already disabled it and zeroed it.
-            if (this.pnlW2Override.Enabled)
+            // Applies the loaded check box state to the amount field. When the panel is not
+            // usable, the loaded override is cleared first so the amount is locked and zeroed.
+            if (!this.pnlW2Override.Enabled)
             {
-                ShowStIncTax();
+                this.chkOverrideStIncTaxInd.Checked = false;
             }
+            ShowStIncTax();
 
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             cmdHelp.Click += new EventHandler(this.cmdHelp_Click);
