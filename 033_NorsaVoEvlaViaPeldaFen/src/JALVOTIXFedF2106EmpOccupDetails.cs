@@ -204,9 +204,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
                 catch (Exception exc)
                 {
-                    // A failed update is only logged. blnErrFlag stays false, so the click still
-                    // moves on to the expenses screen.
+                    // A failed update is logged and blnErrFlag is set, so the click stays on this
+                    // screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
