@@ -109,7 +109,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             int intImportedDAta=0;
             DataTable dtImportedpropDetails = XMLConnect.XMLQuery("select f4562_cryr_depr_elrevan,f4562_cryr_sec179exp_elrevan,f4562_cryr_bnsdepr_elrevan," +
                 "f4562_pryr_depr_elrevan_inp,f4562_pryr_sec179exp_elrevan,f4562_pryr_bnsdepr_elrevan from form4562_property where " +
-            "main_frm4562_id='" + mdecRecordID.ToString() + "' & imported_not_visited_ind='1' & prior_year_imported_ind='1'");
+            "main_frm4562_id='" + mstrF4562Id + "' & imported_not_visited_ind='1' & prior_year_imported_ind='1'");
 
             for (int i = 0; i < dtImportedpropDetails.Rows.Count; i++)
             {
@@ -135,7 +135,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             if (dtImportedpropDetails.Rows.Count > 0 && BraneNo.gblnWarningConfirmInd)
             {
-                XMLConnect.XMLQuery("update form4562_property set imported_not_visited_ind='0'  where main_frm4562_id='" + mdecRecordID.ToString() + "' & imported_not_visited_ind='1' & prior_year_imported_ind='1'");
+                XMLConnect.XMLQuery("update form4562_property set imported_not_visited_ind='0'  where main_frm4562_id='" + mstrF4562Id + "' & imported_not_visited_ind='1' & prior_year_imported_ind='1'");
             }
             ReloadPropSummary();
         }
