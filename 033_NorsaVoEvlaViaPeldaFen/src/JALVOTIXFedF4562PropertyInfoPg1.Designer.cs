@@ -209,7 +209,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
                         if (dtbl.Rows[0]["property_type"].ToString() == "LIST")
                         {
-                            cboPropertyType.Value = "";
+                            cboPropertyType.Value = "LIST";
                         }
                         else if (dtbl.Rows[0]["property_type"].ToString() == "MACRS" && dtbl.Rows[0]["reco_sys_type"].ToString() == "GDS")
                         {
@@ -282,7 +282,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     strUpdateStatement = strUpdateStatement + ",cost_or_oth_basis='" + txtCostOrOthBasis.JALVOTIXText + "'";
                     strUpdateStatement = strUpdateStatement + ",elected_cost='" + txtElectedCost.JALVOTIXText + "'";
 
-                    if (NorsaVo.TalviRel.BraneNo.FormatInt(cboYear.Value.ToString()) == NorsaVo.TalviRel.BraneNo.TaxYear &&
+                    if (NorsaVo.TalviRel.BraneNo.FormatInt(cboYear.Value.ToString()) >= 2018 &&
                     System.Convert.ToString(cboVehicleTypeInd.Value) != "7")
                     {
                         strUpdateStatement = strUpdateStatement + ",f4562_vehicle_acq_ind='" + rdoF4562VehicleAcqInd.Value + "'";
@@ -321,6 +321,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 catch (Exception Ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }             
