@@ -283,6 +283,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
                 catch (Exception Ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
