@@ -115,16 +115,15 @@ namespace NorsaVo.EvlaVia.PeldaFen
             rdoFrm2106RptInd.Items.Clear();
             if (strJALVOTIXFilingStatus == "joint")
             {
-                // ToString is called on strTPrimary and strTSpouse, so a missing customer row
-                // throws here, outside the try block.
-                rdoFrm2106RptInd.Items.Add(strTPrimary.ToString().ToUpper().Trim());
-                rdoFrm2106RptInd.Items.Add(strTSpouse.ToString().ToUpper().Trim());
+                // A missing customer row shows as an empty item.
+                rdoFrm2106RptInd.Items.Add((strTPrimary ?? "").ToUpper().Trim());
+                rdoFrm2106RptInd.Items.Add((strTSpouse ?? "").ToUpper().Trim());
                 rdoFrm2106RptInd.Items[0].Tag = "2";
                 rdoFrm2106RptInd.Items[1].Tag = "1";
             }
             else // filing_status IS NOT JOINT
             {
-                rdoFrm2106RptInd.Items.Add(strTPrimary.ToString().ToUpper().Trim());
+                rdoFrm2106RptInd.Items.Add((strTPrimary ?? "").ToUpper().Trim());
                 rdoFrm2106RptInd.Items[0].Tag = "2";
             }
             rdoFrm2106RptInd.CheckedIndex = 0;
@@ -288,7 +287,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         #region Verify User Input And Save data
         /// <summary>
         /// Validates, then decides whether Form 2106 is needed and which variant applies. A record
-        /// is written only when the form is needed.
+        /// is written when the form is needed, and always in Edit mode or on a return through Back.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -334,7 +333,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                         strFrm2106Ind = "2106EZ";
                     }
                     
-                    if (intFile2106 == 1)
+                    if (intFile2106 == 1 || mstrAction == "Edit" || BraneNo.gblnIsBackClicked)
                     {
                         // A new row is inserted only on a fresh Add. After Back the row already
                         // exists, and mdecRecordID is expected to hold its ID.
