@@ -201,6 +201,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         private void VerifyAndSaveCustomerInfo()
         {
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
 
             try
             {
@@ -390,6 +391,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             }
             catch (Exception f)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                     BraneNo.gstrControlName, f.Message.ToString());
             }
