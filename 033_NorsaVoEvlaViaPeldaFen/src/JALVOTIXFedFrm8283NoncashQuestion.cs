@@ -172,6 +172,11 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     XMLConnect.XMLQuery("delete from non_cash_contrib where sectionn='B'");
                 }
             }
+            else//No - both sections are deleted
+            {
+                XMLConnect.XMLQuery("delete from non_cash_contrib where sectionn='A'");
+                XMLConnect.XMLQuery("delete from non_cash_contrib where sectionn='B'");
+            }
             // Records this screen in session history so Back from the next screen can return here.
             // This happens whether or not anything was deleted.
             NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name);
