@@ -256,7 +256,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 			{
 				this.cboAlocCity.Appearance.BackColor = Color.White;
 				this.errproDeductionSec.SetError(this.cboAlocCity, "");
-				if (LanriTorAllocation.isValidStateCity(this.cboAlocState.Value.ToString()) && this.cboAlocCity.SelectedIndex == -1 && this.cboAlocCity.Enabled)
+				if (this.cboAlocState.Value != null && LanriTorAllocation.isValidStateCity(this.cboAlocState.Value.ToString()) && this.cboAlocCity.SelectedIndex == -1 && this.cboAlocCity.Enabled)
 				{
 					this.errproDeductionSec.SetError(this.cboAlocCity, "Please select a valid city");
 					this.cboAlocCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
