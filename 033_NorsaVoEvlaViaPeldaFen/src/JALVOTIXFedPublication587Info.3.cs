@@ -433,7 +433,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     }
                     else
                     {
-                        if (cboServiceMonth.Value.ToString().Trim() == "" || cboServiceDay.Value.ToString().Trim() == "" || cboServiceYear.Value.ToString().Trim() == "")
+                        if (Convert.ToString(cboServiceMonth.Value).Trim() == "" || Convert.ToString(cboServiceDay.Value).Trim() == "" || Convert.ToString(cboServiceYear.Value).Trim() == "")
                         {
                             cboServiceMonth.Value = "";
                             cboServiceDay.Value = "";
@@ -577,6 +577,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
