@@ -219,7 +219,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             VerifyAndSaveCustomerInfo();
             // The screen moves on only while blnErrFlag is false. A save exception is logged
-            // without setting the flag, so navigation still happens in that case.
+            // and sets the flag, so the screen stays in that case.
             if (blnErrFlag == false)
             {
                 JALVOTIXFedSchAContrAnyUncomInfo jalvotixScrn;
@@ -236,6 +236,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
@@ -436,9 +437,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
                 catch (Exception oltexp)
                 {
-                    // Exceptions are logged and not rethrown, so the caller cannot tell that the
-                    // save failed.
+                    // Exceptions are logged and not rethrown. The caller sees the failure through
+                    // blnErrFlag.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oltexp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
