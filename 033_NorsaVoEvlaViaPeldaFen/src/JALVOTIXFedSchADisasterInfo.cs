@@ -217,6 +217,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 		}
 		private void VerifyAndSaveCustomerInfo()
 		{
+			this.blnErrFlag = false;
 			this.ValidateInputs("ALL");
 			if (!this.blnErrFlag)
 			{
@@ -371,9 +372,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
 				catch (Exception ex)
 				{
-					// Only the message is stored. The exception is not rethrown, so the caller
-					// continues as if the save finished.
+					// Only the message is stored. The exception is not rethrown; the error flag
+					// keeps the caller on this screen.
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					this.blnErrFlag = true;
 				}
 
             }
