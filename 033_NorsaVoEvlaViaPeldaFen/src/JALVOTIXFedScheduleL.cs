@@ -224,6 +224,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         //*********************************************************************************
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             this.ValidateInputs("ALL");
 
             if (!blnErrFlag)
@@ -249,6 +250,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -414,10 +416,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strArgs = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // When the active control has a name, its own Tag is used even when only the
-                    // parent's Tag is set, which throws on a null Tag.
+                    // When the active control has a name and a Tag, its own Tag is used;
+                    // otherwise the parent's Tag is used.
                     strArgs = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
