@@ -164,6 +164,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         private void VerifyAndSaveCustomerInfo()
         {
             BraneNo.gstrRegionName = "OLTUpdate";
+            blnErrFlag = false;
             try
             {
                 String strSQL = "update gen_salestax_wksh_inc set ";
@@ -183,6 +184,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             }
             catch (Exception exc)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
