@@ -415,7 +415,14 @@ namespace NorsaVo.EvlaVia.PeldaFen
 					this.intSch1aDisabledMsgInd = 1;
 					this.PnlWarning.Visible = true;
 					this.pnlQualtips.Location = new Point(this.pnlQualtips.Location.X, this.PnlWarning.Location.Y + 60);
-					this.lblWarningMsg.Text = dataTable.Rows[0]["first_name"].ToString() + " " + dataTable.Rows[0]["middle_initial"].ToString() + " " + dataTable.Rows[0]["last_name"].ToString() + " does not have a valid SSN and does not qualify for this deduction";
+					if (dataTable.Rows.Count > 0)
+					{
+						this.lblWarningMsg.Text = dataTable.Rows[0]["first_name"].ToString() + " " + dataTable.Rows[0]["middle_initial"].ToString() + " " + dataTable.Rows[0]["last_name"].ToString() + " does not have a valid SSN and does not qualify for this deduction";
+					}
+					else
+					{
+						this.lblWarningMsg.Text = "does not have a valid SSN and does not qualify for this deduction";
+					}
 					return;
 				}
 				this.intSch1aDisabledMsgInd = 0;
@@ -466,7 +473,14 @@ namespace NorsaVo.EvlaVia.PeldaFen
 				{
 					this.intSch1aDisabledMsgInd = 1;
 					this.PnlWarningP3.Visible = true;
-					this.lblWarningMsgP3.Text = dataTable.Rows[0]["first_name"].ToString() + " " + dataTable.Rows[0]["middle_initial"].ToString() + " " + dataTable.Rows[0]["last_name"].ToString() + " does not have a valid SSN and does not qualify for this deduction";
+					if (dataTable.Rows.Count > 0)
+					{
+						this.lblWarningMsgP3.Text = dataTable.Rows[0]["first_name"].ToString() + " " + dataTable.Rows[0]["middle_initial"].ToString() + " " + dataTable.Rows[0]["last_name"].ToString() + " does not have a valid SSN and does not qualify for this deduction";
+					}
+					else
+					{
+						this.lblWarningMsgP3.Text = "does not have a valid SSN and does not qualify for this deduction";
+					}
 					return;
 				}
 				this.intSch1aDisabledMsgInd = 0;
