@@ -198,6 +198,9 @@ namespace NorsaVo.EvlaVia.PeldaFen {
 			}
 			// The Back flag is shared across screens and is reset here so that the next screen
 			// does not see a stale Back.
+			if(BraneNo.gblnIsBackClicked) {
+				blnErrFlag=false;
+			}
 			BraneNo.gblnIsBackClicked=false;
 		}
 
