@@ -283,10 +283,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                                 // no state chosen, a well-formed zip is still marked invalid.
                                 if (cboDoneeState.SelectedIndex != -1 && cboDoneeState.SelectedIndex != 0 && (strZip!= ""))
                                 {
-                                    // The whole trimmed donee zip is passed, extension included,
-                                    // for example "12345-6789". The donor check passes only the
-                                    // first five characters.
-                                    if (BraneNo.IsValidZip(cboDoneeState.Value.ToString(), (txtDoneeZip.JALVOTIXText.Trim())) == 0)
+                                    // Only the first five characters of the trimmed donee zip are
+                                    // passed, so "12345-6789" is checked as "12345", as in the
+                                    // donor check.
+                                    if (BraneNo.IsValidZip(cboDoneeState.Value.ToString(), (txtDoneeZip.JALVOTIXText.Trim().Substring(0, 5))) == 0)
                                     {
                                             errproDedSec.SetError(txtDoneeZip, "Enter a valid Payer Zip Code (5 digit number)");
                                             txtDoneeZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
