@@ -562,6 +562,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 catch (Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
