@@ -50,7 +50,7 @@ namespace NorsaVo.EvlaVia.PeldaFen {
 
 
         private void cboAlocState_ValueChanged(object sender, EventArgs e) {
-            LanriTorAllocation.fnCityCombo(pnlAlocCity, cboAlocState.Value.ToString(), cboAlocCity);
+            LanriTorAllocation.fnCityCombo(pnlAlocCity, Convert.ToString(cboAlocState.Value), cboAlocCity);
         }
 
 
@@ -229,7 +229,7 @@ namespace NorsaVo.EvlaVia.PeldaFen {
                     if (cboAlocState.Value != null) {
                         strState = cboAlocState.Value.ToString();
                         if (LanriTorAllocation.isValidStateCity(strState) && cboAlocCity.Enabled) {
-                            strCity = cboAlocCity.Value.ToString();
+                            strCity = Convert.ToString(cboAlocCity.Value);
                         }
                     }
 
@@ -303,6 +303,7 @@ namespace NorsaVo.EvlaVia.PeldaFen {
                     }
                 } catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message);
+                    blnErrFlag = true;
                 }
             }
         }
