@@ -381,8 +381,11 @@ namespace NorsaVo.EvlaVia.PeldaFen
                             blnErrFlag = true;
                         }
 
-                        txtZipDonee.txtData.BackColor = Color.White;
-                        errproDeductionSec.SetError(txtZipDonee, "");
+                        if (txtZipDonee.JALVOTIXText.Length == 5)
+                        {
+                            txtZipDonee.txtData.BackColor = Color.White;
+                            errproDeductionSec.SetError(txtZipDonee, "");
+                        }
                         // ZIP-to-state consistency is tested only when a state is chosen and the
                         // ZIP has 5 characters. Otherwise the earlier state or ZIP error covers
                         // the field.
