@@ -582,9 +582,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                         strAuthTeleAC = strPrepAreacode;
                     }
 
-                    // The length is tested before trimming, so a 17-character value with padding
-                    // can still be cut to 17 after the trim.
-                    if (strAuthJalvotix.Length > 17)
+                    // The length is tested after trimming, so padding alone never triggers the
+                    // cut to 17.
+                    if (strAuthJalvotix.Trim().Length > 17)
                     {
                         strAuthJalvotix = strAuthJalvotix.Trim().Substring(0, 17);
                     }
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                         strAuthJalvotix = strAuthJalvotix.Trim();
                     }
 
-                    if (stAuthJalvotixName.Length > 20)
+                    if (stAuthJalvotixName.Trim().Length > 20)
                     {
                         stAuthJalvotixName = stAuthJalvotixName.Trim().Substring(0, 20);
                     }
@@ -754,10 +754,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                         }
                     }
 
-                    // This is the number of overflow statements, using integer division. For
-                    // example, 25 rows gives (25 - 3) / 19 = 1, while 10 rows gives 0, so no
-                    // statement is made.
-                    ictrs = (dtResData.Rows.Count - 3) / 19;
+                    // This is the number of overflow statements, rounded up. For example, 25 rows
+                    // gives (25 - 3 + 18) / 19 = 2, while 10 rows gives 1.
+                    ictrs = (dtResData.Rows.Count - 3 + 18) / 19;
 
                     int icount1 = 2;
 
@@ -777,8 +776,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                             strStmtCont += FormatStmtContent("Date Ended", 18);
                             mstrcolStmtContent.Add(strStmtCont);
 
-                            // Every pass scans all rows from the start. There is no upper cap, so
-                            // each statement runs from its starting point to the end of the list.
+                            // Every pass scans all rows from the start and takes the next 19
+                            // non-blank stations, so each statement holds its own share.
                             for (int j = 0; j < dtResData.Rows.Count; j++)
                             {
                                 strdutystationid = dtResData.Rows[j]["va_763s_duty_stationID"].ToString();
@@ -795,7 +794,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     strstart = strstartm + "/" + strstartd + "/" + strstarty;
                                     strend = strendm + "/" + strendd + "/" + strendy;
 
-                                    if (g > icount1)
+                                    if (g > icount1 && g <= icount1 + 19)
                                     {
                                         strStmtCont = "";
                                         strStmtCont = strStmtCont + FormatStmtContent(straddloca, 49) + " ";
