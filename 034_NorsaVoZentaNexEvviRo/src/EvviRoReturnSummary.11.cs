@@ -122,12 +122,12 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             mobjPDF.show_xy(mstrResidentof, 40, 579);
             mobjPDF.show_xy(strVaLocalityCode, 528, 579);
             mobjPDF.show_xy(strVaLocality, 234, 579);
-            // The locality check is by substring, so a name holding "CITY" marks the city box even
-            // if it also holds "COUNTY"; a name holding neither marks no box.
-            if (strVaLocality.Contains("CITY"))
-                mobjPDF.show_xy("X", 444.5, 580.5);
-            else if (strVaLocality.Contains("COUNTY"))
+            // The locality check is by substring, so a name holding "COUNTY" marks the county box
+            // even if it also holds "CITY"; a name holding neither marks no box.
+            if (strVaLocality.Contains("COUNTY"))
                 mobjPDF.show_xy("X", 485.5, 580.5);
+            else if (strVaLocality.Contains("CITY"))
+                mobjPDF.show_xy("X", 444.5, 580.5);
 
             int intMaxCtr;
             // Only the highest amendment counter for VA is looked up, so only the most recent
@@ -695,9 +695,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     strActCode = prepAreaCode;
  
                 }
-                // The length is checked before trimming, so surrounding spaces can count toward
+                // The length is checked after trimming, so surrounding spaces do not count toward
                 // the 20-character limit.
-                if (strFirmName.Length > 20)
+                if (strFirmName.Trim().Length > 20)
                 {
                     strFirmName = strFirmName.Trim().Substring(0, 20);
                 }
