@@ -284,17 +284,16 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             else //sep_combined
             {
                 mobjPDF.show_xy("4", 46, 440);
-                // Under the combined-separate status, the spouse row (y 400) takes the primary's
-                // age and blind counts and the primary row (y 428) takes the spouse's. The
-                // dependents count is the other way round.
+                // Under the combined-separate status, the primary row (y 428) and the spouse row
+                // (y 400) each take their own dependents, age and blind counts.
                 mobjPDF.show_xy("1", 448, 400);
                 mobjPDF.show_xy("1", 448, 428);
                 mobjPDF.show_xy(strVaExemptNoofDep, 480, 428);
                 mobjPDF.show_xy(strVaExemptNoofDepS, 480, 400);
-                mobjPDF.show_xy(strVaAgeOverInd, 524, 400);
-                mobjPDF.show_xy(strVaAgeOverIndS, 524, 428);
-                mobjPDF.show_xy(strVaBlindInd, 559, 400);
-                mobjPDF.show_xy(strVaBlindIndS, 559, 428);
+                mobjPDF.show_xy(strVaAgeOverInd, 524, 428);
+                mobjPDF.show_xy(strVaAgeOverIndS, 524, 400);
+                mobjPDF.show_xy(strVaBlindInd, 559, 428);
+                mobjPDF.show_xy(strVaBlindIndS, 559, 400);
             }
 
             
