@@ -299,21 +299,21 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 
             //Fiscal year
             mobjPDF.show_xy(strendday + " " + strendmth, 60, 482);
-            // The year is printed as its last two digits, so this value must be at least four
-            // characters long; an empty or shorter year makes Substring throw, and nothing here
-            // catches it. For example, "2019" prints as "19".
-            mobjPDF.show_xy(strendyr.Substring(2, 2), 122, 482);
+            // The year is printed as its last two digits when it is at least four characters
+            // long; an empty or shorter year is printed as stored. For example, "2019" prints
+            // as "19".
+            mobjPDF.show_xy(strendyr.Length >= 4 ? strendyr.Substring(2, 2) : strendyr, 122, 482);
             mobjPDF.show_xy(stryear, 193, 482);
             mobjPDF.show_xy(strstday, 320, 482);
             mobjPDF.show_xy(strstmth, 348, 482);
-            // The tax-period start year is cut to two digits in the same way and has the same
-            // four-character minimum.
-            mobjPDF.show_xy(stryr.Substring(2, 2), 382, 482);
+            // The tax-period start year is cut to two digits in the same way, under the same
+            // four-character rule.
+            mobjPDF.show_xy(stryr.Length >= 4 ? stryr.Substring(2, 2) : stryr, 382, 482);
             mobjPDF.show_xy(strenday, 466, 482);
             mobjPDF.show_xy(strenmth, 487, 482);
-            // The tax-period end year is cut to two digits as well, so it needs the same
-            // four-character year.
-            mobjPDF.show_xy(stredyr.Substring(2, 2), 526, 482);
+            // The tax-period end year is cut to two digits as well, under the same
+            // four-character rule.
+            mobjPDF.show_xy(stredyr.Length >= 4 ? stredyr.Substring(2, 2) : stredyr, 526, 482);
 
             //Adjusted Total Income
             mobjPDF.show_boxed(dcstinca.ToString(), 280.5, 405.5, 80, 12, "right", "");
