@@ -24,9 +24,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             // into mobjPDF, and both are used straight after.
             CreatePDF();
             // Only page 1 of the template is imported. If this fails, a message box shows and the
-            // method carries on with whatever mintPDFPage already holds.
+            // method returns without filling the form.
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
-            catch (System.Exception ex) { System.Windows.Forms.MessageBox.Show("Show_VA760UseTaxWksh - " + ex.Message); }
+            catch (System.Exception ex) { System.Windows.Forms.MessageBox.Show("Show_VA760UseTaxWksh - " + ex.Message); return; }
             FormatPDFPage();
             // Courier is monospaced at 0.6 em per character. At 12 pt each character is 7.2 pt
             // wide, so the 20-character cut below gives 20 × 7.2 = 144 pt. A city starting at
