@@ -685,11 +685,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     if (intTmpCnt == 1)
                         mobjPDF.show_boxed(VAShowDotAmount(dblPartyRelief.ToString()), 501.5, 109.3, 75, 12, "right", "");
                     #endregion
-                    // The page is closed after the third block, or after the block whose count
-                    // equals the row count. With a single chosen page after the first, the count
-                    // never equals the row count, so a short last page is closed only when it is
-                    // the full final block.
-                    if ((intTmpDTSize == intTmpCnt) || (intTmpCnt % 3 == 0))
+                    // The page is closed after the third block, or after the last row of the
+                    // current row window.
+                    if ((intInnerLoop + 1 == intEndPos) || (intTmpCnt % 3 == 0))
                     {
                         // The footer is drawn in 9 pt Arial Bold, then the font goes back to 12 pt
                         // Courier for the next page. The reloaded handle takes the place of
