@@ -300,6 +300,11 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     mstrDpW7AppliedInd = BraneNo.FormatInt(dtbl.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                     dep_died_nothave_ssn_ind = BraneNo.FormatInt(dtbl.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
                                 }
+                                else
+                                {
+                                    mstrDpW7AppliedInd = 0;
+                                    dep_died_nothave_ssn_ind = 0;
+                                }
 
                                 // A dependent marked as died without an SSN is shown with nine
                                 // zeros in place of the SSN.
@@ -365,6 +370,11 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                         {
                                             mstrDpW7AppliedInd = (BraneNo.FormatInt(dtbl.Rows[0]["w7_itin_not_updated_ind"].ToString()));
                                             dep_died_nothave_ssn_ind = BraneNo.FormatInt(dtbl.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
+                                        }
+                                        else
+                                        {
+                                            mstrDpW7AppliedInd = 0;
+                                            dep_died_nothave_ssn_ind = 0;
                                         }
                                         if (dep_died_nothave_ssn_ind == 1)
                                             ssn = "000000000";
