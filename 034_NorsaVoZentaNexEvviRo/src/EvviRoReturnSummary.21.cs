@@ -150,6 +150,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             if (oDT.Rows.Count > 0)
             {
                 dAmount = BraneNo.FormatAmount(oDT.Rows[0]["va_constill_qual_prop_cost"].ToString());
+                mobjPDF.show_boxed(System.Convert.ToString(dAmount), 295,
+                376, 80, 12, "right", "");
                 dAmount = BraneNo.FormatAmount(oDT.Rows[0]["va_constill_carry_ovr_crd"].ToString());
                 mobjPDF.show_boxed(System.Convert.ToString(dAmount), 295,
                    363, 80, 12, "right", "");
