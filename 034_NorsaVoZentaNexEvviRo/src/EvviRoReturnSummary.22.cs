@@ -61,9 +61,10 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             // If the template page cannot be opened, the error report dialog is shown and the
-            // method carries on with page = 0.
+            // method stops.
             try
             {
                 page = p2.open_pdi_page(pdi, 1, "");
@@ -73,6 +74,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, e.Message.ToString());
                 frmError.ShowDialog();
                 frmError = null;
+                return;
             }
             try
             {
