@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             BraneNo.gstrRegionName = "VAPDF_760SchA_RetVal";
 
             // These defaults are what gets encoded when the query returns no rows: zero amounts
-            // produce empty lines, and a zero mortgage indicator produces an "X" (see below).
+            // and a zero mortgage indicator produce empty lines (see below).
             int intVA760SchA_home_mor_ind = 0, intVA760SchA_oth98_no = 0, intVA760SchA_gen_sal_ind = 0;
 
             double dblVA760SchA_med_den_exp = 0, dblVA760SchA_fed_adj_grs = 0, dblVA760SchA_fed_adj_mul = 0,
@@ -213,9 +213,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             else strScha1 = strScha1 + strLF;
 
 
-            // The logic is inverted: "X" is written when the stored indicator is 0. Because 0 is
-            // also the default, an "X" is written when no row exists.
-            if (intVA760SchA_home_mor_ind == 0)
+            // "X" is written only when the stored indicator is 1. Because 0 is the default, an
+            // empty line is written when no row exists.
+            if (intVA760SchA_home_mor_ind == 1)
             {
                 //Field: Enter “X” in this box if your mortgage was purchased by “Fannie Mae” or “Freddie Mac”.
                 strScha1 = strScha1 + "X" + strLF;
@@ -505,13 +505,13 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     string strSubtDesc = BraneNo.FormatAmount(dtDedInc.Rows[i]["va_ded_income_code"].ToString().Trim()).ToString("00#");
                     strSchADJ1 = strSchADJ1 + strSubtDesc.ToString() + strLF;
                     dblValPri = FormatAmount(dtDedInc.Rows[i]["va_ded_income_elrevan"].ToString());
-                    // These amounts are not truncated to 9 characters. A negative amount keeps its
-                    // leading minus sign and also gets a trailing "-", so -50 is written as
-                    // "-50-".
+                    // These amounts are not truncated to 9 characters. A negative amount is
+                    // written without its leading minus sign and gets a trailing "-", so -50 is
+                    // written as "50-".
                     if (dblValPri > 0)
                         strSchADJ1 = strSchADJ1 + dblValPri + strLF;
                     else if (dblValPri < 0)
-                        strSchADJ1 = strSchADJ1 + dblValPri + "-" + strLF;
+                        strSchADJ1 = strSchADJ1 + Math.Abs(dblValPri) + "-" + strLF;
                     else strSchADJ1 = strSchADJ1 + strLF;
 
                 }
