@@ -146,8 +146,6 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     strRes = strRes + crlf;
                 }
 
-            strRes = strRes + strVaHccAddress + crlf;
-
             if ((strVaHccCity != "") && (strVaHccCity.Length > 20))
             {
                 strRes = strRes + strVaHccCity.Substring(0, 20) + crlf;
