@@ -975,10 +975,10 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             string strWhoseW2, strWithType, strEmpFIN, strEmpAccId;
             double dblIncTaxElrevan, dblWagesElrevan;
             dtWages = XMLFormConnect.XMLQuery("select va_whose_with,va_withold_type,va_withhold_elrevan,va_with_fein,va_with_acc_no,va_with_wages_tips from va_withhold_info");
-            // Only 1 to 9 rows are written out; 10 or more rows fall to the else branch and
+            // Only 1 to 15 rows are written out; 16 or more rows fall to the else branch and
             // produce an all-empty block of the same length. The trailing count field still
             // reports the real row count either way.
-            if( dtWages.Rows.Count > 0 && dtWages.Rows.Count < 10 )
+            if( dtWages.Rows.Count > 0 && dtWages.Rows.Count <= 15 )
             {
                 for(int intIdx = 0; intIdx < dtWages.Rows.Count; intIdx++)
                 {
@@ -1079,7 +1079,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             }
             else
             {
-                // With no rows, or 10 or more, all 15 groups are written as empty fields. That is
+                // With no rows, or 16 or more, all 15 groups are written as empty fields. That is
                 // 75 delimiters, which keeps the block the same length.
                 for(int intIdx = 1; intIdx <= 15; intIdx++)
                 {
