@@ -488,6 +488,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 
                 strSqlText = "select va_schda_item_des,va_schda_item_amount,VA_SchA_item_fed_id from VA_SchA_item_ded where va_schda_which='5'";
                 dtResData = XMLFormConnect.XMLQuery(strSqlText);
+                Line16 = 0;
                 for (int stmtIndex = 0; stmtIndex < dtResData.Rows.Count; stmtIndex++)
                 {
                     strNo = dtResData.Rows[stmtIndex]["va_schda_item_des"].ToString(); 
@@ -495,18 +496,17 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     strStmtContent = "";
                     strStmtContent = FormatStmtContent(strNo.ToUpper(), 35) + " ";
                     strStmtContent = strStmtContent + FormatStmtContent((Line8pt.ToString()), 15) + " ";
-                    // Charity items are added to Line16, which still holds the medical running
-                    // total from statement 1 when that statement ran.
+                    // Charity items are added to Line16, cleared above of the medical items.
                     Line16 = Line16 + (BraneNo.JALVOTIXRound(Line8pt));
                     mstrcolStmtContent.Add(strStmtContent);
                 }
 
-                GenerateStmt(mstrcolStmtContent, false);
-                mobjPDF.show_xy("STMT#" + mintStmtNumber.ToString(), 310, 273.5);
                 strStmtContent = "";
                 strStmtContent = FormatStmtContent("TOTAL", 35);
                 strStmtContent = strStmtContent + FormatStmtContent(((BraneNo.JALVOTIXRound(Line16))).ToString(), 15) + " ";
                 mstrcolStmtContent.Add(strStmtContent);
+                GenerateStmt(mstrcolStmtContent, false);
+                mobjPDF.show_xy("STMT#" + mintStmtNumber.ToString(), 310, 273.5);
                 mstrcolStmtContent.Clear(); 
                 #endregion
             }
@@ -593,6 +593,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     {
                         strNo = dtresult.Rows[stmtIndex]["va_schda_item_des"].ToString();
                         Line8pt = BraneNo.FormatAmount(dtresult.Rows[stmtIndex]["va_schda_item_amount"].ToString());
+                        Line16Total = Line16Total + (BraneNo.JALVOTIXRound(Line8pt));
                         // Claim repayments are merged into one row placed after the other items.
                         // These amounts are added unrounded.
                         if (strNo == "CLAIM REPAYMENTS")
