@@ -702,7 +702,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     }
                     // The firm name is cut to 17 characters and the preparer name to 16, both
                     // after trimming.
-                    bool flag38 = text34.Length > 17;
+                    bool flag38 = text34.Trim().Length > 17;
                     if (flag38)
                     {
                         text34 = text34.Trim().Substring(0, 17);
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     {
                         text34 = text34.Trim();
                     }
-                    bool flag39 = text35.Length > 16;
+                    bool flag39 = text35.Trim().Length > 16;
                     if (flag39)
                     {
                         text35 = text35.Trim().Substring(0, 16);
