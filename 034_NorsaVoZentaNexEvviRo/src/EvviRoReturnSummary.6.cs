@@ -211,9 +211,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             string strBarCodeDataSchCR = GenerateSchCRBarCodeText();
             gen_barcode(330, 635, "VA_760_2D", mstrOutPDFPrefix, strBarCodeDataSchCR);
             if (mstrPrW7AppliedInd != 1) mobjPDF.show_xy(mstrPrimarySSN, 223.8, 744);
-            // All of page 2's fields, including preparer data, closing the document and recording
-            // the form, sit inside this check. With no filing-status row, the PDF is never closed
-            // and Form 760 is not added to mstrcolForms.
+            // All of page 2's fields, including preparer data, sit inside this check. Closing the
+            // document and recording the form follow it and always run.
             if (dtFilingStatusResData.Rows.Count > 0)
             {
                 if (mstrVAFilingStatus == "separate")
@@ -586,8 +585,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                         mobjPDF.show_xy(strAddress.ToUpper(), 288, 48);
                         mobjPDF.show_xy(strAddrCity, 288, 36);
                         // Sign date accessing
-                        string CurrDt = DateTime.Today.ToShortDateString();
-                        CurrDt = CurrDt.Replace("/", "");
+                        string CurrDt = DateTime.Today.ToString("MMddyyyy", System.Globalization.CultureInfo.InvariantCulture);
                         int intf8879 = 0;
                         DataTable dtisp = BraneNo.GetInputScreenPanelSettings();
                         if (dtisp.Rows.Count > 0)
@@ -645,15 +643,14 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     }
                 }
                 #endregion
-                mobjPDF.end_page();
-                mobjPDF.close_pdi_page(mintPDFPage);
-                // Close the input pdf
-                mobjPDF.close();
-                // The finished form is recorded as "Form 760#<output path>", to be picked up by
-                // whatever reads mstrcolForms.
-                mstrcolForms.Add("Form 760" + "#" + mstrOutPDFName);
-
             }
+            mobjPDF.end_page();
+            mobjPDF.close_pdi_page(mintPDFPage);
+            // Close the input pdf
+            mobjPDF.close();
+            // The finished form is recorded as "Form 760#<output path>", to be picked up by
+            // whatever reads mstrcolForms.
+            mstrcolForms.Add("Form 760" + "#" + mstrOutPDFName);
             
 
 
