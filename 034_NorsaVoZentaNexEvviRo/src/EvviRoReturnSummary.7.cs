@@ -194,12 +194,12 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 {
                     dblTmp = 209;
                     // Up to three deduction rows are read, starting at y 209. The line position
-                    // moves down 28 points only after a positive amount is printed, so zero rows
+                    // moves down 28 points only after a nonzero amount is printed, so zero rows
                     // leave no gap.
                     for (intPos = 0; intPos < 3 && intPos < dtDedData.Rows.Count; intPos++)
                     {
                         dblVaDedIncomeElrevan = FormatAmount(dtDedData.Rows[intPos]["va_ded_income_elrevan"].ToString().Trim());
-                        if (dblVaDedIncomeElrevan > 0)
+                        if (dblVaDedIncomeElrevan != 0)
                         {
                             // The amount is printed without its sign. A negative value is marked
                             // by the filled bar drawn below.
@@ -209,9 +209,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                         }
                         if (dblVaDedIncomeElrevan < 0)
                         {
-                            // The small filled rectangle acts as the minus sign on this line. Its
-                            // position is fixed, so it does not follow dblTmp.
-                            mobjPDF.rect(403, 212, 10, 3);
+                            // The small filled rectangle acts as the minus sign on this line. It
+                            // sits 3 points above the line just printed, before dblTmp moved down.
+                            mobjPDF.rect(403, dblTmp + 31, 10, 3);
                             mobjPDF.fill();
                         }
 
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 }
 
                 // Add x for worksheet
-                if (!(dtOtherAddData.Rows.Count <= 2 && dtOtherSubData.Rows.Count <= 3) || dtDedData.Rows.Count < 3 )
+                if (!(dtOtherAddData.Rows.Count <= 2 && dtOtherSubData.Rows.Count <= 3) || dtDedData.Rows.Count > 3 )
                     mobjPDF.show_xy("x", 415, 82);
             }
 
@@ -344,8 +344,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     DataTable dependentINfo = XMLFormConnect.XMLQuery(sqlStmt1);
 
                                     // If no customer row matches, mstrDpW7AppliedInd and
-                                    // dep_died_nothave_ssn_ind keep whatever values they held
-                                    // before, including values left by an earlier dependent.
+                                    // dep_died_nothave_ssn_ind stay at 0 for this dependent.
+                                    mstrDpW7AppliedInd = 0;
+                                    dep_died_nothave_ssn_ind = 0;
                                     if (dependentINfo.Rows.Count > 0)
                                     {
                                             mstrDpW7AppliedInd = BraneNo.FormatInt(dependentINfo.Rows[0]["w7_itin_not_updated_ind"].ToString());
@@ -391,10 +392,12 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                         dblResVAI = BraneNo.FormatAmount(dtResData.Rows[intRes]["va_vagi"].ToString());
 
 									     // This uses the same quote escaping and customer lookup
-									     // as the on-form branch above. Flags carry over between
-									     // dependents in the same way.
+									     // as the on-form branch above, and the flags are reset in
+									     // the same way.
 									     string sqlStmt = "select w7_itin_not_updated_ind,dep_died_nothave_ssn_ind from customer where (relation='QD' or relation='D') and dep_dependent = '1' and ssn = '" + strResSSN.Replace("'", "''") + "'";
                                        DataTable depDs = XMLFormConnect.XMLQuery(sqlStmt);
+                                       mstrDpW7AppliedInd = 0;
+                                       dep_died_nothave_ssn_ind = 0;
                                        if (depDs.Rows.Count > 0)
                                        {
                                           mstrDpW7AppliedInd = BraneNo.FormatInt(depDs.Rows[0]["w7_itin_not_updated_ind"].ToString());
