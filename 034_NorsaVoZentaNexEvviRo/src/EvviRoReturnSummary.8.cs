@@ -159,7 +159,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
              }
              mobjPDF.show_boxed((dblVaDedIncomeTot).ToString(), 600 - 140, 840 - 725.5, 95, 12, "right", "");
              // Marks the X box when any list has more rows than the counts tested here.
-             if ((OthIncDT.Rows.Count > 2) || (SubIncDT.Rows.Count > 4)
+             if ((OthIncDT.Rows.Count > 2) || (SubIncDT.Rows.Count > 3)
                  || (DedDT.Rows.Count > 3)) mobjPDF.show_xy("X", 584.5 - 140, 840 - 764.7);
 
 
@@ -264,13 +264,17 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                              string strSQLDep = "select w7_itin_not_updated_ind,dep_died_nothave_ssn_ind from customer where (relation='QD' or relation='D') and " +
                                   "dep_dependent = '1' and ssn = '" + (dependentSSN ?? "").Replace("'", "''") + "'";
                              DataTable dt_Dependents = TalviRel.XMLFormConnect.XMLQuery(strSQLDep);
-                             // These two indicators are not reset for each dependent. When no
-                             // customer row matches, the values from the previous dependent, or
-                             // any earlier value, stay in effect.
+                             // These two indicators are set for each dependent. When no
+                             // customer row matches, both are cleared to 0.
                              if (dt_Dependents.Rows.Count > 0)
                              {
                                  mstrDpW7AppliedInd = BraneNo.FormatInt(dt_Dependents.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                  dep_died_nothave_ssn_ind = BraneNo.FormatInt(dt_Dependents.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
+                             }
+                             else
+                             {
+                                 mstrDpW7AppliedInd = 0;
+                                 dep_died_nothave_ssn_ind = 0;
                              }
                              // Nine zeros keep the SSN at length 9, so the later length check
                              // still passes and prints it.
@@ -333,6 +337,11 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                  {
                                      mstrDpW7AppliedInd = BraneNo.FormatInt(dt_Dependents.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                      dep_died_nothave_ssn_ind = BraneNo.FormatInt(dt_Dependents.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
+                                 }
+                                 else
+                                 {
+                                     mstrDpW7AppliedInd = 0;
+                                     dep_died_nothave_ssn_ind = 0;
                                  }
                                  if (dep_died_nothave_ssn_ind == 1)
                                      dependentSSN = "000000000";
