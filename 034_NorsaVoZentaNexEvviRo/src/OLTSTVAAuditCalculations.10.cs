@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     inc_allow_va = BraneNo.FormatAmount(tempDataTable.Rows[0]["frm502_inc_allow_va"].ToString());
                     inc_allow_out_va = BraneNo.FormatAmount(tempDataTable.Rows[0]["frm502_inc_allow_out_va"].ToString());
                     apport_inc = BraneNo.FormatAmount(tempDataTable.Rows[0]["frm502_apport_inc"].ToString());
-                    apport_perc = BraneNo.FormatAmount(tempDataTable.Rows[0]["frm502_apport_perc"].ToString());
+                    apport_perc = BraneNo.FormatDouble(tempDataTable.Rows[0]["frm502_apport_perc"].ToString());
                     frm502_tot_addition = BraneNo.FormatAmount(tempDataTable.Rows[0]["frm502_tot_addition"].ToString());
                     frm502_tot_subtract = BraneNo.FormatAmount(tempDataTable.Rows[0]["frm502_tot_subtract"].ToString());
                     frm502_tot_nonref_crd = BraneNo.FormatAmount(tempDataTable.Rows[0]["frm502_tot_nonref_crd"].ToString());
