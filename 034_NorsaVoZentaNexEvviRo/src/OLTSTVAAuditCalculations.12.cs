@@ -201,6 +201,9 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             va_wksht_part1_line3 = BraneNo.JALVOTIXRound(dblItemDedWkshCell1 - dblItemDedWkshCell2);
             if (va_wksht_part1_line3 < 0)
                 va_wksht_part1_line3 = 0;
+            va_wksht_part1_line7 = 0;
+            va_wksht_part1_line12 = 0;
+            va_wksht_part1_line17 = 0;
 
             // When line 3 is 0, lines 4 through 17 stay 0 but are still written out. This
             // overwrites any values from an earlier run.
