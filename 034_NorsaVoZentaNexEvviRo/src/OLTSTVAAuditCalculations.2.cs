@@ -190,12 +190,16 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 strQueryClause = "select state from ind_label_state where state != 'VA'";
                 dtStateinfotable = XMLFormConnect.XMLQuery(strQueryClause);
                 // One row is written per state. The income variables are declared outside the loop
-                // and are not reset for each state, so a figure set for one state is carried into
-                // the row of a later state whose branch does not assign it. For example, regular
-                // income set for MA also appears on the row of an NJ state listed after it.
+                // and are reset at the start of each state, so a figure that a state's branch does
+                // not assign is written as 0 for that state.
                 for (int intcnt = 0; intcnt < dtStateinfotable.Rows.Count; intcnt++)
                 {
                     strstateabbr = dtStateinfotable.Rows[intcnt]["state"].ToString();
+                    lngstate_taxable_inc = 0;
+                    lngstate_regular_income = 0;
+                    lngstate_int_div_income = 0;
+                    lngstate_wages_commission_inc = 0;
+                    lngstate_other_income = 0;
                     if (intva_part_yr_res_ind == 1)
                     {
                         // For these part-year states, taxable income is the combined VA AGI of the
