@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 {
                     VAIntOblPri = dblVALocalTax + dblPriDiv1099intgovElrevan + dblSpDiv1099intgovElrevan + dblprinonstateexadj;
                 }
-                VAIncTaxFedPri = BraneNo.JALVOTIXRound(dblVAStPriSubElrevan - (dblPriInt1099mktDiscount + dblSpInt1099mktDiscount) + PriValue + dblPriDVAOTherdiv1099);
+                VAIncTaxFedPri = BraneNo.JALVOTIXRound(dblVAStPriSubElrevan - (dblPriInt1099mktDiscount + dblSpInt1099mktDiscount) + PriValue + SpValue + dblPriDVAOTherdiv1099 + dblSpDVAOTherdiv1099);
             }
             // Overrides on the schedule lines replace the computed additions and subtractions
             // before the totals are built.
