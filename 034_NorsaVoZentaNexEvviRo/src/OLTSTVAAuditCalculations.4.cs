@@ -1225,7 +1225,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     wksh_ln7_spe = BraneNo.FormatAmount(dtabledata.Rows[0]["va_age_ded_wksh_ln7_spe"].ToString());
                 }
                 // The spouse is tested for the age deduction only on a joint return.
-                if (strFilingstatus == "joint")
+                if (birthyear_s.Trim() != "" && strFilingstatus == "joint")
                 {
                     double fed_sp_birthyear = BraneNo.FormatAmount(birthyear_s);
                     double fed_sp_birthday = BraneNo.FormatAmount(birthday_s);
