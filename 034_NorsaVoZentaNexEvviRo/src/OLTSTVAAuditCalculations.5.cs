@@ -649,9 +649,8 @@ public partial class OLTSTVAAuditCalculations
         }
         dblTotElrevanDed = TalviRel.BraneNo.JALVOTIXRound(dblded_elrevan_pri + dbldedamt_sp);
 
-        // The age deduction total is overridden through the va_child_dep_exp key. The same key is
-        // used again later for the dependent care total.
-        dblTotElrevanDed = GetOverRideAmount("va_760", "va_child_dep_exp", "1001", dblTotElrevanDed);
+        // The age deduction total is overridden through the va_age_ded key of the schedule.
+        dblTotElrevanDed = GetOverRideAmount("va_schedule_adj", "va_age_ded", "1001", dblTotElrevanDed);
         //''Over Right Lookup Amount End
 
         double dblTaxRefundAdj = GetOverRideAmount("va_schedule_adj", "va_tax_refund", "1001", SchAdjTaxableRef);
@@ -781,7 +780,7 @@ public partial class OLTSTVAAuditCalculations
         else
         {
             totItemElrevan = 0;
-            if (strFilingstatus == "joint")
+            if (strFilingstatus == "joint" || strFilingstatus == "sep_combined")
                 dblDedElrevan = CONSTVAStdDedJntSepCom;
             else
                 dblDedElrevan = CONSTVAStdDedSngSep;
