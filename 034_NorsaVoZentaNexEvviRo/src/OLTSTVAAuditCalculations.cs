@@ -443,8 +443,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     }
                 }
 
-                // The busy flag is set before the long calculation and cleared only at the end of
-                // the try block. If an exception is thrown it stays set.
+                // The busy flag is set before the long calculation and cleared at the end of
+                // the try block. If an exception is thrown it is cleared in the catch block.
                 BraneNo.gblnIsApplicationBusy = true;
                 // The progress thread is started only when the progress bar is enabled. It runs
                 // ApplicationStatusCheck alongside the calculation.
@@ -782,6 +782,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             }
             catch (Exception ex)
             {
+                BraneNo.gblnIsApplicationBusy = false;
                 mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
 
