@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     intIAT = BraneNo.FormatInt(dtResData.Rows[0]["va_iat_trans_ind"].ToString().Trim());
                     intInvalidMonth = BraneNo.FormatInt(dtResData.Rows[0]["va_overseas_date_ind"].ToString().Trim());
                     // The two overpayment balances are read untrimmed. dblAPri is the limit for
-                    // both the voluntary contribution total and the college savings total below.
+                    // the college savings total and dblASp for the voluntary contribution total below.
                     dblAPri = BraneNo.FormatAmount(dtResData.Rows[0]["va_vac_overpay_bal1"].ToString());
                     dblASp = BraneNo.FormatAmount(dtResData.Rows[0]["va_vac_overpay_bal2"].ToString());
                     intHCC = BraneNo.FormatInt(dtResData.Rows[0]["va_health_care_cover_ind"].ToString().Trim());
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 // Library, community and refund-based contributions are added together and
                 // compared with the Part A balance. For example, a balance of 50 against
                 // contributions of 20 + 20 + 15 = 55 raises the message.
-                if (dblAPri < dblAdvCont + dblAdvCont1 + dblAdvCont2)
+                if (dblASp < dblAdvCont + dblAdvCont1 + dblAdvCont2)
                 {
                     objStrCollReturn.Add("The total of Voluntary Contributions made from refund on Schedule VAC/CG Section II Part B must not be greater than the Balance of Remaining Overpayment available on Schedule VAC/CG Section II Part A.");
                 }
@@ -670,8 +670,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                         dblCCon = dblCCon + BraneNo.FormatAmount(dtResData.Rows[j]["va_col_cont_elrevan"].ToString());
                     }
                 }
-                // College savings contributions are compared with the same balance as the Section
-                // II contributions, but on their own, not added to them.
+                // College savings contributions are compared with the Section I total balance on
+                // their own, not added to the Section II contributions.
                 if (dblAPri < dblCCon)
                     objStrCollReturn.Add("Total VA College Savings Plan Contributions on Schedule VAC/CG Section I must not exceed Balance of Total Overpayment available on Schedule VAC/CG Section I.");
 
