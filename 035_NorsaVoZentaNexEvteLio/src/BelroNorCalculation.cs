@@ -685,6 +685,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     }
                     else
                     {
+                        corpexcss_pr_acc = 0;
                         // A missing schedule row is inserted and its new ID taken from the result,
                         // so the update below targets it.
                         dtResData = XMLFormConnect.XMLQuery("insert into az_Corp_schle_k1");
@@ -695,8 +696,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     }
 
                     // The shareholder share is the stored amount times the ownership percent over
-                    // 100. Example: 10,000 at 25 percent gives 2,500. Variables keep values from
-                    // the previous shareholder when a row is not found.
+                    // 100. Example: 10,000 at 25 percent gives 2,500. A shareholder without a row
+                    // starts from 0.
                     corpexcss_pr_acc1 = BraneNo.JALVOTIXRound((fnDivide(corpexcss_pr_acc * partner_per_cent, 100)));
 
                     strupdateQuery = "update az_Corp_schle_k1 set ";
@@ -835,6 +836,11 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     }
                     else
                     {
+                        indebt_disch = 0;
+                        indebt_othincome = 0;
+                        gain_secbusidedu = 0;
+                        gain_legacyindiv = 0;
+                        corpexcss_pr_acc = 0;
                         dtResData = XMLFormConnect.XMLQuery("insert into az_SCorp_schle_k1nr");
                         if (dtResData.Rows.Count > 0)
                         {
