@@ -764,6 +764,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     dt.Rows.Add("Form 120S", "AZ120S", "az_120s.pdf", "0");
                     break;
                 case "SCHACA":
+                case "SCHLORROLIO":
                     dt.Rows.Add("Schedule LORROLIO", "SchLORROLIO", "az_Sch_LORROLIO.pdf", "0");
                     dt.Rows.Add("Form 120S", "AZ120S", "az_120s.pdf", "0");
                     break;
