@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    return;
                 }
                 try
                 {
@@ -316,9 +317,11 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 for (int i = 0; i < intRecordCount; i++)
                 {
 
-                    // All rows of statement i + 1. Index 0 is printed as the title and index 1 as
-                    // the line under it, so every statement needs at least two rows.
+                    // All rows of statement i + 1. Index 0 is printed as the title and index 1, if
+                    // any, as the line under it; a number with no rows is skipped.
                     System.Data.DataRow[] dtStatementRow = dtStmtRecord.Select("StmtNo='" + (i + 1) + "'");
+                    if (dtStatementRow.Length == 0)
+                        continue;
                     int tempY = intY;
                     tempY = tempY - 40;
                     // Page-break test for a new statement: intYAxi - 760 is 31, so a statement
@@ -358,8 +361,11 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     mobjInfoPDF.show_xy(dtStatementRow[0]["StmtData"].ToString(), intX, intY);
                     intY = intY - 24;
 
-                    mobjInfoPDF.show_xy(dtStatementRow[1]["StmtData"].ToString(), intX, intY);
-                    intY = intY - 14;
+                    if (dtStatementRow.Length > 1)
+                    {
+                        mobjInfoPDF.show_xy(dtStatementRow[1]["StmtData"].ToString(), intX, intY);
+                        intY = intY - 14;
+                    }
 
                     for (int j = 2; j < dtStatementRow.Length; j++)
                     {
