@@ -59,6 +59,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
