@@ -1112,9 +1112,9 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     // return the same rows in the same order.
                     double colc = BraneNo.FormatDouble(dtRes.Rows[intk]["f1120_share_percent"].ToString());
                     colc = BraneNo.JALVOTIXRound(colc,6);  //bug# 55864
-                    // The statement works out the amount from az_totinc_attrib_toaz, while page 4
-                    // uses az_tot_distr_inc. For example, 25.5 percent of 40000 is 10200.
-                    double cola = BraneNo.JALVOTIXRound(az_totinc_attrib_toaz * colc / 100);
+                    // The statement works out the amount from az_tot_distr_inc, the same as page
+                    // 4. For example, 25.5 percent of 40000 is 10200.
+                    double cola = BraneNo.JALVOTIXRound(az_tot_distr_inc * colc / 100);
                     string colg = "";
                     string intf1120s_res_state = dtRes.Rows[intk]["f1120s_res_state"].ToString().ToUpper();
                     strf1120s_k1_entity_type = dtRes.Rows[intk]["f1120s_k1_entity_type"].ToString().ToUpper();             // Federal k1 entity type
