@@ -106,10 +106,11 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 			}
 			// Only the first row of form 346 in the carryover table is added, even though the
 			// table holds one row per form and possibly several carryover years.
+			az_temp_346_cary_tot = 0.0;
 			dtResData = XMLFormConnect.XMLQuery("select az_sub_linecfrb from az_carryover_tx where az_formn='346'");
 			if (dtResData.Rows.Count > 0)
 			{
-				az_temp_346_cary_tot += Convert.ToDouble(dtResData.Rows[0]["az_sub_linecfrb"].ToString());
+				az_temp_346_cary_tot += FormatDouble(dtResData.Rows[0]["az_sub_linecfrb"].ToString());
 			}
 			// az_cr351 is queried twice: here for the partner and available amounts, and again
 			// further down for the recapture total. Both reads take only row 0.
