@@ -989,7 +989,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                }
                // ord APR
                strQueryClause = "select az_pship_discrge_indebtd,az_pship_original_issue,";
-               strQueryClause += "az_pship_sm_busi_cola,az_pship_leg_ten_cola from az_pship_schle_k1nr where az_pship_schle_k1nrID='" + az_pship_schle_k1nrID + "'";
+               strQueryClause += "az_pship_sm_busi_cola,az_pship_leg_ten_cola,az_pship_vir_cur_cola,az_pship_gas_fee_cola from az_pship_schle_k1nr where az_pship_schle_k1nrID='" + az_pship_schle_k1nrID + "'";
                dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                for (int data = 0; data < dtResData.Rows.Count; data++)
                {
@@ -997,6 +997,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                    az_pship_original_issue = BraneNo.FormatAmount(dtResData.Rows[data]["az_pship_original_issue"].ToString());
                    az_pship_sm_busi_cola = BraneNo.FormatAmount(dtResData.Rows[data]["az_pship_sm_busi_cola"].ToString());
                    az_pship_leg_ten_cola = BraneNo.FormatAmount(dtResData.Rows[data]["az_pship_leg_ten_cola"].ToString());
+                   az_pship_vir_cur_cola = BraneNo.FormatAmount(dtResData.Rows[data]["az_pship_vir_cur_cola"].ToString());
+                   az_pship_gas_fee_cola = BraneNo.FormatAmount(dtResData.Rows[data]["az_pship_gas_fee_cola"].ToString());
                }
                // Federal amounts are rounded to whole units before overrides are checked. The
                // rounded value is what is recorded as the original amount.
