@@ -161,19 +161,22 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             if (strTaxPeriodInd == "P")
             {
                 mobjPDF.show_xy("X", 39, 385.3);
-                // Only non-empty values are checked, but the Substring calls below need a month
-                // and day of at least two characters and a year of at least four. A one-character
-                // month such as "7" throws instead of printing.
-                if (strTaxPeriodFromMonth.Length > 0 && strTaxPeriodFromDate.Length > 0 && strTaxPeriodFromYear.Length > 0)
+                // A one-character month or day is padded with a leading zero. A period whose
+                // year is shorter than four characters is not printed.
+                if (strTaxPeriodFromMonth.Length > 0 && strTaxPeriodFromDate.Length > 0 && strTaxPeriodFromYear.Length > 3)
                 {
+                    strTaxPeriodFromMonth = strTaxPeriodFromMonth.PadLeft(2, '0');
+                    strTaxPeriodFromDate = strTaxPeriodFromDate.PadLeft(2, '0');
                     // Each digit goes in its own form box, so a month of "07" is drawn as "0 7"
                     // and a year of "2023" as "2 0 2 3".
                     mobjPDF.show_xy(strTaxPeriodFromMonth.Substring(0, 1) + " " + strTaxPeriodFromMonth.Substring(1, 1), 382, 371);
                     mobjPDF.show_xy(strTaxPeriodFromDate.Substring(0, 1) + " " + strTaxPeriodFromDate.Substring(1, 1), 406, 371);
                     mobjPDF.show_xy(strTaxPeriodFromYear.Substring(0, 1) + " " + strTaxPeriodFromYear.Substring(1, 1) + " " + strTaxPeriodFromYear.Substring(2, 1) + " " + strTaxPeriodFromYear.Substring(3, 1), 432, 371);
                 }
-                if (strTaxPeriodToMonth.Length > 0 && strTaxPeriodToDate.Length > 0 && strTaxPeriodToYear.Length > 0)
+                if (strTaxPeriodToMonth.Length > 0 && strTaxPeriodToDate.Length > 0 && strTaxPeriodToYear.Length > 3)
                 {
+                    strTaxPeriodToMonth = strTaxPeriodToMonth.PadLeft(2, '0');
+                    strTaxPeriodToDate = strTaxPeriodToDate.PadLeft(2, '0');
                     mobjPDF.show_xy(strTaxPeriodToMonth.Substring(0, 1) + " " + strTaxPeriodToMonth.Substring(1, 1), 483, 371);
                     mobjPDF.show_xy(strTaxPeriodToDate.Substring(0, 1) + " " + strTaxPeriodToDate.Substring(1, 1), 507, 371);
                     mobjPDF.show_xy(strTaxPeriodToYear.Substring(0, 1) + " " + strTaxPeriodToYear.Substring(1, 1) + " " + strTaxPeriodToYear.Substring(2, 1) + " " + strTaxPeriodToYear.Substring(3, 1), 531, 371);
