@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 mobjPDF.show_xy(strDisplayState, XAxiz[4], YAxiz[4]);
                 mobjPDF.show_xy(strDisplZip, XAxiz[5], YAxiz[5]);
 
-                if (XAxiz.Length > 3 && YAxiz.Length > 3)
+                if (XAxiz.Length > 7 && YAxiz.Length > 7)
                 {
                     mobjPDF.show_xy(strDisplayAreaCode.ToString(), XAxiz[6], YAxiz[6]);
                     mobjPDF.show_xy(strDisplayPhoneNum.ToString(), XAxiz[7], YAxiz[7]);
