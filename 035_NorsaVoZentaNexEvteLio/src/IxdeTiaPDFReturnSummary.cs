@@ -537,6 +537,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 						mobjPDF.end_page();
 						mobjPDF.close_pdi_page(mintPDFPage);
 					}
+					mobjPDF.close_pdi(mintPDFpdi);
 				}
 				mobjPDF.close();
                 // After merging, the form list is replaced by a single entry pointing at the
