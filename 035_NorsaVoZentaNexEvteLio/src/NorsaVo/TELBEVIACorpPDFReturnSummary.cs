@@ -1270,9 +1270,9 @@ namespace NorsaVo
                         az_cr332_maxposi_claim = FormatDouble(dTablePdf.Rows[0]["az_cr332_maxposi_claim"].ToString());
                         az_cr332_wgeqlf_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_wgeqlf_trai"].ToString());
                         az_cr332_qlfyeplo2_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_qlfyeplo2_trai"].ToString());
-                        az_cr332_wgeqlf2_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_wgeqlf3_trai"].ToString());
+                        az_cr332_wgeqlf2_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_wgeqlf2_trai"].ToString());
                         az_cr332_qlfyeplo3_trai= FormatDouble(dTablePdf.Rows[0]["az_cr332_qlfyeplo3_trai"].ToString());
-                        az_cr332_wgeqlf3_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_wgeqlf2_trai"].ToString());
+                        az_cr332_wgeqlf3_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_wgeqlf3_trai"].ToString());
                         az_cr332_totqlploy_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_totqlploy_trai"].ToString());
                         az_cr332_tot_net_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_tot_net_trai"].ToString());
                         az_cr332_rec_year1_trai = FormatDouble(dTablePdf.Rows[0]["az_cr332_rec_year1_trai"].ToString());
@@ -1874,11 +1874,18 @@ namespace NorsaVo
                     {
                         strSqlQuery = "select az_elect_msp_yr_ind from az_pship_165";
                     }
-
-                   dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
-                    if (dtResData.Rows.Count > 0)
+                    else
                     {
-                        az_elect_msp_yr_ind = FormatInt(dtResData.Rows[0]["az_elect_msp_yr_ind"].ToString());
+                        strSqlQuery = "";
+                    }
+
+                    if (strSqlQuery != "")
+                    {
+                        dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
+                        if (dtResData.Rows.Count > 0)
+                        {
+                            az_elect_msp_yr_ind = FormatInt(dtResData.Rows[0]["az_elect_msp_yr_ind"].ToString());
+                        }
                     }
 
                     // The region name changes only for the MSP schedule query; the Credit 312
