@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     // unchanged.
                     if (ben_busi_name != "")
                     {
-                        strQueryClause += ",az_bene_schk1_name='" + ben_busi_name + "'";
+                        strQueryClause += ",az_bene_schk1_name='" + BraneNo.FmtValue(ben_busi_name) + "'";
                     }
 
                     strQueryClause += ",f1041_ben_in='" + ben_in + "'";                                    
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     // A blank beneficiary name leaves any stored nonresident name unchanged.
                     if (ben_busi_name != "")
                     {
-                        strQueryClause += ",az_bene_schk1nr_name='" + ben_busi_name + "'";
+                        strQueryClause += ",az_bene_schk1nr_name='" + BraneNo.FmtValue(ben_busi_name) + "'";
                     }
 
                     strQueryClause += ",f1041_ben_in='" + ben_in + "'";
