@@ -1839,6 +1839,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     if (unprintFirmAddr.Trim() != "")
                     {
                         m_prepadd = unprintFirmAddr;
+                        prepAddr = firmAddr; prepCity = firmCity; prepState = firmState; prepZip = firmZip;
                         m_pprepphone = firmPhone;
                         m_pprepAreaCode = firmArea;
                     }
@@ -1854,6 +1855,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     flex = firmFEIN;
                     strDisplayFirmOrPrepName = strFirmName;
                     m_prepadd = firmAddr +" "+ firmCity +" "+ firmState +" "+ firmZip;
+                    prepAddr = firmAddr; prepCity = firmCity; prepState = firmState; prepZip = firmZip;
                     m_pprepphone = firmPhone;
                     m_pprepAreaCode = firmArea;
                 }
@@ -1880,8 +1882,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
           
 			mobjPDF.show_xy(flex,475,181);
 			mobjPDF.show_xy(strDisplayFirmOrPrepName,314,266);
-			// These lines print the preparer's own address fields, not the combined address chosen
-			// above.
+			// These lines print the address fields of the source chosen above, on separate
+			// lines.
 			mobjPDF.show_xy(prepAddr,314,230);
 			mobjPDF.show_xy(prepCity,314,206);
 			mobjPDF.show_xy(prepState+"   "+prepZip,474,206);
@@ -2292,16 +2294,14 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 
             if (dt_distrbt_prcnt1.Rows.Count > 0)
             {
-                f1041_distr_percen = System.Convert.ToDouble(dt_distrbt_prcnt1.Rows[0]["f1041_distr_percen"]);
+                f1041_distr_percen = FormatDouble(dt_distrbt_prcnt1.Rows[0]["f1041_distr_percen"].ToString());
             }
 
 			mstrOriPDFName = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "\\Original\\";
 			mstrOutPDFName = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "\\Returns\\"+mstrEIN+"\\";
 			mstrOriPDFName+= "az_141_schk1.pdf";
-            // Output names take characters 2 and 3 of the record ID, so strRecID must be at least
-            // 4 characters or Substring throws. Two records that share those characters write to
-            // the same file.
-            mstrOutPDFName += mstrOutPDFPrefix + "az_Sch_K1(NR)-" + strRecID.Substring(2, 2) + ".pdf";
+            // Output names include the whole record ID, so each record writes to its own file.
+            mstrOutPDFName += mstrOutPDFPrefix + "az_Sch_K1-" + strRecID + ".pdf";
 			CreatePDF();
 
             #region "Page1"
@@ -2516,7 +2516,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 
             if (dt_distrbt_prcnt1.Rows.Count > 0)
             {
-                f1041_distr_percen = System.Convert.ToDouble(dt_distrbt_prcnt1.Rows[0]["f1041_distr_percen"]);
+                f1041_distr_percen = FormatDouble(dt_distrbt_prcnt1.Rows[0]["f1041_distr_percen"].ToString());
             }
             DataTable dt_distrbt_prcnt2 = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select f1041_distr_percen from k1_form_1041 where aloc_state!='AZ'");
             // Sums f1041_distr_percen over every beneficiary not allocated to AZ. The total is
@@ -2533,9 +2533,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 			mstrOriPDFName = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "\\Original\\";
 			mstrOutPDFName = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "\\Returns\\"+mstrEIN+"\\";
 			mstrOriPDFName+= "az_141_schk1_NR.pdf";
-            // The same two-character slice of the record ID makes the file name unique per
-            // beneficiary.
-            mstrOutPDFName += mstrOutPDFPrefix + "az_Sch_K1(NR)-" + strRecID.Substring(2, 2) + ".pdf";
+            // The whole record ID makes the file name unique per beneficiary.
+            mstrOutPDFName += mstrOutPDFPrefix + "az_Sch_K1(NR)-" + strRecID + ".pdf";
 			CreatePDF();
             #region "Page1"
             try
