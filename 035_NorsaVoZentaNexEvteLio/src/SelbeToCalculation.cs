@@ -463,8 +463,7 @@ public void CalculateSTAZCCorpReturn()
 
            // 23 - Tax liability less Clean Elections Fund tax credit
             dbl_txliablty_clnelec = JALVOTIXRound(dbl_tax_liablty - dblcln_elec_fnd_txcdt);
-            // Line 23 is also floored at 0. The balance-due calculation below uses line 22
-            // instead.
+            // Line 23 is also floored at 0. The balance-due calculation below uses line 23.
             if(dbl_txliablty_clnelec < 0)
             {
                 dbl_txliablty_clnelec = 0;
@@ -514,7 +513,7 @@ public void CalculateSTAZCCorpReturn()
             // A positive balance is an overpayment and a negative one is tax due. For example,
             // payments of 5000 against a liability of 4200 leave an overpayment of 800. At exactly
             // 0, both stay 0.
-            dbl_pymnt_balance = JALVOTIXRound(dbl_tot_pymnts - dbl_tax_liablty);
+            dbl_pymnt_balance = JALVOTIXRound(dbl_tot_pymnts - dbl_txliablty_clnelec);
             if (dbl_pymnt_balance > 0)
             {
                 dbl_ovrpymnt_tx = JALVOTIXRound(dbl_pymnt_balance);
