@@ -701,11 +701,11 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             {
                 az_crd_fr312 = 1;
             }
-            if (az_fr313_refund > 0)
+            if (az_cr313_refund > 0)
             {
                 az_crd_fr313 = 1;
             }
-            if (az_fr314_refund > 0)
+            if (az_cr314_refund > 0)
             {
                 az_crd_fr314 = 1;
             }
