@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 intBufPDF = pdf.open_pdi(mstrOriPDFName, "", 0);
 
             }
-            catch (Exception err) { MessageBox.Show("CreateStmtPDF" + err.Message); }
+            catch (Exception err) { MessageBox.Show("CreateStmtPDF" + err.Message); return; }
 
 
             #region Open State PDF template
@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 draveLia ptrfrmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                     XMLConnect.gstrFileName, err.Message.ToString());
                 ptrfrmErrorReport.ShowDialog();
+                return;
             }
 
 
