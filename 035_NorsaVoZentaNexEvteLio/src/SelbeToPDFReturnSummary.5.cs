@@ -519,8 +519,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 dblElrevanXtn = FormatDouble(dtResData.Rows[intRowCnt]["az_schFpymnt_elrevan"].ToString());
                 string strXtnType = dtResData.Rows[intRowCnt]["az_schFpymnt_type"].ToString();
                 string strXtnDate1 = strXtnMonth + " " + strXtnDate;
-                // The totals add up only the rows that are drawn, so amounts in rows after the
-                // sixth are left out of both totals.
+                // The totals add up every row read, including rows after the sixth that are not
+                // drawn.
                 if (intRowCnt < 6)
                 {
                     mobjPDF.show_xy(strCorpName, 57, intSchFInfoRowY);
@@ -540,6 +540,14 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                         dblTotXtnElrevan += dblElrevanXtn;
                         mobjPDF.show_boxed(dblElrevanXtn.ToString(), 495, intSchFInfoRowY, 62, 11, "right", "");
                     }
+                }
+                else if (strXtnType == "Estimate")
+                {
+                    dblTotEstElrevan += dblElrevanXtn;
+                }
+                else if (strXtnType == "Extension")
+                {
+                    dblTotXtnElrevan += dblElrevanXtn;
                 }
                 intSchFInfoRowY -= 24;
                 intRowCnt++;
@@ -608,11 +616,11 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             { mobjPDF.show_xy(az_prir_txyrs, 70, 575); }
             if (az_fedexams_txyrs.Length > 50)
             {
-                // A long list is drawn at y 528, but a short one at y 510.
+                // The list is drawn at y 528 whatever its length.
                 mobjPDF.show_xy(az_fedexams_txyrs.Substring(0, 50), 70, 528);
             }
             else
-            { mobjPDF.show_xy(az_fedexams_txyrs, 70, 510); }
+            { mobjPDF.show_xy(az_fedexams_txyrs, 70, 528); }
             if (az_fedwaive_txyrs.Length > 50)
             {
                 mobjPDF.show_xy(az_fedwaive_txyrs.Substring(0, 50), 67, 456);
