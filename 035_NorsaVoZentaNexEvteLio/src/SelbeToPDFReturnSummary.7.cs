@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             {
                 // This value is added to a local that starts at 0, so with no matching row the
                 // carryover stays 0.
-                az_cred_recpt_crrey_0 += Convert.ToDouble(dtTable.Rows[0]["az_sub_linecfrb"].ToString());
+                az_cred_recpt_crrey_0 += FormatDouble(dtTable.Rows[0]["az_sub_linecfrb"].ToString());
             }
             // The refund-column figure for the 346 row is the carryover plus the current-year
             // credit. For example, 200 carried over and 50 current gives 250 at y=337.
