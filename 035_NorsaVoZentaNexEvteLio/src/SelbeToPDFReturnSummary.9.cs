@@ -258,11 +258,14 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                             strDisplayFirmOrPrepName = strPrepFirstName + " " + strPrepMiddleIni + " " + strPrepLastName;
                         }
 
-                        // When the firm address is used, only the phone comes with it. City, state
-                        // and ZIP stay blank in this branch.
+                        // When the firm address is used, the firm's city, state, ZIP and phone
+                        // come with it.
                         if (strFirmAddress.Trim() != "")
                         {
                             strPrepFirmAddress = strFirmAddress;
+                            strPrepFirmCity = strFirmCity;
+                            strPrepFirmState = strFirmState;
+                            strPrepFirmZip = strFirmZip;
                             strPrepFirmPhone = strFirmPhoneNum;
                             strPrepFirmArea = strFirmAreaCode;
                         }
