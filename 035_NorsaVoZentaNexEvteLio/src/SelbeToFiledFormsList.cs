@@ -853,6 +853,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 						"AZ120", "az_120.pdf", "0" });
 					break;
 				case "SCHACA":
+				case "SCHLORROLIO":
 					dt.Rows.Add(new object[] { "Schedule LORROLIO", 
 						"SchLORROLIO", "az_Sch_LORROLIO.pdf", "0" });
 

@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     LocalTable.Rows.Add("Form 165", "AZ165", "az_165.pdf", "0");
                     break;
                 case "SCHACA":
+                case "SCHLORROLIO":
                     LocalTable.Rows.Add("Schedule LORROLIO", "SchLORROLIO", "az_Sch_LORROLIO.pdf", "0");
 
                     LocalTable.Rows.Add("Form 165", "AZ165", "az_165.pdf", "0");
