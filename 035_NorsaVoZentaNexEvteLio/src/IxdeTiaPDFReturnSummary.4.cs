@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 }
 
                 // If opening the output file or the template fails, a message is shown and the
-                // method carries on with the handles it has.
+                // work pad is not drawn.
                 objPDF.set_parameter("license", mstrPDFLicence);
                 objPDF.open_file(mstrOutPDFName);
                 intPDFpdi = objPDF.open_pdi(mstrOriPDFName, "", 0);
@@ -321,6 +321,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             int intPDFPage = 0;
             try
