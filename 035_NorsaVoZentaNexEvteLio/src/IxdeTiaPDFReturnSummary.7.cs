@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             catch (Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + exc.Message);
+                return;
             }
 
             try
