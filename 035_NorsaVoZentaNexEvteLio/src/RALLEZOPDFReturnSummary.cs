@@ -902,13 +902,13 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 
                 objPdf1.set_parameter("license", mstrPDFLicence);
                 objPdf1.open_file(mstrOutPDFName);
-                // If opening fails, the error is shown and execution continues with pdi_doc still
-                // 0, so the calls below will also fail and report.
+                // If opening fails, the error is shown and the work pad is not drawn.
                 pdi_doc = objPdf1.open_pdi(mstrOriPDFName, "", 0);
             }
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
