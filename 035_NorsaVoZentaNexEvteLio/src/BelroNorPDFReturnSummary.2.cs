@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                         mobjPDF.end_page();
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
 
                 mobjPDF.close();
