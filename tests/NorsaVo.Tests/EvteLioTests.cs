@@ -130,6 +130,11 @@ namespace NorsaVo.Tests
             string strForm = ViewFirstForm("AZ120", "860222333");
             Assert.Contains("MESA FOODS INC", strForm);
             Assert.Contains("\n9800\n", strForm);
+
+            // The Clean Elections Fund tax credit lowers the amount due.
+            WriteReturn("1120", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc>200000</taxable_inc></ccorp_return><az_ccorp_120><az_ccorp_120ID>1001</az_ccorp_120ID><az_apportion_ind>0</az_apportion_ind><az_cln_elec_fnd_txcdt>800</az_cln_elec_fnd_txcdt></az_ccorp_120>");
+            new OLTSTAZCCorpCalculation().CalculateSTAZCCorpReturn();
+            Assert.Equal(new object[] { "9000", "9000" }, Figures("select az_txliablty_clnelec,az_tot_due from az_ccorp_120"));
         }
 
         [Fact]
@@ -154,6 +159,11 @@ namespace NorsaVo.Tests
             string strForm = ViewFirstForm("AZ141", "860666777");
             Assert.Contains("VERDE TRUST", strForm);
             Assert.Contains("\n1250\n", strForm);
+
+            // The beneficiary's name reaches the state K-1 as entered.
+            WriteReturn("1041", "<k1_form_1041><k1_form_1041ID>1001</k1_form_1041ID><aloc_state>AZ</aloc_state><f1041_ben_busi_name>O'NEIL, ANN</f1041_ben_busi_name></k1_form_1041>");
+            new OLTSTAZ1041Calculation().CalculateSTAZ1041Return();
+            Assert.Equal("O'NEIL, ANN", Figures("select az_bene_schk1_name from az_Fid_schle_k1")[0]);
         }
 
         [Fact]
