@@ -118,6 +118,12 @@ namespace NorsaVo.Tests
             string strForm = ViewFirstForm("AZ120S", "860123456");
             foreach (string strFigure in new[] { "SAGUARO TOOLS INC", "\n4900\n", "\n3900\n" })
                 Assert.Contains(strFigure, strForm);
+
+            // A nonresident shareholder without a schedule row starts from 0, not from the one before.
+            WriteReturn("1120S", "<k1_form_1120s><k1_form_1120sID>1001</k1_form_1120sID><f1120s_res_state>CA</f1120s_res_state></k1_form_1120s><k1_form_1120s><k1_form_1120sID>1002</k1_form_1120sID><f1120s_res_state>CA</f1120s_res_state></k1_form_1120s>"
+                + "<az_SCorp_schle_k1nr><az_SCorp_schle_k1nrID>1001</az_SCorp_schle_k1nrID><k1_form_1120s_id>1001</k1_form_1120s_id><az_SCorp_discrge_indebtd>1000</az_SCorp_discrge_indebtd></az_SCorp_schle_k1nr>");
+            new OLTSTAZSCorpCalculation().CalculateSTAZSCorpReturn();
+            Assert.Equal("0", Figures("select az_SCorp_apr_disrge_intd from az_SCorp_schle_k1nr where k1_form_1120s_id='1002'")[0]);
         }
 
         [Fact]
