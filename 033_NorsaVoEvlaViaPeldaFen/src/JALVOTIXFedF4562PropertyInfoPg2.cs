@@ -114,9 +114,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             //load default data
             string strDateInService = "";
             string strSelStmt = "select date_in_service";
-            // The lookup for the in-service date filters on mdecParentRecordID, while the reload
-            // and the save filter on mstrF4562Id.
-            strSelStmt += " from form4562_property where main_frm4562_id=" + mdecParentRecordID.ToString() + " & form4562_propertyID=" + mdecRecordID.ToString();
+            strSelStmt += " from form4562_property where main_frm4562_id=" + mstrF4562Id + " & form4562_propertyID=" + mdecRecordID.ToString();
             DataTable dtbl = XMLConnect.XMLQuery(strSelStmt);
             if (dtbl.Rows.Count > 0)
             {
