@@ -325,9 +325,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
                 catch (Exception WebEx)
                 {
-                    // A failed save is only logged. blnErrFlag is not set, so the caller still
-                    // navigates away.
+                    // A failed save is logged and blnErrFlag is set, so the caller stays on this
+                    // screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, WebEx.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
