@@ -372,6 +372,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 {
                     // Storing Message in exception log table
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
