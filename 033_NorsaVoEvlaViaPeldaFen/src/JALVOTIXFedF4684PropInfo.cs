@@ -276,6 +276,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
