@@ -261,7 +261,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
-            
+            blnErrFlag = false;
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
             try
             {
@@ -293,6 +293,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
