@@ -155,6 +155,12 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Value("select stLocIncTaxW2 from itemizeded", "stLocIncTaxW2"));
             Assert.Equal("1200", Value("select stLocIncTax from itemizeded", "stLocIncTax"));
             Assert.Equal("1200", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(new JALVOTIXFedSchAMedicalExp(), "txtStLocIncTaxEn").JALVOTIXText);
+
+            // With no state or local tax withheld, a stored override is not saved again.
+            XMLConnect.XMLQuery("update itemizeded set override_stIncTax_ind='1',override_stIncTax_elrevan='500'");
+            pnlHost.Controls.Clear();
+            SaveAndContinue(new JALVOTIXFed1040NRSchA());
+            Assert.Equal("0", Value("select override_stIncTax_ind from itemizeded", "override_stIncTax_ind"));
         }
 
         [Fact]
@@ -262,6 +268,11 @@ namespace NorsaVo.Tests
             SetText(objPage, "txtDepreDedElrevan", "1000");
             Assert.IsType<JALVOTIXFedF4562PropertyDetails>(SaveAndContinue(objPage));
             Assert.Equal("1000", Value("select depre_ded_elrevan from form4562_property", "depre_ded_elrevan"));
+
+            // The pages of a listed property from an earlier year, reached from Form 2106 record 1002.
+            XMLConnect.XMLQuery("update form4562_property set property_type='LIST',date_in_service='2020-05-01'");
+            Assert.Equal("LIST", Find<UltraComboEditor>(new JALVOTIXFedF4562PropertyInfoPg1("Edit", 1001, "Add", 1002, "1001"), "cboPropertyType").Value);
+            Assert.StartsWith("Had you claimed", Find<Label>(new JALVOTIXFedF4562PropertyInfoPg2("Edit", 1001, "Add", 1002, "1001"), "lblSec179PropInd").Text);
         }
 
         [Fact]
@@ -277,6 +288,11 @@ namespace NorsaVo.Tests
             ListView lvwSectionB = Find<ListView>(new JALVOTIXFedFrm8283NonCashSecBSum("Edit", 1001), "lvwF8283NonCashMore");
             Assert.Equal("PAINTING", lvwSectionB.Items[0].SubItems[1].Text);
             Assert.Equal("9000", lvwSectionB.Items[0].SubItems[2].Text);
+
+            JALVOTIXFedFrm8283NoncashQuestion objQuestion = new JALVOTIXFedFrm8283NoncashQuestion();
+            Find<UltraOptionSet>(objQuestion, "rdoF8283In").Value = "0";
+            SaveAndContinue(objQuestion);
+            Assert.Equal(0, XMLConnect.XMLQuery("select non_cash_contribID from non_cash_contrib").Rows.Count);
         }
     }
 }
