@@ -611,11 +611,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     mobjPDF.show_xy("1211", 546, 47);
                 }
 
-                // The date layout comes from the current culture's short date pattern; removing
-                // "/" leaves only the digits. Parts are not zero-padded unless that pattern pads
-                // them.
-                string strLastdate = System.DateTime.Today.ToShortDateString();
-                strLastdate = strLastdate.Replace("/", "");
+                // Today's date is written as MMDDYYYY, zero-padded, whatever the culture.
+                string strLastdate = System.DateTime.Today.ToString("MMddyyyy", System.Globalization.CultureInfo.InvariantCulture);
                 int intCurrDtasSigDtInd = 0;
 
                 // When the "use current date as signature date" setting is 1, today's date
