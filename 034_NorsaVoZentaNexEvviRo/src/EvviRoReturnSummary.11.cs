@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     strFirmName = strFirmName.Trim();
                 }
 
-                if (strPreparerNme.Length > 20)
+                if (strPreparerNme.Trim().Length > 20)
                 {
                     strPreparerNme = strPreparerNme.Trim().Substring(0, 20);
                 }

@@ -702,7 +702,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 
                 // Firm and preparer names are trimmed and cut to 50 characters, then printed in
                 // upper case.
-                if (strFirmName3.Length > 50)
+                if (strFirmName3.Trim().Length > 50)
                 {
                     strFirmName3 = strFirmName3.Trim().Substring(0, 50);
                 }
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                     strFirmName3 = strFirmName3.Trim();
                 }
 
-                if (strPrepFName3.Length > 50)
+                if (strPrepFName3.Trim().Length > 50)
                 {
                     strPrepFName3 = strPrepFName3.Trim().Substring(0, 50);
                 }
