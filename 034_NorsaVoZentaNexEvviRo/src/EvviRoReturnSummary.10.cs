@@ -315,6 +315,11 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     dep_died_nothave_ssn_ind = BraneNo.FormatInt(resIndent.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
 
                                 }
+                                else
+                                {
+                                    mstrDpW7AppliedInd = 0;
+                                    dep_died_nothave_ssn_ind = 0;
+                                }
 
                                 // For a deceased dependent without an SSN, nine zeros print in
                                 // place of the SSN.
@@ -364,6 +369,11 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     mstrDpW7AppliedInd = BraneNo.FormatInt(resIndent.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                     dep_died_nothave_ssn_ind = BraneNo.FormatInt(resIndent.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
 
+                                }
+                                else
+                                {
+                                    mstrDpW7AppliedInd = 0;
+                                    dep_died_nothave_ssn_ind = 0;
                                 }
                                 if (dep_died_nothave_ssn_ind == 1)
                                     strVaDepSSN = "000000000";
