@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 this.mobjPDF.show_xy("X", 383, 487);
             this.VAShowMoney(dbltot_12.ToString(), 538, 492);
             this.VAShowMoney(dbltot_13.ToString(), 538, 470);
-            if (cin_housesales == 0)
+            if (cin_housesales == 1)
                 this.mobjPDF.show_xy("X", 384, 447.5);
             this.VAShowMoney(dbltot_15.ToString(), 538, 442);
             this.VAShowMoney(dbltot_16a.ToString(), 538, 420);

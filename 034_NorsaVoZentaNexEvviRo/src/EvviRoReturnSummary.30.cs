@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             dtResData = XMLFormConnect.XMLQuery(strSqlText);
             
             // With no stored row every amount stays 0 and both indicators stay 0. The page still
-            // prints zeros, and the mortgage checkbox is marked because MoarginalHomeInt == 0.
+            // prints zeros, and the mortgage checkbox is left blank.
             if (dtResData.Rows.Count > 0)
             {
                 Line1 = BraneNo.FormatAmount(dtResData.Rows[0]["VA_760_SchA_med_den_exp"].ToString());
@@ -464,8 +464,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             mobjPDF.show_boxed((Line6.ToString()), 432.5, 492, 92, 12, "right", "");
             mobjPDF.show_boxed((Line5e6.ToString()), 433.5, 468, 92, 12, "right", "");
 
-            // The checkbox is marked when the indicator is 0, the reverse of the line 5 checkbox.
-            if (MoarginalHomeInt == 0)
+            // The checkbox is marked when the indicator is 1, as the line 5 checkbox is.
+            if (MoarginalHomeInt == 1)
                 mobjPDF.show_xy("X", 366.5, 443.5);
             mobjPDF.show_boxed((Line8a.ToString()), 434.6, 444, 92, 12, "right", "");
             mobjPDF.show_boxed((Line8b.ToString()), 434.6, 420, 92, 12, "right", "");
