@@ -196,6 +196,9 @@ namespace NorsaVo.Tests
             Assert.Equal(14500, BraneNo.FormatAmount(drSchA["VA_760_SchA_tot_item_ded"].ToString()));
             // 55,000 less the itemized 14,500 and one exemption of 930.
             Assert.Equal(39570, BraneNo.FormatAmount(Va760()["va_taxable_income"].ToString()));
+            // Nothing ticked the mortgage box of Schedule A, so the form leaves it blank.
+            new OLTSTVAPDFAuditReturnSummary("VASCHASCAN", "");
+            Assert.DoesNotContain("\nX\n", PdfText(Directory.GetFiles(Path.Combine(mstrFolder, "Returns"), "*Sch_A_Scan.pdf", SearchOption.AllDirectories)[0]));
         }
 
         [Fact]
