@@ -202,6 +202,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void MilitarySpouseDutyStationsPastTheThirdGoOnAStatement()
+        {
+            CalculateReturn(CONSTReturn + "<va_763s><va_763sID>1001</va_763sID></va_763s>" + string.Concat(Enumerable.Range(1, 5).Select(intStation =>
+                "<va_763s_duty_station><va_763s_duty_stationID>" + (1000 + intStation) + "</va_763s_duty_stationID><va_763sID>1001</va_763sID><va_763s_duty_sta_loca>BASE " + intStation + "</va_763s_duty_sta_loca></va_763s_duty_station>")));
+
+            new OLTSTVAPDFAuditReturnSummary("VA763S", "");
+            // The form holds three stations; the fourth and fifth are on the statement.
+            string strStmts = string.Concat(Directory.GetFiles(Path.Combine(mstrFolder, "Returns"), "*stmt_record*", SearchOption.AllDirectories).Select(PdfText));
+            Assert.Contains("BASE 4", strStmts);
+            Assert.Contains("BASE 5", strStmts);
+        }
+
+        [Fact]
         public void EstimatedTaxWorksheetSharesTheTaxAmongTheVouchersLeft()
         {
             CalculateReturn(CONSTReturn + "<va_760_es><va_760_esID>1001</va_760_esID><va_es_method_ind>1</va_es_method_ind><va_es_no_of_v_ind>2</va_es_no_of_v_ind><va_es_filing_status>single</va_es_filing_status>"
