@@ -169,12 +169,13 @@ namespace NorsaVo.ZentaNex.WV
 				}
 				catch (Exception excepError)
 				{
-					// The control is disposed here, but the refund meter update and the reload
-					// below still run on it afterward.
+					// The control is disposed here, so the refund meter update and the reload
+					// below are skipped.
 					mblnIsExceptionThrown=true;
 					draveLia frmErrorReport=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,excepError.Message.ToString());
 					frmErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				CalculateRefundMeter();
@@ -204,6 +205,8 @@ namespace NorsaVo.ZentaNex.WV
 			// This assumes the control sits exactly seven parents deep under the form that holds
 			// the refund meter label. If the nesting changes, the call throws. The only thing it
 			// does is move that label to a fixed point.
+			if(this.IsDisposed)
+				return;
 			this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400,23);
 		}
 
@@ -249,6 +252,8 @@ namespace NorsaVo.ZentaNex.WV
 		// reload wv schedule pcm invest lst
 		private void ReloadWVPcmInvstLst()
 		{
+			if(this.IsDisposed)
+				return;
 			// An indicator of 1 turns off adding new investment rows, but editing and deleting
 			// still work.
 			if(intWvSchPcmFrmInd==1)
