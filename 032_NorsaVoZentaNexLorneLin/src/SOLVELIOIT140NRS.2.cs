@@ -49,6 +49,14 @@ namespace NorsaVo.ZentaNex.WV
                             strChildTrustFund = "100";
                         else
                             strChildTrustFund = txtWvChildrenTrustFund.Text;
+                        if (rdoWvChildrenTrustFundSP.CheckedIndex == 0)
+                            strChildTrustFundSP = "5";
+                        else if (rdoWvChildrenTrustFundSP.CheckedIndex == 1)
+                            strChildTrustFundSP = "25";
+                        else if (rdoWvChildrenTrustFundSP.CheckedIndex == 2)
+                            strChildTrustFundSP = "100";
+                        else if (rdoWvChildrenTrustFundSP.CheckedIndex == 3)
+                            strChildTrustFundSP = txtWvChildrenTrustFundSP.Text;
 
                         dtResData = XMLFormConnect.XMLQuery("select ssn from customer");
 
