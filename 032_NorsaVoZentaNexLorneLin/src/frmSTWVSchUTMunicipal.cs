@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     draveLia ESRDisplay = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     ESRDisplay.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.Visible) this.Dispose();
                 }
                 // Runs after the values are loaded so the scratch-pad appearance is applied on top
                 // of the stored amount.
