@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.WV
 
                     ((Form)fm2).ShowDialog();
                     Dispose();
+                    return;
                 }
                 // The refund meter is recalculated after the penalty is zeroed, so the display
                 // reflects the cleared penalty.

@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.WV
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, er.Message.ToString());
 					draveLia.ShowDialog();
 					Dispose();
+					return;
 				}
 
 				CalculateRefundMeter();
