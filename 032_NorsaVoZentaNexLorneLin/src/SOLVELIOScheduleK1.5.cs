@@ -123,8 +123,8 @@ namespace NorsaVo.ZentaNex.WV
                     strQueryClause = "update wv_corp_sch_k1 set ";
                     strQueryClause = strQueryClause + " wv_schk1_partnr_name='" + txtWvSchk1PartnrName.Text + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_partnr_fein='" + txtWvSchk1PartnrFein.Text + "'";
-                    strQueryClause = strQueryClause + ",wv_schk1_partnr_addres='" + txtwvpayeraddress.Text + "'";
-                    strQueryClause = strQueryClause + ",wv_schk1_partnr_city='" + txtWVpayercity.Text + "'";
+                    strQueryClause = strQueryClause + ",wv_schk1_partnr_addres='" + BraneNo.FmtValue(txtwvpayeraddress.Text) + "'";
+                    strQueryClause = strQueryClause + ",wv_schk1_partnr_city='" + BraneNo.FmtValue(txtWVpayercity.Text) + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_partnr_state='" + cboWvpayerstate.SelectedItem.ToString() + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_partnr_zip='" + txtwvpayerzipcode.Text + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_partnr_type_ind='" + rdoWvSchk1PartnrTypeInd.Value + "'";
@@ -161,9 +161,9 @@ namespace NorsaVo.ZentaNex.WV
                     strQueryClause = strQueryClause + ",wv_schk1_elect_ptc_rec='" + txtWvSchK1ElectPtcRec.Text + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_orgaztn_wvin='" + txtWvSchK1OrgaztnWVIN.Text + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_orgaztn_fein='" + txtWvSchK1OrgaztnFEIN.Text + "'";
-                    strQueryClause = strQueryClause + ",wv_schk1_orgaztn_name='" + txtWvSchK1OrgaztnName.Text + "'";
-                    strQueryClause = strQueryClause + ",wv_schk1_orgaztn_addr='" + txtWvSchK1OrgaztnAddr.Text + "'";
-                    strQueryClause = strQueryClause + ",wv_schk1_orgaztn_city='" + txtWvSchK1OrgaztnCity.Text + "'";
+                    strQueryClause = strQueryClause + ",wv_schk1_orgaztn_name='" + BraneNo.FmtValue(txtWvSchK1OrgaztnName.Text) + "'";
+                    strQueryClause = strQueryClause + ",wv_schk1_orgaztn_addr='" + BraneNo.FmtValue(txtWvSchK1OrgaztnAddr.Text) + "'";
+                    strQueryClause = strQueryClause + ",wv_schk1_orgaztn_city='" + BraneNo.FmtValue(txtWvSchK1OrgaztnCity.Text) + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_orgaztn_state='" + cboWvSchK1OrgaztnState.Value + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_orgaztn_zip='" + txtWvSchK1OrgaztnZip.Text + "'";
                     strQueryClause = strQueryClause + ",wv_schk1_orgaztn_beg_day='" + cboWvSchK1OrgaztnBegDay.Value + "'";
