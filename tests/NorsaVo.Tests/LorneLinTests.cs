@@ -257,6 +257,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void IT140NRSSavesTheSpousesTrustFundChoiceAndShowsItAgain()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT9", WestVirginiaReturn + "<wv_it140><wv_it140ID>1001</wv_it140ID><wv_it140nrs_ind>1</wv_it140nrs_ind></wv_it140>");
+            Control objNRS = OpenScreen(objWV, 4);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(objNRS, "rdoWvResState").CheckedIndex = 2;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(objNRS, "rdoWvResStateSp").CheckedIndex = 2;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(objNRS, "rdoWvChildrenTrustFundSP").CheckedIndex = 1;
+            Find<Infragistics.Win.Misc.UltraButton>(objNRS, "cmdSave").PerformClick();
+
+            Assert.Equal("25", XMLFormConnect.XMLQuery("select wv_children_trust_fund_sp from wv_it140").Rows[0][0]);
+            OpenScreen(objWV, 1);
+            Assert.Equal(1, Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(OpenScreen(objWV, 4), "rdoWvChildrenTrustFundSP").CheckedIndex);
+        }
+
+        [Fact]
         public void ScheduleOBDAVIOsCreditSourceShowsTheOwnerPanelOnlyForAnAllocatedCredit()
         {
             OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT4", WestVirginiaReturn);
