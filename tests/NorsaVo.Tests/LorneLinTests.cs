@@ -272,6 +272,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void IT210TakesAnAprilFourthQuarterPaymentBeforeTheDueDate()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT10", WestVirginiaReturn);
+            Control objIT210 = OpenScreen(objWV, 22);
+            Assert.Equal("OLTSTWVIT210", objIT210.Name);
+            Find<Control>(objIT210, "cboWV210PayYrColD").Text = (BraneNo.TaxYear + 1).ToString();
+            Find<Control>(objIT210, "cboWV210PayDayColD").Text = "10";
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboMonth = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(objIT210, "cboWV210PayMonColD");
+            cboMonth.Text = "04";
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cboMonth, new object[] { EventArgs.Empty });
+            Assert.NotEqual(BraneNo.JALVOTIXErrColor, cboMonth.Appearance.BackColor);
+        }
+
+        [Fact]
         public void ScheduleOBDAVIOsCreditSourceShowsTheOwnerPanelOnlyForAnAllocatedCredit()
         {
             OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT4", WestVirginiaReturn);
