@@ -165,11 +165,17 @@ namespace NorsaVo.EvlaVia.PeldaFen
         
 
         /// <summary>
-        /// Add inserts a new form_8283 row first, so the detail screen opens in "Edit" mode on a
-        /// real record ID. The entity fields are saved before this screen is replaced.
+        /// Add saves the entity fields first and stops while they fail validation. It then inserts
+        /// a new form_8283 row, so the detail screen opens in "Edit" mode on a real record ID.
         /// </summary>
         private void cmdF8283NonCashLessAdd_Click(object sender, EventArgs e)
         {
+            VerifyAndSaveCustomerInfo();
+            if (blnErrFlag)
+            {
+                return;
+            }
+
             DataTable dtbl = XMLConnect.XMLQuery("insert into form_8283");
             // If the insert returns no row, mintRecordID keeps its previous value, 0 on first use,
             // and that value is passed to the detail screen.
@@ -177,8 +183,6 @@ namespace NorsaVo.EvlaVia.PeldaFen
             {
                 mintRecordID = BraneNo.FormatInt(dtbl.Rows[0]["form_8283ID"].ToString());
             }
-
-            VerifyAndSaveCustomerInfo();
 
             JALVOTIXFedFrm8283NoncashSecASummary frm8283 = new JALVOTIXFedFrm8283NoncashSecASummary("Edit", Convert.ToDecimal(mintRecordID.ToString()));
             frm8283.Location = new Point(0, 0);
