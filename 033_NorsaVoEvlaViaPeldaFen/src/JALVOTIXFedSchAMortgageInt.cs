@@ -440,6 +440,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
