@@ -213,7 +213,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     strQry=strQry+",live_beg_date='"+strBeginDate+"'";
                     strQry=strQry+",live_end_date='"+strEndDate+"'";
                     strQry=strQry+",locality_percent='"+txtLocalityPercent.JALVOTIXText+"'";
-                    if (cboStateName.Value.ToString()=="NJ")
+                    if (Convert.ToString(cboStateName.Value)=="NJ")
                     {
                         if(chkNjLocalityInd.Checked)
                         {
@@ -240,6 +240,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 catch(Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
+                    blnErrFlag=true;
                 }
             }
         }
