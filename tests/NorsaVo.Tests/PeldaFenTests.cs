@@ -257,6 +257,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ReopeningTipsOnAW2WhoseOwnerHasNoCustomerRowShowsTheWorksheet()
+        {
+            XMLConnect.XMLQuery("insert into w2 where whose_w2='0' & employer_name='ACME'");
+            XMLConnect.XMLQuery("insert into sch1a_qual_tips_wksh where sch1a_qual_attached_id='1001'");
+            XMLConnect.XMLQuery("delete from customer");
+
+            jalriFenFed1040Sch1ACommonWksh objWorksheet = new jalriFenFed1040Sch1ACommonWksh("EDIT", 1001, "Sch1aQualEmpWksht");
+
+            Assert.Equal("ACME", Find<UltraComboEditor>(objWorksheet, "cboSch1aQualtipEmprName").Text);
+        }
+
+        [Fact]
         public void DepreciationMayNotExceedTheBasis()
         {
             XMLConnect.XMLQuery("insert into form4562_property where main_frm4562_id='1001' & cost_or_oth_basis='5000'");
