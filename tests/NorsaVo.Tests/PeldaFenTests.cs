@@ -269,6 +269,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AddingANoncashGiftWaitsForAValidEntityNumber()
+        {
+            JALVOTIXFedSchADedChkList objList = new JALVOTIXFedSchADedChkList();
+            pnlHost.Controls.Add(objList);
+            SetText(objList, "txtPassthruEntityEin", "12-34");
+
+            Find<UltraButton>(objList, "cmdF8283NonCashLessAdd").PerformClick();
+
+            Assert.Same(objList, pnlHost.Controls.Cast<Control>().Single());
+            Assert.Equal(0, XMLConnect.XMLQuery("select form_8283ID from form_8283").Rows.Count);
+        }
+
+        [Fact]
         public void DepreciationMayNotExceedTheBasis()
         {
             XMLConnect.XMLQuery("insert into form4562_property where main_frm4562_id='1001' & cost_or_oth_basis='5000'");
