@@ -140,6 +140,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ANonresidentsOtherStatesGetOnlyTheirOwnIncomeAndAnOverriddenDependentCareLeavesTheAgeDeduction()
+        {
+            CalculateReturn(CONSTReturn.Replace("<state_filing_ind>0</state_filing_ind>", "<state_filing_ind>1</state_filing_ind>")
+                + "<ind_label_state><ind_label_stateID>1002</ind_label_stateID><state>MA</state></ind_label_state><ind_label_state><ind_label_stateID>1003</ind_label_stateID><state>NJ</state></ind_label_state>"
+                + "<ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>VA</st_partyear_state><st_partyear_res_ind>0</st_partyear_res_ind><st_wages_salaries_tips_adj>30000</st_wages_salaries_tips_adj></ind_state_info>"
+                + "<va_override><va_overrideID>1001</va_overrideID><table_name>va_760</table_name><field_name>va_child_dep_exp</field_name><parent_id>1001</parent_id><override_elrevan>500</override_elrevan></va_override>");
+
+            // Regular income is a Massachusetts figure; the New Jersey row has none.
+            Assert.Equal(30000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select state_regular_income from ind_State_otherStateCredt where state_osc_abbr='MA'").Rows[0][0].ToString()));
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select state_regular_income from ind_State_otherStateCredt where state_osc_abbr='NJ'").Rows[0][0].ToString()));
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select va_age_ded from va_schedule_adj").Rows[0][0].ToString()));
+        }
+
+        [Fact]
         public void ViewFormsListsTheFiledFormsAndTheSummaryWritesTheReturnsFigures()
         {
             CalculateReturn(CONSTReturn);
