@@ -154,6 +154,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AuditReportsVoluntaryContributionsAboveTheOverpaymentLeftAfterCollegeSavings()
+        {
+            // The refund of 51 less 40 to college savings leaves 11 for the 20 given to a library.
+            CalculateReturn(CONSTReturn + "<va_college_cont><va_college_contID>1001</va_college_contID><va_col_cont_elrevan>40</va_col_cont_elrevan></va_college_cont>"
+                + "<va_lib_cont><va_lib_contID>1001</va_lib_contID><va_lib_elrevan>20</va_lib_elrevan></va_lib_cont>");
+
+            Assert.Contains(new OLTSTVAAuditSummary().ZentaNexAuditFunction().Cast<string>(), strMessage => strMessage.Contains("Section II Part B must not be greater"));
+        }
+
+        [Fact]
         public void ViewFormsListsTheFiledFormsAndTheSummaryWritesTheReturnsFigures()
         {
             CalculateReturn(CONSTReturn);
