@@ -491,8 +491,8 @@ namespace NorsaVo.ZentaNex.IN
         /// <summary>
         /// Paging and arrow keys scroll the control only while a scroll bar is visible.
         /// AutoScrollPosition reads back negative, so it is negated before adding. Page keys move
-        /// 50, up and down move 5, and left and right move 50. Other keys return false, which stops
-        /// default dialog handling.
+        /// 50, up and down move 5, and left and right move 50. Other keys get the default dialog
+        /// handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
@@ -529,7 +529,7 @@ namespace NorsaVo.ZentaNex.IN
                     return true;
                 }
                 else
-                    return false;
+                    return base.ProcessDialogKey(keyData);
             }
             else
             {
