@@ -215,8 +215,8 @@ namespace NorsaVo.ZentaNex.IN
 			return dtHelpInfo;
 		}
 		/// <summary>
-		/// These keys scroll the screen only while a scroll bar is visible. In that
-		/// state, keys not handled here return false and are not passed to the base class.
+		/// These keys scroll the screen only while a scroll bar is visible. Other keys get
+		/// the default dialog handling.
 		/// </summary>
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.IN
 					return true;
 				}
 				else
-					return false;
+					return base.ProcessDialogKey(keyData);
 			}
 			else
 			{

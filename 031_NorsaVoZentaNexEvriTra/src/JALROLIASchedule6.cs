@@ -975,8 +975,8 @@ namespace NorsaVo.ZentaNex.IN
         }
 
         /// <summary>
-        /// This applies only while a scroll bar is visible; otherwise keys go through
-        /// normal dialog handling and other keys are swallowed. AutoScrollPosition reads back
+        /// This applies only while a scroll bar is visible; other keys go through normal
+        /// dialog handling. AutoScrollPosition reads back
         /// negative, so it is negated before the step is added: Page keys move 50 pixels
         /// vertically, Up and Down move 5, Left and Right move 50.
         /// </summary>
@@ -1005,7 +1005,7 @@ namespace NorsaVo.ZentaNex.IN
                         this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                         return true;
 
-                    default: return false;
+                    default: return base.ProcessDialogKey(keyData);
                 }
             }
             else
