@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.IN
                 draveLia objErrFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrFrm.ShowDialog();
                 this.Dispose();
+                return;
             }
             if (dgvINItm529Cdts.Rows.Count > 0)
                 this.Controls["cmdSubEdit"].Focus();
