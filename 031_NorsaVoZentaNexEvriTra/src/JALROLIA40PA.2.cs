@@ -506,9 +506,10 @@ namespace NorsaVo.ZentaNex.IN
         {
             LinkLabel tmpRefLinkLabel = (LinkLabel)sender;
 
-            // The current entries are saved before leaving. The control is then disposed even if
-            // validation failed, so unsaved invalid entries are dropped.
-            VerifyAndSaveCustomerInfo();
+            // The current entries are saved before leaving, unless only the warning group is
+            // shown. The control is then disposed even if validation failed, so unsaved invalid
+            // entries are dropped.
+            if (!gbxFormOverrideMsg.Visible) VerifyAndSaveCustomerInfo();
 
             if (tmpRefLinkLabel.Tag.ToString().Trim() != "")
             {
