@@ -267,6 +267,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleFoursLinkOnAReciprocalNonresidentsWarningKeepsWhatIsStored()
+        {
+            AddClientReturn("<ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>IN</st_partyear_state><st_partyear_res_ind>0</st_partyear_res_ind></ind_state_info>"
+                + "<in_it_40><in_it_40ID>1001</in_it_40ID><in_rnr_ind>1</in_rnr_ind><in_house_emp_tax>250</in_house_emp_tax><in_sch_cr_tot_elrevan>40</in_sch_cr_tot_elrevan></in_it_40>", "1");
+            Control ctlSchedule = ClickMenu(OpenINReturn(), "SCHEDULES4");
+            LinkLabel llblIT40RNR = Find<LinkLabel>(ctlSchedule, "llblIT40RNR");
+            Assert.True(llblIT40RNR.Visible);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblIT40RNR, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Assert.Equal(new object[] { "250", "40" }, XMLFormConnect.XMLQuery("select in_house_emp_tax,in_sch_cr_tot_elrevan from in_it_40").Rows[0].ItemArray);
+        }
+
+        [Fact]
         public void AnINK1WithCountyTaxWithheldNamesItsCounty()
         {
             AddClientReturn("<in_schdK1><in_schdK1ID>1001</in_schdK1ID><in_corp_name>WABASH TRADERS</in_corp_name><in_fin>351234567</in_fin><in_fed_K1_type>1065</in_fed_K1_type></in_schdK1>");
