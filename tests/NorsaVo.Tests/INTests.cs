@@ -49,6 +49,7 @@ namespace NorsaVo.Tests
             BraneNo.gblnIsNaviLinkClicked = false;
             BraneNo.gblnIsReturnClosing = false;
             BraneNo.gblnIsBackClicked = false;
+            BraneNo.gblnCanCallStateCalcInTabChange = false;
             BraneNo.gstrPROUserXmlFileName = "PRODEMO";
             BraneNo.gstrPostFixString = "";
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
@@ -276,6 +277,24 @@ namespace NorsaVo.Tests
             Assert.True(llblIT40RNR.Visible);
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblIT40RNR, new object[] { new LinkLabelLinkClickedEventArgs(null) });
             Assert.Equal(new object[] { "250", "40" }, XMLFormConnect.XMLQuery("select in_house_emp_tax,in_sch_cr_tot_elrevan from in_it_40").Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void TheWorksheetForLine2dKeepsAnAddressWithACommaAndAnApostrophe()
+        {
+            AddClientReturn("<in_it_40><in_it_40ID>1001</in_it_40ID></in_it_40>");
+            OpenINReturn();
+            using (Form frmAddress = new NorsaVo.ZentaNex.IN.frmJALROLIAPhysicalAddress())
+            {
+                frmAddress.Show();
+                Find<UltraOptionSet>(frmAddress, "rdoInPhyAddPrInd").Value = "1";
+                Find<Control>(frmAddress, "txtInCt40ResPrAddr1").Text = "10 O'HARA ST, APT 2";
+                Find<Control>(frmAddress, "txtInCt40ResPrCity").Text = "CHICAGO";
+                Find<UltraComboEditor>(frmAddress, "cboInCt40ResPrSt").Value = "IL";
+                Find<Control>(frmAddress, "txtInCt40ResPrZip").Text = "60601";
+                Find<UltraButton>(frmAddress, "cmdSave").PerformClick();
+            }
+            Assert.Equal(new object[] { "10 O'HARA ST, APT 2", "CHICAGO", "60601" }, XMLFormConnect.XMLQuery("select in_ct40_res_pr_addr1,in_ct40_res_pr_city,in_ct40_res_pr_zip from in_it_40").Rows[0].ItemArray);
         }
 
         [Fact]
