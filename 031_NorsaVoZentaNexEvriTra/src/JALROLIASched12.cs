@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.IN
                  {
                      BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + lblk.Tag.ToString().ToUpper().Trim();
                      base.Dispose();
+                     return;
                  }
              }
              if (overind == 1)
