@@ -81,9 +81,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                // After an error report, the parent form is disposed, closing the whole screen
-                // rather than leaving it half built.
-                this.ParentForm.Dispose();
+                // After an error report, the parent form, when there is one, is disposed, closing
+                // the whole screen rather than leaving it half built.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         internal static void invisbleButtons(UserControl usrCntrl)
