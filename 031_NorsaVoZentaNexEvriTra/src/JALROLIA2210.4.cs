@@ -164,9 +164,10 @@ namespace NorsaVo.ZentaNex.IN
             {
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
-                // After the error report the whole parent form is closed, because the screen
-                // cannot be used in a half-built state.
-                this.ParentForm.Dispose();
+                // After the error report the whole parent form, when there is one, is closed,
+                // because the screen cannot be used in a half-built state.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
