@@ -309,9 +309,10 @@ namespace NorsaVo.ZentaNex.IN
 				mblnIsExceptionThrown=true;
 				draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				frmErrorReport.ShowDialog();
-				// After the error report, the whole parent form is disposed rather than left
-				// showing a partly set up screen.
-				this.ParentForm.Dispose();
+				// After the error report, the whole parent form, when there is one, is disposed
+				// rather than left showing a partly set up screen.
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 	}
