@@ -938,7 +938,8 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia frmerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmerr.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
