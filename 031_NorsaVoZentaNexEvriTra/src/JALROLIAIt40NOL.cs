@@ -730,7 +730,8 @@ namespace NorsaVo.ZentaNex.IN
                 draveLia objSendErrorReport = new
                    draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eSwRNR.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
 
