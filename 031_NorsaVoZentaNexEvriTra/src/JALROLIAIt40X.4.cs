@@ -157,7 +157,8 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia frm_OLTsendErrMsg = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 frm_OLTsendErrMsg.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
 
