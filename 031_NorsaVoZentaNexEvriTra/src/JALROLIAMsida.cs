@@ -360,11 +360,12 @@ namespace NorsaVo.ZentaNex.IN
                 {
                 /******Stop the functionality*********/
                 mblnIsExceptionThrown = true;
-                // Any failure here is reported, and then the whole parent form is closed rather
-                // than left half-built.
+                // Any failure here is reported, and then the whole parent form, when there is
+                // one, is closed rather than left half-built.
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 }
             }
 
