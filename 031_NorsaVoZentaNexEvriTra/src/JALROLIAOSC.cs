@@ -690,9 +690,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 errorReport.ShowDialog();
-                // This runs from the constructor, so it disposes the parent form rather than this
-                // control.
-                this.ParentForm.Dispose();
+                // This runs from the constructor, before the control sits on a form, so the
+                // parent form is disposed only when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
