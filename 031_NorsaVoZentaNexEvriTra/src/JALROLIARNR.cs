@@ -335,7 +335,8 @@ namespace NorsaVo.ZentaNex.IN
 
                 send_error_obj.ShowDialog();
 
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
 
