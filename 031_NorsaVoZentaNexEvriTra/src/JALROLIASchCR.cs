@@ -813,8 +813,9 @@ namespace NorsaVo.ZentaNex.IN
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exp.Message.ToString());
                 draveLia.ShowDialog();
                 // The constructor is still running here, so on failure the whole parent form is
-                // disposed rather than only this control.
-                this.ParentForm.Dispose();
+                // disposed only when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         /// <summary>
