@@ -945,7 +945,8 @@ namespace NorsaVo.ZentaNex.IN
             {
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
-                base.ParentForm.Dispose();
+                if (base.ParentForm != null)
+                    base.ParentForm.Dispose();
             }
         }
 
