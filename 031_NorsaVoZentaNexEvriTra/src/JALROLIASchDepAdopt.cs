@@ -748,8 +748,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
-                // The failure happens during construction, so the whole parent form is disposed.
-                this.ParentForm.Dispose();
+                // The failure happens during construction, so the parent form is disposed only
+                // when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
