@@ -833,7 +833,8 @@ namespace NorsaVo.ZentaNex.IN
 				mblnIsExceptionThrown = true;
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				objdraveLia.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 
 		}
