@@ -522,7 +522,8 @@ namespace NorsaVo.ZentaNex.IN
 				mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia frmShow = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				frmShow.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
