@@ -707,9 +707,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;                
                 draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, (exp.Message).ToString());
                 ErrorReport.ShowDialog();
-                // Disposes the whole parent form, not just this control, because the screen cannot
+                // Disposes the whole parent form, when there is one, because the screen cannot
                 // be shown.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
