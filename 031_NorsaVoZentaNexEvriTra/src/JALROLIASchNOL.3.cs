@@ -590,7 +590,8 @@ namespace NorsaVo.ZentaNex.IN
             {
                 mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
         internal static void invisbleButtons(UserControl usrCntrl)
