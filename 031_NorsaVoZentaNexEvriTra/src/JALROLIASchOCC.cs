@@ -523,7 +523,8 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia jalriFenSndErrRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 jalriFenSndErrRpt.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
