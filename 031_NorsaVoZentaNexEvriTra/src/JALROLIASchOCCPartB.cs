@@ -612,9 +612,10 @@ namespace NorsaVo.ZentaNex.IN
 				mblnIsExceptionThrown = true;
 				draveLia wctrOLTSEP = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				wctrOLTSEP.ShowDialog();
-				// Unlike the other error paths, this one disposes the parent form, not just this
-				// control.
-				this.ParentForm.Dispose();
+				// Unlike the other error paths, this one disposes the parent form, when there is
+				// one, not this control.
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
