@@ -793,7 +793,8 @@ namespace NorsaVo.ZentaNex.IN
                 draveLia OLTSendErrorReport = new draveLia(BraneNo.gstrControlName,
                              BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 OLTSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
