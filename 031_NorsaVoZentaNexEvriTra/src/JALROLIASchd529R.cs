@@ -756,7 +756,8 @@ namespace NorsaVo.ZentaNex.IN
         {
             mblnIsExceptionThrown = true;
             new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
-            this.ParentForm.Dispose();
+            if (this.ParentForm != null)
+                this.ParentForm.Dispose();
         }
     }
 
