@@ -244,8 +244,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 objdraveLia.ShowDialog();
-                // Unlike the load path, a failure here disposes the whole parent form and returns.
-                this.ParentForm.Dispose();
+                // Unlike the load path, a failure here disposes the whole parent form, when there
+                // is one, and returns.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 return;
             }
         }
