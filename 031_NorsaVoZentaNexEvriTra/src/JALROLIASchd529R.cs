@@ -449,6 +449,7 @@ namespace NorsaVo.ZentaNex.IN
             mblnIsExceptionThrown = true;
             new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
             this.Dispose();
+            return;
         }
 
         if (dgvINItm529Cdts.Rows.Count > 0)
