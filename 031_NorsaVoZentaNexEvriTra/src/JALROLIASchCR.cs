@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.IN
     public partial class JALROLIASchCR : System.Windows.Forms.UserControl
     {
         private string mstrAction = "";    //Stores the action performed ex., ADD or EDIT
+        private string mstrEditID = "";
         private bool mblnErrFlag = false;
         private DataTable dtResData;
         private bool mblnIsBlockValidation = false;
@@ -530,10 +531,8 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        // In EDIT mode the record ID comes from the grid's current selection, so
-                        // the selected row must stay the one that was loaded into the entry panel
-                        // until the save finishes.
-                        strRecID = dgvINItmSchCR.SelectedRows[0].Cells["SchCRID"].Value.ToString().Trim();
+                        // In EDIT mode the record ID is the one that was loaded into the entry panel.
+                        strRecID = mstrEditID;
                     }
 
                     string strQuery = "update in_sch_cr set";
@@ -719,6 +718,7 @@ namespace NorsaVo.ZentaNex.IN
                 BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    mstrEditID = dgvINItmSchCR.SelectedRows[0].Cells["SchCRID"].Value.ToString().Trim();
                     string strQuery = "select in_sch_cr_k12_ind,in_sch_cr_acc_no,in_sch_cr_crd_code,in_sch_cr_elrevan,in_sch_cr_non_wth";
                     strQuery = strQuery + " from in_sch_cr where in_sch_crID='" + dgvINItmSchCR.SelectedRows[0].Cells["SchCRID"].Value.ToString().Trim() + "'";
                     dtResData = XMLFormConnect.XMLQuery(strQuery);
