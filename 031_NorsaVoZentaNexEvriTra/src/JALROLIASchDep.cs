@@ -18,6 +18,7 @@ namespace NorsaVo.ZentaNex.IN
         private IContainer components;
         private DataTable dtResData;
         private string mstrAction;
+        private string mstrEditID = "";
         private bool mblnErrFlag;
         private bool mblnIsBlockValidation;
         private bool mblnIsExceptionThrown;
@@ -397,6 +398,7 @@ namespace NorsaVo.ZentaNex.IN
                 BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    this.mstrEditID = this.dgvINAdoptDep.SelectedRows[0].Cells["InDepId"].Value.ToString().Trim();
                     this.strQueryClause = "select in_dep_fed_id,in_dep_first_time_ind from in_dep where in_depID='" + this.dgvINAdoptDep.SelectedRows[0].Cells["InDepId"].Value.ToString().Trim() + "'";
                     this.dtResData = XMLFormConnect.XMLQuery(this.strQueryClause);
                     if (this.dtResData.Rows.Count > 0)
@@ -970,7 +972,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        strRecId = this.dgvINAdoptDep.SelectedRows[0].Cells["InDepId"].Value.ToString().Trim();
+                        strRecId = this.mstrEditID;
                     }
                     strQuery = "update in_dep set";
                     strQuery = ((strQuery + " in_dep_fed_id='" + this.cboInDepFedId.Value + "'") + ",in_dep_first_time_ind='" + Convert.ToInt16(this.chkInDepFirstTimeInd.Checked) + "'") + " where in_depID='" + strRecId.ToString() + "'";
