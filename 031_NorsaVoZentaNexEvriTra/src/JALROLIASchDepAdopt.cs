@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.IN
         private System.ComponentModel.IContainer components = null;
 
         private string mstrAction = "";
+        private string mstrEditID = "";
         private DataTable dtResData;
         private bool mblnErrFlag = false;
         private bool mblnIsBlockValidation = false;
@@ -520,9 +521,8 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        // In EDIT mode the target is the row selected in the grid, through the
-                        // hidden InAdoptedDepId column.
-                        strTargetIDAttr = dgvINAdoptDep.SelectedRows[0].Cells["InAdoptedDepId"].Value.ToString().Trim();
+                        // In EDIT mode the target is the row that was loaded for editing.
+                        strTargetIDAttr = mstrEditID;
                     }
                     string strExectQuery = "update in_dep_adopt set";
                     strExectQuery = strExectQuery + " in_dep_adopt_fed_id='" + cboInDepAdoptFedId.Value + "'";
@@ -684,6 +684,7 @@ namespace NorsaVo.ZentaNex.IN
                 BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    mstrEditID = dgvINAdoptDep.SelectedRows[0].Cells["InAdoptedDepId"].Value.ToString().Trim();
                     strQueryClause = "select in_dep_adopt_fed_id,in_dep_adopt_pri_ind,in_dep_adopt_sp_ind from in_dep_adopt where in_dep_adoptID='" +
                                         dgvINAdoptDep.SelectedRows[0].Cells["InAdoptedDepId"].Value.ToString().Trim() + "'";
                     dtResData = XMLFormConnect.XMLQuery(strQueryClause);
