@@ -582,9 +582,8 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        // In Edit mode the row ID comes from the selected grid row. This relies on
-                        // the Edit paths opening the box only when exactly one row is selected.
-                        donID = this.dgvINDonate.SelectedRows[0].Cells["DonateId"].Value.ToString().Trim();
+                        // In Edit mode the row ID is the one that was loaded for editing.
+                        donID = this.mstrEditID;
                     }
 
                     strQuery = "update in_sch_donate set";
@@ -927,6 +926,7 @@ namespace NorsaVo.ZentaNex.IN
                 BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    this.mstrEditID = this.dgvINDonate.SelectedRows[0].Cells["DonateId"].Value.ToString().Trim();
                     strQueryClause = "select in_sch_donateID,in_sch_donate_code,in_sch_donate_elrevan";
                     strQueryClause = strQueryClause + " from in_sch_donate where in_sch_donateID='" + this.dgvINDonate.SelectedRows[0].Cells["DonateId"].Value.ToString().Trim() + "'";
 
@@ -1154,6 +1154,7 @@ namespace NorsaVo.ZentaNex.IN
         #region User IN variables
 
         private string mstrAction = "";
+        private string mstrEditID = "";
 
         string strQueryClause = "";
         DataTable dtResData;
