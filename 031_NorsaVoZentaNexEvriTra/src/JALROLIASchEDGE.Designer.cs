@@ -20,6 +20,7 @@ namespace NorsaVo.ZentaNex.IN
 		#region  "Local Variable Declaration"
 
 		private string mstrAction = "";
+		private string mstrEditID = "";
 		private bool mblnErrFlag = false;
 		private System.Data.DataTable dtResData;
 		private bool mblnIsBlockValidation = false;
@@ -555,7 +556,7 @@ namespace NorsaVo.ZentaNex.IN
 					}
 					else
 					{
-						strSelectedEdgeId	= dgvINEdgeCdt.SelectedRows[0].Cells["EdgeId"].Value.ToString().Trim(); 
+						strSelectedEdgeId	= mstrEditID; 
 					}
 
 					string strQueryClause = "update in_eco_cdt set";
@@ -749,6 +750,7 @@ namespace NorsaVo.ZentaNex.IN
 				try
 				{
 
+					mstrEditID = dgvINEdgeCdt.SelectedRows[0].Cells["EdgeId"].Value.ToString().Trim();
 					strQueryClause = "select in_eco_cdtID,in_eco_fed_id,in_eco_proj_no,in_eco_proj_pin,in_eco_elrevan_claim,in_eco_certifi_year";
 					strQueryClause = strQueryClause + " from in_eco_cdt where in_eco_cdtID='" + dgvINEdgeCdt.SelectedRows[0].Cells["EdgeId"].Value.ToString().Trim() + "'";
 					dtResData = XMLFormConnect.XMLQuery(strQueryClause);
