@@ -12,6 +12,7 @@ namespace NorsaVo.ZentaNex.IN
     {
         #region Variables declaration
         string mstrAction = "";
+        string mstrEditID = "";
         bool mblnErrFlag = false;
         bool mblnIsBlockValidation = false;
         bool mblnIsExceptionThrown = false; // Flag is used, when any query throws exception, so that it won't do any more database related actions 
@@ -628,7 +629,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        strPriKeyID = dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim();
+                        strPriKeyID = mstrEditID;
                     }
                     strQueryClause = "update in_occ_cdt set";
                     strQueryClause += " in_occ_fed_id='" + txtINFedID.Text + "'";
@@ -877,6 +878,7 @@ namespace NorsaVo.ZentaNex.IN
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    mstrEditID = dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim();
                     strQueryClause = "select in_occ_cdtID,in_occ_fed_id,in_occ_proj_no,in_occ_cdtdedadd_code,in_occ_elrevan_claim,in_occ_certifi_year,in_occ_elrevan_avail";
                     strQueryClause += " from in_occ_cdt where in_occ_cdtID='" + dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim() + "'";
                     dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
