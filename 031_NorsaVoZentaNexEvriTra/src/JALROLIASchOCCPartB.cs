@@ -19,6 +19,7 @@ namespace NorsaVo.ZentaNex.IN
 	public class JALROLIASchOCCPartB : System.Windows.Forms.UserControl
 	{
 		private string mstrAction = "";
+		private string mstrEditID = "";
 		private System.Data.DataTable dtResData = null;
 		private bool mblnErrFlag = false;
 		private bool mblnIsBlockValidation = false;
@@ -724,9 +725,8 @@ namespace NorsaVo.ZentaNex.IN
 					}
 					else
 					{
-						// Edit takes the id from the current grid selection, which must still be
-						// the row that was loaded into the input fields.
-						strEdgeId = dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim();
+						// Edit takes the id of the row that was loaded into the input fields.
+						strEdgeId = mstrEditID;
 					}
 
 					//Storing Values to Repository
@@ -1030,6 +1030,7 @@ namespace NorsaVo.ZentaNex.IN
 				NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALROLIARetrive";
 				try
 				{
+					mstrEditID = dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim();
 					strQueryClause = "select in_occ_cdt_prtbID,in_occ_prtb_fed_id,in_occ_prtb_proj_no,in_occ_prtb_cdt_code,in_occ_prtb_elrevan_claim,in_occ_prtb_cert_year,in_occ_prtb_elrevan_avl";
 					strQueryClause = strQueryClause + " from in_occ_cdt_prtb where in_occ_cdt_prtbID='" + dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim() + "'";
 
