@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.IN
                     else
                     {
                         /*Bug# 24730*/ /*Bug# 24562*/
-                        strEduCDTId = dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim();
+                        strEduCDTId = mstrEditID;
                     }
 
                     string strINqry = "update in_529_college_cdt set";
@@ -713,6 +713,7 @@ namespace NorsaVo.ZentaNex.IN
                 try
                 {
 
+                    mstrEditID = dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim();
                     string strInDataQry = "select in_529_college_cdtID,in_529_college_check_ind,in_529_college_cdt_accno,in_529_college_cdt_elrevan,in_529_k12_edu_elrevan";
 
                     strInDataQry += " from in_529_college_cdt where in_529_college_cdtID='" + dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim() + "'";
@@ -1020,6 +1021,7 @@ namespace NorsaVo.ZentaNex.IN
         #region private Variables
 
         private string mstrAction = "";
+        private string mstrEditID = "";
         private bool mblnErrFlag = false;
         private bool mblnIsBlockValidation = false;
         private bool mblnIsExceptionThrown = false;
