@@ -26,6 +26,7 @@ namespace NorsaVo.ZentaNex.IN
         private Label lblTotNetLoss;
         private Label lblTotal;
         private String mstrAction = "";
+        private string mstrEditID = "";
         private Boolean mblnErrFlag = false;
         private Boolean mblnIsBlockValidation = false;
         private Boolean mblnIsExceptionThrown = false;
@@ -494,7 +495,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        strInRecId = dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim();
+                        strInRecId = mstrEditID;
                     }
                     string strSQLUpdate = "update in_529a_crdt_det set";
                     strSQLUpdate += " in_529a_crdt_ind='" + Convert.ToInt16(ChkIn529ACrdtInd.Checked) + "'";
@@ -676,6 +677,7 @@ namespace NorsaVo.ZentaNex.IN
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    mstrEditID = dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim();
                     string strSqlCmd = "select in_529a_crdt_detID,in_529a_crdt_ind,in_529a_contr_yr,in_529a_claim_yr,in_529a_cdt_accno,in_529a_contr_elrevan";
                     strSqlCmd += " from in_529a_crdt_det where in_529a_crdt_detID='" + dgvINItm529Cdts.SelectedRows[0].Cells["EduId"].Value.ToString().Trim() + "'";
                     dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlCmd);
