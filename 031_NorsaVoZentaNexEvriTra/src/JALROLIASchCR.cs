@@ -633,11 +633,12 @@ namespace NorsaVo.ZentaNex.IN
                 valvaNix valvaNix2 = new valvaNix("IN", "IN Schedule CR", dtb);
                 valvaNix2.ShowDialog();
                 // Choosing to continue clears the marks and mblnErrFlag, so the caller goes on to
-                // save despite the errors.
+                // save despite the errors, unless no credit is chosen, which it cannot store.
                 if (valvaNix2.mblnContinueWithErrors == true)
                 {
                     //Show Continue With Error
                     ResetAllErrProMsgs();
+                    mblnErrFlag = cboInSchCRCrdCode.SelectedIndex < 0;
                 }
             }
         }
