@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.IN
                     // Current entries are saved before the scratch pad opens, and it opens only if
                     // the save left mblnErrFlag false.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         string strTable = "";
                         string strField = "";
