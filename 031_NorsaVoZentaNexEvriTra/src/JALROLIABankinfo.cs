@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.IN
                     if (edtbuttonCntl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.IsDisposed)
                         {
                             string strSection = "", strFormName = "", strSubSection = "", strLine = "", strTaxYear = "";
                             string[] strScratchpadDetail = edtbuttonCntl.ButtonsRight[0].Tag.ToString().Split('#');
