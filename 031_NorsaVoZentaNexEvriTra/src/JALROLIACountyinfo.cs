@@ -1074,7 +1074,7 @@ namespace NorsaVo.ZentaNex.IN
             if (mblnErrFlag == true) {mblnErrFlag = false; overind = 1;}
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 string strFormName1 = "";
                 string strControlLabel = "";
