@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.IN
             // reload that follows both see the saved data.
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !this.IsDisposed)
             {
                 string strFormName = "", strSectionName = "", strFieldValue = "", strTableName = "", strFieldName = "";
 
