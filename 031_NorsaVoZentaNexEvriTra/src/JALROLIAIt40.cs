@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.IN
                 if (txtTmp.ButtonsRight.Count == 1 && ((Infragistics.Win.UltraWinEditors.EditorButton)(txtTmp.ButtonsRight[0])).Key == "SCRATCH")
                 {
                     this.VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         string strState = "";
                         string strFormKey = "";
@@ -748,7 +748,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !this.IsDisposed)
             {
                 string strState = "";
                 string strFormKey = "";
