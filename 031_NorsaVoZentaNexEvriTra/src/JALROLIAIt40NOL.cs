@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.IN
                 if ((ptxtbxScratchPad.ButtonsRight.Count == 1 && ptxtbxScratchPad.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         string strFRY_SectionName = "", strFRY_Field_Name = "", strFRY_Field_Title = "",
                                strFRY_Parent_ID = "", strIndicator = "";
@@ -821,7 +821,7 @@ namespace NorsaVo.ZentaNex.IN
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !this.IsDisposed)
             {
                 string strFRY_SectionName = "", strFRY_Field_Name = "", strFRY_Field_Title = "",
                               strFRY_Parent_ID = "", strIndicator = "";
