@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 string strTagDetails = "";
                 string strPercentage = "";
