@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.IN
                     // Current entries are saved first so the pad works from stored values. On a
                     // validation error the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (this.mblnErrFlag == false)
+                    if (this.mblnErrFlag == false && !this.IsDisposed)
                     {
                         string strFormname = "";
                         string strFedOrSt = "";
