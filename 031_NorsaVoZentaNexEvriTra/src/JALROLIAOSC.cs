@@ -994,7 +994,7 @@ namespace NorsaVo.ZentaNex.IN
                 overind = 1;
             }
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 string strOverride = "";
                 string strControlName = "";
