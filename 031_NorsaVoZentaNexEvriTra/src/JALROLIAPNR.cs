@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.IN
                 {
                     this.VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !this.IsDisposed)
                     {
                         string strZentaNex, strObroRex, strOLTRegion, strOLTTitle, strFilter;
                         strZentaNex = "";
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 string strZentaNex, strObroRex, strOLTRegion, strOLTTitle, strFilter;
                 strZentaNex = "";
