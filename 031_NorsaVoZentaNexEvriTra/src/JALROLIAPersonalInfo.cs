@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.IN
                         // The screen is saved first, so the scratch pad works on current stored
                         // values. An error stops the scratch pad from opening.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.IsDisposed)
                         {
                             string strQuery = "";
                             string strRegionName = "";
@@ -954,7 +954,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if ((mblnErrFlag == false))
+            if ((mblnErrFlag == false) && !this.IsDisposed)
             {
                 string overrideQuery = "";
                 string overrideRegion = "";
