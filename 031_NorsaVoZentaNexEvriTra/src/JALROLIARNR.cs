@@ -716,7 +716,7 @@ namespace NorsaVo.ZentaNex.IN
                     {
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.IsDisposed)
                         {
                             string gstrStateFormId = "";
 
@@ -1151,7 +1151,7 @@ namespace NorsaVo.ZentaNex.IN
 
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !this.IsDisposed)
             {
                 string gstrStateFormId = "";
 
