@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.IN
                         // Saves first so the scratch pad works against the current stored values.
                         // If validation fails, nothing opens.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && !this.IsDisposed)
                         {
 
                             bool blnDecimalOnly = false;
