@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.IN
                     if (ultraMaskedEdit.ButtonsRight.Count == 1 && ultraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.IsDisposed)
                         {
                             string[] array = ultraMaskedEdit.ButtonsRight[0].Tag.ToString().Split(new char[]
                             {
