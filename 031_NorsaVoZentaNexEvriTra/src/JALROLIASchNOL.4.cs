@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.IN
       {
           // The override dialog opens only if this validation leaves mblnErrFlag false.
           VerifyAndSaveCustomerInfo();
-          if (mblnErrFlag == false)
+          if (mblnErrFlag == false && !this.IsDisposed)
           {
               string strWarnCatgID = "";
               string strWarnSubCatgID = "";
