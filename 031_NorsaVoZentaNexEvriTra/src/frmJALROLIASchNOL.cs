@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.IN
                     // The record is saved first, so that for an ADD a record ID exists before the
                     // scratch pad opens on it.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         String strQueryClause = txt.ButtonsRight[0].Tag.ToString();
                         String strRegionName = "";
