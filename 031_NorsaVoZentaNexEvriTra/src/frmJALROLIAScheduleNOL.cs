@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.IN
                     // The current inputs are validated and saved before the scratch pad opens, so
                     // it works against the stored row. Nothing opens while errors remain.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         string strInputs = "";
                         string strQueryClause = "";
