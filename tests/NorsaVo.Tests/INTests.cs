@@ -298,6 +298,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleDonateSavesAnEditToTheFundItLoaded()
+        {
+            AddClientReturn("<in_it_40><in_it_40ID>1001</in_it_40ID><in_refund>500</in_refund></in_it_40>"
+                + "<in_sch_donate><in_sch_donateID>1001</in_sch_donateID><in_sch_donate_code>200</in_sch_donate_code><in_sch_donate_elrevan>10</in_sch_donate_elrevan></in_sch_donate>"
+                + "<in_sch_donate><in_sch_donateID>1002</in_sch_donateID><in_sch_donate_code>201</in_sch_donate_code><in_sch_donate_elrevan>20</in_sch_donate_elrevan></in_sch_donate>");
+            Control ctlDonate = ClickMenu(OpenINReturn(), "SCHEDULEDONATE");
+            DataGridView dgvDonate = Find<DataGridView>(ctlDonate, "dgvINDonate");
+            dgvDonate.ClearSelection();
+            dgvDonate.Rows[0].Selected = true;
+            Find<UltraButton>(ctlDonate, "cmdSubEdit").PerformClick();
+            Assert.NotEqual(-1, Find<UltraComboEditor>(ctlDonate, "cboINcredit").SelectedIndex);
+            // The other row is clicked while the entry is open; the save still goes to the fund loaded.
+            dgvDonate.ClearSelection();
+            dgvDonate.Rows[1].Selected = true;
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlDonate, "txtInElrevanClaimed").Text = "15";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlDonate, "cmdSave")));
+            Assert.Equal(new object[] { "15.00", "20" }, XMLFormConnect.XMLQuery("select in_sch_donate_elrevan from in_sch_donate").Rows.Cast<DataRow>().Select(drFund => drFund[0]).ToArray());
+        }
+
+        [Fact]
         public void AnINK1WithCountyTaxWithheldNamesItsCounty()
         {
             AddClientReturn("<in_schdK1><in_schdK1ID>1001</in_schdK1ID><in_corp_name>WABASH TRADERS</in_corp_name><in_fin>351234567</in_fin><in_fed_K1_type>1065</in_fed_K1_type></in_schdK1>");
