@@ -405,7 +405,8 @@ namespace NorsaVo.ZentaNex.IN
                 draveLia sendErrMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, except.Message.ToString());
                 sendErrMessage.ShowDialog();
 
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 

@@ -705,8 +705,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia sendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 sendErr.ShowDialog();
-                // A failure here closes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failure here closes the whole parent form, when there is one, not just this
+                // control.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         internal static void invisbleButtons(UserControl usrCntrl)

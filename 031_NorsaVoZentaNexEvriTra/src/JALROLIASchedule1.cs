@@ -771,9 +771,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
-                // A failure here disposes the parent form, not just this control, because
-                // construction has not finished.
-                this.ParentForm.Dispose();
+                // A failure here disposes the parent form, when there is one, not just this
+                // control, because construction has not finished.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         /// <summary>

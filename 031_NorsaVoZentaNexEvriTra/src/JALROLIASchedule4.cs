@@ -664,8 +664,10 @@ namespace NorsaVo.ZentaNex.IN
                 mblnIsExceptionThrown = true;
                 draveLia JALVOTIXSndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 JALVOTIXSndErrRpt.ShowDialog();
-                // A failure here disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failure here disposes the whole parent form, when there is one, not just
+                // this control.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }

@@ -1001,9 +1001,10 @@ namespace NorsaVo.ZentaNex.IN
 				mblnIsExceptionThrown = true;
 				TalviRel.draveLia ErrorMsg = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName,TalviRel.XMLConnect.gstrFileName,rsmException.Message.ToString());
 				ErrorMsg.ShowDialog();
-				// Unlike the other error paths, this disposes the parent form, since it runs
-				// inside the constructor.
-				this.ParentForm.Dispose();
+				// Unlike the other error paths, this disposes the parent form, when there is one,
+				// since it runs inside the constructor.
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
