@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.IN
                 }
             }
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !this.IsDisposed)
             {
                 // The flag is reset before the dialog so that only the dialog itself can set it.
                 // If it is still false afterwards, the refund meter is recalculated and the page

@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         TalviRel.jalriFenStateScratchPad objFrmZentaNexScratchPad = new TalviRel.jalriFenStateScratchPad("in", frm, subfrm, subsubfrm, txtbxname, label_name);
                         objFrmZentaNexScratchPad.ShowDialog();

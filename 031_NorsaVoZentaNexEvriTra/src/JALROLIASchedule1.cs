@@ -540,7 +540,7 @@ namespace NorsaVo.ZentaNex.IN
                         // Current values are saved first so the scratch pad sees them. If
                         // validation fails, the pad is not opened.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.IsDisposed)
                         {
                             string strCategory = "";
                             string strForm = "";
@@ -882,7 +882,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !this.IsDisposed)
             {
                 string strCategory = "";
                 string strForm = "";

@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.IN
                 if (ctrl.ButtonsRight.Count == 1 && ctrl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !this.IsDisposed)
                     {
                         string strFieldLabel = "";
                         string strLineNo = "";
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.IN
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 string strOvrOvrInd = "";
                 string strOvrTableName = "";

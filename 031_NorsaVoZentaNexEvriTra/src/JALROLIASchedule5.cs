@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.IN
                     // Current entries are saved before the pad opens. Without that, edits made on
                     // the screen would be lost when LoadStoredValues refreshes afterwards.
                     VerifyAndSaveCustomerInfo();
-                    if(!mblnErrFlag)
+                    if(!mblnErrFlag && !this.IsDisposed)
                     {
                         string strCallingFormName = "", strParentTable = "", strFieldName = "", strPAddRevision = "", strPAdd_Type = "";
                         string[] arrTagInfo = CurrntMaskedTxtBox.ButtonsRight[0].Tag.ToString().Split('#');
@@ -700,7 +700,7 @@ namespace NorsaVo.ZentaNex.IN
 		{
 			//save the current values
 			VerifyAndSaveCustomerInfo();
-			if(!mblnErrFlag)
+			if(!mblnErrFlag && !this.IsDisposed)
 			{
 				string strCallingFormName ="",strParentTable ="",strFieldName="",strPAddRevision ="",strPAdd_Type ="";
 				UltraMaskedEdit override_txtbox = (UltraMaskedEdit)sender;

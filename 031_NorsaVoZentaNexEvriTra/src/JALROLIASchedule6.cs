@@ -509,7 +509,7 @@ namespace NorsaVo.ZentaNex.IN
 
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !this.IsDisposed)
                     {
                         jalriFenStateScratchPad frmZentaNexScratchPadObj = new jalriFenStateScratchPad("in", strStateCode, strFedElrevan, strCurElrevan, strTableName, strFieldName);
                         frmZentaNexScratchPadObj.ShowDialog();
@@ -1149,7 +1149,7 @@ namespace NorsaVo.ZentaNex.IN
                 overind = 1;
             }
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 // The override form sets gblnCanBypassWarn when nothing needs recalculating. It is
                 // cleared before and after the dialog so a stale true from another screen cannot

@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.IN
                         // The entry is saved before the scratch pad opens. If validation fails,
                         // the scratch pad does not open.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.IsDisposed)
                         {
                             string strParameter1 = "";
                             string strParameter2 = "";

@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.IN
                 if (activeMaskedEditor.ButtonsRight.Count == 1 && activeMaskedEditor.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         string chrStateID = "";
                         string chrScratchpadName = "";
