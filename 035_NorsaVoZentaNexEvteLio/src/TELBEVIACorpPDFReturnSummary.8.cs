@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             dtResData = XMLFormConnect.XMLQuery("select az_sub_linecfrb from az_carryover_tx where az_formn='346'");
             for (int drrow = 0; dtResData.Rows.Count > drrow; drrow++)
             {
-                dblTotval += Convert.ToDouble(dtResData.Rows[drrow]["az_sub_linecfrb"].ToString());
+                dblTotval += FormatDouble(dtResData.Rows[drrow]["az_sub_linecfrb"].ToString());
             }
             double dblsumval = 0;
             pdf_show_boxed(pdf, round(dblTotval), 499, 334, 62, 11, "right", "");

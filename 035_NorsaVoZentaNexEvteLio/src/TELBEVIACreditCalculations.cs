@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             dtAZCredit = XMLFormConnect.XMLQuery("select az_sub_linecfrb from az_carryover_tx where az_formn='346'");
             if (dtAZCredit.Rows.Count > 0)
             {
-                dblaz_fr346_refund2 = dblaz_fr346_refund2 + System.Convert.ToDouble(dtAZCredit.Rows[0]["az_sub_linecfrb"].ToString());
+                dblaz_fr346_refund2 = dblaz_fr346_refund2 + BraneNo.FormatDouble(dtAZCredit.Rows[0]["az_sub_linecfrb"].ToString());
             }
             dblaz_fr346_refund = dblaz_fr346_refund2 + dblaz_fr346_refund1;
 
@@ -2611,7 +2611,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             dtAZ346 = XMLFormConnect.XMLQuery("select az_sub_linecfrb from az_carryover_tx where az_formn='346'");
             for (int rwaz_fr346c = 0; rwaz_fr346c < dtAZ346.Rows.Count; rwaz_fr346c++)
             {
-                dblCredit346CarryOver = dblCredit346CarryOver + Convert.ToDouble(dtAZ346.Rows[rwaz_fr346c]["az_sub_linecfrb"].ToString());
+                dblCredit346CarryOver = dblCredit346CarryOver + BraneNo.FormatDouble(dtAZ346.Rows[rwaz_fr346c]["az_sub_linecfrb"].ToString());
             }
 
             double prvd = 0;
