@@ -117,9 +117,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             mstrOutPDFName = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
 
             mstrOriPDFName += "az_Scorp_Sch_K1.pdf";
-            // Characters 2 and 3 of the id become the file suffix, so each shareholder gets a
-            // separate file. Ids shorter than 4 characters throw here, before any PDF is created.
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "az_Scorp_Sch_K1" + strRecID.Substring(2, 2) + ".pdf";
+            // The whole id becomes the file suffix, so each shareholder gets a separate file.
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "az_Scorp_Sch_K1" + strRecID + ".pdf";
 
 
 

@@ -118,10 +118,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             // from the Original folder. mstrEIN must already be set before this point.
             this.mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
             this.mstrOriPDFName = this.mstrOriPDFName + "az_Scorp_Sch_K1NR.pdf";
-            // Only the two characters at index 2 of strRecID go into the file name, so two records
-            // sharing those characters write to the same output path. strRecID must be at least 4
-            // characters long or Substring throws.
-            this.mstrOutPDFName = this.mstrOutPDFName + this.mstrOutPDFPrefix + "az_Sch_K1(NR)-" + strRecID.Substring(2, 2) + ".pdf";
+            // The whole strRecID goes into the file name, so each record writes to its own file.
+            this.mstrOutPDFName = this.mstrOutPDFName + this.mstrOutPDFPrefix + "az_Sch_K1(NR)-" + strRecID + ".pdf";
 
             // CreatePDF has to run before any page work, because mobjPDF and mintPDFpdi are used
             // from the next call onward.

@@ -279,10 +279,9 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 			mstrOutPDFName=BraneNo.gstrApplicationStartPath +"\\Returns\\"+mstrEIN+"\\";
 
 			mstrOriPDFName+="az_sch_k1.pdf";
-			// Characters 3 and 4 of the linked id go into the file name, so each partner's
-			// schedule gets its own file. Substring throws if the id is shorter than four
-			// characters, for example when no K-1 row was found.
-			mstrOutPDFName+=mstrOutPDFPrefix+"az_Sch_K1-"+strRecID.Substring(2,2)+".pdf";
+			// The whole linked id goes into the file name, so each partner's schedule gets its
+			// own file.
+			mstrOutPDFName+=mstrOutPDFPrefix+"az_Sch_K1-"+strRecID+".pdf";
 								
 			CreatePDF();
 			try

@@ -136,10 +136,9 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 
             mstrOriPDFName = mstrOriPDFName + "az_sch_k1nr.pdf";
 
-            // strRecID must be at least four characters long, because its third and fourth
-            // characters become the file-name suffix. The raw value is used here rather than the
-            // quoted one, so an ID such as "K1A3..." yields "...az_Sch_K1(NR)-A3.pdf".
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "az_Sch_K1(NR)-" + strRecID.Substring(2, 2) + ".pdf";
+            // The whole raw id, not the quoted one, becomes the file-name suffix, so each record
+            // writes to its own file.
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "az_Sch_K1(NR)-" + strRecID + ".pdf";
 
             // This opens the output document and the template named above, so both paths must be
             // set before this call.
