@@ -1043,6 +1043,7 @@ namespace NorsaVo.ZentaNex.WV
                     draveLia objSendErrLog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendErrLog.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_nrsr", "wv_nrsr_sales_paid", "1001");

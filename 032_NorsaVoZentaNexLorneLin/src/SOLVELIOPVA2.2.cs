@@ -329,6 +329,7 @@ namespace NorsaVo.ZentaNex.WV {
                     draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrorReport.ShowDialog();                    
                     base.Dispose();
+                    return;
                 }                
                 // Scratch-pad entries are removed for the same eight amount fields whose
                 // appearance LoadStoredValues updates.

@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.WV
                     NorsaVo.TalviRel.draveLia SndError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     SndError.ShowDialog();
                     base.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 this.LoadStoredValues();

@@ -709,6 +709,7 @@ namespace NorsaVo.ZentaNex.WV
                     draveLia objJALVOTIXErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objJALVOTIXErrReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The worksheet data for each of the four fields is removed with the screen, under

@@ -830,6 +830,7 @@ namespace NorsaVo.ZentaNex.WV
                                                              ex1.Message.ToString());
                     frmErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_sch_dsv1", "wv_dsv1_vehi_esti_vlu", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_sch_dsv1", "wv_dsv1_reduce_price", "1001");

@@ -707,6 +707,7 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     TalviRel.draveLia clsErr = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     clsErr.ShowDialog(); Dispose();
+                    return;
                 }
 
                 TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_sch_ngl2", "wv_ngl2_prop_taxagj_crd", "1001");

@@ -63,6 +63,7 @@ namespace NorsaVo.ZentaNex.WV
                     frmSendReport.ShowDialog();
                     // A failed update disposes this screen after the error report is sent.
                     this.Dispose();                
+                    return;
                 }
 
                 //WordPad Text Change To Gray On Deleting All Screen
