@@ -58,6 +58,8 @@ namespace NorsaVo.ZentaNex.WV
                 }
                 catch (Exception exceptionObj)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia display = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, (XMLConnect.gstrFileName), exceptionObj.Message.ToString());
                     display.ShowDialog();
                     Dispose();
@@ -65,7 +67,7 @@ namespace NorsaVo.ZentaNex.WV
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed) CalculateRefundMeter();
                 }
                 catch (Exception exceptionObj)
                 {

@@ -182,6 +182,8 @@ namespace NorsaVo.ZentaNex.WV
                 }
                 catch (Exception ex1)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName,
                                                              BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                                                              ex1.Message.ToString());
@@ -192,7 +194,7 @@ namespace NorsaVo.ZentaNex.WV
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed) CalculateRefundMeter();
                 }
                 catch (Exception ex2)
                 {

@@ -159,6 +159,8 @@ namespace NorsaVo.ZentaNex.WV
                 }
                 catch (System.Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia clsErr = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     clsErr.ShowDialog(); Dispose();
                 }
@@ -170,7 +172,7 @@ namespace NorsaVo.ZentaNex.WV
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed) CalculateRefundMeter();
                 }
                 catch (System.Exception ex)
                 {
