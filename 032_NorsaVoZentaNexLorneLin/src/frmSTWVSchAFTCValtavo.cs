@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     var ofrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ofrm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    this.Dispose();
                 }
             }
         }

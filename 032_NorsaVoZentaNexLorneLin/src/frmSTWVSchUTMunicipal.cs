@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.WV
                     mblnIsExceptionThrown = true;
                     draveLia ESRDisplay = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     ESRDisplay.ShowDialog();
-                    this.ParentForm.Dispose();
+                    this.Dispose();
                 }
             }
         }
