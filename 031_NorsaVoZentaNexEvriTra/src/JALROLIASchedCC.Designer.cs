@@ -621,6 +621,7 @@ namespace NorsaVo.ZentaNex.IN
         private System.Windows.Forms.Label lblMainHead;
 
         private string mstrAction = "";
+        private string mstrEditID = "";
         private bool mblnErrFlag = false;
         private bool mblnIsBlockValidation = false;
         private bool mblnIsExceptionThrown = false;

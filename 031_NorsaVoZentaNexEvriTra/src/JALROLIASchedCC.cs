@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     string strInID = "";
                     // Add first creates a row and reads back its generated in_college_cdtID. Edit
-                    // reuses the CollId of the selected grid row. Both then share the same update.
+                    // reuses the CollId of the row it loaded. Both then share the same update.
                     if (mstrAction.ToUpper() == "ADD")
                     {
                         DataTable dtResData1 = XMLFormConnect.XMLQuery("insert into in_college_cdt where in_institution='" + cboInInstitution.Value.ToString().ToUpper().Trim() + "'");
@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        strInID = dgvINItmConCredits.SelectedRows[0].Cells["CollId"].Value.ToString().Trim();
+                        strInID = mstrEditID;
                     }
                     string strInrequServer = "update in_college_cdt set";
                     strInrequServer = strInrequServer + " in_codes='" + strInCodes + "'";
@@ -857,6 +857,7 @@ namespace NorsaVo.ZentaNex.IN
                 BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    mstrEditID = dgvINItmConCredits.SelectedRows[0].Cells["CollId"].Value.ToString().Trim();
                     string stinSTIN = "select in_college_cdtID,in_institution,in_day,in_month,in_year,in_elrevan_given,in_codes";
                     stinSTIN = stinSTIN + " from in_college_cdt where in_college_cdtID='" + dgvINItmConCredits.SelectedRows[0].Cells["CollId"].Value.ToString().Trim() + "'";
                     DataTable dtResData = XMLFormConnect.XMLQuery(stinSTIN);
