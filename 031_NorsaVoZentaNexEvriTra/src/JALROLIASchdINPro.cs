@@ -12,6 +12,7 @@ namespace NorsaVo.ZentaNex.IN
     {
         #region "Class Variables"
         private string mstrAction = "";
+        private string mstrEditID = "";
         #region"IN State Schedule IN-PRO Variables"
         DataTable dtResData;
         private string strStateFilingInd = "";
@@ -573,9 +574,7 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else
                     {
-                        // EDIT takes its key from the grid selection, so the selection must not
-                        // change between opening the editor and saving.
-                        strINProID = dgvINSchdINPro.SelectedRows[0].Cells["ProId"].Value.ToString().Trim();
+                        strINProID = mstrEditID;
                     }
                     string strINProQuery = "update in_sch_in_pro set";
                     strINProQuery += " in_sch_pro_cnty_code='" + cboINSchProCnty.Value + "'";
@@ -728,6 +727,7 @@ namespace NorsaVo.ZentaNex.IN
                 TalviRel.BraneNo.gstrRegionName = "JALROLIARetrive";
                 try
                 {
+                    mstrEditID = dgvINSchdINPro.SelectedRows[0].Cells["ProId"].Value.ToString().Trim();
                     string selectIndQuery = "select in_sch_in_proID,in_sch_pro_cnty_code,in_sch_pro_cnty_mwi from in_sch_in_pro where in_sch_in_proID='" + dgvINSchdINPro.SelectedRows[0].Cells["ProId"].Value.ToString().Trim() + "'";
                     dtResData = XMLFormConnect.XMLQuery(selectIndQuery);
                     if (dtResData.Rows.Count > 0)
