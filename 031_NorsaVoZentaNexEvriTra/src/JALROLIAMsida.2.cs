@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.IN
                    
                     else
                     {
-                        strIN_msidID = dgvINMSIDA.SelectedRows[0].Cells["inmsidID"].Value.ToString().Trim();
+                        strIN_msidID = mstrEditID;
                     }
 
                     sqlString = "update in_msid set";

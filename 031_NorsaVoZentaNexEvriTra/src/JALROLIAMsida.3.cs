@@ -79,6 +79,7 @@ namespace NorsaVo.ZentaNex.IN
 
                 try
                 {
+                    mstrEditID = dgvINMSIDA.SelectedRows[0].Cells["inmsidID"].Value.ToString().Trim();
                     string Query = "select in_msid_isur_name,in_msid_st_id,in_msid_st_inc,in_msid_st_tax_wth,in_msid_loc_inc,in_msid_loc_tax_wth";
                     Query += ",in_msid_cty_cd,in_msid_isur_add_ind,in_msid_isur_fein,in_msid_correct_ind,in_msid_void_ind,in_msid_isur_addr1";
                     Query += ",in_msid_isur_addr2,in_msid_isur_city,in_msid_isur_st,in_msid_isur_zip,in_msid_isur_zip_ext,in_msid_isur_frg_cty";

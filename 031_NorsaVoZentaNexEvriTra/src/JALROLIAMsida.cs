@@ -88,6 +88,7 @@ namespace NorsaVo.ZentaNex.IN
         private System.Windows.Forms.DataGridViewTextBoxColumn Stinctaxwhld;
         private System.Windows.Forms.DataGridViewTextBoxColumn inmsidID;
         private string mstrAction = "";
+        private string mstrEditID = "";
         private bool mblnErrFlag = false;
         private bool mblnIsBlockValidation = false;
         private bool mblnIsExceptionThrown = false;
