@@ -569,8 +569,10 @@ namespace NorsaVo.ZentaNex.IN
                     if (objFormError.mblnContinueWithErrors)
                     {
                         // Continuing clears mblnErrFlag along with the marks, which is what lets
-                        // the caller go on and save.
+                        // the caller go on and save, unless no credit is chosen, which it cannot
+                        // store.
                         ResetAllErrProMsgs();
+                        mblnErrFlag = cboINcredit.SelectedIndex < 0;
                     }
                 }
             }
