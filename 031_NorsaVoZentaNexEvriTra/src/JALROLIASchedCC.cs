@@ -671,10 +671,12 @@ namespace NorsaVo.ZentaNex.IN
                 valvaNix IN_ErrMsg = new valvaNix("IN", "IN Schedule CC-40", dtErrIndMsg);
                 IN_ErrMsg.ShowDialog();
                 // Continuing with errors clears the markers and, through ResetAllErrProMsgs, also
-                // mblnErrFlag, which lets the caller save.
+                // mblnErrFlag, which lets the caller save, unless no institution is chosen, which
+                // it cannot store.
                 if (IN_ErrMsg.mblnContinueWithErrors == true)
                 {
                     ResetAllErrProMsgs();
+                    mblnErrFlag = cboInInstitution.SelectedIndex < 0;
                 }
             }
         }
