@@ -540,7 +540,7 @@ namespace NorsaVo.ZentaNex.IN
         private void VerifyAndSaveCustomerInfo()
         {
             // Validation errors only set mblnErrFlag; when the user continues past the error
-            // dialog, the flag is cleared and the save goes ahead.
+            // dialog with a county chosen, the flag is cleared and the save goes ahead.
             ValidateInputs("ALL");
             if(!mblnErrFlag)
             {
@@ -642,10 +642,11 @@ namespace NorsaVo.ZentaNex.IN
                 TalviRel.valvaNix frmSh6253ErrorDisplay = new TalviRel.valvaNix("IN","IN Schedule IN-PRO", dtErrorInfo);
                 frmSh6253ErrorDisplay.ShowDialog();
                 // Continuing past the errors clears mblnErrFlag, so the caller goes on and saves
-                // the row as it is.
+                // the row as it is, unless no county is chosen, which it cannot store.
                 if (frmSh6253ErrorDisplay.mblnContinueWithErrors)
                 {
                     ResetAllErrProMsgs();
+                    mblnErrFlag = cboINSchProCnty.SelectedIndex < 0;
                 }
             }
         }
