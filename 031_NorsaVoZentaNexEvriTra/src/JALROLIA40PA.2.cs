@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.IN
                     VerifyAndSaveCustomerInfo();
                     // The scratch pad opens only after the current entries have been saved without
                     // validation errors.
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         jalriFenStateScratchPad scratchPadForm = new jalriFenStateScratchPad("in", tmpInputIdValue, tmpInputControlName, tmpInputScreenNameTag, tmpValidationMethod, tmpHelpMethod);
                         scratchPadForm.ShowDialog();

@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.IN
 			// The screen is saved and validated first. The override dialog opens only if that
 			// leaves no errors.
 			VerifyAndSaveCustomerInfo();
-			if(mblnErrFlag==false)
+			if(mblnErrFlag==false && !this.IsDisposed)
 			{
 				// The flag is reset before the dialog and again afterwards. The values are
 				// reloaded only if the dialog left it false.
