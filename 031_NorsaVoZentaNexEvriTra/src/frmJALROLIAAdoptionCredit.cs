@@ -459,7 +459,7 @@ namespace NorsaVo.ZentaNex.IN
                     // Current entries are saved first so the scratch pad works from stored data.
                     // If that save fails, the scratch pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !this.IsDisposed)
                     {
                         string tableName = "";
                         string columnName = "";
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.IN
             // Pending entries are saved before the override screen opens. A failed save stops the
             // override.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !this.IsDisposed)
             {
                 string tableName = "";
                 string columnName = "";
