@@ -1112,7 +1112,7 @@ namespace NorsaVo.ZentaNex.IN
             // After an override, the full check runs again so error marks reflect the new values.
             // mblnErrFlag is then set back to true, so that a later override click again takes the
             // bypass path above.
-            if (overind == 1)
+            if (overind == 1 && !this.IsDisposed)
             {
                 ValidateInputs("ALL");
                 if (mblnErrFlag == false)

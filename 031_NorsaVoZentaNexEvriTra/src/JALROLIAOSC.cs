@@ -1027,7 +1027,7 @@ namespace NorsaVo.ZentaNex.IN
 
             // After an override that started with an error, validation runs again and the flag is
             // set back to true. This keeps the entry box from being treated as successfully saved.
-            if (overind == 1)
+            if (overind == 1 && !this.IsDisposed)
             {
                 ValidateInputs("ALL");
                 if (mblnErrFlag == false)

@@ -1201,7 +1201,7 @@ namespace NorsaVo.ZentaNex.IN
             // After an override that started with errors, the screen is validated again and
             // mblnErrFlag is left true either way. This keeps a caller from treating the screen as
             // clean.
-            if (overind == 1)
+            if (overind == 1 && !this.IsDisposed)
             {
                 ValidateInputs("ALL");
 

@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.IN
             }
             // This path runs only when the error flag was cleared above. It revalidates everything
             // and then forces mblnErrFlag back to true.
-            if (overind == 1)
+            if (overind == 1 && !this.IsDisposed)
             {
                 ValidateInputs("ALL");
                 if (!mblnErrFlag)

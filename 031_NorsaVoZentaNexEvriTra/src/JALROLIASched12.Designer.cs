@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.IN
                         }
                     }
                     
-                      if (overind ==1)
+                      if (overind ==1 && !this.IsDisposed)
                       {
                         ValidateInputs("ALL");
                         if (!mblnErrFlag)

@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.IN
                     // Bypass cleanup: revalidate everything and clear marks if clean, then leave
                     // mblnErrFlag true and overind 0. This makes the next action run a full
                     // validation again.
-                    if (overind == 1)
+                    if (overind == 1 && !this.IsDisposed)
                     {
                         ValidateInputs("ALL");
                         if (!mblnErrFlag)
@@ -1166,7 +1166,7 @@ namespace NorsaVo.ZentaNex.IN
                 BraneNo.gblnCanBypassWarn = false;
 
             }
-            if (overind == 1)
+            if (overind == 1 && !this.IsDisposed)
             {
                 ValidateInputs("ALL");
                 if (!mblnErrFlag)
