@@ -249,13 +249,13 @@ namespace NorsaVo.ZentaNex.IN
 		    }		   
 		}
         /// <summary>
-        /// Navigation saves first and leaves only when the save reports no error. The target comes
-        /// from the link's Tag, upper-cased and prefixed with "LINKCTRL#". A link with an empty Tag
-        /// stays on this screen after saving.
+        /// Navigation saves first, unless only the warning group is shown, and leaves only when the
+        /// save reports no error. The target comes from the link's Tag, upper-cased and prefixed
+        /// with "LINKCTRL#". A link with an empty Tag stays on this screen after saving.
         /// </summary>
         private void LinkLabelClickEvent(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            VerifyAndSaveCustomerInfo();
+            if (!gbxFormOverrideMsg.Visible) VerifyAndSaveCustomerInfo();
 
             if (mblnErrFlag == false)
             {
