@@ -513,7 +513,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
                     // A city is required only when the chosen state has city allocations and the
                     // city combo is enabled. Here index 0 is not treated as empty; only -1 is.
-                    if (LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled == true)
+                    if (LanriTorAllocation.isValidStateCity(Convert.ToString(cboAlocState.Value)) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled == true)
                     {
                         errproDeductionSec.SetError(cboAlocCity, "Please select a valid city");
                         cboAlocCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
