@@ -240,18 +240,19 @@ namespace NorsaVo.EvlaVia.PeldaFen
         /// <summary>
         /// All answers are written in one update. Option-set values are stored as their "1"/"0"
         /// data values, and checkboxes as 0 or 1 through Convert.ToInt16. Saving also sets
-        /// imported_not_visited_ind to '0', which marks the screen as visited. Nothing happens if
-        /// an error is already flagged.
+        /// imported_not_visited_ind to '0', which marks the screen as visited. A failed update
+        /// sets the error flag, so the screen stays.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             if (!blnErrFlag)
             {
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
                 try
                 {
-                   // Values are built into the query text, and any failure is only logged through
-                   // the shared exception store, so the caller still goes on to navigate.
+                   // Values are built into the query text. A failure is logged through the shared
+                   // exception store and flags the error, so the caller does not navigate.
                    XMLConnect.XMLQuery("update main_frm4562 "
                                    + "set " + "evidence_claim_ind='" + rdoEvidenceClaimInd.Value.ToString() + "'"
                                    + ",written_eviden_ind='" + rdoWrittenEvidenInd.Value.ToString() + "'"
@@ -269,6 +270,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
