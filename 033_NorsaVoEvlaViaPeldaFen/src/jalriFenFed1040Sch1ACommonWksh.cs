@@ -555,6 +555,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
 				BraneNo.gblnIsReturnClosing = false;
 				BraneNo.gblnCanBypassWarn = false;
 			}
+			if (BraneNo.gblnIsBackClicked)
+			{
+				this.blnErrFlag = false;
+			}
 			BraneNo.gblnIsBackClicked = false;
 		}
 

@@ -156,6 +156,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 BraneNo.gblnIsReturnClosing = false;
                 BraneNo.gblnCanBypassWarn = false;
             }
+            if (BraneNo.gblnIsBackClicked)
+            {
+                blnErrFlag = false;
+            }
             BraneNo.gblnIsBackClicked = false;
         }
 

@@ -24,6 +24,9 @@ namespace NorsaVo.EvlaVia.PeldaFen {
                 BraneNo.gblnIsReturnClosing = false;
                 BraneNo.gblnCanBypassWarn = false;
             }
+            if (BraneNo.gblnIsBackClicked) {
+                blnErrFlag = false;
+            }
             BraneNo.gblnIsBackClicked = false;
         }
 
