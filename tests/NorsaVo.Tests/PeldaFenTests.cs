@@ -319,5 +319,17 @@ namespace NorsaVo.Tests
             SaveAndContinue(objQuestion);
             Assert.Equal(0, XMLConnect.XMLQuery("select non_cash_contribID from non_cash_contrib").Rows.Count);
         }
+
+        [Fact]
+        public void AForm2106AddedAndReturnedToThroughBackSavesAnswersThatNoLongerNeedIt()
+        {
+            XMLConnect.XMLQuery("insert into frm_2106 where frm_2106_rpt_ind='2'");
+            XMLConnect.XMLQuery("update frm_2106 set job_related_exp_ind='1',reimbursed_buiss_ind='0',job_rel_ind='1',vehicle_use_ind='0' where frm_2106ID='1001'");
+            BraneNo.gblnIsBackClicked = true;
+            JALVOTIXFedFrm2106Questions objQuestions = new JALVOTIXFedFrm2106Questions("Add", 1001);
+            Find<UltraOptionSet>(objQuestions, "rdoJobRelatedExpInd").Value = "0";
+            SaveAndContinue(objQuestions);
+            Assert.Equal("0", Value("select job_related_exp_ind from frm_2106", "job_related_exp_ind"));
+        }
     }
 }
