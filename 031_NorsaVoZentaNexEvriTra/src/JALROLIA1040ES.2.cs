@@ -249,14 +249,12 @@ namespace NorsaVo.ZentaNex.IN
 		    }		   
 		}
         /// <summary>
-        /// Navigation saves first, unless only the warning group is shown, and leaves only when the
-        /// save reports no error. The target comes from the link's Tag, upper-cased and prefixed
-        /// with "LINKCTRL#". A link with an empty Tag stays on this screen after saving.
+        /// Navigation leaves without saving: the link is wired only with the warning group shown,
+        /// when nothing is loaded. The target comes from the link's Tag, upper-cased and prefixed
+        /// with "LINKCTRL#". A link with an empty Tag stays on this screen.
         /// </summary>
         private void LinkLabelClickEvent(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            if (!gbxFormOverrideMsg.Visible) VerifyAndSaveCustomerInfo();
-
             if (mblnErrFlag == false)
             {
                 LinkLabel ctl = (LinkLabel)sender;

@@ -506,11 +506,8 @@ namespace NorsaVo.ZentaNex.IN
         {
             LinkLabel tmpRefLinkLabel = (LinkLabel)sender;
 
-            // The current entries are saved before leaving, unless only the warning group is
-            // shown. The control is then disposed even if validation failed, so unsaved invalid
-            // entries are dropped.
-            if (!gbxFormOverrideMsg.Visible) VerifyAndSaveCustomerInfo();
-
+            // The link is wired only with the warning group shown, when nothing is loaded, so
+            // nothing is saved before leaving.
             if (tmpRefLinkLabel.Tag.ToString().Trim() != "")
             {
                 // Hands the next screen's name to the host as "LINKCTRL#" plus the upper-cased
