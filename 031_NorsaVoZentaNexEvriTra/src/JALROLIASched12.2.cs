@@ -398,8 +398,8 @@ namespace NorsaVo.ZentaNex.IN
             }
             catch (Exception except)
             {
-                // Any failure is recorded, an error report dialog is shown, and the parent form is
-                // disposed.
+                // Any failure is recorded, an error report dialog is shown, and the parent form, when
+                // there is one, is disposed.
                 mblnIsExceptionThrown = true;
 
                 draveLia sendErrMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, except.Message.ToString());

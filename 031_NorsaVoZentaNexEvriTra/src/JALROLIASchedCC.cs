@@ -528,8 +528,8 @@ namespace NorsaVo.ZentaNex.IN
         }
         private void VerifyAndSaveCustomerInfo()
         {
-            // ValidateInputs clears mblnErrFlag when the user chooses to continue with errors, so
-            // in that case the save below still runs.
+            // ValidateInputs clears mblnErrFlag when the user chooses to continue with errors and an
+            // institution is chosen, so in that case the save below still runs.
             ValidateInputs("ALL");
             if (mblnErrFlag == false)
             {

@@ -397,8 +397,8 @@ namespace NorsaVo.ZentaNex.IN
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
-            // Full validation runs first. If the user chooses to continue past the errors,
-            // ResetAllErrProMsgs clears mblnErrFlag and the save goes ahead.
+            // Full validation runs first. If the user chooses to continue past the errors with a
+            // credit chosen, ResetAllErrProMsgs clears mblnErrFlag and the save goes ahead.
             ValidateInputs("ALL");
             if (!mblnErrFlag)
             {
