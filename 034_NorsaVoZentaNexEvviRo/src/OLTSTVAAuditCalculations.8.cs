@@ -847,7 +847,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     //q1
                                     if (intexcept_q1 == 0 && dblva_underpay_q1 > 0)
                                     {
-                                        if (dblva_760c_sched1 > 0 && dblP3_underpay_q1 > 0)
+                                        if (dblva_760c_sched1 > 0)
                                         {
                                             if (intltpmy1 > intTYear)
                                             {
@@ -895,7 +895,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     //q2
                                     if (intexcept_q2 == 0 && dblva_underpay_q2 > 0)
                                     {
-                                        if (dblva_760c_sched2 > 0 && dblP3_underpay_q2 > 0)
+                                        if (dblva_760c_sched2 > 0)
                                         {
                                             if (intltpmy2 > intTYear)
                                             {
@@ -938,7 +938,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     //q3
                                     if (intexcept_q3 == 0 && dblva_underpay_q3 > 0)
                                     {
-                                        if (dblva_760c_sched3 > 0 && dblP3_underpay_q3 > 0)
+                                        if (dblva_760c_sched3 > 0)
                                         {
                                             if (intltpmy3 > intTYear)
                                             {
@@ -999,7 +999,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     //q1
                                     if (intexcept_q1 == 0 && dblva_underpay_q1 > 0)
                                     {
-                                        if (dblva_760c_sched1 > 0 && dblP3_underpay_q1 > 0)
+                                        if (dblva_760c_sched1 > 0)
                                         {
                                             // A late payment made in May or later of the following
                                             // year is cut off at May 1 of the following year, so
@@ -1054,7 +1054,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     //q2
                                     if (intexcept_q2 == 0 && dblva_underpay_q2 > 0)
                                     {
-                                        if (dblva_760c_sched2 > 0 && dblP3_underpay_q2 > 0)
+                                        if (dblva_760c_sched2 > 0)
                                         {
                                             if (intltpmm2 >= 5 && intltpmy2 == intTYear + 1)
                                             {
@@ -1102,7 +1102,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     //q3
                                     if (intexcept_q3 == 0 && dblva_underpay_q3 > 0)
                                     {
-                                        if (dblva_760c_sched3 > 0 && dblP3_underpay_q3 > 0)
+                                        if (dblva_760c_sched3 > 0)
                                         {
                                             if (intltpmm3 >= 5 && intltpmy3 == intTYear + 1)
                                             {
@@ -1150,7 +1150,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                     //q4
                                     if (intexcept_q4 == 0 && dblva_underpay_q4 > 0)
                                     {
-                                        if (dblva_760c_sched4 > 0 && dblP3_underpay_q4 > 0)
+                                        if (dblva_760c_sched4 > 0)
                                         {
                                             if (intltpmm4 >= 5 && intltpmy4 == intTYear + 1)
                                             {
