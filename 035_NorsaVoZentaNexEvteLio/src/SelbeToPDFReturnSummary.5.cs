@@ -520,7 +520,12 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 string strXtnType = dtResData.Rows[intRowCnt]["az_schFpymnt_type"].ToString();
                 string strXtnDate1 = strXtnMonth + " " + strXtnDate;
                 // The totals add up every row read, including rows after the sixth that are not
-                // drawn.
+                // drawn. A row counts toward a total only when its type is exactly "Estimate" or
+                // "Extension".
+                if (strXtnType == "Estimate")
+                    dblTotEstElrevan += dblElrevanXtn;
+                else if (strXtnType == "Extension")
+                    dblTotXtnElrevan += dblElrevanXtn;
                 if (intRowCnt < 6)
                 {
                     mobjPDF.show_xy(strCorpName, 57, intSchFInfoRowY);
@@ -528,26 +533,15 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     mobjPDF.show_xy(strXtnDate1, 351, intSchFInfoRowY);
                     // substr(strXtnYear, 0, 2) picks the characters printed in the year box.
                     mobjPDF.show_xy(substr(strXtnYear,0,2), 387, intSchFInfoRowY);
-                    // A row counts toward a total only when its type is exactly "Estimate" or
-                    // "Extension". Any other type is printed without an amount.
+                    // Any other type is printed without an amount.
                     if (strXtnType == "Estimate")
                     {
-                        dblTotEstElrevan += dblElrevanXtn;
                         mobjPDF.show_boxed(dblElrevanXtn.ToString(), 405, intSchFInfoRowY, 62, 11, "right", "");
                     }
                     else if (strXtnType == "Extension")
                     {
-                        dblTotXtnElrevan += dblElrevanXtn;
                         mobjPDF.show_boxed(dblElrevanXtn.ToString(), 495, intSchFInfoRowY, 62, 11, "right", "");
                     }
-                }
-                else if (strXtnType == "Estimate")
-                {
-                    dblTotEstElrevan += dblElrevanXtn;
-                }
-                else if (strXtnType == "Extension")
-                {
-                    dblTotXtnElrevan += dblElrevanXtn;
                 }
                 intSchFInfoRowY -= 24;
                 intRowCnt++;
