@@ -490,8 +490,6 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
         double az_cr351_avail_cdt;
         int az_crd_fr304;
         int az_crd_fr306;
-        double az_fr313_refund;
-        double az_fr314_refund;
         double az_fr302_nonrefund;
         double az_fr304_nonrefund;
         double az_fr305_nonrefund;

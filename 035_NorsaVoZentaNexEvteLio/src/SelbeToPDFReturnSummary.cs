@@ -314,8 +314,6 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit {
         double az_cr354_tot_recap = 0;
         int az_crd_fr306 = 0;
         int az_crd_fr304 = 0;
-        double az_fr313_refund = 0;
-        double az_fr314_refund = 0;
         double az_fr302_nonrefund = 0;
         double az_fr304_nonrefund = 0;
         double az_fr306_nonrefund = 0;
