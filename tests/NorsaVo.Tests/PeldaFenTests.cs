@@ -40,6 +40,7 @@ namespace NorsaVo.Tests
             BraneNo.gblnViewClientDataOnly = false;
             BraneNo.mblnIsFederalTabChanged = false;
             BraneNo.gblnIsNaviLinkClicked = false;
+            BraneNo.gblnIsBackClicked = false;
             BraneNo.gblnIsReturnClosing = false;
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
             XMLConnect.gstrFileName = "PELDAFEN";
