@@ -241,10 +241,8 @@ namespace NorsaVo.ZentaNex.IN
 
         private void LinkLabelClickEvent(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            // Saves the schedule first, unless only the nonresident notice is shown. The link only
-            // navigates if any save made passed validation.
-            if (!this.gbxFormOverrideMsg.Visible)
-                VerifyAndSaveCustomerInfo();
+            // The link is wired only with the nonresident notice shown, when nothing is loaded, so
+            // nothing is saved before leaving.
             if (!mblnErrFlag)
             {
                 LinkLabel SourceControl = (LinkLabel)sender;
