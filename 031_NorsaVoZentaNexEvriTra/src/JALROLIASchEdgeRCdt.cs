@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.IN
 					}
 					else
 					{
-						id = (dtResData != null && dtResData.Rows.Count > 0) ? dtResData.Rows[0]["in_eco_ret_cdtID"].ToString().Trim() : dgvINItmEdgeRCdts.SelectedRows[0].Cells["EdgeRId"].Value.ToString().Trim();
+						id = (dtResData != null && dtResData.Rows.Count > 0) ? dtResData.Rows[0]["in_eco_ret_cdtID"].ToString().Trim() : "";
 					}
 					string sqlStr = "update in_eco_ret_cdt set";
 					sqlStr += " in_eco_ret_fed_id='" + txtINEdgeRFedID.Text + "'";
