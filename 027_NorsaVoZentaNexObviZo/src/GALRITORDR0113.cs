@@ -378,9 +378,9 @@ namespace NorsaVo.ZentaNex.ObviZo
                 if (txtMaskBox.ButtonsRight.Count == 1 && (string)txtMaskBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The screen is saved before the scratch pad opens. If that save leaves
-                    // mblnErrFlag set, the pad is not shown at all.
+                    // mblnErrFlag set, or fails and disposes the screen, the pad is not shown at all.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !mblnIsExceptionThrown)
                     {
                         String strTaxYr, strModule, strCaseId;
                         String strSchedFormName, strControlName;

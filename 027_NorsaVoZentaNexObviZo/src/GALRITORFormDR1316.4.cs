@@ -489,9 +489,9 @@ namespace NorsaVo.ZentaNex.ObviZo
 
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
-			// The override dialog opens only when saving left no error flag.
+			// The override dialog opens only when saving left no error flag and did not fail.
 			VerifyAndSaveCustomerInfo();
-			if (mblnErrFlag == false)
+			if (mblnErrFlag == false && !mblnIsExceptionThrown)
 			{
 				string strEntityType = "";
 				string strEntityCode = "";
