@@ -289,10 +289,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
             dblElrevanReportOnOtherForm = dblTotalRefund + dblf8888Refund + dblPaperCheck;
 
 
-            // The difference is rounded to cents before comparing. For example, a 1500.00 refund
-            // split as 1000.00 + 500.00 passes, even with small rounding differences from
-            // FormatAmount.
-            if (Math.Round(dblTaxInfoRefund - dblElrevanReportOnOtherForm, 2) == 0)
+            // FormatAmount gives whole dollars, so the sums compare exactly. For example, a 1500
+            // refund split as 1000 + 500 passes.
+            if ((dblTaxInfoRefund - dblElrevanReportOnOtherForm) == 0)
             {
 
                 double dblDDReportAmount = 0;

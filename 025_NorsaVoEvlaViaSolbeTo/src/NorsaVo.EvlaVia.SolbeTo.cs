@@ -167,7 +167,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             lblNoteContent.Text = "You can divide your refund of $" + mdblRefundTmp.ToString() + " into two or three accounts - Balance $" + (mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3));
 
             // Empty amount boxes are locked once the refund is fully divided, and unlocked otherwise.
-            bool blnBalanced = Math.Round(mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3), 2) == 0;
+            bool blnBalanced = (mdblRefundTmp - (dblamt1 + dblamt2 + dblamt3)) == 0;
             for (int iLoop = 0; iLoop < this.Controls.Count; iLoop++)
             {
                 if (this.Controls[iLoop].Name.Substring(0, 3) == "txt")
@@ -302,7 +302,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 this.errproSummarySec.SetError(txtEfwAmount1, "");
                 this.txtEfwAmount1.JALVOTIXErrorFlag = 0;
 
-                if (Math.Round(dblE5Elrevan1 + dblE5Elrevan2 + dblE5Elrevan3, 2) != Math.Round(mdblRefundTmp, 2))
+                if ((dblE5Elrevan1 + dblE5Elrevan2 + dblE5Elrevan3) != mdblRefundTmp)
                 {
                     errproSummarySec.SetError(this.txtEfwAmount1, BraneNo.getErrorMessage("ElrevanMisMatch"));
                     this.txtEfwAmount1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
