@@ -307,22 +307,9 @@ namespace NorsaVo.Tests
             Assert.Same(objInfo, SaveAndContinue(objInfo));
             SetText(objInfo, "txtHomePhoneNo", "5551234");
             SetText(objInfo, "txtHomePhoneBestTimeToCall", "1020");
-            SetText(objInfo, "txtWorkPhoneArea", "972");
-            SetText(objInfo, "txtWorkPhoneNo", "5559876");
-            SetText(objInfo, "txtWorkPhoneBestTimeToCall", "1400");
+            // No work phone is needed.
             Assert.IsType<JALVOTIXFedF9465InstallAgrRea>(SaveAndContinue(objInfo));
             Assert.Equal("2145551234", Value("select f9465_home_phone from form_9465", "f9465_home_phone"));
-        }
-
-        [Fact]
-        public void Form9465RequestNeedsNoWorkPhone()
-        {
-            XMLConnect.XMLQuery("update ind_tax_refund_owe set overpaid='0',refund='0',elrevan_owe='2500'");
-            JALVOTIXFedF9465Info objInfo = new JALVOTIXFedF9465Info("0");
-            SetText(objInfo, "txtHomePhoneArea", "214");
-            SetText(objInfo, "txtHomePhoneNo", "5551234");
-            SetText(objInfo, "txtHomePhoneBestTimeToCall", "1020");
-            Assert.IsType<JALVOTIXFedF9465InstallAgrRea>(SaveAndContinue(objInfo));
         }
 
         [Fact]
