@@ -139,11 +139,10 @@ namespace NorsaVo.ZentaNex.WV
 
             strPtYrQuery = "SELECT state_filing_ind,st_override_resident_status FROM ind_label_state WHERE state='WV'";
             dtResDataPtYr = XMLConnect.XMLQuery(strPtYrQuery);
-            // If ind_label_state has no WV row, intStateFilingInd and intStOverrideResidentStatus
-            // keep whatever values they had before.
+            // If ind_label_state has no WV row, intStOverrideResidentStatus keeps whatever value it
+            // had before.
             if (dtResDataPtYr.Rows.Count > 0)
             {
-                intStateFilingInd = BraneNo.FormatInt(dtResDataPtYr.Rows[0]["state_filing_ind"].ToString());
                 intStOverrideResidentStatus = BraneNo.FormatInt(dtResDataPtYr.Rows[0]["st_override_resident_status"].ToString().Trim());
             }
             // The region name is passed to the error report, so it identifies which step failed.

@@ -93,7 +93,6 @@ namespace NorsaVo.ZentaNex.WV
         int intWvPartYrNonResident = 0;
         int intWvStateNonResInd = 0;
         int intWvNrsInd = 0;
-        int intStateFilingInd = 0;
 
         double dblStateTotIncome = 0;
         double dblStWagesSalariesTips = 0;
