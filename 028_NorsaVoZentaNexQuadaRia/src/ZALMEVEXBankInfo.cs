@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.OK
 
                 // An empty stored routing number means no bank details were saved, so any loaded
                 // values are cleared.
-                if (objDTTemp != null && objDTTemp.Rows.Count > 0 && objDTTemp.Rows[0]["routing_nbr"].ToString() == "")
+                if (objDTTemp.Rows.Count > 0 && objDTTemp.Rows[0]["routing_nbr"].ToString() == "")
                 {
                     this.rdoAccountType.CheckedIndex = -1;
                     this.txtRoutingNbr.Text = this.txtRoutingNbr.NullText;
