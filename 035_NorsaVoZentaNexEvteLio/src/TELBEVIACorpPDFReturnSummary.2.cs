@@ -278,6 +278,7 @@ namespace  NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             pdf_show_boxed(pdf, round(dblsubLineCarryForBal), 498, xPos, 58, 11, "right", "");
 
             dblElrevanCarried = dblElrevanCarried + dblsubLineCarryForBal;
+            xPos = xPos - 12;
         }
 
       mobjPDF.show_boxed(az_cr308_ava2_car_cdt.ToString(), 494, 487, 58, 11, "right", "");
