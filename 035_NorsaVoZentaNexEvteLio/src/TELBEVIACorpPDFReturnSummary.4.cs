@@ -418,10 +418,9 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 				text2 = dtResData.Rows[i]["az_cr325_date"].ToString();
 				text3 = dtResData.Rows[i]["az_cr325_month"].ToString();
 				text4 = dtResData.Rows[i]["az_cr325_year"].ToString();
-				// This test is on the total row count, not on the index. When the table has more
-				// than 10 rows, no row at all is drawn. The lines printed after the loop come from
-				// fields, so they still appear.
-				if (dtResData.Rows.Count > 10)
+				// This test is on the row index. Only the first 10 rows are drawn. The lines
+				// printed after the loop come from fields, so they still appear.
+				if (i >= 10)
 				{
 					continue;
 				}
