@@ -87,10 +87,9 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 strrec = dtResData.Rows[n]["az_cr331_recordingno"].ToString();
                 TotalInsured = FormatDouble(dtResData.Rows[n]["az_cr331_quale_certfy"].ToString());
                 part5Val = FormatDouble(dtResData.Rows[n]["az_cr331_mul_line5"].ToString());
-                // Columns are drawn only when the table has at most three rows. With four or more
-                // rows nothing is drawn for any row, so tot stays 0 and the total on line 106
-                // prints as 0.
-                if (dtResData.Rows.Count <= 3)
+                // Only the first three rows fit as columns. Any further rows are not drawn and are
+                // not added to tot.
+                if (n < 3)
                 {
                     // The description box is 87 points wide. The text is cut to 10 characters so
                     // it stays inside the printed cell.
