@@ -356,9 +356,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 
             if (az_cr345_scorp_month != "" && az_cr345_scorp_date != "" && az_cr345_scorp_year != "")
             {
-                // The slashed date goes at the same spot (345, 577) as the digits drawn by
-                // showTxtVal above, so when all three parts are present both are printed there.
-                mobjPDF.show_xy(az_cr345_scorp_month + "/" + az_cr345_scorp_date + "/" + az_cr345_scorp_year, 345, 577);
+                // The slashed date goes on the election title line, beside the title, as on form 344.
+                mobjPDF.show_xy(az_cr345_scorp_month + "/" + az_cr345_scorp_date + "/" + az_cr345_scorp_year, 450, 494);
             }
             DataTable dtcary;
             dtcary = XMLFormConnect.XMLQuery("select az_fr345_tax_yr,az_fr345_org_crd_elrevan,az_fr345_elrevan_pre_used,az_fr345_elrevan_unallow,az_fr345_tent_cry,az_fr345_avl_cryover from az_fr345_carryover");
