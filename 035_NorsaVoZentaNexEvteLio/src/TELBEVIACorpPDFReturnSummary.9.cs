@@ -346,12 +346,13 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             if (charCount < 99)
             {
                 mobjPDF.show_xy(Convert.ToString(az_cr_credit_expl), 40, x);
+                charCount = 0;
             }
             else
             {
                 while (charCount >= 99)
                 {
-                    if (movingBlock == 380)
+                    if (nbrOfIteration == 4)
                     {
                         break;
                     }
@@ -407,22 +408,22 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             }
             x = 660;
             show_text = "";
-            // Page two resumes the note at character 320 with 80-character slices 19 points apart.
+            // Page two resumes the note where page one stopped, with 80-character slices 19 points apart.
             // It depends on charCount as the page-one loop left it.
-            movingBlock = 320;
+            int intPageTwoStart = movingBlock;
             //legal descriptions
-            while (charCount > 320)
+            while (charCount > 0)
             {
-                if (movingBlock == 960)
+                if (movingBlock - intPageTwoStart >= 640)
                 {
                     break;
                 }
                 else
                 {
-                    show_text = az_cr_credit_expl.Substring(movingBlock, 80);
+                    show_text = az_cr_credit_expl.Substring(movingBlock, Math.Min(80, charCount));
                     mobjPDF.show_xy(show_text, 40, x);
-                    movingBlock = movingBlock + 80;
-                    charCount = charCount - 80;
+                    movingBlock = movingBlock + show_text.Length;
+                    charCount = charCount - show_text.Length;
                     x = x - 19;
                 }
             }
