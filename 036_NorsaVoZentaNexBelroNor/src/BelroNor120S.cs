@@ -1114,7 +1114,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 			editorButton23.Appearance = appearance22;
 			editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton23.Key = "SCRATCH";
-			editorButton23.Tag = "AZ 120S#Penalty and interest#az_scorp_120s#az_pnlty_intrst#1001";
+			editorButton23.Tag = "AZ 120S#Information return penalty#az_scorp_120s#az_info_retn_pnlty#1001";
 			this.txtAzInfoRetnPnlty.ButtonsRight.Add(editorButton23);
 			this.txtAzInfoRetnPnlty.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
 			this.txtAzInfoRetnPnlty.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -1192,7 +1192,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 			editorButton14.Appearance = appearance27;
 			editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton14.Key = "SCRATCH";
-			editorButton14.Tag = "AZ 120S#Penalty and interest#az_scorp_120s#az_pnlty_intrst#1001";
+			editorButton14.Tag = "AZ 120S#Estimated tax underpayment penalty#az_scorp_120s#az_esttx_pnlty#1001";
 			this.txtAzEsttxPnlty.ButtonsRight.Add(editorButton14);
 			this.txtAzEsttxPnlty.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
 			this.txtAzEsttxPnlty.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
