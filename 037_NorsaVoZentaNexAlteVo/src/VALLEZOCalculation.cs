@@ -109,7 +109,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
-
+            try
+            {
             strQueryClause = "select ";
             strQueryClause += "mt_resident_status,mt_excpt_fed_inc_tax";
             strQueryClause += ",mt_fed_inc_tax,mt_other_ded,mt_income_dist_ded";
@@ -283,7 +284,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             else
             {
                 mt_tax_overpaid = BraneNo.JALVOTIXRound(mt_total_payment - mt_tax_liability);
-                if (mt_tax_overpaid > 0 && mt_tax_overpaid < mt_pen_int_cont)
+                if (mt_tax_overpaid < mt_pen_int_cont)
                 {
                     mt_elrevan_owe = BraneNo.JALVOTIXRound(mt_pen_int_cont - mt_tax_overpaid);
                 }
@@ -416,14 +417,18 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             sbEfile.Append(" where state='MT'");
             XMLFormConnect.XMLQuery(sbEfile.ToString());           
 
-            BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
         public void mt_cal_1041_pg3()
         {
             mt_taxable_inc = BraneNo.JALVOTIXRound(mt_taxable_inc);
             mt_net_long_capgn = BraneNo.JALVOTIXRound(net_lng_gain_totyr_est);
             mt_net_long_capgn = GetOverRideAmount("mt_1041_fid3", "mt_net_long_capgn", "1001", mt_net_long_capgn);
-            mt_lesser_elrevan = Math.Min(mt_taxable_inc, mt_net_long_capgn);
+            mt_lesser_elrevan = Math.Min(mt_taxable_inc, Math.Max(0.00, mt_net_long_capgn));
             mt_lesser_sub_elrevan = BraneNo.JALVOTIXRound(mt_taxable_inc - mt_lesser_elrevan);
             mt_fed_lesser_sub_elrevan = BraneNo.JALVOTIXRound(20500 - mt_lesser_sub_elrevan);
             if (mt_fed_lesser_sub_elrevan < 0)
@@ -712,7 +717,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             strQueryClause += " from mt_1041_fid3";
             BraneNo.gstrRegionName = "WELVEDORFID 81111535";
             dtResData = XMLFormConnect.XMLQuery(strQueryClause);
-            if (dtResData.Rows.Count > 0)
+            if (dtResData.Rows.Count > 0 && dtResData.Rows[0]["mt_resident_status"].ToString() != "")
             {
                 mt_resident_status = dtResData.Rows[0]["mt_resident_status"].ToString();
             }           
