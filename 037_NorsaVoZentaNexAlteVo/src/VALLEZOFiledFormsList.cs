@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 for (int i = 0; i < dtTmp.Rows.Count; i++)
                 {
                     strValue = dtTmp.Rows[i]["mt_1041_schk1ID"].ToString();
-                    mdtFiledForms.Rows.Add(new object[] { "MT FID SCHK1 - " + (i + 1).ToString(), "MTFIDSCHK1", " mt_1041_fid_sch_K1.pdf", "0", strValue, "", "", "" });
+                    mdtFiledForms.Rows.Add(new object[] { "MT FID SCHK1 - " + (i + 1).ToString(), "MTFIDSCHK1", "mt_1041_fid_sch_K1.pdf", "0", strValue, "", "", "" });
                     strStateFormsList += "MTFIDSCHK1#";
                 }
             }     
