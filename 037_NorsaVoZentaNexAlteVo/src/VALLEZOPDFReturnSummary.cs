@@ -961,6 +961,9 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             // The beneficiary rows are counted by residency code: "0", "1" and "2" each go to
             // their own box. Any other code is not counted.
             string mt_1041_k1_benifi_resi = "";
+            mt_k1_resi_count = 0;
+            mt_k1_non_resi_count = 0;
+            mt_k1_other_resi_count = 0;
             DataTable dtResData1 = XMLFormConnect.XMLQuery("select mt_1041_k1_benifi_resi from mt_1041_schk1");
             for (int intK1K10=0; intK1K10 <dtResData1.Rows.Count ; intK1K10++)
             {
@@ -1464,15 +1467,15 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             mstrcolSTForms.Add("MT FID3 Other State Credit#" + mstrOutPDFName);
         }
         /// <summary>
-        /// Uses the same template page 5, one copy per row. It writes the same output name as the
-        /// other-credit page, so when both run the later one replaces the earlier file.
+        /// Uses the same template page 5, one copy per row. It writes its own output name,
+        /// separate from the other-credit page, so both files are kept.
         /// </summary>
         private void ShowMTFID3PG5NETGN(string strAction)
         {
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
             mstrOriPDFName += "MT_1041_FID3.pdf";
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + " MT_1041_FID3.pdf";
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + " MT_1041_FID3_NetGain.pdf";
             CreatePDF();            
             string strQueryNetLncp;
             string mt_fid_othst_abbr = ""; double mt_fid_othst_net_inc = 0; double mt_fid_othst_all_inc = 0; double mt_fid_fed_capgn_elrevan = 0;
