@@ -546,7 +546,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                                 else
                                 {
 
-                                    mobjPDF.show_boxed(string.Format("{0:F4}", System.Convert.ToDouble(strCmb)), 605.6, 420.32, 100,
+                                    mobjPDF.show_boxed(string.Format("{0:F4}", FormatDouble(strCmb)), 605.6, 420.32, 100,
                                        12, "right", "");
                                 }
 
