@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                     {
                         if (i == 0)
                         mobjPDF.show_xy(strtxmm + strtxdd + strtxyy, 186.400, 446.320);
-                        mobjPDF.show_boxed(strtxTotal, 269.600 + dblrxmove, 424.320, 80, 12, "right", "");
+                        mobjPDF.show_boxed(strtxTotal, 269.600 + dblrxmove, 432.320, 80, 12, "right", "");
                         mobjPDF.show_boxed(strtxOther, 269.600 + dblrxmove, 420.320, 80, 12, "right", "");
                         mobjPDF.show_boxed(strtxColA, 269.600 + dblrxmove, 408.320, 80, 12, "right", "");
                         mobjPDF.show_boxed(strtxColB, 344.800 + dblrxmove + dblrxPWidth, 408.320, 80, 12, "right", "");  
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                         mobjPDF.show_boxed(strtxOther, 269.605 + dblrxmove, 504.312, 80, 12, "right", "");
                         mobjPDF.show_boxed(strtxColA, 269.605 + dblrxmove, 480.312, 80, 12, "right", "");
                         mobjPDF.show_boxed(strtxColB, 344.800 + dblrxmove - dblrxPWidth, 480.312, 80, 12, "right", "");
-						mobjPDF.show_boxed(strtxAvail, 269.605 + dblrxmove, 488.312, 80, 12, "right", "");
+						mobjPDF.show_boxed(strtxAvail, 269.605 + dblrxmove, 468.312, 80, 12, "right", "");
                     }
                     else if (j == 2)//third set of years
                     {
