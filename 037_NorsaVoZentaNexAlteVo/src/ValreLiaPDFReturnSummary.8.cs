@@ -49,6 +49,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             catch (System.Exception exc)
             {
                 MessageBox.Show("CreateStmtPDF" + exc.Message);
+                return;
             }
             try
             {
