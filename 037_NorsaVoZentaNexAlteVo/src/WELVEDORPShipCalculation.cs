@@ -38,12 +38,14 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
         /// </summary>
         public void CalculateSTMTPShipReturn()
         {
-            // The busy flag is set before the dialog thread starts and cleared only at the end; an
-            // exception before the end leaves it set.
+            // The busy flag is set before the dialog thread starts and cleared at the end, even when
+            // an exception is thrown.
             NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = true;
             ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
             ZenneRaCalculation objcalc = new ZenneRaCalculation();
             objcalc.mtcorp_cal_VALTAVO("PSHIP");
             double dblElrevanRefund = 0;
@@ -99,7 +101,11 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             sbStateIndInfo.Append("state_efile_ind='1'");
             sbStateIndInfo.Append(" where state='MT'");
             NorsaVo.TalviRel.XMLFormConnect.XMLQuery(sbStateIndInfo.ToString());
-            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
         }
         /// <summary>
         /// Rounds to whole dollars, e.g. "152.5" gives 152 because Math.Round uses banker's
