@@ -425,16 +425,15 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 
                     mt_jgi_p2_appr_crdt = BraneNo.JALVOTIXRound(mt_jgi_p2_appr_crdt);
 
-                    // If part 1 leaves no remaining liability, part 2 is measured against the full
-                    // liability again, not against zero. In the example above, part 2 would again
-                    // see a liability of 600.
+                    // If part 1 leaves no remaining liability, part 2 is measured against zero.
+                    // In the example above, part 2 would see a liability of 0.
                     if(mt_jgi_p1_retax_liab>0)
                     {
                         mt_jgi_p2_tax_liab = BraneNo.JALVOTIXRound(mt_jgi_p1_retax_liab);
                     }
                     else
                     {
-                        mt_jgi_p2_tax_liab = BraneNo.JALVOTIXRound(dblMtTaxLiability);
+                        mt_jgi_p2_tax_liab = 0;
                     }
 
                     mt_jgi_p2_lesser_elrevan = Math.Min(mt_jgi_p2_appr_crdt, mt_jgi_p2_tax_liab);
