@@ -1440,10 +1440,6 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 				{
 					d_sched_totds_sh_valtavo = d_sched_totds_sh_valtavo + d_sched_totds_sh_ew + d_sched_totds_sh_mt;
 				}
-				else
-				{
-					d_sched_totds_sh_valtavo = 0;
-				}
 				d_sched_sum_srcinc = d_sched_sum_srcinc + mt_schk1_sum_srcinc;
 			}
 
