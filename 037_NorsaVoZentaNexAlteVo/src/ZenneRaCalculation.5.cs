@@ -398,10 +398,10 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             mt_form_rcyl = mt_total_schIIcredit;
             mt_form_rcyl = GetOverRideAmount("mt_pship_tax_crdt", "mt_form_rcyl", "1001", mt_form_rcyl);
             
-            // The test and the recorded amount use the calculated mt_total_schIIcredit, while
-            // mt_form_rcyl, which may carry an override, is what gets written back to
+            // The test and the recorded amount use mt_form_rcyl, which may carry an override, and
+            // that same value is what gets written back to
             // mt_pship_tax_crdt.
-            if (mt_total_schIIcredit > 0)
+            if (mt_form_rcyl > 0)
             {
                 dtResData = XMLFormConnect.XMLQuery("insert into mt_corp_tax_credits");
                 mt_corp_tax_creditsID = FormatAmount(dtResData.Rows[0]["mt_corp_tax_creditsID"].ToString());
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 query = "update mt_corp_tax_credits set";
                 query = query + " mt_corp_type_cdt_ind='1'";
                 query = query + ", mt_corp_tax_cdt_code='RCY'";
-                query = query + ", mt_corp_tax_cdt_elrevan='" + mt_total_schIIcredit + "'";
+                query = query + ", mt_corp_tax_cdt_elrevan='" + mt_form_rcyl + "'";
                 // This authorization number is a fixed literal written on every RCY row.
                 query = query + ", mt_tax_cdt_authz_num='21-Prod-03-025-2022-2027'";
                  
