@@ -240,12 +240,14 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 mt_comp_fed_src_elrevan = Math.Ceiling((mt_comp_guar_serv_tot * Divide(mt_s1_appor_fact, 100d)));
                 mt_comp_adj_srcinc = BraneNo.JALVOTIXRound(mt_comp_source_inc - mt_comp_fed_src_elrevan);
 
-                // The ratio is only recomputed when adjusted source income is nonzero. Otherwise
-                // it keeps its value from the earlier pass.
+                // The ratio is only computed when adjusted source income is nonzero. Otherwise
+                // it is zero.
                 if (mt_comp_adj_srcinc != 0)
                 {
                     mt_sch4_div_ratio = BraneNo.JALVOTIXRound(Divide(mt_comp_adj_srcinc, mt_comp_adj_fed_inc), 5);
                 }
+                else
+                    mt_sch4_div_ratio = 0;
 
 
 
