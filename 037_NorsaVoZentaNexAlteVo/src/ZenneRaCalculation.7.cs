@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 
                 elrevan = 0;
                 elrevan = Divide(mtSchk1OwnerPerElrevan, 100);
-                mtSchk1AddEwamt = Math.Floor(mt_totadd_totalew_elrevan * elrevan);
+                mtSchk1AddEwamt = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(mt_totadd_totalew_elrevan * elrevan);
                 mtSchk1AddEwamt = GetOverRideAmount("mt_pship_schk1", "mt_schk1_add_ewamt", MtSchK1Id, mtSchk1AddEwamt);
                 mtSchk1SubEwamt = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(mt_totsub_totalew_elrevan * elrevan);
                 mtSchk1SubEwamt = GetOverRideAmount("mt_pship_schk1", "mt_schk1_sub_ewamt", MtSchK1Id, mtSchk1SubEwamt);
