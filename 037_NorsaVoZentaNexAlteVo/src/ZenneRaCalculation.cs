@@ -45,8 +45,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
         public double mt_hi_emp_columnf = 0;
         public double mt_hi_emp_columng = 0;
         /// <summary>
-        /// These totals are summed across all employee rows in mtcorp_cal_HI and start at 0 only
-        /// when the instance is created.
+        /// These totals are summed across all employee rows in mtcorp_cal_HI and start at 0 on
+        /// each call.
         /// </summary>
         public double mt_hi_tot_columnf = 0;
         public double mt_hi_tot_columng = 0;
@@ -286,10 +286,11 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             data += "mt_hi_emp_name,mt_hi_emp_month_elrevan,mt_hi_perc_premium,mt_hi_nomonths_insur,";
             data += "mt_hi_emp_columnd,mt_hi_emp_columnf,mt_hi_emp_columng,mt_healinsur_detailsID from mt_healinsur_details";
             dtResData = XMLFormConnect.XMLQuery(data);
+            mt_hi_tot_columnf = 0;
+            mt_hi_tot_columng = 0;
       
             // Each employee row is computed and written back on its own, and its columns feed the
-            // totals below. When there are no rows, the totals stay at whatever they held before
-            // the loop.
+            // totals below.
             for (int h = 0; h < dtResData.Rows.Count; h++)
             {              
                 mt_hi_emp_month_elrevan = FormatAmount(dtResData.Rows[h]["mt_hi_emp_month_elrevan"].ToString());
@@ -308,8 +309,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 // Column G uses the rounded column D, e.g. 20 × 12 = 240.
                 mt_hi_emp_columng = JALVOTIXRound(mt_hi_emp_columnd * mt_hi_nomonths_insur);
 
-                // The running totals are fields that are never reset in this method, so a second
-                // call on the same instance adds every row again on top of the earlier totals.
+                // The running totals are fields that are reset before the loop, so each call
+                // sums the rows from zero.
                 mt_hi_tot_columnf += mt_hi_emp_columnf;
                 mt_hi_tot_columng += mt_hi_emp_columng;
 
