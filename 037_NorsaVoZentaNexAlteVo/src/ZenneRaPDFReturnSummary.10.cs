@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             if (mt_ch_remain_uni_ind == "3") mobjPDF.show_xy("x", 60.8, 377);
             if (mt_ch_remain_uni_ind == "4") mobjPDF.show_xy("x", 239.8, 400);
             if (mt_ch_remain_uni_ind == "5") mobjPDF.show_xy("x", 239.8, 387);
-            if (mt_ch_remain_uni_ind == "6") mobjPDF.show_xy("x", 417.8, 377);
+            if (mt_ch_remain_uni_ind == "6") mobjPDF.show_xy("x", 417.8, 387);
             if (mt_ch_remain_uni_ind == "7") mobjPDF.show_xy("x", 417.8, 400);
             if (mt_ch_remain_uni_ind == "8") mobjPDF.show_xy("x", 239.8, 377);
             if (mt_ch_remain_uni_ind == "9") mobjPDF.show_xy("x", 417.8, 377);
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 
 		        // Names longer than 50 characters are cut to fit the name line.
 		        if (mt_jgi_valtavo_name.Length > 50)
-        		    mobjPDF.show_xy(mt_jgi_valtavo_name.Substring(0, 50), 40,  546);
+        		    mobjPDF.show_xy(mt_jgi_valtavo_name.Substring(0, 50), 40,  536);
 		        else mobjPDF.show_xy(mt_jgi_valtavo_name, 40, 536);
 
 		        showTxtVal(396, 539, mt_jgi_fein, 12);
