@@ -493,9 +493,9 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                         mobjPDF.show_boxed(dbltaxliabilityiufc.ToString(), d - 5, 227, 78, 10, "right", "");
                         mobjPDF.show_boxed(dblsepentityiufc.ToString(), d - 5, 198, 78, 10, "right", "");
 
-                        // The allowable credit total is stamped only on the first page, and only
-                        // when a third entity exists. With one or two entities it is not printed.
-                        if (i == 2)
+                        // The allowable credit total is stamped only on the first page, after its
+                        // third entity or after the last entity when fewer than three exist.
+                        if (i == 2 || noofelements == i + 1)
                         {
                             mobjPDF.show_boxed(mt_allow_iufc_cdt.ToString(), 493, 168, 78, 10, "right", "");                            
                         }
