@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                         // The number is split after three digits into a group of four. Area code
                         // "406" and number "5551234" print as "406 555 1234".
                         if (prepphone.Length > 3)
-                            mobjPDF.show_xy(prepphoneac + " " + prepphone.Substring(0, 3) + " " + prepphone.Substring(3, 4), 481.4, 195.32);
+                            mobjPDF.show_xy(prepphoneac + " " + prepphone.Substring(0, 3) + " " + prepphone.Substring(3, Math.Min(4, prepphone.Length - 3)), 481.4, 195.32);
                     }
                 }
             }
