@@ -316,17 +316,17 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             mobjPDF.setfont(mintPDFfont, 10);
             if (CorpName == "SCORP")
             {
-                // On this page the name sits at 530.32 while the ID stays at the common header
-                // height of 698.33.
+                // On this page the name and the ID both sit at 530.32 rather than at the common
+                // header height of 698.33.
                 if(strScorpname.Length > 35)mobjPDF.show_xy(strScorpname.Substring(0,35), 80, 530.32);
                 else mobjPDF.show_xy(strScorpname,  80, 530.32);
-                if(strScorpEIN.Length == 9)mobjPDF.show_xy(strScorpEIN, 478.8, 698.33);
+                if(strScorpEIN.Length == 9)mobjPDF.show_xy(strScorpEIN, 478.8, 530.32);
             }
             else if (CorpName == "PSHIP")
             {
                 if(strPartnershipName.Length > 35)mobjPDF.show_xy(strPartnershipName.Substring(0,35), 80, 530.32);
                 else mobjPDF.show_xy(strPartnershipName, 80, 530.32);
-                if(strPshipEIN.Length == 9)mobjPDF.show_xy(strPshipEIN,478.8, 698.33);                
+                if(strPshipEIN.Length == 9)mobjPDF.show_xy(strPshipEIN,478.8, 530.32);                
             }
             // mttotcomptax adds up the composite tax of every row in mt_pship_sch4, across all
             // copies. The y total further down covers only the rows on this copy.
