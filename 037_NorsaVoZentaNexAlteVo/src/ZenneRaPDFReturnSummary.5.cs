@@ -544,7 +544,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                     mobjPDF.show_boxed(strValue, dblXposMT, 228.32, 100, 12, "right", "");
 
                     strValue = dtResData.Rows[ctr]["mt_de_property_fact"].ToString();
-                    mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 216.32, 100, 12, "right", "");
+                    if (strValue.Trim().Length > 0)
+                        mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 216.32, 100, 12, "right", "");
 
                     strValue = FormatAmount(dtResData.Rows[ctr]["mt_de_payrollew"].ToString()).ToString();
                     mobjPDF.show_boxed(strValue, dblXpos, 204.32, 100, 12, "right", "");
@@ -553,7 +554,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                     mobjPDF.show_boxed(strValue, dblXposMT, 192.32, 100, 12, "right", "");
 
                     strValue = dtResData.Rows[ctr]["mt_de_payroll_fact"].ToString();
-                    mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 180.32, 100, 12, "right", "");
+                    if (strValue.Trim().Length > 0)
+                        mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 180.32, 100, 12, "right", "");
 
                     strValue = FormatAmount(dtResData.Rows[ctr]["mt_de_receiptsew"].ToString()).ToString();
                     mobjPDF.show_boxed(strValue, dblXpos, 168.32, 100, 12, "right", "");
@@ -562,18 +564,22 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                     mobjPDF.show_boxed(strValue, dblXposMT, 156.32, 100, 12, "right", "");
 
                     strValue = dtResData.Rows[ctr]["mt_de_receipts_fact"].ToString();
-                    mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 144.32, 100, 12, "right", "");
+                    if (strValue.Trim().Length > 0)
+                        mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 144.32, 100, 12, "right", "");
 
                     strValue = dtResData.Rows[ctr]["mt_de_recept_fact_per"].ToString();
-                    mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 132.32, 100, 12, "right", "");
+                    if (strValue.Trim().Length > 0)
+                        mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 132.32, 100, 12, "right", "");
 
                     strValue = dtResData.Rows[ctr]["mt_de_sum_factor"].ToString();
-                    mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 120.32, 100, 12, "right", "");
+                    if (strValue.Trim().Length > 0)
+                        mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 120.32, 100, 12, "right", "");
 
                     strValue = dtResData.Rows[ctr]["mt_de_apport_fact"].ToString();
                     // The apportionment factor sits at 84, set apart from the factor lines above
                     // it, which are spaced 12 points apart.
-                    mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 84, 100, 12, "right", "");
+                    if (strValue.Trim().Length > 0)
+                        mobjPDF.show_boxed(string.Format("{000:F4}", Convert.ToDouble(strValue)), dblXposFactor, 84, 100, 12, "right", "");
 
                     // Each entity page is finished and its template page released before the next
                     // row opens a new one.
