@@ -55,7 +55,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             if (dt.Rows.Count > 0)
             {
                 rdoF5405DisposEligInd.Value = dt.Rows[0]["f5405_dispos_elig_ind"].ToString();
-                strF5405DestroyInd = dt.Rows[0]["f5405_dispos_elig_ind"].ToString();
+                strF5405DestroyInd = dt.Rows[0]["f5405_destroy_ind"].ToString();
                 strF5405DestroyNoplanInd = dt.Rows[0]["f5405_destroy_noplan_ind"].ToString();
 
                 // The owner is restored as the spouse only on a joint return with a stored "S".
@@ -448,8 +448,8 @@ namespace NorsaVo.EvlaVia.TorneNix
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(strSQL);
 
                     // This marks the organiser as having a Form 5405, so the disposition screen
-                    // and summary see it. The else branch resets the mark to '0' after deleting
-                    // the record.
+                    // and summary see it. The else branch resets the mark to '0' when no record
+                    // is left after deleting this one.
                     strSQL = "update organiser_ind set";
 
                     strSQL = strSQL + " f5405_ind='1'";
@@ -471,7 +471,11 @@ namespace NorsaVo.EvlaVia.TorneNix
                     // Choosing "None of the above" removes the whole record rather than keeping an
                     // empty form.
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from form_5405 where form_5405ID =" + mdecRecordID.ToString());
-                    NorsaVo.TalviRel.XMLConnect.XMLQuery("update organiser_ind set f5405_ind='0'");
+                    System.Data.DataTable dtRemaining = NorsaVo.TalviRel.XMLConnect.XMLQuery("select form_5405ID from form_5405");
+                    if (dtRemaining.Rows.Count == 0)
+                    {
+                        NorsaVo.TalviRel.XMLConnect.XMLQuery("update organiser_ind set f5405_ind='0'");
+                    }
 
                     JALVOTIXFedForm5405Summary f5405_Control = new JALVOTIXFedForm5405Summary();
                     f5405_Control.Location = new System.Drawing.Point(0, 0);
@@ -590,6 +594,16 @@ namespace NorsaVo.EvlaVia.TorneNix
             // error left over from an earlier full check. The save path always calls this with
             // "ALL" first.
             blnErrFlag = false;
+
+            if (strCheckName == "ALL")
+            {
+                errproMiscSec.SetError(rdoF5405DisposEligInd, "");
+                if (rdoF5405DisposEligInd.Value == null)
+                {
+                    errproMiscSec.SetError(rdoF5405DisposEligInd, "Please select an option");
+                    blnErrFlag = true;
+                }
+            }
 
             if (strCheckName == "ALL" || strCheckName == "cboWhoseF5405")
             {
