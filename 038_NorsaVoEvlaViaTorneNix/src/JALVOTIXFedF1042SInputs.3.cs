@@ -252,11 +252,11 @@ namespace NorsaVo.EvlaVia.TorneNix
 
                     NorsaVo.TalviRel.BraneNo.UpdateBinaryFederalAttach("form_1042s", "form_1042s_id", strDescription2, gdec1042SRecID.ToString(), 0, "FED", strFormName2, strAttachFileType2, "1");
 
-                    if ((blnIsUpdate) && (txtF1042SReciTin.JALVOTIXText.Replace("-", "").Trim().Length == 9))
+                    if ((blnIsUpdate) && (txtF1042SWithAgentEin.JALVOTIXText.Replace("-", "").Trim().Length == 9))
                     {
                         string strTmpFileName = XMLConnect.gstrFileName;
                         string strTmpSQL = "";
-                        string strTmpEIN = txtF1042SReciTin.JALVOTIXText;
+                        string strTmpEIN = txtF1042SWithAgentEin.JALVOTIXText;
                         DBConnect objDBCn;
 
                         try
@@ -326,7 +326,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                                     strTmpSQL = strTmpSQL + ",Emp_Addr='" + NorsaVo.TalviRel.BraneNo.FormatAddress(NorsaVo.TalviRel.BraneNo.FmtValue(txtF1042SWithUsAddress.JALVOTIXText.Trim())) + "'";
                                     strTmpSQL = strTmpSQL + ",Emp_City='" + NorsaVo.TalviRel.BraneNo.FormatCity(NorsaVo.TalviRel.BraneNo.FmtValue(txtF1042SWithUsCity.JALVOTIXText.Trim())) + "'";
                                     strTmpSQL = strTmpSQL + ",Emp_State='" + cboF1042SWithUsState.Value + "'";
-                                    strTmpSQL = strTmpSQL + ",Emp_Zip='" + BraneNo.FmtValue(txtF1042SWithUsZip.JALVOTIXText.Substring(0, 5).ToString()) + "'";
+                                    strTmpSQL = strTmpSQL + ",Emp_Zip='" + BraneNo.FmtValue((txtF1042SWithUsZip.JALVOTIXText.Length >= 5 ? txtF1042SWithUsZip.JALVOTIXText.Substring(0, 5) : txtF1042SWithUsZip.JALVOTIXText).ToString()) + "'";
                                     if (txtF1042SWithUsZip.JALVOTIXText.Length == 10)
                                     {
                                         strTmpSQL = strTmpSQL + ",Emp_Zip_Ext='" + BraneNo.FmtValue(txtF1042SWithUsZip.JALVOTIXText.Substring(6, 4)) + "'";
