@@ -163,6 +163,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             //call to createScreen in OLTxx.cs to prevent it from 
             //Creating a new instance
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
 
             //Get the Parent Control name from the Last Screen This
             //Control
@@ -223,6 +224,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 		private void VerifyAndSaveCustomerInfo()
 		{
 			BraneNo.gstrRegionName = "JALVOTIXUpdate";
+			blnErrFlag = false;
 			try
 			{
 				String SQLstatement;
@@ -283,6 +285,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             catch (Exception exc)
 			{
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+				blnErrFlag = true;
 			}
 		}
 
