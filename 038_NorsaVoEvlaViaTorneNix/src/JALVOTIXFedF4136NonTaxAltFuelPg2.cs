@@ -398,6 +398,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 		private void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
 		{
 			BraneNo.gblnIsBackClicked = true;
+			this.blnErrFlag = false;
 			String[] ltemp = XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
 			if (ltemp.Length != 0 && (!BraneNo.gblnIsFederalTabChangedOnBack)) {
 				UserControl pgmobj = (UserControl)TorneNixFlowNav.getEqualPageObject(ltemp[1], "", "", 0);
