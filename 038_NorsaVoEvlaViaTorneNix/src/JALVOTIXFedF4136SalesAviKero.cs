@@ -15,6 +15,7 @@ namespace NorsaVo.EvlaVia.TorneNix
       string mstrFormType;
       Int32 mstrForm4136MainID;
       Boolean blnErrFlag;
+      Boolean blnLoadFailed;
       #endregion
 
        #region Constructor
@@ -150,6 +151,7 @@ namespace NorsaVo.EvlaVia.TorneNix
          }
          catch (Exception objException)
          {
+            blnLoadFailed = true;
             BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
          }
          #endregion
@@ -310,13 +312,14 @@ namespace NorsaVo.EvlaVia.TorneNix
       #region Method_VerifyAndSaveCustomerInfo
       /// <summary>
       /// Validates, then writes every line of part 8 for this return. Nothing is written when
-      /// validation fails, and any exception is logged under the "JALVOTIXUpdate" region instead of
-      /// being rethrown, so a failed save leaves blnErrFlag false and navigation still proceeds.
+      /// validation fails or the stored rows could not be loaded (so the default zeros cannot
+      /// overwrite them), and any exception is logged under the "JALVOTIXUpdate" region instead of
+      /// being rethrown and sets blnErrFlag, so navigation stops.
       /// </summary>
       private void VerifyAndSaveCustomerInfo()
       {
          ValidateInputs("ALL");
-         if (!blnErrFlag)
+         if (!blnErrFlag && !blnLoadFailed)
          {
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
             try
@@ -478,6 +481,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             }
             catch (Exception objException)
             {
+               blnErrFlag = true;
                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
             }
          }
