@@ -22,10 +22,15 @@ namespace NorsaVo.EvlaVia.TorneNix
     {
         #region "Temp var"
         /// <summary>
-        /// Set by ValidateInputs and read after every save attempt. While it is true, Save &amp;
-        /// Continue stays on this screen and Dispose skips base disposal.
+        /// Set by ValidateInputs and by a failed save, and read after every save attempt.
+        /// While it is true, Save &amp; Continue stays on this screen and Dispose skips base disposal.
         /// </summary>
         private Boolean blnErrFlag;
+        /// <summary>
+        /// True when the stored rows could not be loaded, so the fields do not reflect saved data
+        /// and are not saved over them.
+        /// </summary>
+        private Boolean blnLoadErr;
 	#endregion
 
         #region "Init"
@@ -108,6 +113,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             {
                 // Load errors are logged, not shown. Fields that were not filled keep their
                 // designer defaults, such as "0".
+                blnLoadErr = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -250,7 +256,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             ValidateInputs("ALL");
 
-            if (blnErrFlag == false)
+            if (blnErrFlag == false && !blnLoadErr)
             {
                 // Names the region in the exception log for failures during the update.
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
@@ -339,11 +345,12 @@ namespace NorsaVo.EvlaVia.TorneNix
                     }
 
                     // Recorded only after a save that threw nothing, so Back can return to this
-                    // screen. An exception skips it and is only logged.
+                    // screen. An exception skips it, is logged and sets the error flag.
                     XMLConnect.manageSessionHistory("INSERT", this.Name);
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
