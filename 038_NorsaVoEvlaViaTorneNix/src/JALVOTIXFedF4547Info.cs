@@ -376,7 +376,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     // 0.
                     if (dtDependentWAgeGt18AndStuInd.Rows[0]["f4547_pt1_who"].ToString() == "2")
                     {
-                        rdoF4547Pt1Who.CheckedIndex = 2;
+                        rdoF4547Pt1Who.CheckedIndex = rdoF4547Pt1Who.Items.Count - 1;
                         intF4547Pt1Who = 0;
                     }
                     else if (dtDependentWAgeGt18AndStuInd.Rows[0]["f4547_pt1_who"].ToString() == "1" && strWhoRelType == "joint")
@@ -645,8 +645,12 @@ namespace NorsaVo.EvlaVia.TorneNix
             if(rdoF4547Pt1Who.Value != null)
             {
                 // CheckedIndex, not the data value, decides the branch. On a non-joint return,
-                // index 1 is the second item.
+                // index 1 is Other and is treated as 2.
                 sender = rdoF4547Pt1Who.CheckedIndex.ToString();
+                if (rdoF4547Pt1Who.Items.Count == 2 && rdoF4547Pt1Who.CheckedIndex == 1)
+                {
+                    sender = "2";
+                }
             }
             
             if (sender.Trim() != "")
@@ -662,6 +666,10 @@ namespace NorsaVo.EvlaVia.TorneNix
                     cboF4547Pt1DobMonth.Value= strF4547Pt1DobMonth;
                     cboF4547Pt1DobYear.Value = strF4547Pt1DobYear;
                     txtF4547Pt1PhoneNo.JALVOTIXText = strF4547Pt1PhoneNo;
+                    if (strF4547Pt1Email != "")
+                    {
+                        txtF4547Pt1Email.JALVOTIXText = strF4547Pt1Email;
+                    }
                 }
                 else
                 {
@@ -700,9 +708,10 @@ namespace NorsaVo.EvlaVia.TorneNix
                             txtF4547Pt1MidName.JALVOTIXText = strF4547Pt1MidNametmp;
                         }
                         txtF4547Pt1LastName.JALVOTIXText = dtWho.Rows[0]["last_name"].ToString().ToUpper();
-                        // Assumes the customer SSN has at least nine characters. It is shown
-                        // dashed, for example "987654321" becomes "987-65-4321".
-                        txtF4547Pt1Ssn.JALVOTIXText = dtWho.Rows[0]["ssn"].ToString().Substring(0, 3) + '-' + dtWho.Rows[0]["ssn"].ToString().Substring(3, 2) + '-' + dtWho.Rows[0]["ssn"].ToString().Substring(5, 4);
+                        // A customer SSN of at least nine characters is shown dashed, for example
+                        // "987654321" becomes "987-65-4321". A shorter one leaves the field empty.
+                        string strWhoSsn = dtWho.Rows[0]["ssn"].ToString();
+                        txtF4547Pt1Ssn.JALVOTIXText = strWhoSsn.Length >= 9 ? strWhoSsn.Substring(0, 3) + '-' + strWhoSsn.Substring(3, 2) + '-' + strWhoSsn.Substring(5, 4) : "";
                         cboF4547Pt1DobMonth.Value = dtWho.Rows[0]["birthmonth"].ToString().ToUpper();
                         cboF4547Pt1DobDay.Value = dtWho.Rows[0]["birthday"].ToString().ToUpper();
                         cboF4547Pt1DobYear.Value = dtWho.Rows[0]["birthyear"].ToString().ToUpper();
@@ -845,13 +854,13 @@ namespace NorsaVo.EvlaVia.TorneNix
                     txtcontrols = txtcontrols.Replace(">", "");
                     string strQuery = "update form_4547 set ";
 
-                    // Stores the choice as its radio index: 0 is principal, 1 is spouse, and any
-                    // other index is stored as 2 (Other).
+                    // Stores the choice as its radio index: 0 is principal, 1 is spouse on a joint
+                    // return, and any other choice is stored as 2 (Other).
                     if (rdoF4547Pt1Who.CheckedIndex == 0)
                     {
                         strQuery = strQuery + "f4547_pt1_who='0'";
                     }
-                    else if (rdoF4547Pt1Who.CheckedIndex == 1)
+                    else if (rdoF4547Pt1Who.CheckedIndex == 1 && rdoF4547Pt1Who.Items.Count == 3)
                     {
                         strQuery = strQuery + "f4547_pt1_who='1'";
                     }
@@ -1037,11 +1046,11 @@ namespace NorsaVo.EvlaVia.TorneNix
 
                         // When the selected person's ITIN is flagged as not updated and not
                         // renewed, an extra error is raised on the radio group unless the number
-                        // passes both the SSN and ITIN validators.
+                        // passes either the SSN or the ITIN validator.
                         if ((rdoF4547Pt1Who.Value.ToString() == "0" && intPrincipalItinUpdateInd == 1 && intPrincipalItinRenwl == 0) ||
                             (rdoF4547Pt1Who.Value.ToString() == "1" && intSpouseItinUpdateInd == 1 && intSpouseItinRenwl == 0))
                         {
-                            if (!(BraneNo.IsValidSSN(userInputSSNValue)) || !(BraneNo.IsValidITIN(userInputSSNValue)))
+                            if (!(BraneNo.IsValidSSN(userInputSSNValue)) && !(BraneNo.IsValidITIN(userInputSSNValue)))
                             {
                                 dtErr.Rows.Add("Authorized individuals must provide their SSN or ITIN for election to be processed.", "C");
                                 errproMiscSec.SetError(rdoF4547Pt1Who, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
