@@ -183,11 +183,11 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string strFileNames = "";
             Control objCtrl = ActiveControl;
-            // The control's own Tag is used when it has a name, and otherwise the parent's Tag. A
-            // '#' separates several help file names.
+            // The control's own Tag is used when it has a name and a Tag, and otherwise the
+            // parent's Tag. A '#' separates several help file names.
             if (objCtrl != null && (objCtrl.Tag != null || objCtrl.Parent.Tag != null))
             {
-                if (objCtrl.Name != "")
+                if (objCtrl.Name != "" && objCtrl.Tag != null)
                 {
                     strFileNames = objCtrl.Tag.ToString().Trim();
                 }
