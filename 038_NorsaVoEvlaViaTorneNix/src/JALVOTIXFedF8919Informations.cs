@@ -777,7 +777,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             {
             cboAlocCity.Appearance.BackColor = System.Drawing.Color.White;
             errproOtherTaxesSec.SetError(cboAlocCity, "");
-            if (LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()))
+            if (cboAlocState.Value != null && LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()))
             {
                 // A disabled city combo is not flagged, so a record locked by fnDisableFrmMisc can
                 // still be saved.
