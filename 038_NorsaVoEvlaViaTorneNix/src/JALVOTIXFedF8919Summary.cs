@@ -266,9 +266,9 @@ namespace NorsaVo.EvlaVia.TorneNix
         }
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
-            // Looks the back button up by the name cmdJALVOTIXBack. This requires
-            // canShowBackButton to have added it; otherwise the lookup is null.
-            if (this.Controls["cmdJALVOTIXBack"].Visible == true)
+            // Looks the back button up by the name cmdJALVOTIXBack. It is there only when
+            // canShowBackButton let it be added; otherwise the lookup is null and nothing happens.
+            if (this.Controls["cmdJALVOTIXBack"] != null && this.Controls["cmdJALVOTIXBack"].Visible == true)
             {
                 cmdJALVOTIXBack_Click(sender, e);
             }
