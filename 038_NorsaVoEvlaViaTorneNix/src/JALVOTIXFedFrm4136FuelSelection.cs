@@ -241,7 +241,7 @@ namespace NorsaVo.EvlaVia.TorneNix{public class JALVOTIXFedFrm4136FuelSelection 
             if(! blnErrFlag)
             {
                 // Any exception is logged under the region name set below, and it is not passed on
-                // to the caller. The caller sees blnErrFlag only as validation left it.
+                // to the caller. A failed save sets blnErrFlag so the caller stays on this screen.
                 try
                 {
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALVOTIXUpdate";
@@ -342,6 +342,7 @@ namespace NorsaVo.EvlaVia.TorneNix{public class JALVOTIXFedFrm4136FuelSelection 
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
