@@ -627,6 +627,8 @@ namespace NorsaVo.EvlaVia.TorneNix
                         if (DTNew.Rows.Count > 0)
                         {
                             mdecRecordID = Convert.ToDecimal(DTNew.Rows[0]["ss_medi_taxID"]);
+                            mstrAction = "Edit";
+                            mstrF4137WhoseInd = strWho;
                         }
                     }
 
@@ -664,7 +666,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                                                         "from f4137_emp_det " +
                                                         "where f4137_id=" + "'" + (mdecRecordID).ToString() + "'");
 
-                    if (DT1.Rows.Count > 0)
+                    if (DT1 != null)
                     {
                         for (int i = 0; i < DT1.Rows.Count; i++)
                         {
