@@ -355,7 +355,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
                     //Update 
                     string strMyQuery = "update recap_invest_property set ";
-                    strMyQuery = strMyQuery + "type_of_property='" + txtTypeOfProperty.JALVOTIXText + "'";
+                    strMyQuery = strMyQuery + "type_of_property='" + BraneNo.FmtValue(txtTypeOfProperty.JALVOTIXText) + "'";
                     strMyQuery = strMyQuery + ",origin_rate_cdt='" + txtOriginRateCdt.JALVOTIXText +"'";
                     strMyQuery = strMyQuery + ",credit_base_prev_taxyr='" + txtCdtbaseprTaxyr.JALVOTIXText.Trim() + "'";
                     strMyQuery = strMyQuery + ",nonqual_nonresource_fin='" + txtNonQualnonResfin.JALVOTIXText.Trim() + "'";
@@ -384,6 +384,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
