@@ -211,6 +211,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
         private void VerifyAndSaveCustomerInfo()
         {
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try
             {
                 if (txtNoOfTrust.JALVOTIXText.Length != 2 && BraneNo.FormatAmount(txtNoOfTrust.JALVOTIXText) != 0 && BraneNo.FormatAmount(txtNoOfTrust.JALVOTIXText) < 10)
@@ -299,6 +300,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT",this.Name);            
             } catch (Exception ex) {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         } // end of VerifyAndSaveCustomerInfo
