@@ -165,10 +165,14 @@ namespace NorsaVo.EvlaVia.TorneNix
 
 			double maxnumber = 0;
             double minnumber = 0;
-			// Every use of Rows[0] below assumes the frm4970 query returned at least one row. The
-			// five stored yearly taxable incomes, columns a to e, stand for TaxYear-1 through
-			// TaxYear-5.
-			double[] thenumbers={BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_a"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_b"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_c"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_d"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_e"].ToString())};
+			// Rows[0] is read only when the frm4970 query returned at least one row; otherwise all
+			// five incomes are zero. The five stored yearly taxable incomes, columns a to e, stand
+			// for TaxYear-1 through TaxYear-5.
+			double[] thenumbers={0,0,0,0,0};
+			if(dtrBinTablebF4970 != null && dtrBinTablebF4970.Rows.Count > 0)
+			{
+				thenumbers=new double[]{BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_a"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_b"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_c"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_d"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_e"].ToString())};
+			}
 			string[] thenames={"a","b","c","d","e"};
 			string MinOfElement="";
 			string MaXOfElement="";
