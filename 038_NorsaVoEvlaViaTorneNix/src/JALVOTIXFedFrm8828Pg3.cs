@@ -129,8 +129,8 @@ namespace NorsaVo.EvlaVia.TorneNix {
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e) {
             VerifyAndSaveCustomerInfo();
-            // The page is left only when the error flag is clear. Nothing in this class sets that
-            // flag to true.
+            // The page is left only when the error flag is clear. A failed save sets that flag
+            // to true.
             if (this.blnErrFlag == false) {
                 if (strStopFlag == false) {
                     JALVOTIXFedFrm8828Pg4 JALVOTIXUserControl4 = new JALVOTIXFedFrm8828Pg4();
@@ -152,12 +152,13 @@ namespace NorsaVo.EvlaVia.TorneNix {
         }
         /// <summary>
         /// Computes the derived amounts and writes all three entries and the results to the
-        /// form_8828 record in a single update. Any failure is logged and swallowed, so the stop
-        /// flag may still hold the previous run's value.
+        /// form_8828 record in a single update. Any failure is logged and sets the error flag, and
+        /// the stop flag may still hold the previous run's value.
         /// </summary>
         private void VerifyAndSaveCustomerInfo() {
             double flt = 0, flt1 = 0, flt2 = 0;
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try {
                 // Realized amount is sale price minus sale expenses, and gain is that minus
                 // adjusted basis. Example: price 200000, expenses 12000, basis 150000 give
@@ -200,6 +201,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
                 XMLConnect.manageSessionHistory("INSERT", this.Name);
             }
             catch (Exception ex) {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
