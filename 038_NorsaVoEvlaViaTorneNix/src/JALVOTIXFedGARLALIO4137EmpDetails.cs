@@ -145,6 +145,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -222,7 +223,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFileToLaunch = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != string.Empty)
+                if (this.ActiveControl.Name != string.Empty && this.ActiveControl.Tag != null)
                     strHelpFileToLaunch = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != string.Empty)
                     strHelpFileToLaunch = this.ActiveControl.Parent.Tag.ToString().Trim();
