@@ -70,11 +70,12 @@ namespace NorsaVo.EvlaVia.TorneNix
                         strSQL = strSQL + ",f8854_mail_us_zip='" + BraneNo.FormatCorpdescription(txtF8854MailUsZip.JALVOTIXText.Trim()) + "'";
                         strSQL = strSQL + ",f8854_mail_us_zipext='" + BraneNo.FormatCorpdescription(txtF8854MailUsZipext.JALVOTIXText.Trim()) + "'";
 
+                        string strUsPhone = txtF8854UsTelePhnum1.JALVOTIXText;
                         if (txtF8854UsTelePhnum2.JALVOTIXText.Trim() != "")
                         {
-                            txtF8854UsTelePhnum1.JALVOTIXText = txtF8854UsTelePhnum1.JALVOTIXText + txtF8854UsTelePhnum2.JALVOTIXText;
+                            strUsPhone = strUsPhone + txtF8854UsTelePhnum2.JALVOTIXText;
                         }
-                        strSQL = strSQL + ",f8854_us_tele_phnum='" + txtF8854UsTelePhnum1.JALVOTIXText.Trim() + "'"; 
+                        strSQL = strSQL + ",f8854_us_tele_phnum='" + strUsPhone.Trim() + "'"; 
 
                         strSQL = strSQL + ",f8854_mail_frgn_addrs=''";
                         strSQL = strSQL + ",f8854_mail_frgn_city=''";
