@@ -324,7 +324,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 					if (txtF8854ResideFrgnAddrs.JALVOTIXText != "" || txtF8854ResideFrgnCity.JALVOTIXText != "" || txtF8854ResideFrgnState.JALVOTIXText != "" || (mstrAction == "Edit" && cboF8854ResideFrngCntry.SelectedIndex != 0) || (mstrAction == "Add" && cboF8854ResideFrngCntry.SelectedIndex != -1) || txtF8854ResideFrgnZip.JALVOTIXText != "")
 					{
 						//Mailing and Foreign address same values
-						if (txtF8854MailFrgnAddrs.JALVOTIXText == txtF8854ResideFrgnAddrs.JALVOTIXText && txtF8854MailFrgnCity.JALVOTIXText == txtF8854ResideFrgnCity.JALVOTIXText && txtF8854MailFrgnState.JALVOTIXText == txtF8854ResideFrgnState.JALVOTIXText && (this.cboF8854ResideFrngCntry.Value == this.cboF8854MailFrngCntry.Value) && txtF8854MailFrgnZip.JALVOTIXText == txtF8854ResideFrgnZip.JALVOTIXText)
+						if (txtF8854MailFrgnAddrs.JALVOTIXText == txtF8854ResideFrgnAddrs.JALVOTIXText && txtF8854MailFrgnCity.JALVOTIXText == txtF8854ResideFrgnCity.JALVOTIXText && txtF8854MailFrgnState.JALVOTIXText == txtF8854ResideFrgnState.JALVOTIXText && object.Equals(this.cboF8854ResideFrngCntry.Value, this.cboF8854MailFrngCntry.Value) && txtF8854MailFrgnZip.JALVOTIXText == txtF8854ResideFrgnZip.JALVOTIXText)
 						{
 							errproOtherTaxesSec.SetError(label9, "Mailing address and Address of principal foreign residence is not same.");
 							blnErrFlag = true;
@@ -340,7 +340,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 					errproOtherTaxesSec.SetError(label10, "");
 					// Both country values must be non-null before comparing. A null on either side
 					// skips the check.
-					if ((cboF8854ResideFrngCntry.Value != null && cboF8854TaxresiFrngCntry.Value != null) && cboF8854ResideFrngCntry.Value == cboF8854TaxresiFrngCntry.Value)
+					if ((cboF8854ResideFrngCntry.Value != null && cboF8854TaxresiFrngCntry.Value != null) && object.Equals(cboF8854ResideFrngCntry.Value, cboF8854TaxresiFrngCntry.Value))
 					{
 						errproOtherTaxesSec.SetError(label10, "Address of principal foreign residence and Country of Tax residence is not same.");
 						blnErrFlag = true;
