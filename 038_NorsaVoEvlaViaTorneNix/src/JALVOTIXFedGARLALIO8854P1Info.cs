@@ -556,9 +556,9 @@ namespace NorsaVo.EvlaVia.TorneNix
             //populate combo boxes
             cboF8854WhoseInd.Items.Clear();
             if(Icount==0)
-            cboF8854WhoseInd.Items.Add("P",("P" +" - "+ mstrPTNameandSSN.ToString().ToUpper().Trim()));
+            cboF8854WhoseInd.Items.Add("P",("P" +" - "+ (mstrPTNameandSSN ?? "").ToString().ToUpper().Trim()));
             if (mstrFilingStatus == "joint" && Scount == 0)            
-                cboF8854WhoseInd.Items.Add("S",("S" +" - "+ mstrSpouseNameandSSN.ToString().ToUpper().Trim()));
+                cboF8854WhoseInd.Items.Add("S",("S" +" - "+ (mstrSpouseNameandSSN ?? "").ToString().ToUpper().Trim()));
             if (cboF8854WhoseInd.Items.Count > 0)
             {
                 // Widens the drop-down to about 10 pixels per character of the longest entry, e.g.
