@@ -445,8 +445,8 @@ namespace NorsaVo
                             NorsaVo.TalviRel.XMLConnect.XMLQuery(strQuery);
 
                             // The meter runs only after the update has gone through. If the update
-                            // throws, the meter and the session history are both skipped, and the
-                            // error is only logged.
+                            // throws, the meter and the session history are both skipped, the
+                            // error is logged and the error flag keeps the user on this screen.
                             if (StrNeedToCalCalc == "1")
                             {
                                 CalculateRefundMeter();
@@ -458,7 +458,7 @@ namespace NorsaVo
                         catch (Exception ex)
                         {
                             NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
-
+                            this.blnErrFlag = true;
                         }
 
                     }
