@@ -518,7 +518,12 @@ namespace NorsaVo.EvlaVia.TorneNix
         /// <param name="e"></param>
         private void lvwF4136SAsummary_DoubleClick(object sender, EventArgs e)
         {
-            // Unlike Add and Edit, double-click saves without validating first.
+            // Like Add and Edit, double-click validates before saving.
+            ValidateInputs("ALL");
+            if (blnErrFlag)
+            {
+                return;
+            }
             UpdateFunction();
             if (lvwF4136SAsummary.SelectedItems.Count == 1)
             {
