@@ -215,9 +215,9 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             for (int x = 0; x < this.Controls.Count; x++)
             {
-                // Every control whose name starts with "chk" and ends with "Ind" is included, so a
+                // Every enabled control whose name starts with "chk" and ends with "Ind" is included, so a
                 // new checkbox that follows this naming pattern is covered with no change here.
-                if (this.Controls[x].Name.Substring(0, 3) == "chk" && this.Controls[x].Name.Substring(this.Controls[x].Name.Length - 3) == "Ind")
+                if (this.Controls[x].Enabled && this.Controls[x].Name.Substring(0, 3) == "chk" && this.Controls[x].Name.Substring(this.Controls[x].Name.Length - 3) == "Ind")
                 {
                     ((System.Windows.Forms.CheckBox)this.Controls[x]).Checked = true;
                 }
@@ -228,8 +228,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             for (int x = 0; x < this.Controls.Count; x++)
             {
-                // The same name filter as Select All is used here, so the two links act on the
-                // same set of checkboxes.
+                // The same name filter as Select All is used here, but disabled checkboxes are
+                // cleared as well.
                 if (this.Controls[x].Name.Substring(0, 3) == "chk" && this.Controls[x].Name.Substring(this.Controls[x].Name.Length - 3) == "Ind")
                 {
                     ((System.Windows.Forms.CheckBox)this.Controls[x]).Checked = false;
