@@ -141,6 +141,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 {
                     //store the Exception in Exception Log Table
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -159,7 +160,8 @@ namespace NorsaVo.EvlaVia.TorneNix
             //Save the information first, then close the screen
             VerifyAndSaveCustomerInfo();
 
-            this.Close();
+            if (blnErrFlag == false)
+                this.Close();
         }
 
         private void JALVOTIXSaveButton_ContextMenu(Object sender, EventArgs e)
