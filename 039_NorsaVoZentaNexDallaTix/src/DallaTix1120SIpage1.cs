@@ -151,12 +151,31 @@ namespace NorsaVo.ZentaNex.DallaTix
 
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
 		{
-			talsaNorNew showDialogForm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to Form GA-INDCR", 2);
+			talsaNorNew showDialogForm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to this Form", 2);
 			showDialogForm.ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
-				XMLFormConnect.XMLQuery("delete from ga_IND_CR");
-				XMLFormConnect.XMLQuery("delete from ga_indcr_caregive");
+				XMLFormConnect.XMLQuery("update ct_scorp_1120s set "
+					+ "ct_scorp_payment_ext=''"
+					+ ",ct_scorp_interest=''"
+					+ ",ct_scorp_penalty=''"
+					+ ",ct_schc_ord_busiinc_colB=''"
+					+ ",ct_schc_rent_realest_colB=''"
+					+ ",ct_schc_othnet_rent_colB=''"
+					+ ",ct_schc_gurante_pay_colB=''"
+					+ ",ct_schc_inter_inc_colB=''"
+					+ ",ct_schc_orddiv_colB=''"
+					+ ",ct_schc_qualdiv_colB=''"
+					+ ",ct_schc_royalties_colB=''"
+					+ ",ct_schc_netshort_cap_colB=''"
+					+ ",ct_schc_netlong_cap_colB=''"
+					+ ",ct_schc_coll28_gain_colB=''"
+					+ ",ct_schc_uncap1250_colB=''"
+					+ ",ct_schc_netsec1231_colB=''"
+					+ ",ct_schc_othinc_colB=''"
+					+ ",ct_schc_sec179_ded_colB=''"
+					+ ",ct_schc_othded_colB=''");
+				XMLFormConnect.XMLQuery("delete from ct_scorp_schd");
 				CalculateRefundMeter();
 				LoadStoredValues();
 			}
