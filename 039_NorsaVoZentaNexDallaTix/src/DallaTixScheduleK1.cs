@@ -82,10 +82,11 @@ namespace NorsaVo.ZentaNex.DallaTix
             txtCTSharehdrAddr.Text = txtCTSharehdrAddr.NullText;
             txtCTShareCity.Text = txtCTShareCity.NullText;
 
-            // SelectedIndex -1 leaves both lists with nothing selected. This is not the same as
+            // SelectedIndex -1 leaves these lists with nothing selected. This is not the same as
             // choosing the blank item at index 0.
             cboCTSchk1Typecode.SelectedIndex = -1;
             cboCTShareSSN.SelectedIndex = -1;
+            cboCTSharehdrState.SelectedIndex = -1;
 
             //Masked Edit textbox field - setting text
             txtCTSharePerc.Text = txtCTSharePerc.NullText;
