@@ -130,12 +130,14 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 
 		} catch (Exception ex) {
 			MessageBox.Show("CreateStmtPDF" + ex.Message);
+			return;
 		}
 
 		try {
 			intOutputPDF_OpenPDFPage = objStmtPDF.open_pdi_page(intOutputPDF_ImportAsTemplatePDF, 1, "");
 		} catch (Exception ex) {
 			MessageBox.Show("OpenStmtPDF" + ex.Message);
+			return;
 		}
 
 		//  Resize the width and height based on the template PDF page dimensions
@@ -149,6 +151,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 			objStmtPDF.setfont(intStmtPDFfont, 10.0);
 		} catch (Exception ex) {
 			MessageBox.Show("FormatStatement" + ex.Message);
+			return;
 		}
 
 		objStmtPDF.show_xy("Name(s) shown on your return", 41, 331f);
