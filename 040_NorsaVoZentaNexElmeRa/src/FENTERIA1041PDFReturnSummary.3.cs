@@ -633,9 +633,9 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             // the product key is not PRODSK, pinEntered stays "" and neither branch runs.
             if (pinEntered == "0")
             {
-                // Nine characters are placed one per box at fixed x positions, so prepSSN must
-                // hold at least nine characters. The indexer throws if it is shorter or empty,
-                // including when no preparer row was loaded and the value is still "".
+                // Nine characters are placed one per box at fixed x positions. Dashes are removed
+                // and a shorter or empty value is padded with spaces so every box has a character.
+                prepSSN = prepSSN.Replace("-", "").PadRight(9);
                 mobjPDF.show_xy(prepSSN[0].ToString(), 480, 179);
                 mobjPDF.show_xy(prepSSN[1].ToString(), 491, 179);
                 mobjPDF.show_xy(prepSSN[2].ToString(), 500, 179);
@@ -648,8 +648,9 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             }
             else if (pinEntered == "1")
             {
-                // This uses the same nine fixed boxes as the SSN branch, so prepPTIN must have at
-                // least nine characters. A shorter value throws here.
+                // This uses the same nine fixed boxes as the SSN branch, so prepPTIN is prepared
+                // the same way before it is printed.
+                prepPTIN = prepPTIN.Replace("-", "").PadRight(9);
                 mobjPDF.show_xy(prepPTIN[0].ToString(), 480, 179);
                 mobjPDF.show_xy(prepPTIN[1].ToString(), 491, 179);
                 mobjPDF.show_xy(prepPTIN[2].ToString(), 500, 179);
