@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             strSqlQuery += ",mo_cr_sum_elrevan_pr,mo_cr_rel_adj_pr,mo_cr_net_elrevan_pr,mo_cr_percent_pr,mo_cr_max_cdt_pr,inc_tax_paid_oth_st_pr";
             // Quotes in the ID are doubled so the value stays inside the string literal; a null ID
             // becomes an empty match. Only rows with a positive final credit are read, so a return
-            // with no credit leaves every field at its previous value.
+            // with no credit prints every field blank.
             strSqlQuery += ",mo_cr_final_cdt_pr from mo_cr where mo_crID='" + (strID ?? "").Replace("'", "''") + "' and (mo_cr_final_cdt_pr > 0)";
             dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
             // Only the first matching row is used; any further rows for the same ID are ignored.
@@ -34,6 +34,12 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 mo_cr_max_cdt_pr = BraneNo.FormatAmount(dtResData.Rows[0]["mo_cr_max_cdt_pr"].ToString().ToString()).ToString();
                 inc_tax_paid_oth_st_pr = BraneNo.FormatAmount(dtResData.Rows[0]["inc_tax_paid_oth_st_pr"].ToString().ToString()).ToString();
                 mo_cr_final_cdt_pr = BraneNo.FormatAmount(dtResData.Rows[0]["mo_cr_final_cdt_pr"].ToString().ToString()).ToString();
+            }
+            else
+            {
+                mo_cr_tot_adj_inc_pr = mo_cr_inc_tax_pr = mo_cr_oth_st_pr = wages_commission_pr = other_inc_desc = other_inc_elrevan_pr = "";
+                mo_cr_sum_elrevan_pr = mo_cr_rel_adj_pr = mo_cr_net_elrevan_pr = mo_cr_percent_pr = mo_cr_max_cdt_pr = "";
+                inc_tax_paid_oth_st_pr = mo_cr_final_cdt_pr = "";
             }
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
