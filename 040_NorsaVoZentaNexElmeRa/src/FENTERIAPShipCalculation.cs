@@ -1771,7 +1771,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 			}
 			if (mo_valtavo_ms_method > 0 && mo_valtavo_ms_percent > 0)//If Method Of Multistate is Answered or Apportionment Factor is Computed
 			{
-				mo_valtavo_pre_net_inc = BraneNo.JALVOTIXRound(mo_valtavo_balance * mo_valtavo_ms_percent);
+				mo_valtavo_pre_net_inc = BraneNo.JALVOTIXRound(mo_valtavo_balance * Divide(mo_valtavo_ms_percent, 100));
 			}
 			else//If Missouri Allocation is selected, skip entering in the Apportionment Factor
 			{
