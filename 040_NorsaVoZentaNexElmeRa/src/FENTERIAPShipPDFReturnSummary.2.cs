@@ -14,8 +14,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 
             StringCollection colPdfNames = new StringCollection();
 
-            mstrcolStForms = new System.Collections.Specialized.StringCollection();
-            mstrcolStStmts = new System.Collections.Specialized.StringCollection();
+            mstrcolStForms = mstrcolStForms ?? new System.Collections.Specialized.StringCollection();
+            mstrcolStStmts = mstrcolStStmts ?? new System.Collections.Specialized.StringCollection();
 
             for (int i = 0; i < mstrcolStForms.Count; i++)
             {
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             }
             catch (Exception ex)
             {
-
+                System.Windows.Forms.MessageBox.Show("GenerateStmt" + ex.Message);
             }
         }
         #endregion
