@@ -85,9 +85,14 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             DataTable dt_data = XMLFormConnect.XMLQuery("select mo_busi_activity_name,mo_busi_activity_tin,mo_qual_busi_inc_loss from mo_qual_busi_inc_wksh");
 
             // On the 8995 page, activity rows run downward from y = 554 in steps of 24, giving
-            // 554, 530, 506, and so on. No row cap is applied here.
+            // 554, 530, 506, and so on. Only the first five rows are printed, matching the form.
             for (int i = 0; i < dt_data.Rows.Count; i++)
             {
+                if (i == 5)
+                {
+                    break;
+                }
+
                 str_1 = dt_data.Rows[i]["mo_busi_activity_name"].ToString().Trim();
                 str_2 = dt_data.Rows[i]["mo_busi_activity_tin"].ToString().Trim();
                 str_3 = BraneNo.FormatAmount(dt_data.Rows[i]["mo_qual_busi_inc_loss"].ToString()).ToString();
@@ -455,9 +460,9 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             // value uses the domestic address.
             if (BraneNo.FormatInt(foreign_addr_ind) == 1)
             {
-                // The foreign city line is drawn at y = 117, while the domestic city line uses 62.
+                // The foreign city line is drawn at y = 62, the same as the domestic city line.
                 mobjPDF.show_xy(foreign_suiteno + " " + foreign_addr, 40, 85);
-                mobjPDF.show_xy(foreign_city + "," + foreign_state + "," + foreign_country + "," + foreign_zip, 40, 117);
+                mobjPDF.show_xy(foreign_city + "," + foreign_state + "," + foreign_country + "," + foreign_zip, 40, 62);
             }
             else
             {
