@@ -111,6 +111,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
                 if (mstrStAddr.Trim().Length > 40)
                     mobjPDF.show_xy(SetStmLineData(mstrStAddr, 42),76, 626);
+                else
+                    mobjPDF.show_xy(mstrStAddr, 76, 626);
                 // After the smaller address text the font is set back to 10 pt, so city, state and
                 // ZIP print at the normal size.
                 mdblPDFfontSize = 10;
