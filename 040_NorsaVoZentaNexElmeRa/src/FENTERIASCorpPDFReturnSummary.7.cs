@@ -44,8 +44,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             strStmtOriPDFName += "stmt_record_lng.pdf";
             strStmtOutPDFName += "stmt_record-ST" + mstrSTABBR + "-" + mintStmtNumber + ".pdf";
 
-            // Each PDFlib step below has its own try block. A failure shows a message box and the
-            // code goes on with whatever handles it already has.
+            // Each PDFlib step below has its own try block. A failure to open the files shows a
+            // message box and ends the statement; a later one shows it and the code goes on.
             objPdfView.Close();
             try
             {
@@ -62,6 +62,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             catch (Exception e)
             {
                 MessageBox.Show("CreateStmtPDF" + e.Message);
+                return;
             }
             
             try
@@ -107,10 +108,10 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             
             for (int k = 2; k < strStmtCollection.Count; k++)
             {
-                // Once a line would fall below y = 45, the page is closed and a new one begins.
-                // The template, header and the two heading lines are redrawn, and y restarts at
-                // 665.
-                if (z < 45)
+                // Once the entry's last line would fall below y = 45, the page is closed and a new
+                // one begins. The template, header and the two heading lines are redrawn, and y
+                // restarts at 665.
+                if (z - 14 * ((strStmtCollection[k].Length - 1) / 85) < 45)
                 {
                     z = 665;
                     objPdfStmt.end_page_ext("");
@@ -164,8 +165,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                         // The offset always moves by 85, but only the last piece is shorter, so
                         // the Substring never runs past the end.
                         intStrmStmtTrailingPages += 85;
-                        // A long entry moves y down inside this loop without checking for a page
-                        // break. The page-break check only runs before each new entry.
+                        // A long entry moves y down inside this loop. The page-break check before
+                        // the entry has already made room for all of its lines.
                         z -= 14;
                         istmtFtFacePageHeight -= intStmtDispen;
                     }
