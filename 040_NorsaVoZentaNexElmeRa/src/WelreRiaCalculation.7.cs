@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                     // The credit is recalculated only when at least one adoption row exists.
                     // Without rows, the old ATC entries stay deleted and no new entry is written.
                     CalMoCCorpATC();
+                    dtadptRes = XMLFormConnect.XMLQuery("select mo_atc_benefit_no,mo_atc_tot_adopt_cdt_emp,mo_atcID from mo_atc");
 
                     strAlpCode = "ATC";
                     strCrediName = "SPECIAL NEEDS ADOPTION";
