@@ -323,14 +323,16 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             {
                 strSqlQuery = "select mo_ccorp_5071ID,mo_ccorp_5071_inv_adv,mo_ccorp_5071_own_per from mo_ccorp_5071";
                 dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
+                mo_5071_total_inv_adv = 0;
+                mo_5071_total_own_per = 0;
                 for (int i = 0; i < dtResData.Rows.Count; i++)
                 {
                     mo_ccorp_5071ID = BraneNo.FormatInt(dtResData.Rows[i]["mo_ccorp_5071ID"].ToString());
 
-                    // The totals are added onto the current field values. Row i is therefore
-                    // stored with the running total through row i, and only the last row holds the
-                    // sum of all rows read. For example, with amounts 100, 250 and 50, the rows
-                    // are stored with 100, 350 and 400, if the fields start at 0.
+                    // The totals start at 0 and add each row in turn. Row i is therefore stored
+                    // with the running total through row i, and only the last row holds the sum
+                    // of all rows read. For example, with amounts 100, 250 and 50, the rows are
+                    // stored with 100, 350 and 400.
                     mo_5071_total_inv_adv += BraneNo.FormatAmount(dtResData.Rows[i]["mo_ccorp_5071_inv_adv"].ToString());
                     // Ownership is read as a double, not an amount, and is summed without
                     // rounding.
