@@ -266,10 +266,11 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             if (mo_colA_noofdays_3rdqtr < 0)
                 mo_colA_noofdays_3rdqtr = 0;
             #endregion
-            // Penalty per period is days / 365 × annual rate × underpayment. The first and third
+            // Penalty per period is days / days in year × annual rate × underpayment. The first
+            // period divides by 366 and the others by 365. The first and third
             // periods use 6 percent and the second uses 9 percent. Example: 261 days on a 1,000.00
-            // underpayment gives 261 / 365 × 0.06 × 1,000 = 42.90.
-            mo_colA_avgamt_1stqtr = BraneNo.JALVOTIXRound((Divide(mo_colA_noofdays_1stqtr, 365) * 0.06) * mo_2220_colA_underpay_pt3);
+            // underpayment gives 261 / 366 × 0.06 × 1,000 = 42.79.
+            mo_colA_avgamt_1stqtr = BraneNo.JALVOTIXRound((Divide(mo_colA_noofdays_1stqtr, 366) * 0.06) * mo_2220_colA_underpay_pt3);
             mo_colA_avgamt_2ndqtr = BraneNo.JALVOTIXRound((Divide(mo_colA_noofdays_2ndqtr, 365) * 0.09) * mo_2220_colA_underpay_pt3);
             mo_colA_avgamt_3rdqtr = BraneNo.JALVOTIXRound((Divide(mo_colA_noofdays_3rdqtr, 365) * 0.06) * mo_2220_colA_underpay_pt3);
             mo_colA_addition_tax = BraneNo.JALVOTIXRound(mo_colA_avgamt_1stqtr + mo_colA_avgamt_2ndqtr + mo_colA_avgamt_3rdqtr);
@@ -382,7 +383,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             if (mo_colB_noofdays_3rdqtr < 0)
                 mo_colB_noofdays_3rdqtr = 0;
             #endregion
-            // Here the first period divides by 366, while column A divides by 365. Each column
+            // Here the first period divides by 366, as in column A. Each column
             // carries its own divisor and rates, so a change to one column's line does not reach
             // the others.
             mo_colB_avgamt_1stqtr = BraneNo.JALVOTIXRound((Divide(mo_colB_noofdays_1stqtr, 366) * 0.06) * mo_2220_colB_underpay_pt3);
