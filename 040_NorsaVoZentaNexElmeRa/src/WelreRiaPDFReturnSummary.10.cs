@@ -399,7 +399,6 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             // Each entry has the form "MO 2220#<output path>", with the form label and the file
             // path separated by "#".
             mstrcolStForms.Add("MO 2220" + "#" + mstrOutPDFName);
-            mstrcolStForms.Add("MO 2220" + "#" + mstrOutPDFName);
         }
     }
 }
