@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             catch (Exception ex0)
             {
                 MessageBox.Show("CreateStmtPDF" + ex0.Message);
+                return;
             }
             try
             {
