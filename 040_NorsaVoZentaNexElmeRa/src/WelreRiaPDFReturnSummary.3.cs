@@ -847,7 +847,7 @@ mo_prep_sign_iden_ind = 0;
             // continuation page or statement. With two or more main forms nothing is merged and
             // mstrcolStForms keeps its separate entries. The output order is the main form, then
             // the continuation pages, then the statements.
-            if (mstrcolStForms.Count <= 1 && (mstrcolStMultiPages.Count > 0 || mstrcolStStmts.Count > 0))
+            if (mstrcolStForms != null && mstrcolStForms.Count <= 1 && (mstrcolStMultiPages.Count > 0 || mstrcolStStmts.Count > 0))
             {
                 for (int intCntForms = 0; intCntForms < mstrcolStForms.Count; intCntForms++)
                 {
@@ -908,6 +908,7 @@ mo_prep_sign_iden_ind = 0;
                         // Each imported page handle is released once it has been placed.
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 // Closing the document writes out the merged file.
                 mobjPDF.close();
