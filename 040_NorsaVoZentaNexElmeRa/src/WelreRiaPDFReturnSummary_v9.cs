@@ -190,10 +190,31 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 }
 
                 mobjPDF.show_xy(ccorp_name, 65, 565);
-                mobjPDF.show_xy(ccorp_suiteno + " " + ccorp_staddr + " " + ccorp_staddr1, 65, 542);
-                mobjPDF.show_xy(ccorp_city, 313, 542);
-                mobjPDF.show_xy(ccorp_state, 487, 542);
-                mobjPDF.show_xy(ccorp_zip, 526, 542);
+                if (BraneNo.FormatInt(ccorp_frgn_addr_ind) == 1)
+                {
+                    mobjPDF.show_xy(SetStmLineData(ccorp_frgn_addr, 20) + " " + SetStmLineData(ccorp_frgn_addr1, 10), 65, 542);
+                    mobjPDF.show_xy(SetStmLineData(ccorp_frgn_city, 10) + "," + SetStmLineData(ccorp_frgn_state, 10) + "," + SetStmLineData(ccorp_frgn_country, 2), 313, 542);
+                    mobjPDF.show_xy(SetStmLineData(ccorp_frgn_zip, 8), 525, 542);
+                }
+                else
+                {
+                    mobjPDF.show_xy(ccorp_suiteno + " " + ccorp_staddr + " " + ccorp_staddr1, 65, 542);
+                    mobjPDF.show_xy(ccorp_city, 313, 542);
+                    mobjPDF.show_xy(ccorp_state, 487, 542);
+                    if (ccorp_zipext != "")
+                    {
+                        mstrPDFfontFace = "Times New Roman";
+                        mdblPDFfontSize = 8;
+                        mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
+                        mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
+                        mobjPDF.show_xy(ccorp_zip + " - " + ccorp_zipext, 526, 542);
+                        mdblPDFfontSize = 10;
+                        mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
+                        mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
+                    }
+                    else
+                        mobjPDF.show_xy(ccorp_zip, 526, 542);
+                }
 
                 if (mo_1120_taxID_no != "")
                     mo_show_field(mo_1120_taxID_no, 128, 640,"FEIN");
