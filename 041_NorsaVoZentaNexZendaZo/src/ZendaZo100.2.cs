@@ -411,6 +411,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                 {
                     draveLia objfrmreport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmreport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
