@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                 }
                 catch (System.Exception caException)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia newErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, caException.Message.ToString());
                     newErrorReport.ShowDialog();
                     this.Dispose();
