@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                  if(gbxCAState.Visible == true)
                  {
                      ClearAllErrorFlags();
+                     this.blnErrFlag = false;
                      this.gbxCAState.Visible = false;
                      this.dgvCASchdeuleD.Focus();
                  }
@@ -512,6 +513,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
              {
                  DataTable dtbl;
 
+                 gdecRecordID = Convert.ToDecimal(this.dgvCASchdeuleD.SelectedRows[0].Cells["ID"].Value.ToString().Trim());
                  dtbl = XMLFormConnect.XMLQuery("select descrip,acqmonth,acqday,acqyear,soldmonth,soldday,soldyear,sell_price,buy_price from" + " ca_ccorp_schd_property where " + "ca_ccorp_schd_propertyID='" + this.dgvCASchdeuleD.SelectedRows[0].Cells["ID"].Value.ToString().Trim() + "'");
                  if (dtbl.Rows.Count > 0)
                  {
@@ -721,11 +723,10 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                              {
                                  DataTable dtbl;
 
-                                 // An Edit re-reads the key of the selected grid row. This needs
-                                 // exactly one row selected, which the Edit handlers check before
-                                 // opening the panel.
+                                 // An Edit re-reads the key captured when the panel was opened
+                                 // for the selected row, so later grid clicks do not change it.
                                  dtbl = XMLFormConnect.XMLQuery("select ca_ccorp_schd_propertyID from ca_ccorp_schd_property where ca_ccorp_schd_propertyID=" +
-                                     this.dgvCASchdeuleD.SelectedRows[0].Cells["ID"].Value.ToString());
+                                     gdecRecordID.ToString());
                                  if (dtbl.Rows.Count > 0)
                                  {
                                      gdecRecordID = Convert.ToDecimal(dtbl.Rows[0]["ca_ccorp_schd_propertyID"]);
@@ -835,7 +836,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 
              {
                  // This is guarded by the flag left by the last ValidateInputs run. A failed
-                 // schedule-row save therefore also blocks saving the carryover.
+                 // schedule-row save therefore blocks saving the carryover until the panel is
+                 // cancelled, which clears the flag.
                  if (blnErrFlag == false)
                  {
                      BraneNo.gstrRegionName = "ZALDATIAUpdate";
