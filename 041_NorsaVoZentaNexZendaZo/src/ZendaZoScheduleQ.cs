@@ -374,6 +374,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                 {
                     draveLia objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, _Excep.Message.ToString());
                     objSendError.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }
