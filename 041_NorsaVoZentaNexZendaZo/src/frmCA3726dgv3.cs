@@ -121,12 +121,6 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                             }
                         }
                     }
-                    else if (tmpCtrl.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor"))
-                    {
-                        tmpCtrl.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-                        tmpCtrl.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-                        tmpCtrl.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
-                    }
                 }
             }
 
