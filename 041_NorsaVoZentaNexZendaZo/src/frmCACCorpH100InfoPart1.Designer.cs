@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             }
 
             // to change Normal mask too Overridden on Control- if it contains values
-            foreach (Control CtrMask in this.Controls)
+            foreach (Control CtrMask in this.gbxCAH100Part1.Controls)
             {
                 if ((CtrMask.GetType().ToString().Equals("System.Windows.Forms.Label")) ||
                     (CtrMask.GetType().ToString().Equals("System.Windows.Forms.LinkLabel")) ||
@@ -239,6 +239,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                         if (dtResData.Rows.Count > 0)
                         {
                             strRecordId = (dtResData.Rows[0]["ca_ccorp_H100ID"]).ToString().Trim();
+                            Action = "Edit";
                         }
                     }
                     strQueryClause = "update ca_ccorp_H100 set ";
