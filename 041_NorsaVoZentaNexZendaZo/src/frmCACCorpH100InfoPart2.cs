@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                     ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 }
             }
-            foreach (Control ctrl in this.Controls)
+            foreach (Control ctrl in gbxCAH100Part2.Controls)
             {
                 if ((!ctrl.GetType().ToString().Equals("System.Windows.Forms.Label")) && (!ctrl.GetType().ToString().Equals("System.Windows.Forms.LinkLabel"))
                     && (!ctrl.GetType().ToString().Equals("System.Windows.Forms.ErrorProvider")) && (!ctrl.GetType().ToString().Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager")))
@@ -179,6 +179,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                         if (dtResData.Rows.Count > 0)
                         {
                             strRecordId = dtResData.Rows[0]["ca_ccorp_H100aID"].ToString().Trim();
+                            Action = "Edit";
                         }
                     }
                     strQueryClause = "update ca_ccorp_H100a set ";
