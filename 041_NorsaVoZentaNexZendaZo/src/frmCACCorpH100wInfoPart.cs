@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                         {
                             //Getting the identity of the record and storing it in a record-id variable.
                             strRecordId = dtResData.Rows[0]["ca_ccorp_H100wID"].ToString().Trim();
+                            Action = "Edit";
                         }
                     }
                     strQueryClause = "update ca_ccorp_H100w set ";
