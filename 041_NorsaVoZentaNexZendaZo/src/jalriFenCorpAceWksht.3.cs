@@ -1763,7 +1763,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 			editorButton20.Appearance = appearance61;
 			editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton20.Key = "SCRATCH";
-			editorButton20.Tag = "CASCHP - ACE Worksheet#Basis adjustments in determining gain#ca_ccorp_schPwksht#ca_depletion_wksht#1001";
+			editorButton20.Tag = "CASCHP - ACE Worksheet#Basis adjustments in determining gain#ca_ccorp_schPwksht#ca_basis_adjpre1994prop#1001";
 			this.txtCABasisAdjPre1994Prop.ButtonsRight.Add(editorButton20);
 			this.txtCABasisAdjPre1994Prop.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtCABasisAdjPre1994Prop.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -1803,7 +1803,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 			editorButton21.Appearance = appearance64;
 			editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton21.Key = "SCRATCH";
-			editorButton21.Tag = "CASCHP - ACE Worksheet#Depletion#ca_ccorp_schPwksht#ca_basis_adjpre1994prop#1001";
+			editorButton21.Tag = "CASCHP - ACE Worksheet#Depletion#ca_ccorp_schPwksht#ca_depletion_wksht#1001";
 			this.txtCADepletion.ButtonsRight.Add(editorButton21);
 			this.txtCADepletion.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtCADepletion.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
