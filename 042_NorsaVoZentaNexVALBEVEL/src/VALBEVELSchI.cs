@@ -178,9 +178,10 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                 draveLia frmSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName
                     , XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmSendErrorRpt.ShowDialog();
-                // After the error report, the hosting form is closed rather than left showing
-                // partial data.
-                this.ParentForm.Dispose();
+                // After the error report, the hosting form, if any, is closed rather than left
+                // showing partial data.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                 catch (Exception Ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName
                         , XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmSendErrorRpt.ShowDialog();
