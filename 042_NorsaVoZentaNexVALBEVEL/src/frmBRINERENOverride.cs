@@ -544,9 +544,10 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                 }
                 catch (Exception exception)
                 {
-                    // Failures are logged and not rethrown. mblnErrFlag stays false, so the dialog
-                    // still closes after a failed save.
+                    // Failures are logged and not rethrown. mblnErrFlag is set, so the dialog
+                    // stays open after a failed save.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
+                    this.mblnErrFlag = true;
                 }
             }
         }
