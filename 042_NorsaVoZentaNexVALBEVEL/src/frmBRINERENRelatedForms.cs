@@ -84,10 +84,10 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
+                bool blnStarted = objPdfProcess.Start();
                 // The one Process object is reused for every click; it is disposed only when the
                 // viewer has already exited by this check.
-                if (objPdfProcess.HasExited)
+                if (blnStarted && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
 
