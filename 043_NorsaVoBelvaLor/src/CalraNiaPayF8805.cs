@@ -351,15 +351,12 @@ namespace NorsaVo.BelvaLor
                 }
                 else
                 {
-                    // On save-and-exit, errors are cleared and the two amount fields are reset. A
-                    // trailing decimal point is then trimmed from each, so a value such as "0." is
-                    // stored as "0".
+                    // On save-and-exit, errors are cleared. A trailing decimal point is then
+                    // trimmed from each amount field, so a value such as "0." is stored as "0".
                     if (Convert.ToBoolean(this.constMain.DataDynamicsActions.GetFormData(DDDataHandler.DataActionRequest.SaveAndExit)))
                     {
                         this.errproF8805.Clear();
-                        this.txtF8805ECTILine9.ResetText();
                         this.txtF8805ECTILine9.Text = this.txtF8805ECTILine9.Text.TrimEnd(Convert.ToChar("."));
-                        this.txtF8805PshipECTIAlloc.ResetText();
                         this.txtF8805PshipECTIAlloc.Text = this.txtF8805PshipECTIAlloc.Text.TrimEnd(Convert.ToChar("."));
                     }                   
                     // After a successful validation every input is locked. The user cannot change
