@@ -1041,9 +1041,8 @@ namespace NorsaVo.BelvaLor
             errTable.Columns.Add("ErrMessage");
             errTable.Columns.Add("ErrType");
 
-            // Donee checks are skipped when no Section B rows exist or when the donee name is
-            // blank, so an empty name never raises the name error here.
-            if (mintSectBNoOfRows > 0 && txtNameDonee.Text != "")
+            // Donee checks are skipped when no Section B rows exist.
+            if (mintSectBNoOfRows > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "txtNameDonee")
                 {
@@ -1063,9 +1062,8 @@ namespace NorsaVo.BelvaLor
                     txtZipDonee.Appearance.BackColor = System.Drawing.Color.White;
                     errproDeductionSec.SetError(txtZipDonee, "");
 
-                    // Zip is required to be exactly five characters here, so a stored "12345-6789"
-                    // value raises ZipErr on a full save.
-                    if (txtZipDonee.Text == "" || txtZipDonee.Text.Length == 0 || txtZipDonee.Text.Length != 5)
+                    // Zip is required to be five characters, or ten in the "12345-6789" form.
+                    if (txtZipDonee.Text == "" || txtZipDonee.Text.Length == 0 || (txtZipDonee.Text.Length != 5 && txtZipDonee.Text.Length != 10))
                     {
                         errTable.Rows.Add(new object[] { BraneNo.getErrorMessage("ZipErr"), "NC" });
                         errproDeductionSec.SetError(txtZipDonee, errTable.Rows[errTable.Rows.Count - 1]["ErrMessage"].ToString());
