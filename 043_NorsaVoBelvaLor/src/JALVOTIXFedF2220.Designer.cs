@@ -65,12 +65,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220InstalDueDateA.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220InstalDueDateA, "");
-                    if (this.txtF2220InstalDueDateA.Text != "")
-                        j = Convert.ToInt32(this.txtF2220InstalDueDateA.Text.Substring(0, 2));
-                    if (this.txtF2220InstalDueDateA.Text != "")
-                        i = Convert.ToInt32(this.txtF2220InstalDueDateA.Text.Substring(2, 2));
-                    if (this.txtF2220InstalDueDateA.Text != "")
-                        k = Convert.ToInt32(this.txtF2220InstalDueDateA.Text.Substring(4, 4));
+                    if (this.txtF2220InstalDueDateA.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateA.Text.Substring(0, 2), out j);
+                    if (this.txtF2220InstalDueDateA.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateA.Text.Substring(2, 2), out i);
+                    if (this.txtF2220InstalDueDateA.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateA.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
