@@ -371,15 +371,15 @@ namespace NorsaVo.BelvaLor
             if (mstrFilingStatus == "joint")
             {
                 // The combo value codes are "0" for the taxpayer, "1" for the spouse and "2" for
-                // joint, and the value stored for a return depends on these codes. ToString on a
-                // null name throws here, so the joint branch needs both a "P" row and an "S" row.
-                cboF8082Whose.Items.Add("0", "P - " + mstrPTNameandSSN.ToString().ToUpper().Trim());
-                cboF8082Whose.Items.Add("1", "S - " + mstrSpouseNameandSSN.ToString().ToUpper().Trim());
+                // joint, and the value stored for a return depends on these codes. A null name is
+                // shown as empty, so the joint branch does not need both a "P" row and an "S" row.
+                cboF8082Whose.Items.Add("0", "P - " + (mstrPTNameandSSN ?? "").ToString().ToUpper().Trim());
+                cboF8082Whose.Items.Add("1", "S - " + (mstrSpouseNameandSSN ?? "").ToString().ToUpper().Trim());
                 cboF8082Whose.Items.Add("2", "J - JOINT");
             }
             else
             {
-                cboF8082Whose.Items.Add("0", "P - " + mstrPTNameandSSN.ToString().ToUpper().Trim());
+                cboF8082Whose.Items.Add("0", "P - " + (mstrPTNameandSSN ?? "").ToString().ToUpper().Trim());
             }
             if (cboF8082Whose.Items.Count > 0)
             {
