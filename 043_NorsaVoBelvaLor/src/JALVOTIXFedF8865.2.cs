@@ -219,12 +219,12 @@ namespace NorsaVo.BelvaLor
                     // For a joint return the primary entry shows the SSN, while the single-filer
                     // entry below shows only the name. The spouse text already carries its SSN
                     // from strSpouseName.
-                    cboF8865Who.Items.Add("P", "P - " +  mstrPTNameandSSN.ToUpper().Trim() + " - " + strPrimarySSN);
+                    cboF8865Who.Items.Add("P", "P - " +  (mstrPTNameandSSN ?? "").ToUpper().Trim() + " - " + strPrimarySSN);
                     cboF8865Who.Items.Add("S", "S - " + strSpouseName.ToString().ToUpper().Trim());
                 }
                 else
                 {
-                    cboF8865Who.Items.Add("P", "P - " + mstrPTNameandSSN.ToUpper().Trim());
+                    cboF8865Who.Items.Add("P", "P - " + (mstrPTNameandSSN ?? "").ToUpper().Trim());
                 }
 
                 // The list was cleared above and this branch always adds the "P" entry, so
