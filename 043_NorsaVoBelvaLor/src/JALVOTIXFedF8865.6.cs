@@ -96,6 +96,7 @@ namespace NorsaVo.BelvaLor {
           // gblnNeedToCallCalculation.
           CalculateRefundMeter();
           ReloadSchNSummary();
+          fnScheduleN();
         }
       }
     }
