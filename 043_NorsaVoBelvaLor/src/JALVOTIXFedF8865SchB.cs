@@ -334,6 +334,7 @@ namespace NorsaVo.BelvaLor
                     LoadStoredValues();
                 }
             }
+            isUserInputMode = true;
         }  // End of method JALVOTIXResetScreen_ContextMenu.
 
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
