@@ -258,11 +258,11 @@ namespace NorsaVo.BelvaLor
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strRecID = new StringCollection();
-                    // With the detail group open, only the record in mintSelectedFormID is
+                    // With the detail group open, only the record in mintRecordID is
                     // deleted.
                     if (gbx8865SchK1.Visible == true)
                     {
-                        strRecID.Add(mintSelectedFormID.ToString());
+                        strRecID.Add(mintRecordID.ToString());
                         ActionOnDeleteRecord(strRecID);
                     }
                     else
