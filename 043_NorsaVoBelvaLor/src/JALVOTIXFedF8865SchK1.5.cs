@@ -262,6 +262,8 @@ namespace NorsaVo.BelvaLor
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName ,ex.Message.ToString());
+					mblnErrFlag = true;
+					return;
 				}
 
 				mintF8865ParentID = mintSelectedFormID;
