@@ -332,7 +332,7 @@ namespace NorsaVo.BelvaLor
             editorButton220.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton220.Key = "SCRATCH";
             editorButton220.Tag = "Form 8865(Schedule-K1)#8 Net short-term capital gain (loss) (entire year)#f8865_sch" +
-    "K1#f8865_K1_long_trm_gain#1001";
+    "K1#f8865_K1_shrt_trm_gain#1001";
             this.txtF8865K1ShortTermGain.ButtonsRight.Add(editorButton220);
             this.txtF8865K1ShortTermGain.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF8865K1ShortTermGain.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
