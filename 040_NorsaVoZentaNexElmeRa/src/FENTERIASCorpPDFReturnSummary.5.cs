@@ -95,12 +95,16 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             string strmo_busi_activity_tin = "";
             string strmo_qual_busi_inc_loss = "";
             // The first business line starts at y 554 and each later line sits 24 points lower:
-            // 554, 530, 506. Nothing limits the number of rows here, so extra businesses keep
-            // moving down the page.
+            // 554, 530, 506. Only the first five rows are printed, matching the form.
             double dblCorpheight = 554;//792-238;
             DataTable dtQualBusiIncLoss = TalviRel.XMLFormConnect.XMLQuery("select mo_busi_activity_name,mo_busi_activity_tin,mo_qual_busi_inc_loss from mo_qual_busi_inc_wksh");           
             for (int iBICount = 0; iBICount < dtQualBusiIncLoss.Rows.Count; iBICount++)
             {
+                if (iBICount == 5)
+                {
+                    break;
+                }
+
                 strmo_busi_activity_name = dtQualBusiIncLoss.Rows[iBICount]["mo_busi_activity_name"].ToString().Trim();
                 strmo_busi_activity_tin = dtQualBusiIncLoss.Rows[iBICount]["mo_busi_activity_tin"].ToString().Trim();
                 strmo_qual_busi_inc_loss = TalviRel.BraneNo.FormatAmount(dtQualBusiIncLoss.Rows[iBICount]["mo_qual_busi_inc_loss"].ToString()).ToString();
