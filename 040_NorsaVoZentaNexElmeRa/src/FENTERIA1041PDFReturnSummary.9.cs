@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             catch (Exception exMOFPT)
             {
                 MessageBox.Show("CreateStmtPDF" + exMOFPT.Message);
+                return;
             }
             try
             {

@@ -308,6 +308,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             try
             {

@@ -319,8 +319,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 }
                 p.set_parameter("license", mstrPDFLicence);
 
-                // The output file is opened before the template. Failures are only reported, so
-                // later calls run against whatever handles these variables hold.
+                // The output file is opened before the template. A failure is reported and ends
+                // the work pad, so no later call runs on an invalid handle.
                 pdfDoc_document = p.open_file(sOutputFile);
                 pdfDoc_pdiinput = p.open_pdi(sInputFile, "", 0);
             }
@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
