@@ -175,9 +175,9 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 
 		// second write the rest of the strings
 		for (int i = 2; i < strStmtCollection.Count; i++) {
-			// A new page starts only before an entry. Writing resumes at 665, below the repeated
-			// header drawn at 680 to 730.
-			if (lngY < 45) {
+			// A new page starts before an entry whose last line would fall below 45. Writing
+			// resumes at 665, below the repeated header drawn at 680 to 730.
+			if (lngY - 14 * ((strStmtCollection[i].Length - 1) / 85) < 45) {
 				lngY = 665;
 				objStmtPDF.end_page_ext("");
 				// Continuation pages use this fixed size, not the template's width and height read

@@ -291,12 +291,12 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 intPosY = intPosY - 14;
                 
                 // Entries from index 2 on are the body. Each printed line moves Y down 14 points
-                // from the start at 665. A new page is started only when Y has dropped below 45,
-                // and this check runs before each entry, not before each wrapped piece.
+                // from the start at 665. A new page is started before an entry whose last wrapped
+                // piece would fall below 45.
                 for (int i = 2; i < strStmtCollection.Count; i++)
                 {
                     //refresh position Y
-                    if (intPosY < 45)
+                    if (intPosY - 14 * ((strStmtCollection[i].Length - 1) / 85) < 45)
                     {
                         // Continuation pages restart at the same Y as the first page, then repeat
                         // the header block and the two heading lines before the body goes on.
