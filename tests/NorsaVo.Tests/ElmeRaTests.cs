@@ -153,6 +153,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheCCorporationsAdoptionCreditIsTheEmployerExpenseOfThisCalculation()
+        {
+            WriteReturn("1120", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc>200000</taxable_inc></ccorp_return><mo_ccorp_1120><mo_ccorp_1120ID>1001</mo_ccorp_1120ID></mo_ccorp_1120>"
+                + "<mo_atc><mo_atcID>1001</mo_atcID><mo_atc_adoptfees_emp>3000</mo_atc_adoptfees_emp></mo_atc>");
+            new OLTSTMOCCorpCalculation().CalculateSTMOCCorpReturn();
+            Assert.Equal(new object[] { "3000" }, Figures("select mo_1120_tax_credits from mo_ccorp_1120"));
+        }
+
+        [Fact]
+        public void AMultistatePartnershipsIncomeIsApportionedByItsMissouriSalesPercentage()
+        {
+            WriteReturn("1065", "<mo_valtavo><mo_valtavoID>1001</mo_valtavoID><mo_valtavo_total_addi>100000</mo_valtavo_total_addi><mo_corp_valtavo_ms_ind>1</mo_corp_valtavo_ms_ind></mo_valtavo>"
+                + "<mo_ccorp_ms><mo_ccorp_msID>1001</mo_ccorp_msID><mo_ccorp_ms_elect_ind>3</mo_ccorp_ms_elect_ind><mo_ms1a_elrevan_sales_with_mo>30000</mo_ms1a_elrevan_sales_with_mo><mo_ms1a_total_elrevan_sales>100000</mo_ms1a_total_elrevan_sales></mo_ccorp_ms>");
+            new OLTSTMOPShipCalculation().CalculateSTMOPShipReturn();
+            Assert.Equal(new object[] { "100000", "30", "30000" }, Figures("select mo_valtavo_balance,mo_valtavo_ms_percent,mo_valtavo_pre_net_inc from mo_valtavo"));
+        }
+
+        [Fact]
         public void TheExtensionOfACorporationListsItsForm7004AndViewFormsWritesIt()
         {
             WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>GATEWAY MILLS INC</ccorp_name><ccorp_ein>430222333</ccorp_ein></ccorp_label>");
