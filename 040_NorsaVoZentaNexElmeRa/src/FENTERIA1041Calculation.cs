@@ -1510,6 +1510,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 if (dtATC.Rows.Count > 0)
                 {
                     CalMO1041ATC();
+                    dtATC = XMLFormConnect.XMLQuery("select mo_atc_benefit_no,mo_atc_tot_adopt_cdt_emp,mo_atcID from mo_atc");
                     mo_tc_alpha_code = "ATC";
                     mo_tc_credit_name = "SPECIAL NEEDS ADOPTION";
                     mo_tc_franchise_ind = 0;
@@ -1560,6 +1561,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 if (dt.Rows.Count > 0)
                 {
                     CalMO10418826();
+                    dt = XMLFormConnect.XMLQuery("select mo_8826_benefit_no,mo_8826_total_credit,mo_8826_id from mo_8826");
                     mo_tc_alpha_code = "DAC";
                     mo_tc_credit_name = "DIABLED ACCESS CREDIT";
                     mo_tc_franchise_ind = 0;
@@ -1607,6 +1609,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 if (dt.Rows.Count > 0)
                 {
                     CalMO1041FPT();
+                    dt = XMLFormConnect.XMLQuery("select mo_fpt_benefit_no,mo_fpt_tot_cont_tax_cdt from mo_fpt");
                     mo_tc_alpha_code = "FPT";
                     mo_tc_credit_name = "FOOD PANTRY TAX CREDIT";
                     mo_tc_franchise_ind = 1;

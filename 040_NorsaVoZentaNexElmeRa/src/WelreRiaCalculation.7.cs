@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                     // Runs only when mo_8826 has a row. Only the first row is used for the mo_tc
                     // entry.
                     CalMoCCorp8826();
+                    distRes = XMLFormConnect.XMLQuery("select mo_8826_benefit_no,mo_8826_total_credit,mo_8826_id from mo_8826");
 
                     strAlpCode = "DAC";
                     strCrediName = "DIABLED ACCESS CREDIT";
@@ -130,6 +131,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                     // Only the first mo_fpt row supplies the entry. Unlike the other two credits,
                     // no parent id is written, and the franchise indicator is 1.
                     CalMoCCorpFPT();
+                    dtfptRes = XMLFormConnect.XMLQuery("select mo_fpt_benefit_no,mo_fpt_tot_cont_tax_cdt from mo_fpt");
                     strAlpCode = "FPT";
                     strCrediName = "FOOD PANTRY TAX CREDIT";
                     // The franchise indicator is 1 here, while ATC and DAC use 0.
