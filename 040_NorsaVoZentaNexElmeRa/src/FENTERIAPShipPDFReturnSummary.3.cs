@@ -156,9 +156,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             // the partner block below is skipped.
             strSqlQuery = strSqlQuery + " from mo_pship_nrp_schk1 where mo_pship_nrp_schk1ID='" + (strID ?? "").Replace("'", "''") + "'";
             dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
-            // When no partner row matches, the schk1 fields are not reset. They keep whatever an
-            // earlier call stored, and those values are what get drawn. Clear them first if each
-            // page must stand alone.
+            // When no partner row matches, the schk1 fields are cleared, so an earlier partner's
+            // values are not drawn.
             if (dtResData.Rows.Count > 0)
             {
                 mo_nrp_schk1_partnr_name = dtResData.Rows[0]["mo_nrp_schk1_partnr_name"].ToString();
@@ -189,6 +188,15 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 mo_nrp_net_add_part_mo = BraneNo.FormatAmount(dtResData.Rows[0]["mo_nrp_net_add_part_mo"].ToString()).ToString();
                 mo_nrp_net_sub_part_mo = BraneNo.FormatAmount(dtResData.Rows[0]["mo_nrp_net_sub_part_mo"].ToString()).ToString();
                 mo_schk1_ag_disastr_mo = BraneNo.FormatAmount(dtResData.Rows[0]["mo_schk1_ag_disastr_mo"].ToString()).ToString();
+            }
+            else
+            {
+                mo_nrp_schk1_partnr_name = mo_nrp_schk1_partnr_ssn = mo_nrp_schk1_ordbus_all = mo_nrp_schk1_netrent_all = mo_nrp_schk1_oth_rent_all = "";
+                mo_nrp_schk1_guar_pay_all = mo_nrp_schk1_tot_port_all = mo_nrp_schk1_sec1231_all = mo_nrp_schk1_othinclos_all = mo_nrp_schk1_sec179_all = "";
+                mo_nrp_schk1_contrib_all = mo_nrp_schk1_oth_ded_all = mo_nrp_schk1_ordbus_mo = mo_nrp_schk1_netrent_mo = mo_nrp_schk1_oth_rent_mo = "";
+                mo_nrp_schk1_guar_pay_mo = mo_nrp_schk1_tot_port_mo = mo_nrp_schk1_sec1231_mo = mo_nrp_schk1_othinclos_mo = mo_nrp_schk1_sec179_mo = "";
+                mo_nrp_schk1_contrib_mo = mo_nrp_schk1_oth_ded_mo = mo_nrp_net_add_part_adj = mo_nrp_net_sub_part_adj = mo_schk1_ag_disastr_fed = "";
+                mo_nrp_net_add_part_mo = mo_nrp_net_sub_part_mo = mo_schk1_ag_disastr_mo = "";
             }
 
             // The template is always read from the Original folder under the application start

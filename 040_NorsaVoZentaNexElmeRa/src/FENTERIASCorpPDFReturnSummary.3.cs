@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
 
             // Only the first matching K-1 row is printed. If the ID matches nothing, the
-            // shareholder fields keep their previous values.
+            // shareholder fields are cleared.
             if (dtResData.Rows.Count > 0)
 			{
                 intRows = dtResData.Rows.Count;
@@ -202,6 +202,18 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 mo_schk1_ag_disaster_fed = BraneNo.FormatAmount(dtResData.Rows[0]["mo_schk1_ag_disaster_fed"].ToString()).ToString();
                 mo_schk1_ag_disaster_mo = BraneNo.FormatAmount(dtResData.Rows[0]["mo_schk1_ag_disaster_mo"].ToString()).ToString();
 
+            }
+            else
+            {
+                mo_schdk1_shr_hldr_name = mo_schdk1_shr_hldr_ssn = mo_schdk1_ord_busines_fed = mo_schdk1_rent_fed = mo_schdk1_oth_rent_fed = "";
+                mo_schdk1_int_inc_fed = mo_schdk1_ord_div_fed = mo_schdk1_qual_div_fed = mo_schdk1_royal_fed = mo_schdk1_shorttermcg_fed = "";
+                mo_schdk1_longterm_cg_fed = mo_schdk1_collectible_fed = mo_schdk1_unrecap_fed = mo_schdk1_1231_gain_fed = mo_schdk1_oth_inc_fed = "";
+                mo_schdk1_179_ded_fed = mo_schdk1_oth_ded_fed = mo_schdk1_contrib_fed = mo_schdk1_inv_int_expen_fed = mo_schdk1_sec59e2_expen_fed = "";
+                mo_schdk1_net_add_fed = mo_schdk1_net_sub_fed = mo_schdk1_ord_business_mo = mo_schdk1_rent_mo = mo_schdk1_oth_rent_mo = "";
+                mo_schdk1_int_inc_mo = mo_schdk1_ord_div_mo = mo_schdk1_qual_div_mo = mo_schdk1_royal_mo = mo_schdk1_shortterm_cg_mo = "";
+                mo_schdk1_longterm_cg_mo = mo_schdk1_collectible_mo = mo_schdk1_unrecap_mo = mo_schdk1_1231_gain_mo = mo_schdk1_oth_inc_mo = "";
+                mo_schdk1_179_ded_mo = mo_schdk1_oth_ded_mo = mo_schdk1_contrib_mo = mo_schdk1_inv_int_expen_mo = mo_schdk1_sec59e2_expen_mo = "";
+                mo_schdk1_net_add_mo = mo_schdk1_net_sub_mo = mo_schk1_ag_disaster_fed = mo_schk1_ag_disaster_mo = "";
             }
 
             // The indicator columns come from mo_scorp_1120s again. Like the period query, this

@@ -173,8 +173,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             // keeps the value inside the SQL string literal.
             strSqlQuery += " from mo_atc where mo_atcID='" + (strID ?? "").Replace("'", "''") + "'";
             dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
-            // When no record matches, none of the mo_atc_* fields are assigned here. They keep
-            // whatever values they held before this call, and the form is still produced.
+            // When no record matches, the mo_atc_* fields are cleared, and the form is still
+            // produced without record data.
             if (dtResData.Rows.Count > 0)
             {
                 mo_atc_father_name = dtResData.Rows[0]["mo_atc_father_name"].ToString();
@@ -238,6 +238,26 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 mo_atc_agent_phone_no = dtResData.Rows[0]["mo_atc_agent_phone_no"].ToString();
                 mo_atc_crd_hme_ind = BraneNo.FormatInt(dtResData.Rows[0]["mo_atc_crd_hme_ind"].ToString());
                 mo_atc_crd_ado_ind = BraneNo.FormatInt(dtResData.Rows[0]["mo_atc_crd_ado_ind"].ToString());
+            }
+            else
+            {
+                mo_atc_father_name = mo_atc_father_ssn = mo_atc_mother_name = mo_atc_mother_ssn = mo_atc_parent_aptno = "";
+                mo_atc_parent_address1 = mo_atc_parent_address2 = mo_atc_parent_city = mo_atc_parent_state = mo_atc_parent_zip = "";
+                mo_atc_parent_zipext = mo_atc_parent_areacode = mo_atc_parent_phone_no = mo_atc_tax_type_desc = mo_atc_adopt_child_name = "";
+                mo_atc_adopt_child_ssn = mo_atc_adoptchild_country = mo_atc_child_age = mo_atc_birth_child_mon = mo_atc_birth_child_day = "";
+                mo_atc_birth_child_year = mo_atc_child_place_mon = mo_atc_child_place_day = mo_atc_child_place_year = mo_atc_child_final_mon = "";
+                mo_atc_child_final_day = mo_atc_child_final_year = mo_atc_adopt_program = mo_atc_spl_needs_ind = mo_atc_adoptfees_par = "";
+                mo_atc_courtcost_par = mo_atc_atornyfees_par = mo_atc_other_rel_par = mo_atc_tot_adopt_exp_par = mo_atc_adoptfees_emp = "";
+                mo_atc_courtcost_emp = mo_atc_atornyfees_emp = mo_atc_other_rel_emp = mo_atc_tot_adopt_exp_emp = mo_atc_nonrecexp_child = "";
+                mo_atc_nonrecexp_employer = mo_atc_fed_adopt_credit = mo_atc_elrevan_recv_other = mo_atc_tot_elrevan_recv = mo_atc_diff_recv_exp_par = "";
+                mo_atc_tot_adopt_cdt_par = mo_atc_diff_recv_exp_emp = mo_atc_tot_adopt_cdt_emp = mo_atc_agent_name = mo_atc_agent_address = "";
+                mo_atc_agent_city = mo_atc_agent_state = mo_atc_agent_zip = mo_atc_agent_zipext = mo_atc_agent_areacode = "";
+                mo_atc_agent_phone_no = "";
+                mo_atc_tax_type_ind = 0;
+                mo_atc_child_res_ind = 0;
+                mo_atc_legal_custody_ind = 0;
+                mo_atc_crd_hme_ind = 0;
+                mo_atc_crd_ado_ind = 0;
             }
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
