@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                     // Saves current entries first so the worksheet and any recalculation see them.
                     // A validation failure stops the worksheet from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         // The tag holds '#'-separated parts. For example, "CA FORM 3509#Grass
                         // Roots Expenditures#ca_ccorp_f3509#ca_gross_root_expen#1001" yields the
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void NextCtrlLinkLabelClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lnkCtrl = (LinkLabel)sender;
                 if (lnkCtrl.Tag.ToString().Trim() != "")
