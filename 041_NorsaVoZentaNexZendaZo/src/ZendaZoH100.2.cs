@@ -299,6 +299,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 				{
 					draveLia errRepFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
 					errRepFrm.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}		
@@ -335,6 +336,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 				{
 					draveLia errRepFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
 					errRepFrm.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}		

@@ -596,6 +596,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                 {
                     NorsaVo.TalviRel.draveLia objfrmSndErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmSndErr.ShowDialog();
+                    blnErrFlag = true;
                     // After the error report, the screen disposes itself. This triggers the
                     // Disposed handler that writes the store to file.
                     this.Dispose();

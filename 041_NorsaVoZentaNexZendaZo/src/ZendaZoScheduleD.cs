@@ -823,6 +823,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                             exc.Message.ToString()); //// received exception
 
                          frmSendError.ShowDialog();
+                         this.blnErrFlag = true;
                          // On a save failure the error report is shown and then the whole control
                          // is disposed. The Disposed handler flushes the in-memory data to file at
                          // that point.
@@ -856,6 +857,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                             Excep.Message.ToString()); //// received exception
 
                          frmSendError.ShowDialog();
+                         this.blnErrFlag = true;
                          this.Dispose();
                      }
                  }

@@ -517,6 +517,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                     // A failed save shows an error report and then disposes this screen, which
                     // flushes memory to file through the Disposed handler.
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception1.Message).ShowDialog();
+                    this.blnErrFlag = true;
                     this.Dispose();
                 }
             }
