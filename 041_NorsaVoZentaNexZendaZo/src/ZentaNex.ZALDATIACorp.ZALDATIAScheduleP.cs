@@ -226,8 +226,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                 // The schedule rows, their overrides and their scratch pad entries are removed
                 // together, so no override or scratch value outlives the deleted schedule.
                 XMLFormConnect.XMLQuery("delete from ca_ccorp_scheduleP");
-                XMLFormConnect.XMLQuery("delete from ca_override where table_name='ca_scheduleP'");
-                XMLFormConnect.XMLQuery("delete from ca_scratchpad_info where table_name='ca_scheduleP'");
+                XMLFormConnect.XMLQuery("delete from ca_override where table_name='ca_ccorp_scheduleP'");
+                XMLFormConnect.XMLQuery("delete from ca_scratchpad_info where table_name='ca_ccorp_scheduleP'");
                 // The meter is recomputed after the delete and before the screen reloads, so it
                 // reflects the emptied data.
                 this.CalculateRefundMeter();
