@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -123,8 +125,20 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ca_ccorp_H100aID from ca_ccorp_H100a").Rows.Count);
 
             Find<UltraMaskedEdit>(frmPart2, "txtPercOwnerDiv").Text = "85";
+            // The total's scratch pad saves the new dividend first; the Save then updates it.
+            UltraMaskedEdit txtTotDivRecev = Find<UltraMaskedEdit>(frmPart2, "txtTotDivRecev");
+            frmPart2.ActiveControl = txtTotDivRecev;
+            EventHandler objCloseScratchPad = delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms.OfType<jalriFenStateScratchPad>().ToArray()) { frmOpen.Close(); }
+            };
+            Application.Idle += objCloseScratchPad;
+            try { typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtTotDivRecev, new object[] { EventArgs.Empty }); }
+            finally { Application.Idle -= objCloseScratchPad; }
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ca_ccorp_H100aID from ca_ccorp_H100a").Rows.Count);
             Find<UltraButton>(frmPart2, "cmdPart1Save").PerformClick();
             Assert.True(frmPart2.IsDisposed);
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ca_ccorp_H100aID from ca_ccorp_H100a").Rows.Count);
             string strRecordID = XMLFormConnect.XMLQuery("select ca_ccorp_H100aID from ca_ccorp_H100a").Rows[0]["ca_ccorp_H100aID"].ToString();
             frmPart2 = new frmCACCorpH100InfoPart2("Edit", strRecordID);
             Assert.Equal("GOLDEN STATE INSURANCE", Find<UltraTextEditor>(frmPart2, "txtca_H100a_DivPayer").Text);
@@ -163,6 +177,26 @@ namespace NorsaVo.Tests
             ctlScheduleD = new ZendaZoScheduleD();
             Host(ctlScheduleD);
             Assert.Equal("OFFICE BUILDING", Find<DataGridView>(ctlScheduleD, "dgvCASchdeuleD").Rows[0].Cells[0].Value);
+        }
+
+        [Fact]
+        public void ScheduleDSavesAnEditedPropertyToItsOwnRecordThoughAnotherRowIsClickedBeforeTheSave()
+        {
+            string strProperty = "<ca_ccorp_schd_property><ca_ccorp_schd_propertyID>{0}</ca_ccorp_schd_propertyID><descrip>{1}</descrip><acqmonth>06</acqmonth><acqday>15</acqday><acqyear>2000</acqyear>"
+                + "<soldmonth>01</soldmonth><soldday>10</soldday><soldyear>2010</soldyear><sell_price>90000</sell_price><buy_price>60000</buy_price></ca_ccorp_schd_property>";
+            WriteReturn("1120", "<ca_ccorp_sch_D><ca_ccorp_sch_DID>1001</ca_ccorp_sch_DID></ca_ccorp_sch_D>" + string.Format(strProperty, 1001, "OFFICE BUILDING") + string.Format(strProperty, 1002, "WAREHOUSE"));
+            Control ctlScheduleD = new ZendaZoScheduleD();
+            Host(ctlScheduleD);
+            DataGridView dgvScheduleD = Find<DataGridView>(ctlScheduleD, "dgvCASchdeuleD");
+            dgvScheduleD.ClearSelection();
+            dgvScheduleD.Rows[0].Selected = true;
+            Find<UltraButton>(ctlScheduleD, "cmdEdit").PerformClick();
+            Find<UltraTextEditor>(ctlScheduleD, "txtDescOfProp").Text = "OFFICE TOWER";
+            dgvScheduleD.ClearSelection();
+            dgvScheduleD.Rows[1].Selected = true;
+            Find<UltraButton>(Find<GroupBox>(ctlScheduleD, "gbxCAState"), "cmdSave").PerformClick();
+            Assert.Equal("OFFICE TOWER", XMLFormConnect.XMLQuery("select descrip from ca_ccorp_schd_property where ca_ccorp_schd_propertyID='1001'").Rows[0]["descrip"].ToString());
+            Assert.Equal("WAREHOUSE", XMLFormConnect.XMLQuery("select descrip from ca_ccorp_schd_property where ca_ccorp_schd_propertyID='1002'").Rows[0]["descrip"].ToString());
         }
 
         [Fact]
