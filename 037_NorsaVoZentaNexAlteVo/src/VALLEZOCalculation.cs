@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             mt_1041_ded_esbinc = BraneNo.JALVOTIXRound(mt_1041_ded_esbinc);
             mt_esbt_sport_tax_inc = BraneNo.JALVOTIXRound(mt_1041_totfed_esbinc + mt_1041_add_esbinc - mt_1041_ded_esbinc);
             mt_esbt_lterm_capgn = BraneNo.JALVOTIXRound(mt_esbt_lterm_capgn);
-            mt_esbt_sport_capgn = Math.Min(mt_esbt_sport_tax_inc, mt_esbt_lterm_capgn);
+            mt_esbt_sport_capgn = Math.Min(mt_esbt_sport_tax_inc, Math.Max(0.00, mt_esbt_lterm_capgn));
             mt_esbt_sport_ord_inc = BraneNo.JALVOTIXRound(mt_esbt_sport_tax_inc - mt_esbt_sport_capgn);
             mt_esbt_sport_sub_ord = BraneNo.JALVOTIXRound(20500 - mt_esbt_sport_ord_inc);
             if (mt_esbt_sport_sub_ord < 0)
