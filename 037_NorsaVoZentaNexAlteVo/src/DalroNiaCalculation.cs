@@ -20,6 +20,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             ApplicationBusyThread = new Thread(ApplicationStatusCheck);
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
             double CalRefund = 0;
             double CalPayDue = 0;
             string routingnbr = "";
@@ -66,7 +68,11 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             sbs.Append("state_efile_ind='1'");
             sbs.Append(" where state='MT'");
             XMLFormConnect.XMLQuery(sbs.ToString());
-            BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
         public double FormatAmount(string strAmountVal)
         {

@@ -259,7 +259,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
-
+            try
+            {
             strQueryClause = "select ";
 
             strQueryClause += "mt_water_edge_ind,mt_fed_taxable_inc,mt_ixreria_fed_gross_inc,mt_st_loc_income,mt_fed_tax_exempt,mt_cont_endow_crdt,mt_combined_filers,mt_unitary_corp,mt_deemed_div,mt_fed_cap_loss,mt_other_addition";
@@ -555,11 +556,13 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             stsbupdateStList.Append("state_efile_ind='1'");
             stsbupdateStList.Append(" where state='MT'");
             XMLFormConnect.XMLQuery(stsbupdateStList.ToString());
-
-
-            // The busy flag is cleared only on normal completion. The status thread started at the
-            // top watches this flag.
-            BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                // The busy flag is cleared even when an exception is thrown. The status thread
+                // started at the top watches this flag.
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
         /// <summary>
