@@ -649,9 +649,9 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 			}
 			catch (System.Exception excep) 
 			{
-				// Open failures are only reported. Drawing then goes on with handle 0 and will
-				// probably fail again further down.
+				// Open failures are reported and end the work pad, as there is nothing to draw on.
 				MessageBox.Show("CreateStmtPDF" + excep.Message);
+				return;
 			}
 
 			try
@@ -1557,6 +1557,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 				catch (System.Exception excep) 
 				{
 					MessageBox.Show("CreateStmtPDF" + excep.Message);
+					return;
 				}
 
 				try

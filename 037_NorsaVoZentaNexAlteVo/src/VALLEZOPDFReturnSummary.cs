@@ -2191,6 +2191,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             catch (System.Exception ex1)
             {
                 MessageBox.Show("CreateStmtPDF" + ex1.Message);
+                return;
             }
             try
             {

@@ -774,8 +774,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                     p = null;
                     p = new PDFlib_dotnet.PDFlib();
                 }
-                // If opening the file or the template fails, only a message box is shown. The
-                // steps below still run and will fail on the bad handles.
+                // If opening the file or the template fails, a message box is shown and the work
+                // pad ends there.
                 p.set_parameter("license", mstrPDFLicence);
                 doc = p.open_file(mstrOutPDFName);
                 pdi = p.open_pdi(mstrOriPDFName, "", 0);
@@ -783,6 +783,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             #endregion
             #region  "Get the page"
@@ -1722,6 +1723,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 catch (Exception ex)
                 {
                     MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    return;
                 }
                 #endregion
                 #region  "Get the page"

@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 catch (Exception excep)
                 {
                     MessageBox.Show("CreateStmtPDF" + excep.Message);
+                    return;
                 }
 
                 try
