@@ -424,11 +424,11 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             BraneNo.gstrRegionName = "OLSTMTCORPPTE 8311091120220";
             dtResData = XMLFormConnect.XMLQuery("select mt_tetc_infoID,mt_tetc_paid_cdt_elrevan,mt_tetc_paid_gra_elrevan from mt_tetc_info");
 
-            // These amounts are reset before the loop, but the running total is not. It keeps any
-            // value it held before this call.
+            // These amounts and the running total are reset before the loop.
             mt_tetc_tot50_perc = 0;
             mt_tetc_paid_less_gra = 0;
             mt_tetc_cdt_elrevan = 0;
+            mt_tetc_cdt_elrevan_tot = 0;
             int id = 0;
             for (int i = 0; i < dtResData.Rows.Count; i++)
             {

@@ -355,6 +355,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             strSql += "mt_telc_rooms,mt_telc_nights_lodging,mt_telc_detailsID";
             strSql += " from mt_telc_details";
             dtResData = XMLFormConnect.XMLQuery(strSql);
+            mt_telc_tot_columnf = 0;
             for (int ic1 = 0; ic1 < dtResData.Rows.Count; ic1++)
             {
                 mt_telc_rooms = BraneNo.FormatAmount(dtResData.Rows[ic1]["mt_telc_rooms"].ToString());
@@ -369,8 +370,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 // Each row's amount is rooms times nights times 30. For example, 40 rooms and 7
                 // nights are capped to 30 and 5, giving 30 * 5 * 30 = 4500.
                 mt_telc_elrevan_columnf = mt_telc_rooms * mt_telc_nights_lodging*30;
-                // The total is added onto the current value of the field, which this method does
-                // not reset before the loop.
+                // The total is reset before the loop, so each call sums the rows from zero.
                 mt_telc_tot_columnf += mt_telc_elrevan_columnf;
                 queryclause = "update mt_telc_details set ";
                 queryclause += "mt_telc_rooms='" + mt_telc_rooms.ToString() + "'";
