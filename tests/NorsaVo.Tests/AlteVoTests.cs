@@ -189,6 +189,9 @@ namespace NorsaVo.Tests
             Assert.Equal("2754", Stored("mt_pship_schk1", "mt_schk1_inc_tax_wthld", " where mt_schk1_partner_fein='400112222'")[0]);
             Assert.Equal(new object[] { "102000", "102000", "2754", "2754" }, Stored("mt_pship_return", "mt_tot_share_inc,mt_source_inc,mt_tot_part_wthold,mt_elrevan_owe"));
             Assert.Equal(new object[] { "0", "2754" }, Stored("ind_state_payments", "state_refund,state_amount_owe", " where state_abbr='MT'"));
+            // The flagged shareholder's Montana share stays in the PTET taxable total though an
+            // unflagged shareholder follows.
+            Assert.Equal("40800", Stored("mt_pship_return", "mt_tot_taxinc_ptet")[0]);
         }
 
         [Fact]
