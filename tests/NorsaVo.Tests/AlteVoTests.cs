@@ -249,6 +249,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AFiduciarysCapitalLossIsNoGainAndItsPenaltyIsOwedWhenItsPaymentsMeetItsTax()
+        {
+            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>ROSS FAMILY TRUST</estate_trust_name><estate_trust_ein>816543210</estate_trust_ein></f1041_label>"
+                + "<f1041_return><f1041_returnID>1001</f1041_returnID><int_income>30000</int_income><adjust_tot_inc_loss>30000</adjust_tot_inc_loss><exemption_ded_elrevan>100</exemption_ded_elrevan></f1041_return>"
+                + "<f1041_scheduleD><f1041_scheduleDID>1001</f1041_scheduleDID><net_lng_gain_totyr_est>-3000</net_lng_gain_totyr_est></f1041_scheduleD>"
+                + "<mt_1041_fid3><mt_1041_fid3ID>1001</mt_1041_fid3ID><mt_resident_status>1</mt_resident_status><mt_pay_estimated>1518</mt_pay_estimated><mt_late_pay_pen>10</mt_late_pay_pen></mt_1041_fid3>" + MontanaReturn);
+            BraneNo.fnstateCorpEntirecalculation();
+            // The loss taxes nothing and adds nothing to the ordinary income's 1518; the 1518 paid
+            // leaves the 10 penalty owed, and no refund.
+            Assert.Equal(new object[] { "0", "1518", "1518", "10", "0", "0" }, Stored("mt_1041_fid3", "mt_netlterm_capgn_tax,mt_ordinary_inc_tax,mt_tax_liability,mt_elrevan_owe,mt_overpaid,mt_refund"));
+        }
+
+        [Fact]
         public void ACorporateReturnOfMontanaHasItsStateReturnCalculatedAndItsStateTabListsItsForms()
         {
             // The business-returns header starts a Form 1120 return and opens the corporate header.
