@@ -96,14 +96,21 @@ namespace NorsaVo.EvlaVia.TorneNix
         }
 
         /// <summary>
-        /// Picking "SCHC" builds and shows the business combo. Any other choice only hides an
-        /// existing one, so a hidden business selection can stay on the control.
+        /// Picking "SCHC" builds the business combo, or shows it again when it was built before.
+        /// Any other choice only hides it, so a hidden business selection can stay on the control.
         /// </summary>
         private void cboF1042DaldeTecType_ValueChanged(object sender, EventArgs e)
         {
             if (cboF1042DaldeTecType.Value != null && cboF1042DaldeTecType.Value.ToString() == "SCHC")
             {
-                valuechanged();
+                if (this.Controls["cboSchCBusinName"] as UltraComboEditor != null)
+                {
+                    (this.Controls["cboSchCBusinName"] as UltraComboEditor).Visible = true;
+                }
+                else
+                {
+                    valuechanged();
+                }
             }
             else
             {
@@ -713,11 +720,9 @@ intf1042sincometypecd == 31 || intf1042sincometypecd == 36)
                     else
                     { strQuery = strQuery + ",f1042s_early_dist_ind='0'"; strQuery = strQuery + ",f1042s_txfr_roll_elrevan='0'"; }
 
-                    // attached_form takes the combo's value whenever it holds one, even when
-                    // f1042s_income_type was written as '' above. AttachF1042sWithSchedules on
-                    // other records reads this column as "SCHC".
-                    if (cboF1042DaldeTecType.Value != null)
-                        strSelect = cboF1042DaldeTecType.Value.ToString();
+                    // attached_form takes the combo's income type when it was written above, and ''
+                    // otherwise, also for codes 58-61 written as 'OTHINC'. AttachF1042sWithSchedules
+                    // on other records reads this column as "SCHC".
                     strQuery = strQuery + ",attached_form='" + strSelect + "'";
 
                     strQuery = strQuery + " where form_1042sID='" + mdecRecordID.ToString() + "'";
