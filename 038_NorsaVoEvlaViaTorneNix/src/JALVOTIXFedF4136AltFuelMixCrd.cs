@@ -19,6 +19,11 @@ namespace NorsaVo.EvlaVia.TorneNix
         /// </summary>
         private bool blnErrFlag = false;
 
+        /// <summary>
+        /// Determine if loading the saved values failed.
+        /// </summary>
+        private bool blnLoadErrFlag = false;
+
         public JALVOTIXFedF4136AltFuelMixCrd()
         {
             InitializeComponent();
@@ -97,6 +102,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             catch (Exception ex)
             {
                 // A load failure is logged and the screen opens with default values, not an error.
+                blnLoadErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -246,7 +252,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
             // Save reports errors only through blnErrFlag. The screen stays open only when
-            // validation fails.
+            // validation or the save fails.
             VerifyAndSaveCustomerInfo();
 
             if (blnErrFlag == false)
@@ -501,8 +507,9 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception ex)
                 {
-                    // Failures are logged, not raised. blnErrFlag stays false, so Save & Continue
-                    // still moves to the next screen after a failed write.
+                    // Failures are logged, not raised. blnErrFlag is set, so Save & Continue
+                    // stays on this screen after a failed write.
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -696,12 +703,15 @@ namespace NorsaVo.EvlaVia.TorneNix
         protected override void Dispose(bool disposing)
         {
             // Leaving by a navigation link or by closing the return saves silently on the way out,
-            // so entries are kept even without Save & Continue. The link flag is reset here so a
-            // later dispose does not save again.
+            // unless loading failed, so entries are kept even without Save & Continue. The link
+            // flag is reset here so a later dispose does not save again.
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                VerifyAndSaveCustomerInfo();
+                if (blnLoadErrFlag == false)
+                {
+                    VerifyAndSaveCustomerInfo();
+                }
             }
 
             if (BraneNo.gblnIsReturnClosing)
