@@ -16,7 +16,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
         int mstrForm4136MainID;
 
         /// <summary>
-        /// Set only by ValidateInputs. Save &amp; Continue, VerifyAndSaveCustomerInfo and Dispose
+        /// Set by ValidateInputs and when saving fails. Save &amp; Continue, VerifyAndSaveCustomerInfo and Dispose
         /// all read it to decide whether to save, navigate away or release the control.
         /// </summary>
         bool blnErrFlag;
@@ -308,6 +308,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
                     XMLConnect.manageSessionHistory("INSERT", this.Name);
                 } catch (Exception Ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -347,7 +348,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
 
         /// <summary>
         /// This turns entered text into a value rounded to a whole number, away from zero. An
-        /// empty, null or "NaN" value counts as 0. For example, "-7.5" gives -8.
+        /// empty, null, "NaN" or other non-numeric value counts as 0. For example, "-7.5" gives -8.
         /// </summary>
         private double FormatAmount(string strAmountVal) {
             if (strAmountVal == "" || strAmountVal == null || strAmountVal == "NaN") {
@@ -365,7 +366,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
                     strAmountVal = strAmountVal.Substring(1, (strAmountVal.Length - 1));
                 }
 
-                returnVal = Convert.ToDouble(strAmountVal);
+                double.TryParse(strAmountVal, out returnVal);
                 returnVal = JALVOTIXRound(returnVal);
             }
 
