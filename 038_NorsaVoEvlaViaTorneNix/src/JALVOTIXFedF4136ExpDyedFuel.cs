@@ -164,6 +164,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // The flag stays raised while the previous page is built and this control is disposed,
             // and it is cleared afterwards.
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
             String[] JALVOTIXSessHistory = XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
             if (JALVOTIXSessHistory.Length != 0 && BraneNo.gblnIsFederalTabChangedOnBack == false)
             {
@@ -202,8 +203,9 @@ namespace NorsaVo.EvlaVia.TorneNix
         //code to save the data
         private void VerifyAndSaveCustomerInfo()
         {
-            // While the error flag is set nothing is written. The dispose path also relies on this
-            // flag to keep the control alive.
+            // The flag of an earlier failed save is cleared, so every save is tried again. The
+            // dispose path relies on this flag to keep the control alive.
+            blnErrFlag = false;
             if (blnErrFlag == false)
             {
                 // A separate region name distinguishes save failures from load failures in the
@@ -256,6 +258,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
