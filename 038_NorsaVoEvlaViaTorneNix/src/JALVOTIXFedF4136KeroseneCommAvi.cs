@@ -282,8 +282,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 
         void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // Navigation happens only when validation passed. Otherwise the screen stays with the
-            // error marks set by ValidateInputs.
+            // Navigation happens only when validation and the save passed. Otherwise the screen
+            // stays, with the error marks set by ValidateInputs.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -461,9 +461,10 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception ex)
                 {
-                    // Save errors are logged and swallowed. The error flag stays false, so
-                    // navigation still goes ahead after a failed save.
+                    // Save errors are logged and the error flag is set, so navigation does not
+                    // go ahead after a failed save.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
