@@ -241,13 +241,14 @@ namespace NorsaVo.EvlaVia.TorneNix
             }
             // Disposing runs the save-and-warn logic in Dispose. When blnErrFlag is set,
             // base.Dispose is skipped and the control stays alive.
+            blnErrFlag = false;
             this.Parent.Controls[this.Name].Dispose();
             BraneNo.gblnIsBackClicked = false;
         }
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
-            // This call sets blnErrFlag. Navigation only happens when validation passed, so the
-            // user stays on the screen with the fields marked.
+            // This call sets blnErrFlag. Navigation only happens when validation and the save
+            // passed, so the user stays on the screen with the fields marked.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
@@ -379,6 +380,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
