@@ -258,8 +258,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             //Save Data - Before Moving To Next Screen.
             VerifyAndSaveCustomerInfo();
-            // Navigation happens only if validation passed; on error the screen stays with the
-            // marked combo.
+            // Navigation happens only if validation and the save passed; on error the screen stays
+            // with the marked combo.
             if (!blnErrFlag)
             {
                 UserControl fedOTFlowNav = (UserControl)TorneNixFlowNav.getNextPageObject(this.Name, "", "", 0);
@@ -395,6 +395,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                         (NorsaVo.TalviRel.BraneNo.gstrRegionName
                         , NorsaVo.TalviRel.BraneNo.gstrControlName
                         , Exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -440,8 +441,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 
         /// <summary>
         /// Null, empty or "NaN" text counts as 0. A leading minus is removed before parsing and
-        /// applied again after rounding, so "-2.5" gives -3. Text that does not parse throws, and
-        /// callers catch and log the error.
+        /// applied again after rounding, so "-2.5" gives -3. Text that does not parse, such as a
+        /// lone minus, counts as 0.
         /// </summary>
         private double FormatAmount(string strAmountVal)
         {
@@ -456,7 +457,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     flag = true;
                     strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
                 }
-                doubleValue = Convert.ToDouble(strAmountVal);
+                double.TryParse(strAmountVal, out doubleValue);
                 doubleValue = JALVOTIXRound(doubleValue);
             }
             if (flag)
