@@ -265,6 +265,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         void VerifyAndSaveCustomerInfo()
         {
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try
             {
                 if (txtF4136uvregno.JALVOTIXText.Length != 0 && txtF4136uvregno.JALVOTIXText!="0")
@@ -319,6 +320,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             catch (Exception exc)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                blnErrFlag = true;
                 return;
             }
         }
