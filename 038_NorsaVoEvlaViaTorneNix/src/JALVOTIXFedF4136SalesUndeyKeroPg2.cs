@@ -200,7 +200,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
 
         /// <summary>
-        /// Saving runs first. The page moves on only if no input error is flagged; otherwise the
+        /// Saving runs first. The page moves on only if the save flagged no error; otherwise the
         /// page stays open with its entries.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
@@ -239,6 +239,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // The region name is set before any query so a logged exception records that it came
             // from saving.
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
 
             try
             {
@@ -304,6 +305,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
