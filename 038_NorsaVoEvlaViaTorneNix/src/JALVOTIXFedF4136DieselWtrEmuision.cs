@@ -191,6 +191,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
             // gblnIsBackClicked stays true while the previous screen is built and this one is
             // disposed, and is reset only after both.
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
 
             string[] parrstrCurrScreenInfo = XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
             // The previous screen is rebuilt from the session history only if history exists and

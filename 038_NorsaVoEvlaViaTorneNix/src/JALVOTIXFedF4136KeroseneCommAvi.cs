@@ -264,6 +264,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         void cmdJALVOTIXBack_Click(object sender, EventArgs e)
         {
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
             string[] retValue = XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
             // A previous page is built only when history returned an entry and the federal tab was
             // not changed during back.
