@@ -346,6 +346,47 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void LiquefiedPetroleumGasWithAGallonsBoxHoldingNoNumberGoesOn()
+        {
+            JALVOTIXFedF4136NontaxLPG objPage = new JALVOTIXFedF4136NontaxLPG();
+            SetText(objPage, "txtPart11Line11Cc", "-");
+            Assert.NotSame(objPage, SaveAndContinue(objPage));
+        }
+
+        [Fact]
+        public void Form5405NeedsARepaymentChoiceAndAnInstalmentClearsTheDestroyAnswer()
+        {
+            string strID = Value("insert into form_5405", "form_5405ID");
+            XMLConnect.XMLQuery("update form_5405 set f5405_destroy_ind='1' where form_5405ID=" + strID);
+            JALVOTIXFed5405Part2Part3Ind objPage = new JALVOTIXFed5405Part2Part3Ind("Edit", Convert.ToDecimal(strID));
+            Assert.Same(objPage, SaveAndContinue(objPage));
+
+            Find<UltraOptionSet>(objPage, "rdoF5405DisposEligInd").Value = "2";
+            Assert.IsType<JALVOTIXFedF5405Disposition>(SaveAndContinue(objPage));
+            Assert.Equal("0", Value("select f5405_destroy_ind from form_5405", "f5405_destroy_ind"));
+        }
+
+        [Fact]
+        public void A1042SBusinessIncomeKeepsOneBusinessListAndIsDroppedWithTheTreatment()
+        {
+            string strID = Value("insert into form_1042s", "form_1042sID");
+            XMLConnect.XMLQuery("update form_1042s set f1042s_incometype_cd='16',f1042s_type_of_incme='1',f1042s_grossincome_elrevan='5000' where form_1042sID='" + strID + "'");
+            Panel frmStatement = new Panel();
+            JALVOTIXFedF1042SInputsPg1 objTreatment = new JALVOTIXFedF1042SInputsPg1("Edit", Convert.ToDecimal(strID));
+            frmStatement.Controls.Add(objTreatment);
+            UltraComboEditor cboIncomeType = Find<UltraComboEditor>(objTreatment, "cboF1042DaldeTecType");
+            cboIncomeType.Value = "SCHC";
+            cboIncomeType.Value = "SCHLRSP";
+            cboIncomeType.Value = "SCHC";
+            Assert.Single(objTreatment.Controls.Find("cboSchCBusinName", false));
+
+            Find<UltraOptionSet>(objTreatment, "rdoF1042sIncInd").CheckedIndex = 1;
+            Find<UltraButton>(objTreatment, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("2", Value("select f1042s_type_of_incme from form_1042s", "f1042s_type_of_incme"));
+            Assert.Equal("", Value("select attached_form from form_1042s", "attached_form"));
+        }
+
+        [Fact]
         public void Form8611BuildingsAreListedAndOpenTheirScreen()
         {
             XMLConnect.XMLQuery("insert into form_8611 where f8611_build_bin='AZ-01-00001' & f8611_build_address='1 MAIN ST'");
