@@ -534,7 +534,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     blnNegSign = true;
                     strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
                 }
-                dblAmount = Convert.ToDouble(strAmountVal);
+                double.TryParse(strAmountVal, out dblAmount);
                 dblAmount = JALVOTIXRound(dblAmount);
             }
             if (blnNegSign)

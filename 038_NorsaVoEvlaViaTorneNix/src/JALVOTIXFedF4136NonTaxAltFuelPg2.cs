@@ -766,7 +766,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 					blnIsNeg = true;
 					strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
 				}
-				dblAmountVal = Convert.ToDouble(strAmountVal);
+				double.TryParse(strAmountVal, out dblAmountVal);
 				dblAmountVal = JALVOTIXRound(dblAmountVal);
 			}
 			if (blnIsNeg) 

@@ -524,7 +524,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         /// <summary>
         /// Empty, null or "NaN" input counts as 0. A leading minus is removed, the rest is parsed
         /// and rounded, then the sign is put back: "-12.5" gives 12.5, then 13, then -13. Text that
-        /// cannot be parsed as a number throws, and the calling save's catch handles it.
+        /// cannot be parsed as a number, such as a lone minus, counts as 0.
         /// </summary>
         private double FormatAmount(string strAmountVal)
         {
@@ -547,7 +547,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
                 }
 
-                dblAmount = (Convert.ToDouble(strAmountVal));
+                double.TryParse(strAmountVal, out dblAmount);
                 dblAmount = JALVOTIXRound(dblAmount);
             }
 

@@ -479,7 +479,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     blnIsNegative = true;
                     strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
                 }
-                dblAmount = Convert.ToDouble(strAmountVal);
+                double.TryParse(strAmountVal, out dblAmount);
                 dblAmount = JALVOTIXRound(dblAmount);
             }
 

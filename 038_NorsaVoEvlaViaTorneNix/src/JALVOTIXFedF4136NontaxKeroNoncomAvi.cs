@@ -454,7 +454,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     IsNegative = true;
                     strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
                 }
-                strValue = Convert.ToDouble(strAmountVal);
+                double.TryParse(strAmountVal, out strValue);
                 strValue = JALVOTIXRound(strValue);
             }
             if (IsNegative)

@@ -576,7 +576,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                blnIsMinus = true;
                strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
             }
-            dblTemp = Convert.ToDouble(strAmountVal);
+            double.TryParse(strAmountVal, out dblTemp);
             dblTemp = JALVOTIXRound(dblTemp);
          }
          if (blnIsMinus)

@@ -439,7 +439,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     blnIsNegative = true;
                     strAmountVal = strAmountVal.Substring(1, (strAmountVal.Length - 1));
                 }
-                dblAmountVal = Convert.ToDouble(strAmountVal);
+                double.TryParse(strAmountVal, out dblAmountVal);
                 dblAmountVal = JALVOTIXRound(dblAmountVal);
             }
 

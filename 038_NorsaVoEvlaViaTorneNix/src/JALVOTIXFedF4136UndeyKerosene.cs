@@ -636,7 +636,7 @@ cboPart4Line4Aa.Items.Add("");
                     blnMinusFound = true;
                     strAmountVal = strAmountVal.Substring(1, strAmountVal.Length - 1);
                 }
-                dblretElrevan = Convert.ToDouble(strAmountVal);
+                double.TryParse(strAmountVal, out dblretElrevan);
                 dblretElrevan = JALVOTIXRound(dblretElrevan);
             }
 
