@@ -611,6 +611,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (Exception Ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -310,6 +310,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 					//Ensuring Session History managed , in-case  data saved in DB...
 				} catch (Exception ex) {
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}

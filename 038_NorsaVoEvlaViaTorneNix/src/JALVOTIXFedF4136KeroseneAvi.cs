@@ -206,12 +206,13 @@ namespace NorsaVo.EvlaVia.TorneNix
         /// <summary>
         /// Keeps one row per line of part 14: the row is created or updated when the rounded amount
         /// is above zero, and deleted otherwise. A zero, empty or negative entry therefore removes
-        /// the line from form_4136. Errors are stored by region name and not rethrown.
+        /// the line from form_4136. Errors are stored by region name, not rethrown, and set blnErrFlag.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
             //Save code
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try
             {
                 // The comparison uses the rounded value while the raw text is what gets stored, so
@@ -253,6 +254,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             catch (Exception Ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 

@@ -180,6 +180,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // From here on, any exception is logged under the update region instead of the load
             // region.
             TalviRel.BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try
             {
                 // An empty or "0" registration number deletes every part 10 row, including the
@@ -236,6 +237,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             catch (Exception ex)
             {
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
         private double JALVOTIXRound(double dblDataVal)

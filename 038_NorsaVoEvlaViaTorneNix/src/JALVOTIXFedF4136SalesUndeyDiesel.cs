@@ -208,7 +208,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         /// <summary>
         /// Saves only when validation passes. Each save first checks whether the row exists,
         /// inserts it if not, then updates it, so saving twice never adds a second row. Any failure
-        /// is logged under the "JALVOTIXUpdate" region and the page still counts as saved.
+        /// is logged under the "JALVOTIXUpdate" region and sets blnErrFlag, so the page stays.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -271,6 +271,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }

@@ -275,8 +275,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 
         /// <summary>
         /// Validates, then writes the evidence row and lines a, b and c. Every write is skipped
-        /// when validation fails. An exception is logged, not rethrown, so the caller sees
-        /// blnErrFlag unchanged and keeps navigating.
+        /// when validation fails. An exception is logged, not rethrown, and sets blnErrFlag, so the
+        /// caller stays on this screen.
         /// </summary>
         void VerifyAndSaveCustomerInfo()
         {
@@ -365,6 +365,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (System.Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
