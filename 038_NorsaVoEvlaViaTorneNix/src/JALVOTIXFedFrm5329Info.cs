@@ -519,14 +519,15 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
 
         /// <summary>
-        /// Validation always clears the error flag, so a save always goes ahead to storing and
-        /// navigating.
+        /// Validation always clears the error flag, so a save always goes ahead to storing; only
+        /// a failed store keeps the user on this page.
         /// </summary>
         private void ValidateInputs(string strCheckName)
         {
