@@ -210,6 +210,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
