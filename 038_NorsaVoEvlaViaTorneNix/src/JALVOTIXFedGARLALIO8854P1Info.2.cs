@@ -56,21 +56,24 @@ namespace NorsaVo.EvlaVia.TorneNix
 					{
 						cboF8854WhoseInd.Value = "P";
 					}
-					// This assumes the combo holds at least one item. If the stored indicator is
-					// neither "P" nor "S", or is "S" on a non-joint return, Items[0] throws and
-					// the rest of the load is skipped by the catch.
-					int maxLength = cboF8854WhoseInd.Items[0].ToString().Length;
-					for (int i = 1; i < cboF8854WhoseInd.Items.Count; ++i)
+					// The combo may hold no item when the stored indicator is neither "P" nor "S",
+					// or is "S" on a non-joint return; the width is then left as it is and the
+					// rest of the record still loads.
+					if (cboF8854WhoseInd.Items.Count > 0)
 					{
-						int length = cboF8854WhoseInd.Items[i].ToString().Length;
-						if (length > maxLength)
+						int maxLength = cboF8854WhoseInd.Items[0].ToString().Length;
+						for (int i = 1; i < cboF8854WhoseInd.Items.Count; ++i)
 						{
-							maxLength = length;
+							int length = cboF8854WhoseInd.Items[i].ToString().Length;
+							if (length > maxLength)
+							{
+								maxLength = length;
+							}
 						}
+						// The drop-down width is roughly ten pixels per character of the longest
+						// entry, so a 30-character "P - NAME SSN" label gives a 300-pixel list.
+						cboF8854WhoseInd.DropDownListWidth = maxLength * 10;
 					}
-					// The drop-down width is roughly ten pixels per character of the longest
-					// entry, so a 30-character "P - NAME SSN" label gives a 300-pixel list.
-					cboF8854WhoseInd.DropDownListWidth = maxLength * 10;
 
 					// Flags are stored as text, and only a trimmed "1" counts as checked, so null,
 					// empty or "0" all leave the box clear.
