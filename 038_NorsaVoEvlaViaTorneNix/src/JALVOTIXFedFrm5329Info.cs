@@ -180,14 +180,17 @@ namespace NorsaVo.EvlaVia.TorneNix
                     else
                     { cboFrm5329RptInd.Value = "P"; }
 
-                    int intMaxLen = cboFrm5329RptInd.Items[0].ToString().Length;
-                    for (int intList = 1; intList < cboFrm5329RptInd.Items.Count; intList++)
+                    if (cboFrm5329RptInd.Items.Count > 0)
                     {
-                        int intCurLen = cboFrm5329RptInd.Items[intList].ToString().Length;
-                        if (intCurLen > intMaxLen)
-                        { intMaxLen = intCurLen; }
+                        int intMaxLen = cboFrm5329RptInd.Items[0].ToString().Length;
+                        for (int intList = 1; intList < cboFrm5329RptInd.Items.Count; intList++)
+                        {
+                            int intCurLen = cboFrm5329RptInd.Items[intList].ToString().Length;
+                            if (intCurLen > intMaxLen)
+                            { intMaxLen = intCurLen; }
+                        }
+                        cboFrm5329RptInd.DropDownListWidth = intMaxLen * 10;
                     }
-                    cboFrm5329RptInd.DropDownListWidth = intMaxLen * 10;
 
                     chkCertDistEduAccInd.Checked = dt.Rows[0]["cert_dist_edu_acc_ind"].ToString().Trim() == "1" ? true : false;
                     chkCertContTradIraInd.Checked = dt.Rows[0]["cert_cont_trad_IRA_ind"].ToString().Trim() == "1" ? true : false;
