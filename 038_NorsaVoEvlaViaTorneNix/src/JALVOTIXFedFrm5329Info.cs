@@ -135,9 +135,9 @@ namespace NorsaVo.EvlaVia.TorneNix
             // The spouse is offered only on a joint return. If both already have records, the list
             // stays empty and nothing is selected.
             if (intNumPTGambledWinSummary == 0)
-            { cboFrm5329RptInd.Items.Add("P", "P - " + mstrPTNameandSSN.ToString().ToUpper().Trim()); }
+            { cboFrm5329RptInd.Items.Add("P", "P - " + (mstrPTNameandSSN ?? "").ToString().ToUpper().Trim()); }
             if ((mstrFilingStatus == "joint") && (intNumSpouseGambledWinSummary == 0))
-            { cboFrm5329RptInd.Items.Add("S", "S - " + mstrSpouseNameandSSN.ToString().ToUpper().Trim()); }
+            { cboFrm5329RptInd.Items.Add("S", "S - " + (mstrSpouseNameandSSN ?? "").ToString().ToUpper().Trim()); }
 
             if (cboFrm5329RptInd.Items.Count > 0)
             {
