@@ -119,8 +119,8 @@ namespace NorsaVo.EvlaVia.TorneNix
             rdoScheduleHWhose.Items.Clear();
             if (strFilingStatus == "joint")
             {
-                rdoScheduleHWhose.Items.Add(strPriFullName.ToString().ToUpper().Trim());
-                rdoScheduleHWhose.Items.Add(strSpFullName.ToString().ToUpper().Trim());
+                rdoScheduleHWhose.Items.Add((strPriFullName ?? "").ToUpper().Trim());
+                rdoScheduleHWhose.Items.Add((strSpFullName ?? "").ToUpper().Trim());
                 if (intPriCount!=1 && intSpCount!=1)
                 {
                     rdoScheduleHWhose.Items.Add("JOINT");
@@ -128,7 +128,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             }
             else
             {
-                rdoScheduleHWhose.Items.Add(strPriFullName.ToString().ToUpper().Trim());
+                rdoScheduleHWhose.Items.Add((strPriFullName ?? "").ToUpper().Trim());
             }
             rdoScheduleHWhose.CheckedIndex = 0;
 
@@ -158,6 +158,10 @@ namespace NorsaVo.EvlaVia.TorneNix
                         }
                         else if((mstrSchHWhoseInd == "J") && (strFilingStatus == "joint"))
                         {
+                            if (rdoScheduleHWhose.Items.Count < 3)
+                            {
+                                rdoScheduleHWhose.Items.Add("JOINT");
+                            }
                             rdoScheduleHWhose.CheckedIndex = 2;
                         }
                         else
