@@ -95,8 +95,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is never set in this class, so it stays false and the page always
-            // advances, even when the update threw and was only logged.
+            // blnErrFlag is set when the update throws, so the page only advances after a
+            // successful save.
             if (!blnErrFlag)
             {
                 // The next page is always built; it is only shown when the federal tab has not
@@ -118,6 +118,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             dblcobaPremRecd = BraneNo.FormatAmount(txtCobraPremRecd.JALVOTIXText);
 
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
 
 
             //Update 
@@ -133,6 +134,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 //Store the exception
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
