@@ -105,11 +105,11 @@ namespace NorsaVo.EvlaVia.TorneNix
             intCurrYr = NorsaVo.TalviRel.BraneNo.TaxYear - 18;
             for (int i = 0; i < DTDependent.Rows.Count; i++)
             {
-                if ((NorsaVo.TalviRel.BraneNo.FormatInt(DTDependent.Rows[i]["birthyear"].ToString()) == intCurrYr &&
+                if (((NorsaVo.TalviRel.BraneNo.FormatInt(DTDependent.Rows[i]["birthyear"].ToString()) == intCurrYr &&
                     NorsaVo.TalviRel.BraneNo.FormatInt(DTDependent.Rows[i]["birthday"].ToString()) != 1) ||
                     (NorsaVo.TalviRel.BraneNo.FormatInt(DTDependent.Rows[i]["birthyear"].ToString()) == intCurrYr &&
                     NorsaVo.TalviRel.BraneNo.FormatInt(DTDependent.Rows[i]["birthmonth"].ToString()) != 1) ||
-               (NorsaVo.TalviRel.BraneNo.FormatInt(DTDependent.Rows[i]["birthyear"].ToString()) > intCurrYr &&
+               NorsaVo.TalviRel.BraneNo.FormatInt(DTDependent.Rows[i]["birthyear"].ToString()) > intCurrYr) &&
                     DTDependent.Rows[i]["w7_itin_not_updated_ind"].ToString() != "1" &&
                     DTDependent.Rows[i]["us_citi_ind"].ToString() == "Y" &&
                     DTDependent.Rows[i]["dep_dependent"].ToString() == "1" &&
@@ -126,7 +126,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     DTDependent.Rows[i]["det_relation"].ToString() == "GC" ||
                     DTDependent.Rows[i]["det_relation"].ToString() == "NE" ||
                     DTDependent.Rows[i]["det_relation"].ToString() == "NW"
-                    )))
+                    ))
                 {
                     if (strExistSSN.Contains("D" + DTDependent.Rows[i]["ssn"].ToString().ToUpper()) == false ||
                        (strCheckRelTyp == "D" && strCheckSSN == DTDependent.Rows[i]["ssn"].ToString().ToUpper()))
