@@ -196,8 +196,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 
                     // The average divides by how many of the five amounts are positive, so zero
                     // years drop out. Example: 100000, 0, 50000, 0, 0 gives count 2 and an average
-                    // of 75000, not 30000. The 5th-year amount is read but never summed or
-                    // counted, and net worth is added into the same average.
+                    // of 75000, not 30000. Net worth is kept out of the average and tested on its
+                    // own below.
                     double dec8854_filing_3yravg_tax_elrevan = 0;
                     int count3yr = 0;
                     if (dec8854_1styr_bfrexptr_elrevan > 0)
@@ -220,7 +220,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                         count3yr = count3yr + 1;
                     }
 
-                    if (dec8854_tortalor_exptr_elrevan > 0)
+                    if (dec8854_5thyr_bfrexptr_elrevan > 0)
                     {
                         count3yr = count3yr + 1;
                     }
@@ -229,7 +229,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     // meets the under-168001 test.
                     if (count3yr > 0)
                     {
-                        dec8854_filing_3yravg_tax_elrevan = BraneNo.JALVOTIXRound((dec8854_1styr_bfrexptr_elrevan + dec8854_2ndyr_bfrexptr_elrevan + dec8854_3rdyr_bfrexptr_elrevan + dec8854_4thyr_bfrexptr_elrevan + dec8854_tortalor_exptr_elrevan) / count3yr);
+                        dec8854_filing_3yravg_tax_elrevan = BraneNo.JALVOTIXRound((dec8854_1styr_bfrexptr_elrevan + dec8854_2ndyr_bfrexptr_elrevan + dec8854_3rdyr_bfrexptr_elrevan + dec8854_4thyr_bfrexptr_elrevan + dec8854_5thyr_bfrexptr_elrevan) / count3yr);
                     }
 
                     // Yes/No answer loaded earlier drives nothing here; this test only picks the
