@@ -333,6 +333,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (Exception exc)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Insert condition ends
             }

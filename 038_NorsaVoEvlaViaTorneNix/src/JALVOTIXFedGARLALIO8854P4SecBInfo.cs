@@ -889,9 +889,10 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (System.Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
 
                 }
-                // Runs whenever validation passed, even if the update threw and was only logged.
+                // Runs whenever validation passed, even if the update threw and set the error flag.
                 CalculateRefundMeter();
             }
         }

@@ -431,9 +431,10 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // Runs even if the update threw, because the exception is only logged.
+                // Runs even if the update threw and set the error flag.
                 CalculateRefundMeter();
             }
         }
