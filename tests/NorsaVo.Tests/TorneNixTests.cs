@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -412,6 +413,18 @@ namespace NorsaVo.Tests
             objDialog.VerifyAndSaveCustomerInfo();
             Assert.True(objDialog.gblnNeedToCallCalculation);
             Assert.Equal("LOOKBACK PARTNERS", Value("select corp_name from corp_name_ein_info where corp_which_type='F8697FED' & name_ein_parentId='1001'", "corp_name"));
+        }
+
+        [Fact]
+        public void SelectAllLeavesTheFormsThatDoNotApplyToTheReturnUnticked()
+        {
+            XMLConnect.XMLQuery("update ind_label set form1040_ind='1040SS'");
+            TorneNixChkList objChkList = new TorneNixChkList();
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<LinkLabel>(objChkList, "llblSelectAll"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+
+            Assert.True(Find<CheckBox>(objChkList, "chkF8959Ind").Checked);
+            Assert.False(Find<CheckBox>(objChkList, "chkF8960Ind").Checked);
+            Assert.False(Find<CheckBox>(objChkList, "chkF1042SInd").Checked);
         }
 
         #endregion
