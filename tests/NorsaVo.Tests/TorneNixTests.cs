@@ -427,6 +427,23 @@ namespace NorsaVo.Tests
             Assert.False(Find<CheckBox>(objChkList, "chkF1042SInd").Checked);
         }
 
+        [Fact]
+        public void OpeningABusinessActivityWithTheQualifyingAnswerClearedKeepsTheSchedules()
+        {
+            XMLConnect.XMLQuery("insert into form_4136 where f4136part='' & f4136linenum='main' & f4136_form_type='f4136' & f4136_qual_business_ind='1' & f4136_FTC_mul_busi_ind='1'");
+            XMLConnect.XMLQuery("insert into form_4136_main where f4136_form_type='f4136scha'");
+            XMLConnect.XMLQuery("insert into form_4136 where f4136part='' & f4136linenum='main' & f4136_form_type='f4136scha' & form_4136_main_id='1001' & f4136_FTC_busi_name='FARM'");
+            SollaRa objSummary = new SollaRa();
+            pnlHost.Controls.Add(objSummary);
+            Find<CheckBox>(objSummary, "chkF4136QualBusinessIndYes").Checked = false;
+            ListView lvwSummary = Find<ListView>(objSummary, "lvwF4136SAsummary");
+            lvwSummary.Items[0].Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lvwSummary, new object[] { EventArgs.Empty });
+
+            Assert.Same(objSummary, pnlHost.Controls[0]);
+            Assert.Equal(1, XMLConnect.XMLQuery("select form_4136_mainID from form_4136_main where f4136_form_type='f4136scha'").Rows.Count);
+        }
+
         #endregion
 
         #region Rules
