@@ -444,6 +444,20 @@ namespace NorsaVo.Tests
             Assert.Equal(1, XMLConnect.XMLQuery("select form_4136_mainID from form_4136_main where f4136_form_type='f4136scha'").Rows.Count);
         }
 
+        [Fact]
+        public void OnlyDependentsWhoMeetTheChecksAreOfferedForForm4547()
+        {
+            string strYear = (BraneNo.TaxYear - 18).ToString();
+            // The dependents are read from the customer data that XMLFormConnect holds in memory.
+            XMLFormConnect.xDocCustData = new System.Xml.XmlDocument();
+            XMLFormConnect.xDocCustData.LoadXml("<CustomerData></CustomerData>");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='TOM' & ssn='222334444' & birthyear='" + strYear + "' & birthmonth='06' & birthday='15' & us_citi_ind='N' & dep_dependent='1' & det_relation='SO'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='SUE' & ssn='333445555' & birthyear='" + strYear + "' & birthmonth='06' & birthday='15' & us_citi_ind='Y' & dep_dependent='1' & det_relation='D'");
+
+            UltraComboEditor cboChild = Find<UltraComboEditor>(new jalriFenFedF4547ChildInfo("ADD", 0), "cboF4547ChildName");
+            Assert.Equal(new object[] { "", "D333445555", "O" }, Enumerable.Range(0, cboChild.Items.Count).Select(i => cboChild.Items[i].DataValue).ToArray());
+        }
+
         #endregion
 
         #region Rules
