@@ -432,6 +432,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             int blnaz_cr315check = 0;
             int blnaz_cr318check = 0;
             int blnaz_cr320check = 0;
+            int blnaz_cr325check = 0;
             int blnaz_cr331check = 0;
             int blnaz_cr333check = 0;
             int blnaz_cr334check = 0;
@@ -476,6 +477,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 blnaz_cr315check = FormatInt(dtAZCredit.Rows[0]["az_crd_fr315"].ToString());
                 blnaz_cr318check = FormatInt(dtAZCredit.Rows[0]["az_crd_fr318"].ToString());
                 blnaz_cr320check = FormatInt(dtAZCredit.Rows[0]["az_crd_fr320"].ToString());
+                blnaz_cr325check = FormatInt(dtAZCredit.Rows[0]["az_crd_fr325"].ToString());
                 blnaz_cr331check = FormatInt(dtAZCredit.Rows[0]["az_crd_fr331"].ToString());
                 blnaz_cr333check = FormatInt(dtAZCredit.Rows[0]["az_crd_fr333"].ToString());
                 blnaz_cr334check = FormatInt(dtAZCredit.Rows[0]["az_crd_fr334"].ToString());
@@ -515,6 +517,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             if (blnaz_cr318check == 1) { AZCalCredit318(); }
 
             if (blnaz_cr320check == 1) { AZCalCredit320(); }
+
+            if (blnaz_cr325check == 1) { AZCalCredit325(); }
 
             if (blnaz_cr331check == 1) { AZCalCredit331(); }
 
@@ -623,9 +627,9 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 dblaz_fr346_refund1 = FormatAmount(dtAZCredit.Rows[0]["az_cr346_crdt"].ToString());
             }
             dtAZCredit = XMLFormConnect.XMLQuery("select az_sub_linecfrb from az_carryover_tx where az_formn='346'");
-            if (dtAZCredit.Rows.Count > 0)
+            for (int rw346 = 0; rw346 < dtAZCredit.Rows.Count; rw346++)
             {
-                dblaz_fr346_refund2 = dblaz_fr346_refund2 + BraneNo.FormatDouble(dtAZCredit.Rows[0]["az_sub_linecfrb"].ToString());
+                dblaz_fr346_refund2 = dblaz_fr346_refund2 + BraneNo.FormatDouble(dtAZCredit.Rows[rw346]["az_sub_linecfrb"].ToString());
             }
             dblaz_fr346_refund = dblaz_fr346_refund2 + dblaz_fr346_refund1;
 
@@ -745,9 +749,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             dblaz_fr353_nonrefund = CalculateNonRefund(dblaz_fr353_nonrefund, 1);
             dblaz_fr354_nonrefund = CalculateNonRefund(dblaz_fr354_nonrefund, 1);
 
-            // This sum leaves out 312 even though it is computed above, so reordering or adding
-            // credits here changes the total written.
-            dblaz_cr300_credit = dblaz_fr308_nonrefund + dblaz_fr315_nonrefund + dblaz_fr318_nonrefund + dblaz_fr341_nonrefund;
+            // This sum includes every credit computed above.
+            dblaz_cr300_credit = dblaz_fr308_nonrefund + dblaz_fr312_nonrefund + dblaz_fr315_nonrefund + dblaz_fr318_nonrefund + dblaz_fr341_nonrefund;
             dblaz_cr300_credit += dblaz_fr320_nonrefund + dblaz_fr325_nonrefund + dblaz_fr331_nonrefund;
             dblaz_cr300_credit += dblaz_fr333_nonrefund + dblaz_fr335_nonrefund + dblaz_fr336_nonrefund + dblaz_fr351_nonrefund + dblaz_fr354_nonrefund + dblaz_fr353_nonrefund;
             dblaz_cr300_credit += dblaz_fr343_nonrefund + dblaz_fr344_nonrefund + dblaz_fr345_nonrefund + dblaz_fr346_nonrefund;
@@ -992,8 +995,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                         AZaz_cr308_asc_sub_elrevan = BraneNo.JALVOTIXRound(AZaz_cr308_p12_asc_elrevan - 2500000);
                         AZaz_cr308_p12_mul_ln82 = BraneNo.JALVOTIXRound(AZaz_cr308_asc_sub_elrevan * 0.15);
                         double AZaz_cr308_p12_mul_elrevan2 = AZaz_cr308_p12_mul_ln82;
-                        // Above 2,500,000 this path adds the 15% figure to itself.
-                        AZaz_cr308_asc_add_elrevan = BraneNo.JALVOTIXRound(AZaz_cr308_p12_mul_elrevan2 + AZaz_cr308_p12_mul_elrevan2);
+                        // Above 2,500,000 this path adds 600,000 to the 15% figure.
+                        AZaz_cr308_asc_add_elrevan = BraneNo.JALVOTIXRound(AZaz_cr308_p12_mul_elrevan2 + 600000);
                         AZaz_cr308_p12_tot_asc = BraneNo.JALVOTIXRound(AZaz_cr308_asc_add_elrevan);
                     }
                 }
@@ -2116,11 +2119,10 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             dtAZw351 = XMLFormConnect.XMLQuery("select az_sch_tuition_elrevan from az_sch_tuition_info where az_sch_formtype='341I'");
             for (int rowIndex = 0; rowIndex < dtAZw351.Rows.Count; rowIndex++)
             {
-                // The 341 rows are added on top of the 335 sum, so this figure includes both
-                // schedules.
+                // The 341 rows are added on top of the 335 sum, which is taken off again below.
                 strAZ335Res3a += FormatAmount(dtAZw351.Rows[rowIndex]["az_sch_tuition_elrevan"].ToString());
             }
-            strAZ341Res3c5 = strAZ335Res3a;
+            strAZ341Res3c5 = strAZ335Res3a - strAZ335Res3b;
 
             strAZ341Res3cT1 = strAZ341Res3cT + strAZ341Res3c5;
 
@@ -2171,7 +2173,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             {
                 strAZ341Res3a += FormatAmount(dtAZw351.Rows[rowIndex]["az_sch_tuition_elrevan"].ToString());
             }
-            strAZ335Res3c5 = strAZ341Res3a;
+            strAZ335Res3c5 = strAZ341Res3a - strAZ341Res3b;
 
             strAZ335Res3cT1 = strAZ335Res3cT + strAZ335Res3c5;
 
@@ -2269,6 +2271,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 
             dblaz_cr343_totavlcrdt = round((dblaz_cr343_currentye) + dblaz_cr343_prevyecdt);
             if (dblaz_cr343_totavlcrdt < 0) { dblaz_cr343_totavlcrdt = 0; }
+            dblaz_cr343_tot_avl_crdt = dblaz_cr343_totavlcrdt;
 
             string strAZ343_qry2 = "update az_credit343 set" + " az_cr343_tot_crdt_add='" + dblaz_cr343_currentye + "'" + ",az_cr343_caryovr_tot='" + dblaz_cr343_prevyecdt + "'" + ",az_cr343_tot_avl_crdt='" + dblaz_cr343_totavlcrdt + "'";
             BraneNo.gstrRegionName = "TELBEVIACreditCAL343 3431002";
@@ -2385,6 +2388,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
             double splSpaCorst = round(prdSpRnctMin);
             double prdAspRst = round(strSplitTotal);
             dblaz_cr344_totavacrdt = round(prdAcrCot + splSpaCorst + prdAspRst);
+            dblaz_cr344_tot_ava_crdt = dblaz_cr344_totavacrdt;
 
             string qry344 = "update az_credit344 set" + " az_cr344_tot_res_exp='" + frm344Elrevan4 + "'" + ",az_cr344_prinevik_liq_fuel='" + azAz_344Field4 + "'" + ",az_cr344_tot_qua_res='" + Cdt344Totq2 + "'"
                     + ",az_cr344_base_elrevan='" + frm344Elrevan8 + "'" + ",az_cr344_sub='" + frm344Elrevan11 + "'" + ",az_cr344_mul='" + Cdt344BsIncTaHiEd + "'" + ",az_cr344_lesser='" + Cdt344Tot2 + "'" + ",az_cr344_mul_crdt='" + frm344Elrevan22 + "'"
@@ -2561,6 +2565,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 
                 dblaz_cr345_crd_cryover = pste5;
                 dblaz_cr345_new_emp_slct_stat_cdt_avl = dblaz_cr345_new_emp_slct_stat_cdt_avl + pste6;
+                dblaz_cr345_totcr = dblaz_cr345_new_emp_slct_stat_cdt_avl;
 
                 string strAZ345_qry2;
                 strAZ345_qry2 = "update az_fr345 set" + " az_fr345_numofemp_yr1='" + azs1 + "'" + ",az_fr345_numofemp_yr2='" + azs2 + "'"
