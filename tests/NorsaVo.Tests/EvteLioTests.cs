@@ -127,6 +127,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheCreditsAreFiguredFromThisRunsInputs()
+        {
+            WriteReturn("1120S", "<az_org_credit><az_org_creditID>1001</az_org_creditID><az_crd_fr325>1</az_crd_fr325><az_crd_fr335i>1</az_crd_fr335i><az_crd_fr343>1</az_crd_fr343></az_org_credit>"
+                + "<az_credit325><az_credit325ID>1001</az_credit325ID><az_cr325_totct>4000</az_cr325_totct></az_credit325>"
+                + "<az_credit343><az_credit343ID>1001</az_credit343ID><az_cr343_cert_elrevan>700</az_cr343_cert_elrevan><az_cr343_tot_avl_crdt>100</az_cr343_tot_avl_crdt></az_credit343>"
+                + "<az_sch_tuition_info><az_sch_tuition_infoID>1001</az_sch_tuition_infoID><az_sch_formtype>335I</az_sch_formtype><az_sch_tuition_elrevan>1000</az_sch_tuition_elrevan></az_sch_tuition_info>"
+                + "<az_sch_tuition_info><az_sch_tuition_infoID>1002</az_sch_tuition_infoID><az_sch_formtype>341I</az_sch_formtype><az_sch_tuition_elrevan>400</az_sch_tuition_elrevan></az_sch_tuition_info>");
+            new TELBEVIACreditCalculations(5000, 0);
+            Assert.Equal(new object[] { "1000", "700" }, Figures("select az_fr325_refund,az_fr343_refund from az_busi_credit300"));
+            Assert.Equal(new object[] { "400", "1400" }, Figures("select az_cr335I_frm_fr341,az_cr335I_tot_contr2 from az_credit335I"));
+        }
+
+        [Fact]
         public void TheCCorporationIsTaxedOnItsFederalTaxableIncomeAndViewFormsWritesItsForm120()
         {
             WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>MESA FOODS INC</ccorp_name><ccorp_ein>860222333</ccorp_ein></ccorp_label>"
