@@ -72,6 +72,29 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Page1DeletesItsOwnEntriesAndKeepsOtherForms()
+        {
+            WriteReturn("1120S", "<ct_scorp_1120s><ct_scorp_1120sID>1001</ct_scorp_1120sID><ct_schc_ord_busiinc_colB>25000</ct_schc_ord_busiinc_colB><ct_tang_prop_sale_ct>900</ct_tang_prop_sale_ct></ct_scorp_1120s>"
+                + "<ga_IND_CR><ga_IND_CRID>1001</ga_IND_CRID><ga_indcr_amt>700</ga_indcr_amt></ga_IND_CR>");
+            Control ctlPage1 = new DallaTix1120SIpage1();
+            Host(ctlPage1);
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm == null) return;
+                tmrConfirm.Stop();
+                Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            ctlPage1.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage1, new object[] { ctlPage1, EventArgs.Empty });
+            tmrConfirm.Dispose();
+            Assert.Empty(XMLFormConnect.XMLQuery("select ct_scorp_1120sID from ct_scorp_1120s where ct_schc_ord_busiinc_colB='25000'").Rows);
+            Assert.Equal("700", XMLFormConnect.XMLQuery("select ga_indcr_amt from ga_IND_CR").Rows[0]["ga_indcr_amt"]);
+            Assert.Equal("900", XMLFormConnect.XMLQuery("select ct_tang_prop_sale_ct from ct_scorp_1120s").Rows[0]["ct_tang_prop_sale_ct"]);
+        }
+
+        [Fact]
         public void ScheduleK1SavesAMembersModificationAndShowsItAgainWhenEdited()
         {
             WriteReturn("1120S", mstrMember);
