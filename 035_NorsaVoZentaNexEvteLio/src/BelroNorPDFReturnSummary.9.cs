@@ -104,13 +104,12 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 			{
 				az_cr346_crdt = FormatDouble(dtResData.Rows[0]["az_cr346_crdt"].ToString());
 			}
-			// Only the first row of form 346 in the carryover table is added, even though the
-			// table holds one row per form and possibly several carryover years.
+			// Every carryover year of form 346 in the carryover table is added.
 			az_temp_346_cary_tot = 0.0;
 			dtResData = XMLFormConnect.XMLQuery("select az_sub_linecfrb from az_carryover_tx where az_formn='346'");
-			if (dtResData.Rows.Count > 0)
+			for (int rw346 = 0; rw346 < dtResData.Rows.Count; rw346++)
 			{
-				az_temp_346_cary_tot += FormatDouble(dtResData.Rows[0]["az_sub_linecfrb"].ToString());
+				az_temp_346_cary_tot += FormatDouble(dtResData.Rows[rw346]["az_sub_linecfrb"].ToString());
 			}
 			// az_cr351 is queried twice: here for the partner and available amounts, and again
 			// further down for the recapture total. Both reads take only row 0.

@@ -150,13 +150,13 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 az_cred_recpt_crrey_36a = FormatDouble(dtTable.Rows[0]["az_cr346_crdt"].ToString());
             }
             // This reads the carryover of form 346 from the shared carryover table. It is filtered
-            // by form number, and only the first matching row counts.
+            // by form number, and every matching row counts.
             dtTable = XMLFormConnect.XMLQuery("select az_sub_linecfrb from az_carryover_tx where az_formn='346'");
-            if (dtTable.Rows.Count > 0)
+            for (int rw346 = 0; rw346 < dtTable.Rows.Count; rw346++)
             {
                 // This value is added to a local that starts at 0, so with no matching row the
                 // carryover stays 0.
-                az_cred_recpt_crrey_0 += FormatDouble(dtTable.Rows[0]["az_sub_linecfrb"].ToString());
+                az_cred_recpt_crrey_0 += FormatDouble(dtTable.Rows[rw346]["az_sub_linecfrb"].ToString());
             }
             // The refund-column figure for the 346 row is the carryover plus the current-year
             // credit. For example, 200 carried over and 50 current gives 250 at y=337.
