@@ -490,6 +490,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception resEx)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, resEx.Message.ToString());
                 }
 
