@@ -135,7 +135,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     cboF5405DateAcquiredYyyy.Value = dtPrimary.Rows[0]["f4505_date_acquired"].ToString().Substring(6, 4);
                 }
 
-                if (dtPrimary.Rows[0]["f4505_date_acquired"].ToString() == "2011")
+                if (Convert.ToString(cboF5405DateAcquiredYyyy.Value) == "2011")
                 {
                     lblF5405DateLimitInd.Enabled = true;
                     chkF5405DateLimitInd.Enabled = true;
