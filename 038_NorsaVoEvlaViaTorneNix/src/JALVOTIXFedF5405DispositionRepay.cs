@@ -198,6 +198,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         /************ Right click continue *******************/
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -213,9 +214,9 @@ namespace NorsaVo.EvlaVia.TorneNix
         }
 
         /// <summary>
-        /// Saves only while strDisposEligInd is not "2" and blnErrFlag is clear. Neither field is
-        /// assigned on this screen, so as shown the save always runs and Save &amp; Continue always
-        /// moves on to the summary.
+        /// Saves only while strDisposEligInd is not "2" and blnErrFlag is clear. strDisposEligInd is
+        /// not assigned on this screen; blnErrFlag is cleared before each save and set when the save
+        /// fails, so Save &amp; Continue moves on to the summary only after a successful save.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -258,6 +259,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
