@@ -589,6 +589,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
