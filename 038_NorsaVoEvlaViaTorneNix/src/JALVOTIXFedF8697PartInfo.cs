@@ -227,6 +227,13 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void rdoF8866RecmpPrioryrInd_ValueChangedFunc(System.Object sender, System.EventArgs e)
         {
             fnRecmpPrioryrValueChanged();
+            if (rdoF8697FillRedetminyrInd.Value.ToString() == "1")
+            {
+                txtIncometaxLiability.JALVOTIXText = "0.00";
+                txtIntDuetoIncrease.JALVOTIXText = "0.00";
+                txtIntRefunded.JALVOTIXText = "0.00";
+            }
+            fnPageCalculation();
         }
 
         private void fnRecmpPrioryrValueChanged()
