@@ -386,8 +386,12 @@ namespace NorsaVo.EvlaVia.TorneNix
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
-            // This runs after the try/catch, so it is reached even when loading the list threw.
-            XMLConnect.XMLQuery("update organiser_ind set f5329_ind='1'");
+            // This only sets the indicator while entries are listed; clearing it is left to
+            // updateFormFiledIndicator.
+            if (lvwF5329Summary.Items.Count > 0)
+            {
+                XMLConnect.XMLQuery("update organiser_ind set f5329_ind='1'");
+            }
         }
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
