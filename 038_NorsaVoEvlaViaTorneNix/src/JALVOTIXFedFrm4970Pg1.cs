@@ -425,6 +425,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
