@@ -458,6 +458,28 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "", "D333445555", "O" }, Enumerable.Range(0, cboChild.Items.Count).Select(i => cboChild.Items[i].DataValue).ToArray());
         }
 
+        [Fact]
+        public void Form4137SavedFromEditStaysOneFormAndItsTipTotalsFollowTheEmployers()
+        {
+            JALVOTIXFedFrm4137Info objPage = new JALVOTIXFedFrm4137Info("Add", 0);
+            pnlHost.Controls.Add(objPage);
+            Find<UltraButton>(objPage, "cmdF4137MainEdit").PerformClick();
+            // The employer rows were all deleted since the totals were last stored.
+            XMLConnect.XMLQuery("update ss_medi_tax set elrevan_receive_2002='500' where ss_medi_taxID='1001'");
+
+            Assert.IsType<JALVOTIXFedForm4137Summary>(SaveAndContinue(objPage));
+            Assert.Equal(1, XMLConnect.XMLQuery("select ss_medi_taxID from ss_medi_tax").Rows.Count);
+            Assert.Equal("0", Value("select elrevan_receive_2002 from ss_medi_tax", "elrevan_receive_2002"));
+        }
+
+        [Fact]
+        public void UndyedDieselPageStaysWhenAnAmountCannotBeSaved()
+        {
+            JALVOTIXFedF4136UndeydDieselPg1 objPage = new JALVOTIXFedF4136UndeydDieselPg1("f4136", "ADD", 0);
+            SetText(objPage, "txtPart3Line3Bc", "12x");
+            Assert.Same(objPage, SaveAndContinue(objPage));
+        }
+
         #endregion
 
         #region Rules
