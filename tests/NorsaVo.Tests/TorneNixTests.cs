@@ -480,6 +480,16 @@ namespace NorsaVo.Tests
             Assert.Same(objPage, SaveAndContinue(objPage));
         }
 
+        [Fact]
+        public void AnOtherIndividualOnASingleReturnIsShownAgainWithTheSavedEMail()
+        {
+            XMLConnect.XMLQuery("insert into form_4547 where f4547_pt1_who='2' & f4547_pt1_first_name='RAY' & f4547_pt1_email='RAY@MAIL.COM'");
+            JALVOTIXFedF4547Info objPage = new JALVOTIXFedF4547Info();
+            Assert.Equal(1, Find<UltraOptionSet>(objPage, "rdoF4547Pt1Who").CheckedIndex);
+            Assert.Equal("RAY", Text(objPage, "txtF4547Pt1FirstName"));
+            Assert.Equal("RAY@MAIL.COM", Text(objPage, "txtF4547Pt1Email"));
+        }
+
         #endregion
 
         #region Rules
