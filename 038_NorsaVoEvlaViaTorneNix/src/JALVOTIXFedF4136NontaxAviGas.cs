@@ -477,6 +477,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 

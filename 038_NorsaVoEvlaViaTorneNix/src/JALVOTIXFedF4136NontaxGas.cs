@@ -417,6 +417,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }

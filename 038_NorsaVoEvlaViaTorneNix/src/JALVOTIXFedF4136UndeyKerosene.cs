@@ -314,7 +314,7 @@ cboPart4Line4Aa.Items.Add("");
             BraneNo.gblnIsBackClicked = false;
         }
         /// <summary>
-        /// Moves on only when the save passed validation. The next page is docked in before this
+        /// Moves on only when the save passed validation and did not fail. The next page is docked in before this
         /// screen disposes itself. If the federal tab changed, the tab change supplies the page
         /// instead.
         /// </summary>
@@ -521,6 +521,7 @@ cboPart4Line4Aa.Items.Add("");
             }
             catch (Exception Ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
             }

@@ -260,6 +260,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void VerifyAndSaveCustomerInfo()
         {
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
 
             // Any failure here is logged under the "JALVOTIXUpdate" region set above, and the
             // error is not rethrown.
@@ -330,6 +331,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             }
             catch (Exception exc)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
