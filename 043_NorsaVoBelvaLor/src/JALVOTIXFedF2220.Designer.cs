@@ -89,12 +89,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220InstalDueDateB.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220InstalDueDateB, "");
-                    if (this.txtF2220InstalDueDateB.Text != "")
-                        j = Convert.ToInt32(this.txtF2220InstalDueDateB.Text.Substring(0, 2));
-                    if (this.txtF2220InstalDueDateB.Text != "")
-                        i = Convert.ToInt32(this.txtF2220InstalDueDateB.Text.Substring(2, 2));
-                    if (this.txtF2220InstalDueDateB.Text != "")
-                        k = Convert.ToInt32(this.txtF2220InstalDueDateB.Text.Substring(4, 4));
+                    if (this.txtF2220InstalDueDateB.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateB.Text.Substring(0, 2), out j);
+                    if (this.txtF2220InstalDueDateB.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateB.Text.Substring(2, 2), out i);
+                    if (this.txtF2220InstalDueDateB.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateB.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
@@ -113,12 +113,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220InstalDueDateC.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220InstalDueDateC, "");
-                    if (this.txtF2220InstalDueDateC.Text != "")
-                        j = Convert.ToInt32(this.txtF2220InstalDueDateC.Text.Substring(0, 2));
-                    if (this.txtF2220InstalDueDateC.Text != "")
-                        i = Convert.ToInt32(this.txtF2220InstalDueDateC.Text.Substring(2, 2));
-                    if (this.txtF2220InstalDueDateC.Text != "")
-                        k = Convert.ToInt32(this.txtF2220InstalDueDateC.Text.Substring(4, 4));
+                    if (this.txtF2220InstalDueDateC.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateC.Text.Substring(0, 2), out j);
+                    if (this.txtF2220InstalDueDateC.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateC.Text.Substring(2, 2), out i);
+                    if (this.txtF2220InstalDueDateC.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateC.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
@@ -136,12 +136,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220InstalDueDateD.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220InstalDueDateD, "");
-                    if (this.txtF2220InstalDueDateD.Text != "")
-                        j = Convert.ToInt32(this.txtF2220InstalDueDateD.Text.Substring(0, 2));
-                    if (this.txtF2220InstalDueDateD.Text != "")
-                        i = Convert.ToInt32(this.txtF2220InstalDueDateD.Text.Substring(2, 2));
-                    if (this.txtF2220InstalDueDateD.Text != "")
-                        k = Convert.ToInt32(this.txtF2220InstalDueDateD.Text.Substring(4, 4));
+                    if (this.txtF2220InstalDueDateD.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateD.Text.Substring(0, 2), out j);
+                    if (this.txtF2220InstalDueDateD.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateD.Text.Substring(2, 2), out i);
+                    if (this.txtF2220InstalDueDateD.Text.Length >= 8)
+                        int.TryParse(this.txtF2220InstalDueDateD.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
@@ -159,12 +159,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220DateOfPayA.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220DateOfPayA, "");
-                    if (this.txtF2220DateOfPayA.Text != "")
-                        j = Convert.ToInt32(this.txtF2220DateOfPayA.Text.Substring(0, 2));
-                    if (this.txtF2220DateOfPayA.Text != "")
-                        i = Convert.ToInt32(this.txtF2220DateOfPayA.Text.Substring(2, 2));
-                    if (this.txtF2220DateOfPayA.Text != "")
-                        k = Convert.ToInt32(this.txtF2220DateOfPayA.Text.Substring(4, 4));
+                    if (this.txtF2220DateOfPayA.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayA.Text.Substring(0, 2), out j);
+                    if (this.txtF2220DateOfPayA.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayA.Text.Substring(2, 2), out i);
+                    if (this.txtF2220DateOfPayA.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayA.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
@@ -182,12 +182,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220DateOfPayB.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220DateOfPayB, "");
-                    if (this.txtF2220DateOfPayB.Text != "")
-                        j = Convert.ToInt32(this.txtF2220DateOfPayB.Text.Substring(0, 2));
-                    if (this.txtF2220DateOfPayB.Text != "")
-                        i = Convert.ToInt32(this.txtF2220DateOfPayB.Text.Substring(2, 2));
-                    if (this.txtF2220DateOfPayB.Text != "")
-                        k = Convert.ToInt32(this.txtF2220DateOfPayB.Text.Substring(4, 4));
+                    if (this.txtF2220DateOfPayB.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayB.Text.Substring(0, 2), out j);
+                    if (this.txtF2220DateOfPayB.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayB.Text.Substring(2, 2), out i);
+                    if (this.txtF2220DateOfPayB.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayB.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
@@ -205,12 +205,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220DateOfPayC.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220DateOfPayC, "");
-                    if (this.txtF2220DateOfPayC.Text != "")
-                        j = Convert.ToInt32(this.txtF2220DateOfPayC.Text.Substring(0, 2));
-                    if (this.txtF2220DateOfPayC.Text != "")
-                        i = Convert.ToInt32(this.txtF2220DateOfPayC.Text.Substring(2, 2));
-                    if (this.txtF2220DateOfPayC.Text != "")
-                        k = Convert.ToInt32(this.txtF2220DateOfPayC.Text.Substring(4, 4));
+                    if (this.txtF2220DateOfPayC.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayC.Text.Substring(0, 2), out j);
+                    if (this.txtF2220DateOfPayC.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayC.Text.Substring(2, 2), out i);
+                    if (this.txtF2220DateOfPayC.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayC.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
@@ -227,12 +227,12 @@ namespace NorsaVo.BelvaLor
                 {
                     txtF2220DateOfPayD.Appearance.BackColor = System.Drawing.Color.White;
                     this.errpro2220.SetError(this.txtF2220DateOfPayD, "");
-                    if (this.txtF2220DateOfPayD.Text != "")
-                        j = Convert.ToInt32(this.txtF2220DateOfPayD.Text.Substring(0, 2));
-                    if (this.txtF2220DateOfPayD.Text != "")
-                        i = Convert.ToInt32(this.txtF2220DateOfPayD.Text.Substring(2, 2));
-                    if (this.txtF2220DateOfPayD.Text != "")
-                        k = Convert.ToInt32(this.txtF2220DateOfPayD.Text.Substring(4, 4));
+                    if (this.txtF2220DateOfPayD.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayD.Text.Substring(0, 2), out j);
+                    if (this.txtF2220DateOfPayD.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayD.Text.Substring(2, 2), out i);
+                    if (this.txtF2220DateOfPayD.Text.Length >= 8)
+                        int.TryParse(this.txtF2220DateOfPayD.Text.Substring(4, 4), out k);
                     if (BraneNo.IsValidDate(k, j, i) == 0)
                     {
                         ValidTable.Rows.Add(BraneNo.getErrorMessage("DateErr"), "NC");
