@@ -81,7 +81,7 @@ namespace NorsaVo.BelvaLor
                         intYear = intTaxYear + 1;
                     }
                     //validate dates
-                    if (txtF2220DateOfPayA.Text.Trim() != "")
+                    if (txtF2220DateOfPayA.Text.Trim().Length >= 8)
                     {
                         if (BraneNo.NumofDays(BraneNo.FormatInt(txtF2220DateOfPayA.Text.Substring(0, 2)), BraneNo.FormatInt(txtF2220DateOfPayA.Text.Substring(2, 2)), BraneNo.FormatInt(txtF2220DateOfPayA.Text.Substring(4, 4)), intMonth, intDate, intYear) <= 0)
                             txtF2220DateOfPayA.Text = intMonth.ToString().PadLeft(2, '0') + intDate.ToString().PadLeft(2, '0') + intYear.ToString();
@@ -90,7 +90,7 @@ namespace NorsaVo.BelvaLor
                     {
                         txtF2220DateOfPayA.Text = intMonth.ToString().PadLeft(2, '0') + intDate.ToString().PadLeft(2, '0') + intYear.ToString();
                     }
-                    if (txtF2220DateOfPayB.Text.Trim() != "")
+                    if (txtF2220DateOfPayB.Text.Trim().Length >= 8)
                     {
                         if (BraneNo.NumofDays(BraneNo.FormatInt(txtF2220DateOfPayB.Text.Substring(0, 2)), BraneNo.FormatInt(txtF2220DateOfPayB.Text.Substring(2, 2)), BraneNo.FormatInt(txtF2220DateOfPayB.Text.Substring(4, 4)), intMonth, intDate, intYear) <= 0)
                             txtF2220DateOfPayB.Text = intMonth.ToString().PadLeft(2, '0') + intDate.ToString().PadLeft(2, '0') + intYear.ToString();
@@ -99,7 +99,7 @@ namespace NorsaVo.BelvaLor
                     {
                         txtF2220DateOfPayB.Text = intMonth.ToString().PadLeft(2, '0') + intDate.ToString().PadLeft(2, '0') + intYear.ToString();
                     }
-                    if (txtF2220DateOfPayC.Text.Trim() != "")
+                    if (txtF2220DateOfPayC.Text.Trim().Length >= 8)
                     {
                         if (BraneNo.NumofDays(BraneNo.FormatInt(txtF2220DateOfPayC.Text.Substring(0, 2)), BraneNo.FormatInt(txtF2220DateOfPayC.Text.Substring(2, 2)), BraneNo.FormatInt(txtF2220DateOfPayC.Text.Substring(4, 4)), intMonth, intDate, intYear) <= 0)
                             txtF2220DateOfPayC.Text = intMonth.ToString().PadLeft(2, '0') + intDate.ToString().PadLeft(2, '0') + intYear.ToString();
@@ -108,7 +108,7 @@ namespace NorsaVo.BelvaLor
                     {
                         txtF2220DateOfPayC.Text = intMonth.ToString().PadLeft(2, '0') + intDate.ToString().PadLeft(2, '0') + intYear.ToString();
                     }
-                    if (txtF2220DateOfPayD.Text.Trim() != "")
+                    if (txtF2220DateOfPayD.Text.Trim().Length >= 8)
                     {
                         if (BraneNo.NumofDays(BraneNo.FormatInt(txtF2220DateOfPayD.Text.Substring(0, 2)), BraneNo.FormatInt(txtF2220DateOfPayD.Text.Substring(2, 2)), BraneNo.FormatInt(txtF2220DateOfPayD.Text.Substring(4, 4)), intMonth, intDate, intYear) <= 0)
                             txtF2220DateOfPayD.Text = intMonth.ToString().PadLeft(2, '0') + intDate.ToString().PadLeft(2, '0') + intYear.ToString();
