@@ -170,8 +170,8 @@ namespace NorsaVo.BelvaLor
             editorButton218.Appearance = appearance220;
             editorButton218.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton218.Key = "SCRATCH";
-            editorButton218.Tag = "Form 8865(Schedule-K1)#9b Collectibles (28%) gain (loss)#f8865_schK1#f1065_collectib" +
-    "les_gain#1001";
+            editorButton218.Tag = "Form 8865(Schedule-K1)#9b Collectibles (28%) gain (loss)#f8865_schK1#f8865_K1_collect_g" +
+    "ain#1001";
             this.txtF8865K1CollectiblesGain.ButtonsRight.Add(editorButton218);
             this.txtF8865K1CollectiblesGain.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF8865K1CollectiblesGain.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -751,7 +751,7 @@ namespace NorsaVo.BelvaLor
             editorButton226.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton226.Key = "SCRATCH";
             editorButton226.Tag = "Form 8865(Schedule-K1)#3 Net income(loss) from other rental activities#f8865_schK1" +
-    "#f8865_K1_inc_frm_schdE#1001";
+    "#f8865_K1_other_rental#1001";
             this.txtF8865K1OtherRental.ButtonsRight.Add(editorButton226);
             this.txtF8865K1OtherRental.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF8865K1OtherRental.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
