@@ -60,8 +60,7 @@ namespace NorsaVo.BelvaLor
             editorButton7.Appearance = appearance78;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Key = "SCRATCH";
-            editorButton7.Tag = "Form 8865(Schedule-K1)#F Beginning capital account#f8865_schK1#f8865_K1_beg_cap_acc" +
-                "t#1001";
+            editorButton7.Tag = "Form 8865(Schedule-K1)#G Ending#f8865_schK1#f8865_K1_nts704ced_elrevan#1001";
             this.txtF8865K1NetSec704CEndElrevan.ButtonsRight.Add(editorButton7);
             this.txtF8865K1NetSec704CEndElrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF8865K1NetSec704CEndElrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
