@@ -238,7 +238,8 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
 				mblnIsExceptionThrown=true;
 				draveLia objSendErrs=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				objSendErrs.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 
 		}

@@ -50,7 +50,8 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
 				fJALVOTIXSendErr.ShowDialog();
 				// After an error is reported, the whole host form is closed rather than left
 				// showing a partly filled grid.
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 			// The column is resized only when loading succeeded.
 			if (! this.mblnIsExceptionThrown)

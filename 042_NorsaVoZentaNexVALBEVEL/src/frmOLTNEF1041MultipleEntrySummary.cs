@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                 draveLia frmErrSend = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, jalvotixExp.Message.ToString());
                 frmErrSend.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.Visible) this.Dispose();
             }
 
 
