@@ -360,6 +360,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
 				catch(Exception ex)
 				{					
 					mblnIsExceptionThrown=true;
+					mblnErrFlag=true;
 					draveLia objSendErrs=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					objSendErrs.ShowDialog();
 					this.ParentForm.Dispose();

@@ -103,6 +103,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                 catch (Exception Exp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia jalriFenError;
                     jalriFenError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exp.Message.ToString());
                     jalriFenError.ShowDialog();
