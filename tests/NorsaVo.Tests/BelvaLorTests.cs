@@ -218,7 +218,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form2220PenaltyPartOpensOnlyFor500OfTaxAndRejectsARateOver100()
+        public void Form2220PenaltyPartOpensOnlyFor500OfTaxAndRejectsARateOver100AndAPartDueDate()
         {
             XMLFormConnect.XMLQuery("update form_2220 set f2220_total_tax='599.00',f2220_per_hold_tax='100.00'");
             Assert.False(Find<Panel>(Open<JALVOTIXFedF2220>(), "pnl2220").Enabled);
@@ -227,14 +227,17 @@ namespace NorsaVo.Tests
             JALVOTIXFedF2220 objF2220 = Open<JALVOTIXFedF2220>();
             Assert.True(Find<Panel>(objF2220, "pnl2220").Enabled);
             SetText(objF2220, "txtF2220UnderPayLn26PerA", "150");
+            SetText(objF2220, "txtF2220InstalDueDateA", "1231");
             SetText(objF2220, "txtTaxIncCurYrA", "4000");
             Func<string> strErrors = CloseNextErrorList();
             Click(objF2220, "cmdSave");
 
             Assert.Contains(BraneNo.getErrorMessage("PercentageErr"), strErrors());
+            Assert.Contains(BraneNo.getErrorMessage("DateErr"), strErrors());
             Assert.Null(Value("select tax_inc_cur_yr_a from form_2220_schA", "tax_inc_cur_yr_a"));
 
             SetText(objF2220, "txtF2220UnderPayLn26PerA", "5");
+            SetText(objF2220, "txtF2220InstalDueDateA", "");
             SetText(objF2220, "txtTaxIncCurYrA", "4000");
             Click(objF2220, "cmdSave");
             Assert.Equal("4000.00", Value("select tax_inc_cur_yr_a from form_2220_schA", "tax_inc_cur_yr_a"));
