@@ -356,6 +356,27 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form8865ScheduleNOffersAddAgainOnceOneOfItsFourEntriesIsDeleted()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
+            string strF8865ID = Value("select form_8865ID from form_8865", "form_8865ID");
+            for (int i = 0; i < 4; i++) { XMLFormConnect.XMLQuery("insert into f8865_schN where f8865_parent_schN_id='" + strF8865ID + "' & schN_person_type='USPN'"); }
+            JALVOTIXFedF8865 objF8865 = Open<JALVOTIXFedF8865>();
+            // No edits are pending from an earlier screen, which Edit would first warn of.
+            BraneNo.gblnUserInputErrFlag = false;
+            Find<DataGridView>(objF8865, "dgvF8865Summary").Rows[0].Selected = true;
+            Click(objF8865, "cmdF8865Edit");
+            DataGridView dgwSchN = Find<DataGridView>(objF8865, "dgwSchN");
+            Assert.False(Find<UltraButton>(objF8865, "cmdSchNAdd").Enabled);
+
+            dgwSchN.Rows[0].Selected = true;
+            ConfirmNext();
+            Click(objF8865, "cmdSchNDelete");
+            Assert.Equal(3, dgwSchN.Rows.Count);
+            Assert.True(Find<UltraButton>(objF8865, "cmdSchNAdd").Enabled);
+        }
+
+        [Fact]
         public void Form8865ScheduleKOffersAddOnceTheReturnHasAForm8865()
         {
             XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
