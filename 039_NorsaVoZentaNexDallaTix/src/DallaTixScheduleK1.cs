@@ -81,6 +81,7 @@ namespace NorsaVo.ZentaNex.DallaTix
             // field reads as empty.
             txtCTSharehdrAddr.Text = txtCTSharehdrAddr.NullText;
             txtCTShareCity.Text = txtCTShareCity.NullText;
+            txtCTSharehdrZip.Text = txtCTSharehdrZip.NullText;
 
             // SelectedIndex -1 leaves these lists with nothing selected. This is not the same as
             // choosing the blank item at index 0.
