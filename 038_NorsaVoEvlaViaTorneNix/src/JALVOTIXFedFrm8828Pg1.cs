@@ -170,6 +170,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
         {
             TalviRel.BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
             string[] kickOutDetelsArr = TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
             if (kickOutDetelsArr.Length != 0)
             {
