@@ -203,9 +203,8 @@ namespace NorsaVo.BelvaLor
             }
             else
             {
-                // Length throws if mstrPriSSN is null. That can happen when the customer query
-                // returned no rows and the field had no value set before.
-                if (mstrPriSSN.Length == 0)
+                // mstrPriSSN is null when the customer query returned no rows.
+                if (string.IsNullOrEmpty(mstrPriSSN))
                     rdoF1099PatrWhoes.Items.Add("P", mstrPTNameandSSN.ToString().ToUpper().Trim());
                 else if ((mstrW7AppliedInd == "1") && (mstrW7ItinRenewInd != "1"))
                     rdoF1099PatrWhoes.Items.Add("P", mstrPTNameandSSN.ToString().ToUpper().Trim());

@@ -28,8 +28,8 @@ namespace NorsaVo.BelvaLor
         string mstrBusiEIN = "";
         private bool mblnIsUpdate = false;
         private string mstrFilingStatus;
-        private string mstrPTNameandSSN;
-        private string mstrSpouseNameandSSN;
+        private string mstrPTNameandSSN = "";
+        private string mstrSpouseNameandSSN = "";
         private string mstrPriSSN;
         private string mstrSpSSN;
         private string mstrW7AppliedInd = "";
