@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 
             }
 
-            foreach (Control ctl in this.Controls) // This 'foreach' loop will work on all controls in the FORM. Applies 'Leave' & 'Enter' events to all text/combo controls.
+            foreach (Control ctl in this.gbxCAH100PartW.Controls) // This 'foreach' loop will work on all controls in the Part W group box. Applies 'Leave' & 'Enter' events to all text/combo controls.
             {
                 if (!ctl.GetType().ToString().Equals("System.Windows.Forms.Label") &&
                     !ctl.GetType().ToString().Equals("System.Windows.Forms.LinkLabel") &&
