@@ -493,17 +493,12 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                         mobjPDF.show_boxed(dbltaxliabilityiufc.ToString(), d - 5, 227, 78, 10, "right", "");
                         mobjPDF.show_boxed(dblsepentityiufc.ToString(), d - 5, 198, 78, 10, "right", "");
 
-                        // The allowable credit total is stamped only on the first page, after its
-                        // third entity or after the last entity when fewer than three exist.
-                        if (i == 2 || noofelements == i + 1)
-                        {
-                            mobjPDF.show_boxed(mt_allow_iufc_cdt.ToString(), 493, 168, 78, 10, "right", "");                            
-                        }
-                        // The first page is closed after its third entity, or earlier when the
-                        // last entity falls on it. Either way, end_page always runs before
-                        // close_pdi_page for the same page handle.
+                        // The first page gets the allowable credit total and is closed after its
+                        // third entity, or earlier when the last entity falls on it. Either way,
+                        // end_page always runs before close_pdi_page for the same page handle.
                         if (noofelements == i + 1 || i == 2)
                         {
+                            mobjPDF.show_boxed(mt_allow_iufc_cdt.ToString(), 493, 168, 78, 10, "right", "");
                             mobjPDF.end_page();
                             mobjPDF.close_pdi_page(mintPDFPage);
                         }
