@@ -2565,7 +2565,6 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 
                 dblaz_cr345_crd_cryover = pste5;
                 dblaz_cr345_new_emp_slct_stat_cdt_avl = dblaz_cr345_new_emp_slct_stat_cdt_avl + pste6;
-                dblaz_cr345_totcr = dblaz_cr345_new_emp_slct_stat_cdt_avl;
 
                 string strAZ345_qry2;
                 strAZ345_qry2 = "update az_fr345 set" + " az_fr345_numofemp_yr1='" + azs1 + "'" + ",az_fr345_numofemp_yr2='" + azs2 + "'"
@@ -2577,6 +2576,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 BraneNo.gstrRegionName = "TELBEVIACreditCAL345 3451002";
                 XMLFormConnect.XMLQuery(strAZ345_qry2);
             }
+            dblaz_cr345_totcr = dblaz_cr345_new_emp_slct_stat_cdt_avl;
         }
 
         /* CR: 346 CORP*/
