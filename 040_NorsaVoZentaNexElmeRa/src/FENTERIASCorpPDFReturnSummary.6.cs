@@ -319,8 +319,8 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                 }
                 p.set_parameter("license", mstrPDFLicence);
 
-                // The output file is opened before the template. A failure is reported and ends
-                // the work pad, so no later call runs on an invalid handle.
+                // The output file is opened before the template. A failure to open them is
+                // reported and ends the work pad.
                 pdfDoc_document = p.open_file(sOutputFile);
                 pdfDoc_pdiinput = p.open_pdi(sInputFile, "", 0);
             }

@@ -838,7 +838,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
              {
                  // This is guarded by the flag left by the last ValidateInputs run. A failed
                  // schedule-row save therefore blocks saving the carryover until the panel is
-                 // cancelled, which clears the flag.
+                 // cancelled or a later row save passes validation.
                  if (blnErrFlag == false)
                  {
                      BraneNo.gstrRegionName = "ZALDATIAUpdate";
