@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             }
             catch (Exception Ex)
             {
-                // Records that loading or saving failed; the form is closed right afterwards.
+                // Records that loading or saving failed; the host form, if any, is closed right afterwards.
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName
                     , XMLConnect.gstrFileName, Ex.Message.ToString());

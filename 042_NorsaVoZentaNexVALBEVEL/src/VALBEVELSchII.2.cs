@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
 				this.mblnIsExceptionThrown = true;
 				DskFunctions.draveLia fJALVOTIXSendErr = new DskFunctions.draveLia(DskFunctions.BraneNo.gstrControlName, DskFunctions.BraneNo.gstrRegionName, DskFunctions.XMLConnect.gstrFileName, exc.Message.ToString());
 				fJALVOTIXSendErr.ShowDialog();
-				// After an error is reported, the whole host form is closed rather than left
+				// After an error is reported, the whole host form, if any, is closed rather than left
 				// showing a partly filled grid.
 				if (this.ParentForm != null)
 					this.ParentForm.Dispose();

@@ -440,7 +440,8 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 objdraveLia.ShowDialog();
                 //When exception is thrown than whole form should be disposed... to prevent any execution in context of that form... 
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 return;
             }
         }

@@ -232,9 +232,8 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, jalvotixExp.Message.ToString());
                     frmErrSend.ShowDialog();
-                    // After any failure is reported, the hosting parent form is disposed, which
-                    // ends the whole session rather than just this dialog.
-                    this.ParentForm.Dispose();
+                    // After any failure is reported, this dialog is closed.
+                    this.Dispose();
                 }
             }
         }
@@ -304,7 +303,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, jalvotixExp.Message.ToString());
                     frmErrSend.ShowDialog();
-                    this.ParentForm.Dispose();
+                    this.Dispose();
                 }
             }
         }
