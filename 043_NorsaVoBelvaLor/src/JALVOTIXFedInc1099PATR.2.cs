@@ -154,7 +154,7 @@ namespace NorsaVo.BelvaLor
             if (mstrFilingStatus == "joint")
             {
                // Joint returns test for null, while the single-filer branch further down tests
-               // Length. When mstrPriSSN is null, the item is added without the "P" data value.
+               // for null or empty. When mstrPriSSN is null, the item is added without the "P" data value.
                if (mstrPriSSN == null)
                 rdoF1099PatrWhoes.Items.Add(mstrPTNameandSSN.ToString().ToUpper().Trim());
                 else if ((mstrW7AppliedInd == "1") && (mstrW7ItinRenewInd != "1"))

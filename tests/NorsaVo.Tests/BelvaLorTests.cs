@@ -360,7 +360,10 @@ namespace NorsaVo.Tests
         {
             XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
             string strF8865ID = Value("select form_8865ID from form_8865", "form_8865ID");
-            for (int i = 0; i < 4; i++) { XMLFormConnect.XMLQuery("insert into f8865_schN where f8865_parent_schN_id='" + strF8865ID + "' & schN_person_type='USPN'"); }
+            for (int i = 0; i < 4; i++)
+            {
+                XMLFormConnect.XMLQuery("insert into f8865_schN where f8865_parent_schN_id='" + strF8865ID + "' & schN_person_type='USPN'");
+            }
             JALVOTIXFedF8865 objF8865 = Open<JALVOTIXFedF8865>();
             // No edits are pending from an earlier screen, which Edit would first warn of.
             BraneNo.gblnUserInputErrFlag = false;
