@@ -169,9 +169,9 @@ namespace NorsaVo.EvlaVia.TorneNix
                     // in InitializeControls, so that person is added back here so the stored
                     // choice can be shown and kept.
                     if (dt.Rows[0]["who"].ToString() == "P")
-                    { cboFrm5329RptInd.Items.Add("P", "P - " + mstrPTNameandSSN.ToString().ToUpper().Trim()); }
+                    { cboFrm5329RptInd.Items.Add("P", "P - " + (mstrPTNameandSSN ?? "").ToString().ToUpper().Trim()); }
                     if ((dt.Rows[0]["who"].ToString() == "S") && (mstrFilingStatus == "joint"))
-                    { cboFrm5329RptInd.Items.Add("S", "S - " + mstrSpouseNameandSSN.ToString().ToUpper().Trim()); }
+                    { cboFrm5329RptInd.Items.Add("S", "S - " + (mstrSpouseNameandSSN ?? "").ToString().ToUpper().Trim()); }
 
                     // A stored "S" is honoured only on a joint return; in every other case the
                     // combo falls back to "P".

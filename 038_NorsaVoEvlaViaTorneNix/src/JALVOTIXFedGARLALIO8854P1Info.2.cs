@@ -39,11 +39,11 @@ namespace NorsaVo.EvlaVia.TorneNix
 					// in the list.
 					if (tmpDataTable.Rows[0]["f8854_whose_ind"].ToString() == "P")
 					{
-						cboF8854WhoseInd.Items.Add("P", "P - " + this.mstrPTNameandSSN.ToString().ToUpper().Trim());
+						cboF8854WhoseInd.Items.Add("P", "P - " + (this.mstrPTNameandSSN ?? "").ToString().ToUpper().Trim());
 					}
 					if (tmpDataTable.Rows[0]["f8854_whose_ind"].ToString() == "S" && mstrFilingStatus == "joint")
 					{
-						cboF8854WhoseInd.Items.Add("S", "S - " + this.mstrSpouseNameandSSN.ToString().ToUpper().Trim());
+						cboF8854WhoseInd.Items.Add("S", "S - " + (this.mstrSpouseNameandSSN ?? "").ToString().ToUpper().Trim());
 					}
 
 					// This repeats the joint-status check so that a spouse value is honoured only
