@@ -169,7 +169,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// five incomes are zero. The five stored yearly taxable incomes, columns a to e, stand
 			// for TaxYear-1 through TaxYear-5.
 			double[] thenumbers={0,0,0,0,0};
-			if(dtrBinTablebF4970 != null && dtrBinTablebF4970.Rows.Count > 0)
+			if(dtrBinTablebF4970.Rows.Count > 0)
 			{
 				thenumbers=new double[]{BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_a"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_b"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_c"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_d"].ToString()), BraneNo.FormatDouble(dtrBinTablebF4970.Rows[0]["taxable_income_e"].ToString())};
 			}
