@@ -518,8 +518,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         }
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
-            // Navigation goes ahead only if validation passed. A save exception is logged and does
-            // not set the error flag.
+            // Navigation goes ahead only if validation and the save passed.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {

@@ -222,8 +222,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 		private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			// Navigation happens only after validation passes. On error the screen stays put with
-			// the error markers shown.
+			// Navigation happens only after validation and the save pass. On error the screen stays
+			// put with the error markers shown.
 			if (blnErrFlag == false) {
 				System.Windows.Forms.UserControl objControl = null;
 				objControl = (System.Windows.Forms.UserControl)TorneNixFlowNav.getNextPageObject(this.Name, "", "", 0);

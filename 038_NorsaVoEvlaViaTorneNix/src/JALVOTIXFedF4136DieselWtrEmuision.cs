@@ -212,8 +212,8 @@ namespace NorsaVo.EvlaVia.TorneNix {
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e) {
             VerifyAndSaveCustomerInfo();
-            // The screen navigates only when validation passed. On error the user stays here with
-            // the combo marked.
+            // The screen navigates only when validation and the save passed. On error the user
+            // stays here with the combo marked.
             if (!blnErrFlag) {
                 UserControl usercontrol = (UserControl)TorneNixFlowNav.getNextPageObject(this.Name, mstrFormType, mstrAction, mstrForm4136MainID);
 

@@ -229,6 +229,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // The flag is set only for the time the page swap takes, so code running during the
             // swap, such as Dispose, can tell a back move apart from other closes.
             BraneNo.gblnIsBackClicked = true;
+            blnErrFlag = false;
             string[] _arrHistoryPage = XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
             // The previous page comes from element 1 of the history array, so the array must have
             // at least two entries whenever it is not empty. When the federal tab has changed, no
@@ -241,7 +242,6 @@ namespace NorsaVo.EvlaVia.TorneNix
             }
             // Disposing runs the save-and-warn logic in Dispose. When blnErrFlag is set,
             // base.Dispose is skipped and the control stays alive.
-            blnErrFlag = false;
             this.Parent.Controls[this.Name].Dispose();
             BraneNo.gblnIsBackClicked = false;
         }

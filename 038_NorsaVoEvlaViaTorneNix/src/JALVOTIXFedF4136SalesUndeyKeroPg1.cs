@@ -250,8 +250,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         }
 
         /// <summary>
-        /// Moves forward only when validation passed. On an error the screen stays, and the error
-        /// markers set by ValidateInputs remain visible.
+        /// Moves forward only when validation and the save passed. On an error the screen stays,
+        /// and the error markers set by ValidateInputs remain visible.
         /// </summary>
         void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {

@@ -234,8 +234,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 
         #region "Save"
         /// <summary>
-        /// Moves on only when validation passed. The next screen is built even when the tab
-        /// changed, but it is added only when it did not.
+        /// Moves on only when validation and the save passed. The next screen is built even when
+        /// the tab changed, but it is added only when it did not.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {

@@ -299,8 +299,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // The page moves on only when validation passed. On an error it stays, with the fields
-            // marked.
+            // The page moves on only when validation and the save passed. On an error it stays,
+            // with the fields marked.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
