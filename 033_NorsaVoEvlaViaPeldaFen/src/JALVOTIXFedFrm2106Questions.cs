@@ -65,13 +65,13 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 strJALVOTIXFilingStatus = JALVOTIXData.Rows[0]["filing_status"].ToString();
             }
 
-            string strTPrimary = null;
-            string strTSpouse = null;
+            string strTPrimary = "";
+            string strTSpouse = "";
             BraneNo.gstrRegionName = "JALVOTIXGetInfo";
             try
             {
                 // Builds the display text "FIRST M LAST [ssn]" from the first primary row. If
-                // there is no row, strTPrimary stays null.
+                // there is no row, strTPrimary stays empty.
                 JALVOTIXData = XMLConnect.XMLQuery("select ssn,first_name,middle_initial,last_name from customer where relation='P'");
                 if (JALVOTIXData.Rows.Count > 0)
                 {
@@ -116,14 +116,14 @@ namespace NorsaVo.EvlaVia.PeldaFen
             if (strJALVOTIXFilingStatus == "joint")
             {
                 // A missing customer row shows as an empty item.
-                rdoFrm2106RptInd.Items.Add((strTPrimary ?? "").ToUpper().Trim());
-                rdoFrm2106RptInd.Items.Add((strTSpouse ?? "").ToUpper().Trim());
+                rdoFrm2106RptInd.Items.Add(strTPrimary.ToString().ToUpper().Trim());
+                rdoFrm2106RptInd.Items.Add(strTSpouse.ToString().ToUpper().Trim());
                 rdoFrm2106RptInd.Items[0].Tag = "2";
                 rdoFrm2106RptInd.Items[1].Tag = "1";
             }
             else // filing_status IS NOT JOINT
             {
-                rdoFrm2106RptInd.Items.Add((strTPrimary ?? "").ToUpper().Trim());
+                rdoFrm2106RptInd.Items.Add(strTPrimary.ToString().ToUpper().Trim());
                 rdoFrm2106RptInd.Items[0].Tag = "2";
             }
             rdoFrm2106RptInd.CheckedIndex = 0;
