@@ -151,12 +151,12 @@ namespace NorsaVo.BelvaLor
             }
             string w7only = null;
             string w7renew = null;
-            mstrPTNameandSSN = null;
-            mstrSpouseNameandSSN = null;
+            mstrPTNameandSSN = "";
+            mstrSpouseNameandSSN = "";
             DataTable oTable;
             // For entity returns the display name is the entity name followed by its EIN in
             // brackets, taken only from the first label row. An empty label table leaves
-            // mstrPTNameandSSN null.
+            // mstrPTNameandSSN empty.
             if (BraneNo.gstrProductFormType == "1120")
             {
                 iTable = XMLFormConnect.XMLQuery("select ccorp_ein,ccorp_name from ccorp_label");
@@ -373,13 +373,13 @@ namespace NorsaVo.BelvaLor
                 // The combo value codes are "0" for the taxpayer, "1" for the spouse and "2" for
                 // joint, and the value stored for a return depends on these codes. A null name is
                 // shown as empty, so the joint branch does not need both a "P" row and an "S" row.
-                cboF8082Whose.Items.Add("0", "P - " + (mstrPTNameandSSN ?? "").ToString().ToUpper().Trim());
-                cboF8082Whose.Items.Add("1", "S - " + (mstrSpouseNameandSSN ?? "").ToString().ToUpper().Trim());
+                cboF8082Whose.Items.Add("0", "P - " + mstrPTNameandSSN.ToString().ToUpper().Trim());
+                cboF8082Whose.Items.Add("1", "S - " + mstrSpouseNameandSSN.ToString().ToUpper().Trim());
                 cboF8082Whose.Items.Add("2", "J - JOINT");
             }
             else
             {
-                cboF8082Whose.Items.Add("0", "P - " + (mstrPTNameandSSN ?? "").ToString().ToUpper().Trim());
+                cboF8082Whose.Items.Add("0", "P - " + mstrPTNameandSSN.ToString().ToUpper().Trim());
             }
             if (cboF8082Whose.Items.Count > 0)
             {

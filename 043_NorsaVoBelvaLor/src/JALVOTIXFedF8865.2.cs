@@ -159,9 +159,9 @@ namespace NorsaVo.BelvaLor
             // Filer names and filing status are loaded only for the 1040 product.
             if (BraneNo.gstrProductFormType == "1040")
             {
-                // This is reset before the queries so that a missing primary row leaves it null
+                // This is reset before the queries so that a missing primary row leaves it empty
                 // instead of holding a name from an earlier call.
-                mstrPTNameandSSN = null;
+                mstrPTNameandSSN = "";
                 dt = XMLFormConnect.XMLQuery("select filing_status from ind_filing_status");
                 if (dt.Rows.Count > 0)
                     mstrFilingStatus = dt.Rows[0]["filing_status"].ToString();
@@ -219,12 +219,12 @@ namespace NorsaVo.BelvaLor
                     // For a joint return the primary entry shows the SSN, while the single-filer
                     // entry below shows only the name. The spouse text already carries its SSN
                     // from strSpouseName.
-                    cboF8865Who.Items.Add("P", "P - " +  (mstrPTNameandSSN ?? "").ToUpper().Trim() + " - " + strPrimarySSN);
+                    cboF8865Who.Items.Add("P", "P - " +  mstrPTNameandSSN.ToUpper().Trim() + " - " + strPrimarySSN);
                     cboF8865Who.Items.Add("S", "S - " + strSpouseName.ToString().ToUpper().Trim());
                 }
                 else
                 {
-                    cboF8865Who.Items.Add("P", "P - " + (mstrPTNameandSSN ?? "").ToUpper().Trim());
+                    cboF8865Who.Items.Add("P", "P - " + mstrPTNameandSSN.ToUpper().Trim());
                 }
 
                 // The list was cleared above and this branch always adds the "P" entry, so
