@@ -719,19 +719,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                                      gdecRecordID = Convert.ToDecimal(dtblInsert.Rows[0]["ca_ccorp_schd_propertyID"]);
                                  }
                              }
-                             else
-                             {
-                                 DataTable dtbl;
-
-                                 // An Edit re-reads the key captured when the panel was opened
-                                 // for the selected row, so later grid clicks do not change it.
-                                 dtbl = XMLFormConnect.XMLQuery("select ca_ccorp_schd_propertyID from ca_ccorp_schd_property where ca_ccorp_schd_propertyID=" +
-                                     gdecRecordID.ToString());
-                                 if (dtbl.Rows.Count > 0)
-                                 {
-                                     gdecRecordID = Convert.ToDecimal(dtbl.Rows[0]["ca_ccorp_schd_propertyID"]);
-                                 }
-                             }
+                             // An Edit writes to the key captured when the panel was opened for the
+                             // selected row, so later grid clicks do not change it.
 
                              //Code to convert month and day values to int. (Required for next stes of calculation)
                              int intAcqMonth;
