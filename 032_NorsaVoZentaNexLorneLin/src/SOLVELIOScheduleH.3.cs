@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.WV
                     // The length is measured on trimmed text, so surrounding spaces do not count
                     // toward the 9 characters.
                     if (txtPhysicianFeinPr.Text.Trim().Length != 9
-                    || BraneNo.IsValidEIN(txtPhysicianFeinPr.Text.Trim()) == 0)
+                    || BraneNo.IsValidEIN(txtPhysicianFeinPr.Text) == 0)
                     {
                         dtblErrMessages.Rows.Add(BraneNo.getErrorMessage("FinErr").ToString(), "C");
                         errproWVSCHH.SetError(txtPhysicianFeinPr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
@@ -272,8 +272,6 @@ namespace NorsaVo.ZentaNex.WV
                 {
                     txtPhysicianFeinSp.Appearance.BackColor = Color.White;
                     errproWVSCHH.SetError(txtPhysicianFeinSp, "");
-                    // This spouse check passes the raw text to IsValidEIN, while the filer check
-                    // passes the trimmed text.
                     if (txtPhysicianFeinSp.Text.Trim().Length != 9
                     || BraneNo.IsValidEIN(txtPhysicianFeinSp.Text) == 0)
                     {
