@@ -309,16 +309,13 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                 string sqlDepW7 = "select w7_itin_not_updated_ind,dep_died_nothave_ssn_ind from customer where (relation='QD' or relation='D') and dep_dependent = '1'" +
                                     " and ssn = '" + strVaDepSSN.Replace("'", "''") + "'";
                                 DataTable resIndent = XMLFormConnect.XMLQuery(sqlDepW7);
+                                mstrDpW7AppliedInd = 0;
+                                dep_died_nothave_ssn_ind = 0;
                                 if (resIndent.Rows.Count > 0)
                                 {
                                     mstrDpW7AppliedInd = BraneNo.FormatInt(resIndent.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                     dep_died_nothave_ssn_ind = BraneNo.FormatInt(resIndent.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
 
-                                }
-                                else
-                                {
-                                    mstrDpW7AppliedInd = 0;
-                                    dep_died_nothave_ssn_ind = 0;
                                 }
 
                                 // For a deceased dependent without an SSN, nine zeros print in
@@ -364,16 +361,13 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                 string sqlDepW7 = "select w7_itin_not_updated_ind,dep_died_nothave_ssn_ind from customer where (relation='QD' or relation='D') and dep_dependent = '1'" +
                                     " and ssn = '" + strVaDepSSN.Replace("'", "''") + "'";
                                 DataTable resIndent = XMLFormConnect.XMLQuery(sqlDepW7);
+                                mstrDpW7AppliedInd = 0;
+                                dep_died_nothave_ssn_ind = 0;
                                 if (resIndent.Rows.Count > 0)
                                 {
                                     mstrDpW7AppliedInd = BraneNo.FormatInt(resIndent.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                     dep_died_nothave_ssn_ind = BraneNo.FormatInt(resIndent.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
 
-                                }
-                                else
-                                {
-                                    mstrDpW7AppliedInd = 0;
-                                    dep_died_nothave_ssn_ind = 0;
                                 }
                                 if (dep_died_nothave_ssn_ind == 1)
                                     strVaDepSSN = "000000000";

@@ -295,15 +295,12 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                 //check if dependent ID applied
                                 String strDTSql = "select w7_itin_not_updated_ind,dep_died_nothave_ssn_ind from customer where (relation='QD' or relation='D') and dep_dependent = '1' and ssn = '" + ssn.Replace("'", "''") + "'";
                                 DataTable dtbl = XMLFormConnect.XMLQuery(strDTSql);
+                                mstrDpW7AppliedInd = 0;
+                                dep_died_nothave_ssn_ind = 0;
                                 if (dtbl.Rows.Count > 0)
                                 {
                                     mstrDpW7AppliedInd = BraneNo.FormatInt(dtbl.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                     dep_died_nothave_ssn_ind = BraneNo.FormatInt(dtbl.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
-                                }
-                                else
-                                {
-                                    mstrDpW7AppliedInd = 0;
-                                    dep_died_nothave_ssn_ind = 0;
                                 }
 
                                 // A dependent marked as died without an SSN is shown with nine
@@ -366,15 +363,12 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                         //check if dependent ID applied
                                         String strDTSql = "select w7_itin_not_updated_ind,dep_died_nothave_ssn_ind from customer where (relation='QD' or relation='D') and dep_dependent = '1' and ssn = '" + ssn.Replace("'", "''") + "'";
                                         DataTable dtbl = XMLFormConnect.XMLQuery(strDTSql);
+                                        mstrDpW7AppliedInd = 0;
+                                        dep_died_nothave_ssn_ind = 0;
                                         if (dtbl.Rows.Count > 0)
                                         {
                                             mstrDpW7AppliedInd = (BraneNo.FormatInt(dtbl.Rows[0]["w7_itin_not_updated_ind"].ToString()));
                                             dep_died_nothave_ssn_ind = BraneNo.FormatInt(dtbl.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
-                                        }
-                                        else
-                                        {
-                                            mstrDpW7AppliedInd = 0;
-                                            dep_died_nothave_ssn_ind = 0;
                                         }
                                         if (dep_died_nothave_ssn_ind == 1)
                                             ssn = "000000000";

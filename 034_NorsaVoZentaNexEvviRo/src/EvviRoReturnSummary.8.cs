@@ -266,15 +266,12 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                              DataTable dt_Dependents = TalviRel.XMLFormConnect.XMLQuery(strSQLDep);
                              // These two indicators are set for each dependent. When no
                              // customer row matches, both are cleared to 0.
+                             mstrDpW7AppliedInd = 0;
+                             dep_died_nothave_ssn_ind = 0;
                              if (dt_Dependents.Rows.Count > 0)
                              {
                                  mstrDpW7AppliedInd = BraneNo.FormatInt(dt_Dependents.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                  dep_died_nothave_ssn_ind = BraneNo.FormatInt(dt_Dependents.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
-                             }
-                             else
-                             {
-                                 mstrDpW7AppliedInd = 0;
-                                 dep_died_nothave_ssn_ind = 0;
                              }
                              // Nine zeros keep the SSN at length 9, so the later length check
                              // still passes and prints it.
@@ -333,15 +330,12 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                                  string strSQLDep ="select w7_itin_not_updated_ind,dep_died_nothave_ssn_ind from customer where (relation='QD' or relation='D') and " +
                                     "dep_dependent = '1' and ssn = '" + (dependentSSN ?? "").Replace("'", "''") + "'";                                
                                  DataTable dt_Dependents = TalviRel.XMLFormConnect.XMLQuery(strSQLDep);
+                                 mstrDpW7AppliedInd = 0;
+                                 dep_died_nothave_ssn_ind = 0;
                                  if (dt_Dependents.Rows.Count > 0)
                                  {
                                      mstrDpW7AppliedInd = BraneNo.FormatInt(dt_Dependents.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                      dep_died_nothave_ssn_ind = BraneNo.FormatInt(dt_Dependents.Rows[0]["dep_died_nothave_ssn_ind"].ToString());
-                                 }
-                                 else
-                                 {
-                                     mstrDpW7AppliedInd = 0;
-                                     dep_died_nothave_ssn_ind = 0;
                                  }
                                  if (dep_died_nothave_ssn_ind == 1)
                                      dependentSSN = "000000000";
