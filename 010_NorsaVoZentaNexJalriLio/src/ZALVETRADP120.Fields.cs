@@ -1,5 +1,5 @@
 // The field declarations of DP-120, whose designer part the commit lacks: one for each control
-// that its InitializeComponent (ZALVETRADP120.6.cs) creates.
+// that its InitializeComponent (ZALVETRADP120.FormLayout.cs) creates.
 namespace NorsaVo.ZentaNex.JalriLio
 {
     public partial class ZALVETRADP120
