@@ -14,7 +14,7 @@ namespace NorsaVo.BelvaLor
     /// </summary>
     public partial class JALVOTIXFedF966 : NorriLor
     {
-        // File Name : JALVOTIXFedF966.Decsription.cs
+        // File Name : JALVOTIXFedF966.HelpAndTheme.cs
         #region - class and function declarations -
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
