@@ -42,8 +42,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             InitializeComponent();
             ApplyTheme();
 
-            ContextMenuStrip cmsF1040X = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
-            this.ContextMenuStrip = cmsF1040X;
+            this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);

@@ -29,8 +29,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
         {
             InitializeComponent();
 
-            ContextMenuStrip cntxtMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
-            this.ContextMenuStrip = cntxtMenu;
+            this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Enabled = false;
