@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.IN
             JALROLIAPlainLayout.Row(pnlForignAddress, lblIn40paFrgAddr1, "Spouse's street address", txtIn40paFrgAddr1, 0);
             JALROLIAPlainLayout.Row(pnlForignAddress, lblIn40paFrgAddr2, "Apartment or suite", txtIn40paFrgAddr2, 24);
             JALROLIAPlainLayout.Row(pnlForignAddress, lblIn40paFrgCity, "City", txtIn40paFrgCity, 48);
-            JALROLIAPlainLayout.Put(pnlForignAddress, lblIn40paFrgSt, 25, 75, 120, 17, "Province or state");
+            JALROLIAPlainLayout.Put(pnlForignAddress, lblIn40paFrgSt, JALROLIAPlainLayout.intCaptionX, 75, 120, 17, "Province or state");
             JALROLIAPlainLayout.Put(pnlForignAddress, txtIn40paFrgSt, 150, 72, 100);
             JALROLIAPlainLayout.Put(pnlForignAddress, lblIn40paFrgZip, 260, 75, 80, 17, "Postal code");
             JALROLIAPlainLayout.Put(pnlForignAddress, txtIn40paFrgZip, 340, 72, 70);
