@@ -127,8 +127,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 
         private void CalculateRefundMeter()
         {
-            Control ctrl = (this.Parent.Parent.Parent.Parent.Parent).Parent.Parent.Controls["lblRefundMeterEvent"];
-            ctrl.Location = new Point(400, 23);
+            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
         private void cmdSave_Click(object sender, EventArgs e)
