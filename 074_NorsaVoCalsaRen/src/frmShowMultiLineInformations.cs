@@ -39,8 +39,7 @@ namespace NorsaVo.CalsaRen
             {
                 if (strLinkFixed[i] != "" && intLinkFixed[i] >= 0 && intLinkFixed[i] + strLinkFixed[i].Length <= strFixed.Length)
                 {
-                    LinkLabel.Link lnk = llblFixed.Links.Add(intLinkFixed[i], strLinkFixed[i].Length);
-                    lnk.Enabled = blnLinksActive;
+                    llblFixed.Links.Add(intLinkFixed[i], strLinkFixed[i].Length).Enabled = blnLinksActive;
                 }
             }
 
