@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.SellaVia
 
         public DataTable GetSTHelpInfo()
         {
-            DataTable dtPDFList = new DataTable();
-            dtPDFList.Columns.Add("FileName");
-            return dtPDFList;
+            DataTable dtHelpList = new DataTable();
+            dtHelpList.Columns.Add("FileName");
+            return dtHelpList;
         }
     }
 }
