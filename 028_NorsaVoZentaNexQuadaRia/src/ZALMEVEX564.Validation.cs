@@ -88,8 +88,7 @@ namespace NorsaVo.ZentaNex.OK
         /// </summary>
         private void CalculateRefundMeter()
         {
-            Control oControl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
-            oControl.Location = new System.Drawing.Point(400, 23);
+            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
 
         /// <summary>
@@ -101,8 +100,7 @@ namespace NorsaVo.ZentaNex.OK
             if (strHelp != "")
             {
                 BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelp;
-                Control oControl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
-                oControl.Location = new System.Drawing.Point(296, 23);
+                this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
             }
         }
 
