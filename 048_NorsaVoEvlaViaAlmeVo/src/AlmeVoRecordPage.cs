@@ -48,8 +48,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             if (lvwRecords.SelectedItems.Count == 1)
             {
-                talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                frmWarning.ShowDialog();
+                new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2).ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from " + mstrTable + " where " + mstrTable + "ID='" + BraneNo.FormatInt(lvwRecords.SelectedItems[0].Text) + "'");
