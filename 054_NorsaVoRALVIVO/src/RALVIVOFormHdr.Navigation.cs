@@ -95,8 +95,7 @@ namespace NorsaVo.RALVIVO
         {
             if (BraneNo.gblnUserInputErrFlag)
             {
-                talsaNorNew jalriFenWarn = new talsaNorNew("Warning", BraneNo.gstrSaveErrWarnMsg, 2);
-                jalriFenWarn.ShowDialog();
+                new talsaNorNew("Warning", BraneNo.gstrSaveErrWarnMsg, 2).ShowDialog();
                 if (BraneNo.gblnCanBypassWarn)
                 {
                     BraneNo.gblnUserInputErrFlag = false;

@@ -132,8 +132,7 @@ namespace NorsaVo.RALVIVO
         {
             if (dgvEmpContrib.SelectedRows.Count == 1)
             {
-                talsaNorNew frmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                frmConfirm.ShowDialog();
+                new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2).ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLFormConnect.XMLQuery("delete from f5500_schR_pension_plans where f5500_schR_pension_plansID='" + dgvEmpContrib.SelectedRows[0].Cells["dgvPensionPlanD"].Value.ToString().Replace("'", "''") + "'");
@@ -225,8 +224,7 @@ namespace NorsaVo.RALVIVO
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew frmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule R?", 2);
-            frmConfirm.ShowDialog();
+            new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule R?", 2).ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 XMLFormConnect.XMLQuery("delete from f5500_scheduleR");
