@@ -261,7 +261,7 @@ namespace NorsaVo.RALVIVO
             this.gbxScheduleI.Name = "gbxScheduleI";
             this.lblMainHead1.Name = "lblMainHead1";
             int intTop = 22;
-            int intTop1 = 4;
+            int intPanelTop = 4;
             RALVIVOPlainLayout.Row(this.gbxScheduleI, "Total plan asset beginning year", this.txtTotPlanAssetBegYr, ref intTop);
             RALVIVOPlainLayout.Row(this.gbxScheduleI, "Total plan asset end year", this.txtTotPlanAssetEndYr, ref intTop);
             RALVIVOPlainLayout.Row(this.gbxScheduleI, "Total plan liabilities beginning year", this.txtTotPlanLiabBegYr, ref intTop);
@@ -340,10 +340,10 @@ namespace NorsaVo.RALVIVO
             RALVIVOPlainLayout.Row(this.gbxScheduleI, "Pbgc", this.rdoF5500SiPbgcInd, ref intTop);
             RALVIVOPlainLayout.Row(this.gbxScheduleI, "Paa confirm no", this.txtF5500SiPaaConfirmNo, ref intTop);
             RALVIVOPlainLayout.Row(this.gbxScheduleI, "Plan infoid", this.dgvPlanSummary, ref intTop);
-            intTop1 = 4;
-            RALVIVOPlainLayout.Row(this.pnlReqNoticeProv, "Req notice province - Yes", this.chkReqNoticeProvIndYes, ref intTop1);
-            RALVIVOPlainLayout.Row(this.pnlReqNoticeProv, "Req notice province - No", this.chkReqNoticeProvIndNo, ref intTop1);
-            RALVIVOPlainLayout.Box(this.gbxScheduleI, this.pnlReqNoticeProv, intTop1, 4, ref intTop);
+            intPanelTop = 4;
+            RALVIVOPlainLayout.Row(this.pnlReqNoticeProv, "Req notice province - Yes", this.chkReqNoticeProvIndYes, ref intPanelTop);
+            RALVIVOPlainLayout.Row(this.pnlReqNoticeProv, "Req notice province - No", this.chkReqNoticeProvIndNo, ref intPanelTop);
+            RALVIVOPlainLayout.Box(this.gbxScheduleI, this.pnlReqNoticeProv, intPanelTop, 4, ref intTop);
             RALVIVOPlainLayout.Main(this, this.gbxScheduleI, "Schedule I - Financial Information, Small Plan", intTop);
             this.Name = "RALVIVOSchI";
             this.ResumeLayout(false);
