@@ -21,8 +21,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.Size = new System.Drawing.Size(601, 452);
             objInputs = new VelvaTroInputs(this, strHead);
             BraneNo.gstrControlName = this.Name;
-            ContextMenuStrip cstrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
-            this.ContextMenuStrip = cstrip;
+            this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(cmdJALVOTIXBack_Click);
