@@ -79,7 +79,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             if (txtField != null)
             {
                 txtField.txtData.BackColor = strMessage == "" ? System.Drawing.Color.White : BraneNo.JALVOTIXErrColor;
-                txtField.JALVOTIXErrorFlag = strMessage == "" ? 0 : 1;
+                txtField.JALVOTIXErrorFlag = strMessage == "" ? JALVOTIXTxtBox.JALVOTIXBoxErrorFlg.Normal : JALVOTIXTxtBox.JALVOTIXBoxErrorFlg.Error;
             }
             if (strMessage != "")
             {

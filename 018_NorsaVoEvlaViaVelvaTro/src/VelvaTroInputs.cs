@@ -192,7 +192,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             if (txtInput != null)
             {
                 txtInput.txtData.BackColor = strMessage == "" ? Color.White : BraneNo.JALVOTIXErrColor;
-                txtInput.JALVOTIXErrorFlag = strMessage == "" ? 0 : 1;
+                txtInput.JALVOTIXErrorFlag = strMessage == "" ? JALVOTIXTxtBox.JALVOTIXBoxErrorFlg.Normal : JALVOTIXTxtBox.JALVOTIXBoxErrorFlg.Error;
             }
             return strMessage != "";
         }
