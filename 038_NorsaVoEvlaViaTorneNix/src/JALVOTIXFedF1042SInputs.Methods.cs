@@ -347,7 +347,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             if (ctlInput is JALVOTIXTxtBox)
             {
                 ((JALVOTIXTxtBox)ctlInput).txtData.BackColor = clrBack;
-                ((JALVOTIXTxtBox)ctlInput).JALVOTIXErrorFlag = strMessage == "" ? 0 : 1;
+                ((JALVOTIXTxtBox)ctlInput).JALVOTIXErrorFlag = strMessage == "" ? JALVOTIXTxtBox.JALVOTIXBoxErrorFlg.Normal : JALVOTIXTxtBox.JALVOTIXBoxErrorFlg.Error;
             }
             else
             {
