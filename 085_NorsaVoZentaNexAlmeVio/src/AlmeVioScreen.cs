@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
         public DataTable GetSTHelpInfo()
         {
-            DataTable dtPDFList = new DataTable();
-            dtPDFList.Columns.Add("FileName");
-            return dtPDFList;
+            DataTable dtHelpFiles = new DataTable();
+            dtHelpFiles.Columns.Add("FileName");
+            return dtHelpFiles;
         }
     }
 }
