@@ -164,8 +164,7 @@ namespace NorsaVo.BelvaLor
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
             if (mstrAction == "ADD")
             {
-                DataTable dtInsert = XMLFormConnect.XMLQuery("insert into install_sale_inc");
-                mintRecordID = BraneNo.FormatInt(dtInsert.Rows[0]["install_sale_incID"].ToString());
+                mintRecordID = BraneNo.FormatInt(XMLFormConnect.XMLQuery("insert into install_sale_inc").Rows[0]["install_sale_incID"].ToString());
                 mstrAction = "EDIT";
             }
             string strAlocCity = LanriTorAllocation.isValidStateCity(Convert.ToString(cboAlocState.Value)) && cboAlocCity.SelectedIndex != -1 ? Convert.ToString(cboAlocCity.Value) : "";

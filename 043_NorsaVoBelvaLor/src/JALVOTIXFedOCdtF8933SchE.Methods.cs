@@ -79,8 +79,7 @@ namespace NorsaVo.BelvaLor
             BraneNo.gstrRegionName = "JALVOTIXSave";
             if (mstrAction == "ADD")
             {
-                DataTable dtInsert = XMLFormConnect.XMLQuery("insert into f8933_sche");
-                mintRecordID = BraneNo.FormatInt(dtInsert.Rows[0]["f8933_scheID"].ToString());
+                mintRecordID = BraneNo.FormatInt(XMLFormConnect.XMLQuery("insert into f8933_sche").Rows[0]["f8933_scheID"].ToString());
                 mstrAction = "EDIT";
             }
             XMLFormConnect.XMLQuery("update f8933_sche set " + JALVOTIXFedRecordBinding.Assignments(Inputs()) + " where f8933_scheID='" + mintRecordID + "'");

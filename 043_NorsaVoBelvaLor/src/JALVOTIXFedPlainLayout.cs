@@ -229,8 +229,7 @@ namespace NorsaVo.BelvaLor
                 }
                 else if (IsInput(control) && !(control is CheckBox))
                 {
-                    Label lblCaption = new Label() { AutoSize = true, Text = Caption(control.Name), Location = new Point(CaptionLeft, intTop + 4) };
-                    host.Controls.Add(lblCaption);
+                    host.Controls.Add(new Label() { AutoSize = true, Text = Caption(control.Name), Location = new Point(CaptionLeft, intTop + 4) });
                     PlaceInput(host, control, intTop);
                     intTop += RowHeight;
                 }

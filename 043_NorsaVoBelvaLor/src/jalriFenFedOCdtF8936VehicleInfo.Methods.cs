@@ -24,8 +24,8 @@ namespace NorsaVo.BelvaLor
                     VerifyAndSaveCustomerInfo();
                     if (!mblnErrFlag)
                     {
-                        string[] lArrStr = mskEditCtrl.ButtonsRight[0].Tag.ToString().Split('#');
-                        jalriFenScratchPad frmScratch = new jalriFenScratchPad(lArrStr[0], lArrStr[1], lArrStr[2], lArrStr[3], lArrStr[4]);
+                        string[] strTag = mskEditCtrl.ButtonsRight[0].Tag.ToString().Split('#');
+                        jalriFenScratchPad frmScratch = new jalriFenScratchPad(strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
                         frmScratch.ShowDialog();
                         if (frmScratch.gblnNeedToCallCalculation)
                         {
@@ -62,8 +62,7 @@ namespace NorsaVo.BelvaLor
             BraneNo.gstrRegionName = "JALVOTIXSave";
             if (mstrAction != "EDIT")
             {
-                DataTable dtInsert = XMLFormConnect.XMLQuery("insert into f8936_vehicle_info");
-                mintRecordID = BraneNo.FormatInt(dtInsert.Rows[0]["f8936_vehicle_infoID"].ToString());
+                mintRecordID = BraneNo.FormatInt(XMLFormConnect.XMLQuery("insert into f8936_vehicle_info").Rows[0]["f8936_vehicle_infoID"].ToString());
                 mstrAction = "EDIT";
             }
             string strDatePlaced = Convert.ToString(cboVehicleMonthPlacedVh.Value) != "" && Convert.ToString(cboVehicleDayPlacedVh.Value) != "" && Convert.ToString(cboVehicleYearPlacedVh.Value) != ""

@@ -167,8 +167,7 @@ namespace NorsaVo.BelvaLor
                 {
                     strWhere += (strWhere == "" ? " where " : " & ") + mstrLinks[i] + "='" + Encode(mstrLinks[i + 1]) + "'";
                 }
-                DataTable dtInsert = XMLFormConnect.XMLQuery("insert into " + mstrTable + strWhere);
-                mintRecordID = BraneNo.FormatInt(dtInsert.Rows[0][mstrTable + "ID"].ToString());
+                mintRecordID = BraneNo.FormatInt(XMLFormConnect.XMLQuery("insert into " + mstrTable + strWhere).Rows[0][mstrTable + "ID"].ToString());
                 mstrAction = "EDIT";
             }
             string strSet = "";
