@@ -164,9 +164,9 @@ namespace NorsaVo.BelvaLor
                 if (!mblnErrFlag)
                 {
                     string[] sArrTag = txtActCtrl.ButtonsRight[0].Tag.ToString().Split('#');
-                    jalriFenScratchPad fnScratchPad = new jalriFenScratchPad(sArrTag[0], sArrTag[1], sArrTag[2], sArrTag[3], sArrTag[4]);
-                    fnScratchPad.ShowDialog();
-                    if (fnScratchPad.gblnNeedToCallCalculation)
+                    jalriFenScratchPad frmScratch = new jalriFenScratchPad(sArrTag[0], sArrTag[1], sArrTag[2], sArrTag[3], sArrTag[4]);
+                    frmScratch.ShowDialog();
+                    if (frmScratch.gblnNeedToCallCalculation)
                     {
                         LoadStoredValues();
                     }

@@ -39,14 +39,14 @@ namespace NorsaVo.BelvaLor
         {
             if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") && ((UltraMaskedEdit)ActiveControl).ButtonsRight.Count == 1 && ((UltraMaskedEdit)ActiveControl).ButtonsRight[0].Tag != null)
             {
-                string[] lArrStr = ((UltraMaskedEdit)ActiveControl).ButtonsRight[0].Tag.ToString().Split('#');
-                if (lArrStr.Length > 4)
+                string[] strTag = ((UltraMaskedEdit)ActiveControl).ButtonsRight[0].Tag.ToString().Split('#');
+                if (strTag.Length > 4)
                 {
                     talsaNorNew confForm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                     confForm.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
-                        XMLFormConnect.XMLQuery("delete from fed_override where table_name='" + lArrStr[2] + "' & field_name='" + lArrStr[3] + "' & parent_id='" + lArrStr[4] + "'");
+                        XMLFormConnect.XMLQuery("delete from fed_override where table_name='" + strTag[2] + "' & field_name='" + strTag[3] + "' & parent_id='" + strTag[4] + "'");
                         CalculateRefundMeter();
                         LoadStoredValues();
                     }

@@ -38,11 +38,11 @@ namespace NorsaVo.BelvaLor
                 ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             if (ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
                 ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
-            UltraButton cmdS = objJALVOTIXFedContextMenu.GenerateSaveButton();
-            cmdS.Click += cmdSave_Click;
-            cmdS.Name = "cmdSave";
-            cmdS.Location = new Point(gbxSchCInputs.Width - cmdS.Width - 15, gbxSchCInputs.Height - cmdS.Height - 15);
-            gbxSchCInputs.Controls.Add(cmdS);
+            UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Click += cmdSave_Click;
+            cmdSave.Name = "cmdSave";
+            cmdSave.Location = new Point(gbxSchCInputs.Width - cmdSave.Width - 15, gbxSchCInputs.Height - cmdSave.Height - 15);
+            gbxSchCInputs.Controls.Add(cmdSave);
 
             dtLinkLabel = new DataTable();
             dtLinkLabel.Columns.Add("LinkName");

@@ -56,9 +56,9 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvAmounts.SelectedRows.Count != 1) { return; }
             DataRow drAmount = mdtMultiOverRide.Rows[dgvAmounts.SelectedRows[0].Index];
-            string[] lArrStr = drAmount["Tag"].ToString().Split('#');
-            if (lArrStr.Length < 5) { return; }
-            jalriFenFedOverride frmOverride = new jalriFenFedOverride(lArrStr[0], lArrStr[1], lArrStr[2], lArrStr[3], lArrStr[4]);
+            string[] strTag = drAmount["Tag"].ToString().Split('#');
+            if (strTag.Length < 5) { return; }
+            jalriFenFedOverride frmOverride = new jalriFenFedOverride(strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
             frmOverride.ShowDialog();
             if (frmOverride.gblnNeedToCallCalculation)
             {
