@@ -21,8 +21,7 @@ namespace NorsaVo.ZentaNex.BelroNor {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.BelroNor.BelroNorResource", typeof(BelroNorResource).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.BelroNor.BelroNorResource", typeof(BelroNorResource).Assembly);
                 }
                 return resourceMan;
             }
@@ -47,8 +46,7 @@ namespace NorsaVo.ZentaNex.BelroNor {
         /// </summary>
         internal static System.Drawing.Bitmap ow {
             get {
-                object obj = ResourceManager.GetObject("ow", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ow", resourceCulture)));
             }
         }
         
@@ -57,8 +55,7 @@ namespace NorsaVo.ZentaNex.BelroNor {
         /// </summary>
         internal static System.Drawing.Bitmap scratchpad {
             get {
-                object obj = ResourceManager.GetObject("scratchpad", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("scratchpad", resourceCulture)));
             }
         }
     }
