@@ -78,8 +78,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAFormBase
                 AddForm("LA 10610", "ADVAL", "0");
             if (XMLFormConnect.XMLQuery("select la_motionpic_crdID from la_motionpic_crd").Rows.Count > 0)
                 AddForm("LA 10611", "MOTPICCRD", "0");
-            DataTable dtF1310 = XMLFormConnect.XMLQuery("select f1310ID from f1310");
-            foreach (DataRow drF1310 in dtF1310.Rows)
+            foreach (DataRow drF1310 in XMLFormConnect.XMLQuery("select f1310ID from f1310").Rows)
                 AddForm("LA 6642", "DECEASED", drF1310["f1310ID"].ToString());
             AddForm("LA 8453", "LA8453", "0");
             DataRow drRebate = FirstRow("select la_elec_hybdvrID,la_elec_hybdvr_net_elrevan from la_elec_hybdvr");
