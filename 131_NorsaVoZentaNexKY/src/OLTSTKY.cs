@@ -206,9 +206,9 @@ namespace NorsaVo.ZentaNex.KY
                     showpdf.Dispose();
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                MessageBox.Show("Show Printf" + ex1.Message);
+                MessageBox.Show("Show Printf" + ex.Message);
             }
         }
 
