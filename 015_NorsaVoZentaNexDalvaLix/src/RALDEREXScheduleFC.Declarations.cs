@@ -17,8 +17,7 @@ namespace NorsaVo.ZentaNex.WI
         /// </summary>
         private void IntializeControls()
         {
-            DataTable dtStates = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
-            foreach (DataRow drState in dtStates.Rows)
+            foreach (DataRow drState in XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC").Rows)
             {
                 cboWiUserstate.Items.Add(drState["state_abbr"].ToString().ToUpper());
             }
