@@ -26,8 +26,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             objInputs.cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             BraneNo.gstrControlName = this.Name;
 
-            ContextMenuStrip objContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
-            this.ContextMenuStrip = objContextMenu;
+            this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
