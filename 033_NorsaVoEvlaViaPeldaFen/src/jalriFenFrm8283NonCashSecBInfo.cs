@@ -13,7 +13,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
     {
         private string mstrChildAction;
         private decimal mdecChildRecordID;
-        private decimal mdecRecordID;
+        private decimal mdecParentRecordID;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtDescripProp;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtHowAcq;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtDonorCost;
@@ -24,7 +24,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             mstrChildAction = ChildAction;
             mdecChildRecordID = ChildRecordID;
-            mdecRecordID = ParentRecordID;
+            mdecParentRecordID = ParentRecordID;
             txtDescripProp = objInputs.AddInputBox("txtDescripProp", "Description of the donated property", JALVOTIXTextControl.TextBoxType.AlphaNumeric);
             txtHowAcq = objInputs.AddInputBox("txtHowAcq", "How you got the property (purchase, gift, ...)", JALVOTIXTextControl.TextBoxType.AlphaNumeric);
             txtDonorCost = objInputs.AddInputBox("txtDonorCost", "Your cost or adjusted basis");
@@ -58,7 +58,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             if (mstrChildAction == "Add")
             {
-                DataTable dtInsert = XMLConnect.XMLQuery("insert into non_cash_contrib where sectionn='B' & form_8283_parent_id='" + mdecRecordID + "'");
+                DataTable dtInsert = XMLConnect.XMLQuery("insert into non_cash_contrib where sectionn='B' & form_8283_parent_id='" + mdecParentRecordID + "'");
                 if (dtInsert.Rows.Count > 0)
                 {
                     mdecChildRecordID = Convert.ToDecimal(dtInsert.Rows[0]["non_cash_contribID"]);
