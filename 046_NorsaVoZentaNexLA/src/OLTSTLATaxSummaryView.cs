@@ -36,8 +36,7 @@ namespace NorsaVo.ZentaNex.LA
             try
             {
                 XMLFormConnect.LoadFileContentToMemory();
-                DataTable dtblSummary = OLTSTLAAuditCalculations.ReturnStateSummary();
-                foreach (DataRow drSummary in dtblSummary.Rows)
+                foreach (DataRow drSummary in OLTSTLAAuditCalculations.ReturnStateSummary().Rows)
                     dgvTaxSummary.Rows.Add(drSummary["Description"].ToString(), "$" + BraneNo.SummaryFieldFmtAmount(drSummary["Amount"].ToString()));
             }
             catch (Exception ex)
