@@ -71,7 +71,7 @@ namespace NorsaVo.EvdaRix
 
         public StringCollection GeneratePDFPerRequest(string strFormName)
         {
-            StringCollection mstrcolReturnPath = new StringCollection();
+            StringCollection strcolReturnPath = new StringCollection();
             mstrcolFedForms = new StringCollection();
             mstrcolFedStmts = new StringCollection();
             ReadTaxpayerInfo();
@@ -81,13 +81,13 @@ namespace NorsaVo.EvdaRix
             }
             for (int intFormCount = 0; intFormCount < mstrcolFedForms.Count; intFormCount++)
             {
-                mstrcolReturnPath.Add(mstrcolFedForms[intFormCount]);
+                strcolReturnPath.Add(mstrcolFedForms[intFormCount]);
             }
             for (int intStmtCount = 0; intStmtCount < mstrcolFedStmts.Count; intStmtCount++)
             {
-                mstrcolReturnPath.Add(mstrcolFedStmts[intStmtCount]);
+                strcolReturnPath.Add(mstrcolFedStmts[intStmtCount]);
             }
-            return mstrcolReturnPath;
+            return strcolReturnPath;
         }
 
         public StringCollection ReturnFederalFormNames()
@@ -106,13 +106,13 @@ namespace NorsaVo.EvdaRix
         /// </summary>
         public StringCollection ReturnFedOpenedFormsStmts()
         {
-            StringCollection mstrcolReturn = new StringCollection();
+            StringCollection strcolReturn = new StringCollection();
             for (int intStmtCount = 0; intStmtCount < mstrcolOpenedFiles.Count; intStmtCount++)
             {
-                mstrcolReturn.Add(mstrcolOpenedFiles[intStmtCount].Trim());
+                strcolReturn.Add(mstrcolOpenedFiles[intStmtCount].Trim());
             }
             mstrcolOpenedFiles.Clear();
-            return mstrcolReturn;
+            return strcolReturn;
         }
 
         /// <summary>

@@ -22,21 +22,21 @@ namespace NorsaVo.EvdaRix
             mstrAction = Action;
             if (mstrAction == "VIEWMYRETURN")
             {
-                string mstrSSN = "";
-                string mstrName = "";
-                DataTable mTable = XMLConnect.XMLQuery("select ssn,first_name,middle_initial,last_name,suffix from customer where relation='P'");
-                if (mTable.Rows.Count > 0)
+                string strSSN = "";
+                string strName = "";
+                DataTable dtCustomer = XMLConnect.XMLQuery("select ssn,first_name,middle_initial,last_name,suffix from customer where relation='P'");
+                if (dtCustomer.Rows.Count > 0)
                 {
-                    mstrSSN = mTable.Rows[0]["ssn"].ToString().Trim();
-                    string strMiddleInitial = mTable.Rows[0]["middle_initial"].ToString().Trim();
-                    mstrName = mTable.Rows[0]["first_name"].ToString().Trim() + " " + (strMiddleInitial.Length > 0 ? strMiddleInitial + ". " : "") + mTable.Rows[0]["last_name"].ToString().Trim() + " " + mTable.Rows[0]["suffix"].ToString().Trim();
+                    strSSN = dtCustomer.Rows[0]["ssn"].ToString().Trim();
+                    string strMiddleInitial = dtCustomer.Rows[0]["middle_initial"].ToString().Trim();
+                    strName = dtCustomer.Rows[0]["first_name"].ToString().Trim() + " " + (strMiddleInitial.Length > 0 ? strMiddleInitial + ". " : "") + dtCustomer.Rows[0]["last_name"].ToString().Trim() + " " + dtCustomer.Rows[0]["suffix"].ToString().Trim();
                 }
                 // A 9-character SSN such as "123456789" is shown as "123-45-6789".
-                if (mstrSSN.Length == 9)
+                if (strSSN.Length == 9)
                 {
-                    mstrSSN = mstrSSN.Substring(0, 3) + "-" + mstrSSN.Substring(3, 2) + "-" + mstrSSN.Substring(5, 4);
+                    strSSN = strSSN.Substring(0, 3) + "-" + strSSN.Substring(3, 2) + "-" + strSSN.Substring(5, 4);
                 }
-                this.Text = " Federal Forms for " + mstrName.Trim() + " [" + mstrSSN + "]";
+                this.Text = " Federal Forms for " + strName.Trim() + " [" + strSSN + "]";
                 JALVOTIXFedViewMyReturn objFedFormsView = new JALVOTIXFedViewMyReturn(mstrAction);
                 objFedFormsView.Dock = DockStyle.Fill;
                 this.Controls.Add(objFedFormsView);
