@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.VelbeVik
 
         public DataTable GetSTHelpInfo()
         {
-            DataTable dtPDFList = new DataTable();
-            dtPDFList.Columns.Add("FileName");
-            return dtPDFList;
+            DataTable dtHelpInfo = new DataTable();
+            dtHelpInfo.Columns.Add("FileName");
+            return dtHelpInfo;
         }
     }
 }
