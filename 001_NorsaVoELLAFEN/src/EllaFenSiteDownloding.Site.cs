@@ -10,7 +10,7 @@ namespace NorsaVo.ELLAFEN
         public void fnSiteDownloding(string strSiteAccName, string strSitePassword, string strSiteFirmName, string strUniqueAccNumber, string strInvokedFrom)
         {
             mstrInvokedFrom = strInvokedFrom;
-            talsaNorNew frmMessage = new talsaNorNew("ELLAFEN Information", "We are unable to establish secured connection with " + PribeNia.gstrSiteName + ", please try again later.", 1);
+            talsaNorNew frmMessage = new talsaNorNew("ELLAFEN Information", "We are unable to establish secured connection with " + PribeNia.gstrSiteName + ", please try again later.", WarningType.Information);
             frmMessage.ShowDialog();
         }
     }

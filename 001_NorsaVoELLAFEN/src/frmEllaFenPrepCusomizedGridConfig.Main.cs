@@ -215,7 +215,7 @@ namespace NorsaVo.ELLAFEN
                 XMLConnect.XMLQuery("update ELLAFEN_GridCustomizedInfo set " + strValues.Replace("' & ", "',") + " where " + strWhere);
             }
             XMLConnect.gstrFileName = strFileName;
-            new talsaNorNew("ELLAFEN Information", "The columns of " + lstGridPages.Text + " were saved.", 1).ShowDialog();
+            new talsaNorNew("ELLAFEN Information", "The columns of " + lstGridPages.Text + " were saved.", WarningType.Information).ShowDialog();
         }
 
         // The key a report type is stored under: its text without spaces, but for the types

@@ -62,7 +62,7 @@ namespace NorsaVo.ELLAFEN
         {
             if (chkTables.CheckedItems.Count == 0)
             {
-                new talsaNorNew("ELLAFEN Information", "Please select at least one pricing table to export.", 1).ShowDialog();
+                new talsaNorNew("ELLAFEN Information", "Please select at least one pricing table to export.", WarningType.Information).ShowDialog();
                 return;
             }
             FolderBrowserDialog dlgFolder = new FolderBrowserDialog();
@@ -71,7 +71,7 @@ namespace NorsaVo.ELLAFEN
                 return;
             }
             ExportTables(dlgFolder.SelectedPath);
-            new talsaNorNew("ELLAFEN Information", "The pricing tables were exported to " + dlgFolder.SelectedPath + ".", 1).ShowDialog();
+            new talsaNorNew("ELLAFEN Information", "The pricing tables were exported to " + dlgFolder.SelectedPath + ".", WarningType.Information).ShowDialog();
             this.Close();
         }
 
