@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             catch (Exception ex)
             {
                 mblnIsExceptionThrown = true;
-                draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 objdraveLia.ShowDialog();
                 Dispose();
             }

@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             catch (Exception ex)
             {
                 mblnIsExceptionThrown = true;
-                draveLia jalriFen = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                draveLia jalriFen = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 jalriFen.ShowDialog();
                 this.Dispose();
             }

@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             catch (Exception pExcp)
             {
                 mblnIsExceptionThrown = true;
-                draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pExcp.Message.ToString());
+                draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pExcp.Message);
                 draveLiaObj.ShowDialog();
                 base.Dispose();
             }

@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             if ((mblnErrFlag == true) && (dt.Rows.Count > 0) && (strCheckName == "ALL"))
             {
                 mblnIsBlockValidation = false;
-                valvaNix valvaNixNew = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
+                valvaNix valvaNixNew = new valvaNix(this.Name.Substring(5, 2), this.Name.Substring(5, this.Name.Length - 5), dt);
                 valvaNixNew.ShowDialog();
                 if (valvaNixNew.mblnContinueWithErrors == true)
                 {
@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private void CalculateRefundMeter()
         {
             // The host recalculates the return when its label seven parents up is moved.
-            Control ctrlExternalCalculation = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"] as Control;
+            Control ctrlExternalCalculation = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             ctrlExternalCalculation.Location = (new System.Drawing.Point(400, 23));
         }
 
