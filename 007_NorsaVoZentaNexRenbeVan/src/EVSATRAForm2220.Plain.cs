@@ -82,8 +82,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
             catch (Exception ex)
             {
                 mblnIsExceptionThrown = true;
-                draveLia jalriFen = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
-                jalriFen.ShowDialog();
+                draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
+                objdraveLia.ShowDialog();
                 this.Dispose();
             }
         }
