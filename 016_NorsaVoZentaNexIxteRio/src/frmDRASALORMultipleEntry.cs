@@ -68,8 +68,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             }
             if (mstrAction.ToUpper() == "ADD")
             {
-                DataTable dtResult = XMLFormConnect.XMLQuery("insert into nj_1120_desc_elrevan");
-                mstrRecordID = dtResult.Rows[0]["nj_1120_desc_elrevanID"].ToString();
+                mstrRecordID = XMLFormConnect.XMLQuery("insert into nj_1120_desc_elrevan").Rows[0]["nj_1120_desc_elrevanID"].ToString();
                 mstrAction = "EDIT";
             }
             XMLFormConnect.XMLQuery("update nj_1120_desc_elrevan set nj_1120da_desc_type='" + mstrFormIdentifier + "',nj_1120da_descrip='" + BraneNo.FmtValue(txtDescription.Text.Trim())
