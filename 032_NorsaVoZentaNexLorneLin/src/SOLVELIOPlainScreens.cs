@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.WV
             }
             catch (Exception ex)
             {
-                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message);
             }
         }
 
