@@ -127,7 +127,7 @@ namespace JALVOTIXTextControl
             set
             {
                 mErrorFlag = value;
-                if (value == 0)
+                if (value == JALVOTIXBoxErrorFlg.Normal)
                 {
                     ApplyLook();
                 }
