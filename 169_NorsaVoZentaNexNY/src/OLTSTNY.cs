@@ -219,9 +219,9 @@ namespace NorsaVo.ZentaNex.NY
                 {
                     Process.Start(colForms[0].Split('#')[1]);
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("Show Printf" + ex1.Message);
+                    MessageBox.Show("Show Printf" + ex.Message);
                 }
             }
         }
