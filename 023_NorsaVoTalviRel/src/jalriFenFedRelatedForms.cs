@@ -68,8 +68,7 @@ namespace NorsaVo.TalviRel
             }
             catch (Exception ex)
             {
-                talsaNorNew objMsg = new talsaNorNew("Related Forms", "The form " + lstRelatedForms.SelectedItem.ToString() + " can't be opened: " + ex.Message, 1);
-                objMsg.ShowDialog();
+                new talsaNorNew("Related Forms", "The form " + lstRelatedForms.SelectedItem.ToString() + " can't be opened: " + ex.Message, 1).ShowDialog();
             }
         }
 

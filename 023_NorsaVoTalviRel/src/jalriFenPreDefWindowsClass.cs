@@ -152,8 +152,7 @@ namespace NorsaVo.TalviRel
 
         private void JALVOTIXPrintPage_ContextMenu(object sender, EventArgs e)
         {
-            JALVOTIXProPrintThisPage objJALVOTIXProPrintThisPage = new JALVOTIXProPrintThisPage();
-            objJALVOTIXProPrintThisPage.PrintUserInterface(this, "FORM");
+            new JALVOTIXProPrintThisPage().PrintUserInterface(this, "FORM");
         }
 
         #endregion
