@@ -343,8 +343,7 @@ namespace NorsaVo.ZentaNex.VA
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag)
                 {
-                    talsaNorNew frmNewWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
-                    frmNewWarning.ShowDialog();
+                    new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2).ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
