@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.IxteRel
 
         public DataTable GetSTHelpInfo()
         {
-            DataTable dtPDFList = new DataTable();
-            dtPDFList.Columns.Add("FileName");
-            return dtPDFList;
+            DataTable dtHelp = new DataTable();
+            dtHelp.Columns.Add("FileName");
+            return dtHelp;
         }
     }
 }
