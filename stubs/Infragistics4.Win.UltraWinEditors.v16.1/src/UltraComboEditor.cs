@@ -311,8 +311,7 @@ namespace Infragistics.Win.UltraWinEditors
                 box.Items.Clear();
                 box.Items.AddRange(list.ToArray());
                 box.EndUpdate();
-                int index = selected == null ? -1 : box.Items.IndexOf(selected);
-                box.SelectedIndex = index;
+                box.SelectedIndex = selected == null ? -1 : box.Items.IndexOf(selected);
             }
             finally
             {
