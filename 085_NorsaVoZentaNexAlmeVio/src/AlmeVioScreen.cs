@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
         public DataTable GetSTHelpInfo()
         {
-            DataTable dtHelpFiles = new DataTable();
-            dtHelpFiles.Columns.Add("FileName");
-            return dtHelpFiles;
+            DataTable dtHelpInfo = new DataTable();
+            dtHelpInfo.Columns.Add("FileName");
+            return dtHelpInfo;
         }
     }
 }

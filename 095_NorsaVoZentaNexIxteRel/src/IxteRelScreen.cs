@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.IxteRel
 
         public DataTable GetSTHelpInfo()
         {
-            DataTable dtHelp = new DataTable();
-            dtHelp.Columns.Add("FileName");
-            return dtHelp;
+            DataTable dtHelpInfo = new DataTable();
+            dtHelpInfo.Columns.Add("FileName");
+            return dtHelpInfo;
         }
     }
 }

@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.SellaVia
 
         public DataTable GetSTHelpInfo()
         {
-            DataTable dtHelpList = new DataTable();
-            dtHelpList.Columns.Add("FileName");
-            return dtHelpList;
+            DataTable dtHelpInfo = new DataTable();
+            dtHelpInfo.Columns.Add("FileName");
+            return dtHelpInfo;
         }
     }
 }
