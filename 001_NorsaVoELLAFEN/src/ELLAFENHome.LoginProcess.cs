@@ -592,7 +592,7 @@ namespace NorsaVo.ELLAFEN
 				}
 				if(blnLoadControls == false)
 				{
-					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
+					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false && blnPhoneSecurityChkInd == false))
 					{
 						frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified = false;
 						DataTable rsSecurity;
@@ -620,7 +620,7 @@ namespace NorsaVo.ELLAFEN
 				}
 				if(blnLoadControls == false)
 				{
-					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
+					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false && blnPhoneSecurityChkInd == false))
 					{
 						if(frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified == true)
 						{
@@ -724,7 +724,7 @@ namespace NorsaVo.ELLAFEN
 
 				if(blnLoadControls == false)
 				{
-					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
+					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false && blnPhoneSecurityChkInd == false))
 					{
 						if((frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified == true) && (frmEllaFenPinSecurityVerify.gblnPINSecurityVerified == true))
 						{

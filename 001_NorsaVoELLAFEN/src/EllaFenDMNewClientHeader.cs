@@ -493,8 +493,8 @@ namespace NorsaVo.ELLAFEN
 
             if (dtblLocationInfo.Rows.Count > 0)
             {
-                txtManagerFName.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_first_name"].ToString().Trim();
-                txtManagerLName.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_last_name"].ToString().Trim();
+                txtManagerFName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Manager_first_name"].ToString().Trim(), "TOORIGINAL");
+                txtManagerLName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Manager_last_name"].ToString().Trim(), "TOORIGINAL");
                 txtManagerPhone.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_areacode"].ToString().Trim() + dtblLocationInfo.Rows[0]["Manager_phone_no"].ToString().Trim();
 
                 if (txtManagerPhone.JALVOTIXText != "")
@@ -502,10 +502,10 @@ namespace NorsaVo.ELLAFEN
                     txtManagerPhone.JALVOTIXText = "(" + txtManagerPhone.JALVOTIXText.Substring(0, 3) + ")" + txtManagerPhone.JALVOTIXText.Substring(3, 3) + "-" + txtManagerPhone.JALVOTIXText.Substring(6);
                 }
 
-                txtManagerEmail.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_email"].ToString().Trim();
+                txtManagerEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Manager_email"].ToString().Trim(), "TOORIGINAL");
 
-                txtOperatorFName.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_first_name"].ToString().Trim();
-                txtOperatorLName.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_last_name"].ToString().Trim();
+                txtOperatorFName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Operator_first_name"].ToString().Trim(), "TOORIGINAL");
+                txtOperatorLName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Operator_last_name"].ToString().Trim(), "TOORIGINAL");
                 txtOperatorPhone.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_areacode"].ToString().Trim() + dtblLocationInfo.Rows[0]["Operator_phone_no"].ToString().Trim();
 
                 if (txtOperatorPhone.JALVOTIXText != "")
@@ -513,9 +513,9 @@ namespace NorsaVo.ELLAFEN
                     txtOperatorPhone.JALVOTIXText = "(" + txtOperatorPhone.JALVOTIXText.Substring(0, 3) + ")" + txtOperatorPhone.JALVOTIXText.Substring(3, 3) + "-" + txtOperatorPhone.JALVOTIXText.Substring(6);
                 }
 
-                txtOperatorEmail.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_email"].ToString().Trim();
-                txtAddress.JALVOTIXText = dtblLocationInfo.Rows[0]["Location_address"].ToString().Trim();
-                txtCity.JALVOTIXText = dtblLocationInfo.Rows[0]["Location_city"].ToString().Trim();
+                txtOperatorEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Operator_email"].ToString().Trim(), "TOORIGINAL");
+                txtAddress.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Location_address"].ToString().Trim(), "TOORIGINAL");
+                txtCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblLocationInfo.Rows[0]["Location_city"].ToString().Trim(), "TOORIGINAL");
                 cboState.Text = dtblLocationInfo.Rows[0]["Location_state"].ToString().Trim();
                 txtZip.JALVOTIXText = dtblLocationInfo.Rows[0]["Location_zip"].ToString().Trim() + dtblLocationInfo.Rows[0]["Location_zip_ext"].ToString().Trim();
 
@@ -769,18 +769,18 @@ namespace NorsaVo.ELLAFEN
                             if (dtbl_LocationInfo1.Rows.Count > 0)
                             {
                                 strSqlQuery = "update ELLAFEN_DM_LocationInfo set ";
-                                strSqlQuery = strSqlQuery + "Manager_first_name='" + txtManagerFName.JALVOTIXText + "'";
-                                strSqlQuery = strSqlQuery + ",Manager_last_name='" + txtManagerLName.JALVOTIXText + "'";
+                                strSqlQuery = strSqlQuery + "Manager_first_name='" + BraneNo.AddOrRemoveSplChar(txtManagerFName.JALVOTIXText, "TOXML") + "'";
+                                strSqlQuery = strSqlQuery + ",Manager_last_name='" + BraneNo.AddOrRemoveSplChar(txtManagerLName.JALVOTIXText, "TOXML") + "'";
                                 strSqlQuery = strSqlQuery + ",Manager_areacode='" + strTemp.Substring(0, 3) + "'";
                                 strSqlQuery = strSqlQuery + ",Manager_phone_no='" + strTemp.Substring(3, 7) + "'";
-                                strSqlQuery = strSqlQuery + ",Manager_email='" + txtManagerEmail.JALVOTIXText + "'";
-                                strSqlQuery = strSqlQuery + ",Operator_first_name='" + txtOperatorFName.JALVOTIXText + "'";
-                                strSqlQuery = strSqlQuery + ",Operator_last_name='" + txtOperatorLName.JALVOTIXText + "'";
+                                strSqlQuery = strSqlQuery + ",Manager_email='" + BraneNo.AddOrRemoveSplChar(txtManagerEmail.JALVOTIXText, "TOXML") + "'";
+                                strSqlQuery = strSqlQuery + ",Operator_first_name='" + BraneNo.AddOrRemoveSplChar(txtOperatorFName.JALVOTIXText, "TOXML") + "'";
+                                strSqlQuery = strSqlQuery + ",Operator_last_name='" + BraneNo.AddOrRemoveSplChar(txtOperatorLName.JALVOTIXText, "TOXML") + "'";
                                 strSqlQuery = strSqlQuery + ",Operator_areacode='" + strTempOperatorPhone.Substring(0, 3) + "'";
                                 strSqlQuery = strSqlQuery + ",Operator_phone_no='" + strTempOperatorPhone.Substring(3, 7) + "'";
-                                strSqlQuery = strSqlQuery + ",Operator_email='" + txtOperatorEmail.JALVOTIXText + "'";
-                                strSqlQuery = strSqlQuery + ",Location_address='" + BraneNo.FormatAddress(txtAddress.JALVOTIXText) + "'";
-                                strSqlQuery = strSqlQuery + ",Location_city='" + txtCity.JALVOTIXText + "'";
+                                strSqlQuery = strSqlQuery + ",Operator_email='" + BraneNo.AddOrRemoveSplChar(txtOperatorEmail.JALVOTIXText, "TOXML") + "'";
+                                strSqlQuery = strSqlQuery + ",Location_address='" + BraneNo.AddOrRemoveSplChar(BraneNo.FormatAddress(txtAddress.JALVOTIXText), "TOXML") + "'";
+                                strSqlQuery = strSqlQuery + ",Location_city='" + BraneNo.AddOrRemoveSplChar(txtCity.JALVOTIXText, "TOXML") + "'";
                                 strSqlQuery = strSqlQuery + ",Location_state='" + cboState.Text + "'";
                                 strSqlQuery = strSqlQuery + ",Location_zip='" + txtZip.JALVOTIXText.Substring(0, 5) + "'";
                                 if (txtZip.JALVOTIXText.Length == 10)

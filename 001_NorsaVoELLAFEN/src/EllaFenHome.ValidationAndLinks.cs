@@ -251,7 +251,7 @@ namespace NorsaVo.ELLAFEN
                     strHashUserPass = BraneNo.HashStringText(txtAcctName.JALVOTIXText.Trim(), txtPassword.JALVOTIXText.Trim(), 0);
                     strHashUserPassWithComputerName = BraneNo.HashStringText(txtAcctName.JALVOTIXText.Trim(), txtPassword.JALVOTIXText.Trim(), 1);
                     strUsePass = dtblStation.Rows[0]["passwrd"].ToString();
-                    if (strUsePass.ToUpper() == txtPassword.JALVOTIXText.Trim().ToUpper())
+                    if (strUsePass == txtPassword.JALVOTIXText.Trim())
                     {
                         blnUsePassIsCorrect = true;
                     }

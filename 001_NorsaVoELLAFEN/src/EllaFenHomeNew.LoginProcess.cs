@@ -641,7 +641,7 @@ namespace NorsaVo.ELLAFEN
 
                     if (!blnLoadControls)
                     {
-                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
+                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd && !blnShowLoginSecurityVerification))
                         {
                             frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified = false;
                             DataTable Dtm5;
@@ -672,7 +672,7 @@ namespace NorsaVo.ELLAFEN
                     #region PIN Security Verification
                     if (!blnLoadControls)
                     {
-                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
+                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd && !blnShowLoginSecurityVerification))
                         {
                             if (frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified)
                             {
@@ -773,7 +773,7 @@ namespace NorsaVo.ELLAFEN
 
                     if (!blnLoadControls)
                     {
-                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
+                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd && !blnShowLoginSecurityVerification))
                         {
                             if (frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified && frmEllaFenPinSecurityVerify.gblnPINSecurityVerified)
                             {

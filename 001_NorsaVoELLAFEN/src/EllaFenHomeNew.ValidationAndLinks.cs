@@ -131,7 +131,7 @@ namespace NorsaVo.ELLAFEN
                     strTmpFirmName = dtbl.Rows[0]["firmname"].ToString().Trim();
 
 
-                    if (strDecryptPwd.ToUpper() == txtPrepPwd.Text.Trim().ToUpper())
+                    if (strDecryptPwd == txtPrepPwd.Text.Trim())
                     {
                         isPwdVerified = true;
                     }

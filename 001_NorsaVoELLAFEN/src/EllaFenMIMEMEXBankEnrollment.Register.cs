@@ -222,9 +222,9 @@ namespace NorsaVo.ELLAFEN
                                     txtTransmitterFee.JALVOTIXText = "0";
                                 }
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",transmitter_fee='" + txtTransmitterFee.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_accname='" + txtBankAccname.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_rtn='" + txtBankRtn.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_dan='" + txtBankDan.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_accname='" + BraneNo.AddOrRemoveSplChar(txtBankAccname.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_rtn='" + BraneNo.AddOrRemoveSplChar(txtBankRtn.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_dan='" + BraneNo.AddOrRemoveSplChar(txtBankDan.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_acctype='" + Convert.ToString(this.rdoBankAcctype.Value) + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",bank_relationtype='" + Convert.ToString(this.rdoBankRelationtype.Value) + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Enroll_last_updated_date='" + DateTime.Now.ToString() + "'";
@@ -271,14 +271,14 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Master_efin=''";
                                 }                                
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_name='" + txtOfficeName.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_name='" + BraneNo.AddOrRemoveSplChar(txtOfficeName.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_type='" + cboOfficeType.Value + "'";
                                 string strEroEin = txtEroEin.JALVOTIXText.Replace("-", "");
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",ERO_ein='" + strEroEin + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",ein_business_name='" + txtEinBusinessName.JALVOTIXText.Trim() + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_address1='" + txtOfficeAddress1.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_address2='" + txtOfficeAddress2.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_city='" + txtOfficeCity.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",ein_business_name='" + BraneNo.AddOrRemoveSplChar(txtEinBusinessName.JALVOTIXText.Trim(), "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_address1='" + BraneNo.AddOrRemoveSplChar(txtOfficeAddress1.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_address2='" + BraneNo.AddOrRemoveSplChar(txtOfficeAddress2.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_city='" + BraneNo.AddOrRemoveSplChar(txtOfficeCity.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_zipcode='" + txtOfficeZipcode.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_zipext='" + txtOfficeZipext.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",office_ph_code='" + txtOfficePhCode.JALVOTIXText + "'";
@@ -293,7 +293,7 @@ namespace NorsaVo.ELLAFEN
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Numof_personnel_inoffice='" + txtNumofPersonnelInoffice.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Numofyr_business='" + txtNumofyrBusiness.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Numofyr_doing_efile='" + txtNumofyrDoingEfile.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",website='" + txtWebsite.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",website='" + BraneNo.AddOrRemoveSplChar(txtWebsite.JALVOTIXText, "TOXML") + "'";
                                 if (this.txtNumofBankProd.JALVOTIXText != "")
                                 {
                                     strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Numof_bank_prod='" + txtNumofBankProd.JALVOTIXText + "'";
@@ -337,28 +337,28 @@ namespace NorsaVo.ELLAFEN
                             {
 
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + " efin_owner_prefix='" + Convert.ToString(this.rdoEfinOwnerPrefix.Value) + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_fname='" + txtEfinOwnerFname.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_initial='" + txtEfinOwnerInitial.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_lname='" + txtEfinOwnerLname.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_fname='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerFname.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_initial='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerInitial.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_lname='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerLname.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_ssn='" + BraneNo.FormatSSN(txtEfinOwnerSsn.JALVOTIXText) + "'";
                                 string strEfinOwnerEin = txtEfinOwnerEin.JALVOTIXText.Replace("-", "");
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_ein='" + strEfinOwnerEin + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_DOB_mon='" + cboEfinOwnerDobMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_DOB_date='" + cboEfinOwnerDobDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_DOB_year='" + cboEfinOwnerDobYear.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_address1='" + txtEfinOwnerAddress1.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_address2='" + txtEfinOwnerAddress2.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_city='" + txtEfinOwnerCity.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_address1='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerAddress1.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_address2='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerAddress2.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_city='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerCity.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_state='" + strEfinOwnerState + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_zip='" + txtEfinOwnerZip.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_zipext='" + txtEfinOwnerZipext.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_ph_code='" + txtEfinOwnerPhCode.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_zip='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerZip.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_zipext='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerZipext.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_ph_code='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerPhCode.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_ph_num='" + txtEfinOwnerPhNum.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_cell_code='" + txtEfinOwnerCellCode.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_cell_num='" + txtEfinOwnerCellNum.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_email='" + txtEfinOwnerEmail.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_email='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerEmail.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_id_type='" + cboEfinOwnerIdType.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_id_num='" + txtEfinOwnerIdNum.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_id_num='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerIdNum.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_id_issue_mon='" + cboEfinOwnerIdIssueMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_id_issue_date='" + cboEfinOwnerIdIssueDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",efin_owner_id_issue_year='" + cboEfinOwnerIdIssueYear.Value + "'";
@@ -403,17 +403,17 @@ namespace NorsaVo.ELLAFEN
                             {
 
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + " prim_contact_prefix='" + getRdoOptionValue(rdoPrimContactPrefix) + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_contact_fname='" + txtPrimContactFname.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_contact_lname='" + txtPrimContactLname.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_contact_fname='" + BraneNo.AddOrRemoveSplChar(txtPrimContactFname.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_contact_lname='" + BraneNo.AddOrRemoveSplChar(txtPrimContactLname.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_contact_pref_lang='" + getRdoOptionValue(rdoPrimContactPrefLang) + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",checkprint_email='" + txtCheckprintEmail.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_cont_email='" + txtPrimContEmail.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",checkprint_email='" + BraneNo.AddOrRemoveSplChar(txtCheckprintEmail.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_cont_email='" + BraneNo.AddOrRemoveSplChar(txtPrimContEmail.JALVOTIXText, "TOXML") + "'";
                                 if (txtPrimContEmail.JALVOTIXText == "")
                                 {
                                     this.txtPrimContEmail.JALVOTIXText = this.mstrprepfirmEmailAddr;
                                 }
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_cont_job_title='" + txtPrimContJobTitle.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_cont_ptin='" + txtPrimContPtin.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_cont_job_title='" + BraneNo.AddOrRemoveSplChar(txtPrimContJobTitle.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_cont_ptin='" + BraneNo.AddOrRemoveSplChar(txtPrimContPtin.JALVOTIXText, "TOXML") + "'";
                                 string strPrimContSsn = this.txtPrimContSsn.JALVOTIXText.Replace("-", "");
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prim_cont_ssn='" + strPrimContSsn + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",prioryr_bank='" + cboPrioryrBank.Value + "'";
@@ -458,63 +458,63 @@ namespace NorsaVo.ELLAFEN
                             {
 
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + "owner_prefix='" + getRdoOptionValue(rdoOwnerPrefix) + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_fname='" + txtOwnerFname.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_initial='" + txtOwnerInitial.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_lname='" + txtOwnerLname.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_fname='" + BraneNo.AddOrRemoveSplChar(txtOwnerFname.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_initial='" + BraneNo.AddOrRemoveSplChar(txtOwnerInitial.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_lname='" + BraneNo.AddOrRemoveSplChar(txtOwnerLname.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_ssn='" + BraneNo.FormatSSN(txtOwnerSsn.JALVOTIXText) + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_DOB_mon='" + cboOwnerDobMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_DOB_date='" + cboOwnerDobDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_DOB_year='" + cboOwnerDobYear.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_ph_code='" + txtOwnerPhCode.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_ph_num='" + txtOwnerPhNum.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_cell_code='" + txtOwnerCellCode.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_cell_num='" + txtOwnerCellNum.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_ph_code='" + BraneNo.AddOrRemoveSplChar(txtOwnerPhCode.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_ph_num='" + BraneNo.AddOrRemoveSplChar(txtOwnerPhNum.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_cell_code='" + BraneNo.AddOrRemoveSplChar(txtOwnerCellCode.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_cell_num='" + BraneNo.AddOrRemoveSplChar(txtOwnerCellNum.JALVOTIXText, "TOXML") + "'";
 
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_percent_owned='" + BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText)) + "'";
 
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_type='" + cboOwnerIdType.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_num='" + txtOwnerIdNum.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_num='" + BraneNo.AddOrRemoveSplChar(txtOwnerIdNum.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_issue_mon='" + cboOwnerIdIssueMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_issue_date='" + cboOwnerIdIssueDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_issue_year='" + cboOwnerIdIssueYear.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_exp_mon='" + cboOwnerIdExpMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_exp_date='" + cboOwnerIdExpDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_exp_year='" + cboOwnerIdExpYear.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_address1='" + txtOwnerAddress1.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_address2='" + txtOwnerAddress2.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_city='" + txtOwnerCity.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_address1='" + BraneNo.AddOrRemoveSplChar(txtOwnerAddress1.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_address2='" + BraneNo.AddOrRemoveSplChar(txtOwnerAddress2.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_city='" + BraneNo.AddOrRemoveSplChar(txtOwnerCity.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_state='" + strOwnerState + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_zip='" + txtOwnerZip.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_zipext='" + txtOwnerZipext.JALVOTIXText + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner_id_issue_st='" + cboOwnerIdIssueSt.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_prefix='" + getRdoOptionValue(rdoOwner2Prefix) + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_fname='" + txtOwner2Fname.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_initial='" + txtOwner2Initial.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_lname='" + txtOwner2Lname.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_fname='" + BraneNo.AddOrRemoveSplChar(txtOwner2Fname.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_initial='" + BraneNo.AddOrRemoveSplChar(txtOwner2Initial.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_lname='" + BraneNo.AddOrRemoveSplChar(txtOwner2Lname.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_ssn='" + BraneNo.FormatSSN(txtOwner2Ssn.JALVOTIXText) + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_DOB_mon='" + cboOwner2DobMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_DOB_date='" + cboOwner2DobDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_DOB_year='" + cboOwner2DobYear.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_ph_code='" + txtOwner2PhCode.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_ph_num='" + txtOwner2PhNum.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_cell_code='" + txtOwner2CellCode.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_cell_num='" + txtOwner2CellNum.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_ph_code='" + BraneNo.AddOrRemoveSplChar(txtOwner2PhCode.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_ph_num='" + BraneNo.AddOrRemoveSplChar(txtOwner2PhNum.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_cell_code='" + BraneNo.AddOrRemoveSplChar(txtOwner2CellCode.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_cell_num='" + BraneNo.AddOrRemoveSplChar(txtOwner2CellNum.JALVOTIXText, "TOXML") + "'";
 
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_percent_owned='" + BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtOwner2PercentOwned.JALVOTIXText)) + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_type='" + cboOwner2IdType.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_num='" + txtOwner2IdNum.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_num='" + BraneNo.AddOrRemoveSplChar(txtOwner2IdNum.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_issue_mon='" + cboOwner2IdIssueMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_issue_date='" + cboOwner2IdIssueDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_issue_year='" + cboOwner2IdIssueYear.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_exp_mon='" + cboOwner2IdExpMon.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_exp_date='" + cboOwner2IdExpDate.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_exp_year='" + cboOwner2IdExpYear.Value + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_address1='" + txtOwner2Address1.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_address2='" + txtOwner2Address2.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_city='" + txtOwner2City.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_address1='" + BraneNo.AddOrRemoveSplChar(txtOwner2Address1.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_address2='" + BraneNo.AddOrRemoveSplChar(txtOwner2Address2.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_city='" + BraneNo.AddOrRemoveSplChar(txtOwner2City.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_state='" + strOwner2State + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_zip='" + txtOwner2Zip.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_zipext='" + txtOwner2Zipext.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_zip='" + BraneNo.AddOrRemoveSplChar(txtOwner2Zip.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_zipext='" + BraneNo.AddOrRemoveSplChar(txtOwner2Zipext.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",owner2_id_issue_st='" + cboOwner2IdIssueSt.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Enroll_last_updated_date='" + DateTime.Now.ToString() + "'";
                                 if (BraneNo.gstrSoftwareModeInd == "SQL")
@@ -552,18 +552,18 @@ namespace NorsaVo.ELLAFEN
                         case "PG7":
                             {
 
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + " shipping_address1='" + txtShippingAddress1.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_address2='" + txtShippingAddress2.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_city='" + txtShippingCity.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + " shipping_address1='" + BraneNo.AddOrRemoveSplChar(txtShippingAddress1.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_address2='" + BraneNo.AddOrRemoveSplChar(txtShippingAddress2.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_city='" + BraneNo.AddOrRemoveSplChar(txtShippingCity.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_state='" + cboShippingState.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_zip='" + txtShippingZip.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_zipext='" + txtShippingZipext.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_address1='" + txtMailingAddress1.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_address2='" + txtMailingAddress2.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_city='" + txtMailingCity.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",shipping_zipext='" + BraneNo.AddOrRemoveSplChar(txtShippingZipext.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_address1='" + BraneNo.AddOrRemoveSplChar(txtMailingAddress1.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_address2='" + BraneNo.AddOrRemoveSplChar(txtMailingAddress2.JALVOTIXText, "TOXML") + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_city='" + BraneNo.AddOrRemoveSplChar(txtMailingCity.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_state='" + cboMailingState.Value + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_zip='" + txtMailingZip.JALVOTIXText + "'";
-                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_zipext='" + txtMailingZipext.JALVOTIXText + "'";
+                                strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",mailing_zipext='" + BraneNo.AddOrRemoveSplChar(txtMailingZipext.JALVOTIXText, "TOXML") + "'";
                                 strMimemexEnrlupdQuery = strMimemexEnrlupdQuery + ",Enroll_last_updated_date='" + DateTime.Now.ToString() + "'";
                                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                                 {

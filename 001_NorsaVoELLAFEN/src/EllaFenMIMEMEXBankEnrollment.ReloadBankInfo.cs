@@ -169,9 +169,9 @@ namespace NorsaVo.ELLAFEN
 						ReloadFeeDetails();
 						if (NorsaVo.TalviRel.BraneNo.gblnCmnTransFeeInd)
 							txtTransmitterFee.JALVOTIXText = "0";
-						txtBankAccname.JALVOTIXText = dtResData.Rows[0]["bank_accname"].ToString();
-						txtBankRtn.JALVOTIXText = dtResData.Rows[0]["bank_rtn"].ToString();
-						txtBankDan.JALVOTIXText = dtResData.Rows[0]["bank_dan"].ToString();
+						txtBankAccname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["bank_accname"].ToString(), "TOORIGINAL");
+						txtBankRtn.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["bank_rtn"].ToString(), "TOORIGINAL");
+						txtBankDan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["bank_dan"].ToString(), "TOORIGINAL");
 						rdoBankAcctype.Value = dtResData.Rows[0]["bank_acctype"].ToString();
 						string strBankRelTypeValue = dtResData.Rows[0]["bank_relationtype"].ToString();
 
@@ -187,12 +187,12 @@ namespace NorsaVo.ELLAFEN
 							txtEnrollEfin.JALVOTIXText = dtResData.Rows[0]["Enroll_efin"].ToString();
 						}
 						txtEroEin.JALVOTIXText = dtResData.Rows[0]["ERO_ein"].ToString();
-						txtEinBusinessName.JALVOTIXText = dtResData.Rows[0]["ein_business_name"].ToString();
-						txtOfficeName.JALVOTIXText = dtResData.Rows[0]["office_name"].ToString();
+						txtEinBusinessName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ein_business_name"].ToString(), "TOORIGINAL");
+						txtOfficeName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_name"].ToString(), "TOORIGINAL");
 						cboOfficeType.Value = dtResData.Rows[0]["office_type"].ToString();
-						txtOfficeAddress1.JALVOTIXText = dtResData.Rows[0]["office_address1"].ToString();
-						txtOfficeAddress2.JALVOTIXText = dtResData.Rows[0]["office_address2"].ToString();
-						txtOfficeCity.JALVOTIXText = dtResData.Rows[0]["office_city"].ToString();
+						txtOfficeAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_address1"].ToString(), "TOORIGINAL");
+						txtOfficeAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_address2"].ToString(), "TOORIGINAL");
+						txtOfficeCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_city"].ToString(), "TOORIGINAL");
 						cboOfficeState.Value = dtResData.Rows[0]["office_state"].ToString();
 						txtOfficeZipcode.JALVOTIXText = dtResData.Rows[0]["office_zipcode"].ToString();
 						txtOfficeZipext.JALVOTIXText = dtResData.Rows[0]["office_zipext"].ToString();
@@ -209,7 +209,7 @@ namespace NorsaVo.ELLAFEN
 						txtNumofyrBusiness.JALVOTIXText = dtResData.Rows[0]["Numofyr_business"].ToString();
 						txtNumofyrDoingEfile.JALVOTIXText = dtResData.Rows[0]["Numofyr_doing_efile"].ToString();
 						txtNumofPersonnelInoffice.JALVOTIXText = dtResData.Rows[0]["Numof_personnel_inoffice"].ToString();
-						txtWebsite.JALVOTIXText = dtResData.Rows[0]["website"].ToString();
+						txtWebsite.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["website"].ToString(), "TOORIGINAL");
 						txtNumofBankProd.JALVOTIXText = dtResData.Rows[0]["Numof_bank_prod"].ToString();
 						txtPrioryrEfin.JALVOTIXText = dtResData.Rows[0]["prioryr_efin"].ToString();
 						fnAssignOfficeAddress();
@@ -221,9 +221,9 @@ namespace NorsaVo.ELLAFEN
 							strPrefixValue = "1";
 
 						rdoEfinOwnerPrefix.Value = strPrefixValue;
-						txtEfinOwnerFname.JALVOTIXText = dtResData.Rows[0]["efin_owner_fname"].ToString();
-						txtEfinOwnerInitial.JALVOTIXText = dtResData.Rows[0]["efin_owner_initial"].ToString();
-						txtEfinOwnerLname.JALVOTIXText = dtResData.Rows[0]["efin_owner_lname"].ToString();
+						txtEfinOwnerFname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_fname"].ToString(), "TOORIGINAL");
+						txtEfinOwnerInitial.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_initial"].ToString(), "TOORIGINAL");
+						txtEfinOwnerLname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_lname"].ToString(), "TOORIGINAL");
 						txtEfinOwnerSsn.JALVOTIXText = dtResData.Rows[0]["efin_owner_ssn"].ToString();
 						if (txtEfinOwnerSsn.JALVOTIXText.Trim().Length == 9)
 						{
@@ -236,22 +236,22 @@ namespace NorsaVo.ELLAFEN
 						cboEfinOwnerDobYear.Value = dtResData.Rows[0]["efin_owner_DOB_year"].ToString();
 
 
-						txtEfinOwnerAddress1.JALVOTIXText = dtResData.Rows[0]["efin_owner_address1"].ToString();
-						txtEfinOwnerAddress2.JALVOTIXText = dtResData.Rows[0]["efin_owner_address2"].ToString();
-						txtEfinOwnerCity.JALVOTIXText = dtResData.Rows[0]["efin_owner_city"].ToString();
+						txtEfinOwnerAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_address1"].ToString(), "TOORIGINAL");
+						txtEfinOwnerAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_address2"].ToString(), "TOORIGINAL");
+						txtEfinOwnerCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_city"].ToString(), "TOORIGINAL");
 						cboEfinOwnerState.Value = dtResData.Rows[0]["efin_owner_state"].ToString();
-						txtEfinOwnerZip.JALVOTIXText = dtResData.Rows[0]["efin_owner_zip"].ToString();
-						txtEfinOwnerZipext.JALVOTIXText = dtResData.Rows[0]["efin_owner_zipext"].ToString();
-						txtEfinOwnerPhCode.JALVOTIXText = dtResData.Rows[0]["efin_owner_ph_code"].ToString();
+						txtEfinOwnerZip.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_zip"].ToString(), "TOORIGINAL");
+						txtEfinOwnerZipext.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_zipext"].ToString(), "TOORIGINAL");
+						txtEfinOwnerPhCode.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_ph_code"].ToString(), "TOORIGINAL");
 						txtEfinOwnerPhNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_ph_num"].ToString();
 						txtEfinOwnerCellCode.JALVOTIXText = dtResData.Rows[0]["efin_owner_cell_code"].ToString();
 						txtEfinOwnerCellNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_cell_num"].ToString();
-						txtEfinOwnerEmail.JALVOTIXText = dtResData.Rows[0]["efin_owner_email"].ToString();
+						txtEfinOwnerEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_email"].ToString(), "TOORIGINAL");
 						string strIdTypeValue = dtResData.Rows[0]["efin_owner_id_type"].ToString();
 						if (strIdTypeValue == "")
 							strIdTypeValue = "1";
 						cboEfinOwnerIdType.Value = strIdTypeValue;
-						txtEfinOwnerIdNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_id_num"].ToString();
+						txtEfinOwnerIdNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_id_num"].ToString(), "TOORIGINAL");
 						cboEfinOwnerIdIssueMon.Value = dtResData.Rows[0]["efin_owner_id_issue_mon"].ToString();
 						cboEfinOwnerIdIssueDate.Value = dtResData.Rows[0]["efin_owner_id_issue_date"].ToString();
 						cboEfinOwnerIdIssueYear.Value = dtResData.Rows[0]["efin_owner_id_issue_year"].ToString();
@@ -269,18 +269,18 @@ namespace NorsaVo.ELLAFEN
 							strPrimPrefixValue = "1";
 						rdoPrimContactPrefix.Value = strPrimPrefixValue;
 
-						txtPrimContactFname.JALVOTIXText = dtResData.Rows[0]["prim_contact_fname"].ToString();
-						txtPrimContactLname.JALVOTIXText = dtResData.Rows[0]["prim_contact_lname"].ToString();
+						txtPrimContactFname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_contact_fname"].ToString(), "TOORIGINAL");
+						txtPrimContactLname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_contact_lname"].ToString(), "TOORIGINAL");
 
 						string strPrefLangValue = dtResData.Rows[0]["prim_contact_pref_lang"].ToString();
 						if (strPrefLangValue == "")
 							strPrefLangValue = "1";
 						rdoPrimContactPrefLang.Value = strPrefLangValue;
 
-						txtCheckprintEmail.JALVOTIXText = dtResData.Rows[0]["checkprint_email"].ToString();
-						txtPrimContEmail.JALVOTIXText = dtResData.Rows[0]["prim_cont_email"].ToString();
-						txtPrimContJobTitle.JALVOTIXText = dtResData.Rows[0]["prim_cont_job_title"].ToString();
-						txtPrimContPtin.JALVOTIXText = dtResData.Rows[0]["prim_cont_ptin"].ToString();
+						txtCheckprintEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["checkprint_email"].ToString(), "TOORIGINAL");
+						txtPrimContEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_cont_email"].ToString(), "TOORIGINAL");
+						txtPrimContJobTitle.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_cont_job_title"].ToString(), "TOORIGINAL");
+						txtPrimContPtin.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_cont_ptin"].ToString(), "TOORIGINAL");
 						txtPrimContSsn.JALVOTIXText = dtResData.Rows[0]["prim_cont_ssn"].ToString();
 						if (txtPrimContSsn.JALVOTIXText.Trim().Length == 9)
 						{
@@ -542,9 +542,9 @@ namespace NorsaVo.ELLAFEN
 							strPrefixValue = "1";
 
 						rdoOwnerPrefix.Value = strPrefixValue;
-						txtOwnerFname.JALVOTIXText = dtResData.Rows[0]["owner_fname"].ToString();
-						txtOwnerInitial.JALVOTIXText = dtResData.Rows[0]["owner_initial"].ToString();
-						txtOwnerLname.JALVOTIXText = dtResData.Rows[0]["owner_lname"].ToString();
+						txtOwnerFname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_fname"].ToString(), "TOORIGINAL");
+						txtOwnerInitial.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_initial"].ToString(), "TOORIGINAL");
+						txtOwnerLname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_lname"].ToString(), "TOORIGINAL");
 						txtOwnerSsn.JALVOTIXText = dtResData.Rows[0]["owner_ssn"].ToString();
 						if (txtOwnerSsn.JALVOTIXText.Trim().Length == 9)
 						{
@@ -554,14 +554,14 @@ namespace NorsaVo.ELLAFEN
 						cboOwnerDobDate.Value = dtResData.Rows[0]["owner_DOB_date"].ToString();
 						cboOwnerDobYear.Value = dtResData.Rows[0]["owner_DOB_year"].ToString();
 
-						txtOwnerPhCode.JALVOTIXText = dtResData.Rows[0]["owner_ph_code"].ToString();
-						txtOwnerPhNum.JALVOTIXText = dtResData.Rows[0]["owner_ph_num"].ToString();
-						txtOwnerCellCode.JALVOTIXText = dtResData.Rows[0]["owner_cell_code"].ToString();
-						txtOwnerCellNum.JALVOTIXText = dtResData.Rows[0]["owner_cell_num"].ToString();
+						txtOwnerPhCode.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_ph_code"].ToString(), "TOORIGINAL");
+						txtOwnerPhNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_ph_num"].ToString(), "TOORIGINAL");
+						txtOwnerCellCode.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_cell_code"].ToString(), "TOORIGINAL");
+						txtOwnerCellNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_cell_num"].ToString(), "TOORIGINAL");
 
 						txtOwnerPercentOwned.JALVOTIXText = dtResData.Rows[0]["owner_percent_owned"].ToString();
 						cboOwnerIdType.Value = dtResData.Rows[0]["owner_id_type"].ToString();
-						txtOwnerIdNum.JALVOTIXText = dtResData.Rows[0]["owner_id_num"].ToString();
+						txtOwnerIdNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_id_num"].ToString(), "TOORIGINAL");
 						cboOwnerIdIssueMon.Value = dtResData.Rows[0]["owner_id_issue_mon"].ToString();
 						cboOwnerIdIssueDate.Value = dtResData.Rows[0]["owner_id_issue_date"].ToString();
 						cboOwnerIdIssueYear.Value = dtResData.Rows[0]["owner_id_issue_year"].ToString();
@@ -569,9 +569,9 @@ namespace NorsaVo.ELLAFEN
 						cboOwnerIdExpDate.Value = dtResData.Rows[0]["owner_id_exp_date"].ToString();
 						cboOwnerIdExpYear.Value = dtResData.Rows[0]["owner_id_exp_year"].ToString();
 						cboOwnerIdIssueSt.Value = dtResData.Rows[0]["owner_id_issue_st"].ToString();
-						txtOwnerAddress1.JALVOTIXText = dtResData.Rows[0]["owner_address1"].ToString();
-						txtOwnerAddress2.JALVOTIXText = dtResData.Rows[0]["owner_address2"].ToString();
-						txtOwnerCity.JALVOTIXText = dtResData.Rows[0]["owner_city"].ToString();
+						txtOwnerAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_address1"].ToString(), "TOORIGINAL");
+						txtOwnerAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_address2"].ToString(), "TOORIGINAL");
+						txtOwnerCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_city"].ToString(), "TOORIGINAL");
 						cboOwnerState.Value = dtResData.Rows[0]["owner_state"].ToString();
 						txtOwnerZip.JALVOTIXText = dtResData.Rows[0]["owner_zip"].ToString();
 						txtOwnerZipext.JALVOTIXText = dtResData.Rows[0]["owner_zipext"].ToString();
@@ -583,9 +583,9 @@ namespace NorsaVo.ELLAFEN
 							strOwner2PrefixValue = "1";
 
 						rdoOwner2Prefix.Value = strOwner2PrefixValue;
-						txtOwner2Fname.JALVOTIXText = dtResData.Rows[0]["owner2_fname"].ToString();
-						txtOwner2Initial.JALVOTIXText = dtResData.Rows[0]["owner2_initial"].ToString();
-						txtOwner2Lname.JALVOTIXText = dtResData.Rows[0]["owner2_lname"].ToString();
+						txtOwner2Fname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_fname"].ToString(), "TOORIGINAL");
+						txtOwner2Initial.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_initial"].ToString(), "TOORIGINAL");
+						txtOwner2Lname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_lname"].ToString(), "TOORIGINAL");
 						txtOwner2Ssn.JALVOTIXText = dtResData.Rows[0]["owner2_ssn"].ToString();
 						if (txtOwner2Ssn.JALVOTIXText.Trim().Length == 9)
 						{
@@ -596,45 +596,45 @@ namespace NorsaVo.ELLAFEN
 						cboOwner2DobDate.Value = dtResData.Rows[0]["owner2_DOB_date"].ToString();
 						cboOwner2DobYear.Value = dtResData.Rows[0]["owner2_DOB_year"].ToString();
 
-						txtOwner2PhCode.JALVOTIXText = dtResData.Rows[0]["owner2_ph_code"].ToString();
-						txtOwner2PhNum.JALVOTIXText = dtResData.Rows[0]["owner2_ph_num"].ToString();
-						txtOwner2CellCode.JALVOTIXText = dtResData.Rows[0]["owner2_cell_code"].ToString();
-						txtOwner2CellNum.JALVOTIXText = dtResData.Rows[0]["owner2_cell_num"].ToString();
+						txtOwner2PhCode.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_ph_code"].ToString(), "TOORIGINAL");
+						txtOwner2PhNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_ph_num"].ToString(), "TOORIGINAL");
+						txtOwner2CellCode.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_cell_code"].ToString(), "TOORIGINAL");
+						txtOwner2CellNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_cell_num"].ToString(), "TOORIGINAL");
 						txtOwner2PercentOwned.JALVOTIXText = dtResData.Rows[0]["owner2_percent_owned"].ToString();
 						if ((txtOwner2PercentOwned.JALVOTIXText == "0"))
 							txtOwner2PercentOwned.JALVOTIXText = "";
 						cboOwner2IdType.Value = dtResData.Rows[0]["owner2_id_type"].ToString();
-						txtOwner2IdNum.JALVOTIXText = dtResData.Rows[0]["owner2_id_num"].ToString();
+						txtOwner2IdNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_id_num"].ToString(), "TOORIGINAL");
 						cboOwner2IdIssueMon.Value = dtResData.Rows[0]["owner2_id_issue_mon"].ToString();
 						cboOwner2IdIssueDate.Value = dtResData.Rows[0]["owner2_id_issue_date"].ToString();
 						cboOwner2IdIssueYear.Value = dtResData.Rows[0]["owner2_id_issue_year"].ToString();
 						cboOwner2IdExpMon.Value = dtResData.Rows[0]["owner2_id_exp_mon"].ToString();
 						cboOwner2IdExpDate.Value = dtResData.Rows[0]["owner2_id_exp_date"].ToString();
 						cboOwner2IdExpYear.Value = dtResData.Rows[0]["owner2_id_exp_year"].ToString();
-						txtOwner2Address1.JALVOTIXText = dtResData.Rows[0]["owner2_address1"].ToString();
-						txtOwner2Address2.JALVOTIXText = dtResData.Rows[0]["owner2_address2"].ToString();
-						txtOwner2City.JALVOTIXText = dtResData.Rows[0]["owner2_city"].ToString();
+						txtOwner2Address1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_address1"].ToString(), "TOORIGINAL");
+						txtOwner2Address2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_address2"].ToString(), "TOORIGINAL");
+						txtOwner2City.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_city"].ToString(), "TOORIGINAL");
 						if ((dtResData.Rows[0]["owner2_state"] + "") != "")
 							cboOwner2State.Value = dtResData.Rows[0]["owner2_state"].ToString();
-						txtOwner2Zip.JALVOTIXText = dtResData.Rows[0]["owner2_zip"].ToString();
-						txtOwner2Zipext.JALVOTIXText = dtResData.Rows[0]["owner2_zipext"].ToString();
+						txtOwner2Zip.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_zip"].ToString(), "TOORIGINAL");
+						txtOwner2Zipext.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_zipext"].ToString(), "TOORIGINAL");
 
 						cboOwner2IdIssueSt.Value = dtResData.Rows[0]["owner2_id_issue_st"].ToString();
 					}
 					else if ((strMIMEMEXEnrlCurrPage == "PG7"))
 					{
-						txtShippingAddress1.JALVOTIXText = dtResData.Rows[0]["shipping_address1"].ToString();
-						txtShippingAddress2.JALVOTIXText = dtResData.Rows[0]["shipping_address2"].ToString();
-						txtShippingCity.JALVOTIXText = dtResData.Rows[0]["shipping_city"].ToString();
+						txtShippingAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_address1"].ToString(), "TOORIGINAL");
+						txtShippingAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_address2"].ToString(), "TOORIGINAL");
+						txtShippingCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_city"].ToString(), "TOORIGINAL");
 						cboShippingState.Value = dtResData.Rows[0]["shipping_state"].ToString();
 						txtShippingZip.JALVOTIXText = dtResData.Rows[0]["shipping_zip"].ToString();
-						txtShippingZipext.JALVOTIXText = dtResData.Rows[0]["shipping_zipext"].ToString();
-						txtMailingAddress1.JALVOTIXText = dtResData.Rows[0]["mailing_address1"].ToString();
-						txtMailingAddress2.JALVOTIXText = dtResData.Rows[0]["mailing_address2"].ToString();
-						txtMailingCity.JALVOTIXText = dtResData.Rows[0]["mailing_city"].ToString();
+						txtShippingZipext.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_zipext"].ToString(), "TOORIGINAL");
+						txtMailingAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_address1"].ToString(), "TOORIGINAL");
+						txtMailingAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_address2"].ToString(), "TOORIGINAL");
+						txtMailingCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_city"].ToString(), "TOORIGINAL");
 						cboMailingState.Value = dtResData.Rows[0]["mailing_state"].ToString();
 						txtMailingZip.JALVOTIXText = dtResData.Rows[0]["mailing_zip"].ToString();
-						txtMailingZipext.JALVOTIXText = dtResData.Rows[0]["mailing_zipext"].ToString();
+						txtMailingZipext.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_zipext"].ToString(), "TOORIGINAL");
 					}
 				}
 				else

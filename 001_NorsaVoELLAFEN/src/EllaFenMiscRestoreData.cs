@@ -536,12 +536,12 @@ namespace NorsaVo.ELLAFEN
                                                 string strdoc = "";
                                                 //insert into XML 
                                                 strdoc = "insert into ELLAFEN_doc_manager where ";
-                                                strdoc = strdoc + "first_name='" + dt.Rows[k]["first_name"].ToString() + "' & ";
-                                                strdoc = strdoc + "last_name='" + dt.Rows[k]["last_name"].ToString() + "' & ";
+                                                strdoc = strdoc + "first_name='" + BraneNo.AddOrRemoveSplChar(dt.Rows[k]["first_name"].ToString(), "TOXML") + "' & ";
+                                                strdoc = strdoc + "last_name='" + BraneNo.AddOrRemoveSplChar(dt.Rows[k]["last_name"].ToString(), "TOXML") + "' & ";
                                                 strdoc = strdoc + "ssn='" + dt.Rows[k]["ssn"].ToString() + "' & ";
                                                 strdoc = strdoc + "doc_path='" + dt.Rows[k]["doc_path"].ToString() + "' & ";
                                                 strdoc = strdoc + "doc_Type='" + dt.Rows[k]["doc_Type"].ToString() + "' & ";
-                                                strdoc = strdoc + "descrip='" + dt.Rows[k]["descrip"].ToString() + "' & ";
+                                                strdoc = strdoc + "descrip='" + BraneNo.AddOrRemoveSplChar(dt.Rows[k]["descrip"].ToString(), "TOXML") + "' & ";
                                                 strdoc = strdoc + "CustomerXMLRef='" + dt.Rows[k]["CustomerXMLRef"].ToString() + "' & ";
                                                 strdoc = strdoc + "doc_delete_ind='" + dt.Rows[k]["doc_delete_ind"].ToString() + "' & ";
                                                 strdoc = strdoc + "block_DM_upload_ind='" + dt.Rows[k]["block_DM_upload_ind"].ToString() + "' & ";
@@ -640,7 +640,7 @@ namespace NorsaVo.ELLAFEN
         {
             try
             {
-                string strBaseFull = Path.GetFullPath(strBasePath).TrimEnd('\\', '/') + "\\";
+                string strBaseFull = Path.GetFullPath(strBasePath).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
                 return Path.GetFullPath(strPath).StartsWith(strBaseFull, StringComparison.OrdinalIgnoreCase);
             }
             catch

@@ -107,7 +107,7 @@ namespace NorsaVo.ELLAFEN
         {
             try
             {
-                string strBase = Path.GetFullPath(strBaseFolder).TrimEnd('\\', '/') + "\\";
+                string strBase = Path.GetFullPath(strBaseFolder).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
                 string strFull = Path.GetFullPath(Path.Combine(strBase, strFileName));
                 return strFull.StartsWith(strBase, StringComparison.OrdinalIgnoreCase);
             }
@@ -500,12 +500,12 @@ namespace NorsaVo.ELLAFEN
                                                 File.Copy(strDocPath + "\\" + strDocFile, strMasterApplicationDocumentPath + "\\" + strDocFile);
                                                 string strInsertsql = "";
                                                 strInsertsql = "insert into ELLAFEN_doc_manager where ";
-                                                strInsertsql = strInsertsql + "first_name='" + dtblDocManager.Rows[j]["first_name"].ToString() + "' & ";
-                                                strInsertsql = strInsertsql + "last_name='" + dtblDocManager.Rows[j]["last_name"].ToString() + "' & ";
+                                                strInsertsql = strInsertsql + "first_name='" + BraneNo.AddOrRemoveSplChar(dtblDocManager.Rows[j]["first_name"].ToString(), "TOXML") + "' & ";
+                                                strInsertsql = strInsertsql + "last_name='" + BraneNo.AddOrRemoveSplChar(dtblDocManager.Rows[j]["last_name"].ToString(), "TOXML") + "' & ";
                                                 strInsertsql = strInsertsql + "ssn='" + dtblDocManager.Rows[j]["ssn"].ToString() + "' & ";
                                                 strInsertsql = strInsertsql + "doc_path='" + dtblDocManager.Rows[j]["doc_path"].ToString() + "' & ";
                                                 strInsertsql = strInsertsql + "doc_Type='" + dtblDocManager.Rows[j]["doc_Type"].ToString() + "' & ";
-                                                strInsertsql = strInsertsql + "descrip='" + dtblDocManager.Rows[j]["descrip"].ToString() + "' & ";
+                                                strInsertsql = strInsertsql + "descrip='" + BraneNo.AddOrRemoveSplChar(dtblDocManager.Rows[j]["descrip"].ToString(), "TOXML") + "' & ";
                                                 strInsertsql = strInsertsql + "CustomerXMLRef='" + dtblDocManager.Rows[j]["CustomerXMLRef"].ToString() + "' & ";
                                                 strInsertsql = strInsertsql + "doc_delete_ind='" + dtblDocManager.Rows[j]["doc_delete_ind"].ToString() + "' & ";
                                                 strInsertsql = strInsertsql + "block_DM_upload_ind='" + dtblDocManager.Rows[j]["block_DM_upload_ind"].ToString() + "' & ";

@@ -254,9 +254,9 @@ namespace NorsaVo.ELLAFEN
 								if (mstrRefundAdvEnrollInd == "0")
 								{
 									strsql += ",fee_deduct_ind='0'";
-									strsql = strsql + ",bank_accname='" + txtBankAccname.JALVOTIXText + "'";
+									strsql = strsql + ",bank_accname='" + BraneNo.AddOrRemoveSplChar(txtBankAccname.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",bank_rtn='" + txtBankRtn.JALVOTIXText + "'";
-									strsql = strsql + ",bank_dan='" + txtBankDan.JALVOTIXText + "'";
+									strsql = strsql + ",bank_dan='" + BraneNo.AddOrRemoveSplChar(txtBankDan.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",bank_acctype='" + Convert.ToString(rdoBankAcctype.Value) + "'";
 									strsql = strsql + ",bank_relationtype='" + Convert.ToString(rdoBankRelationtype.Value) + "'";
 								}
@@ -298,14 +298,14 @@ namespace NorsaVo.ELLAFEN
 										strsql = strsql + ",Master_efin='" + txtMasterEfin.JALVOTIXText + "'";
 									else
 										strsql += ",Master_efin=''";
-									strsql = strsql + ",office_name='" + txtOfficeName.JALVOTIXText + "'";
+									strsql = strsql + ",office_name='" + BraneNo.AddOrRemoveSplChar(txtOfficeName.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",office_type='" + cboOfficeType.Value + "'";
 									string strEROEin = txtEroEin.JALVOTIXText.Replace("-", "");
 									strsql = strsql + ",ERO_ein='" + strEROEin + "'";
-									strsql = strsql + ",ein_business_name='" + txtEinBusinessName.JALVOTIXText.Trim() + "'";
-									strsql = strsql + ",office_address1='" + txtOfficeAddress1.JALVOTIXText + "'";
-									strsql = strsql + ",office_address2='" + txtOfficeAddress2.JALVOTIXText + "'";
-									strsql = strsql + ",office_city='" + txtOfficeCity.JALVOTIXText + "'";
+									strsql = strsql + ",ein_business_name='" + BraneNo.AddOrRemoveSplChar(txtEinBusinessName.JALVOTIXText.Trim(), "TOXML") + "'";
+									strsql = strsql + ",office_address1='" + BraneNo.AddOrRemoveSplChar(txtOfficeAddress1.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",office_address2='" + BraneNo.AddOrRemoveSplChar(txtOfficeAddress2.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",office_city='" + BraneNo.AddOrRemoveSplChar(txtOfficeCity.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",office_zipcode='" + txtOfficeZipcode.JALVOTIXText + "'";
 									strsql = strsql + ",office_zipext='" + txtOfficeZipext.JALVOTIXText + "'";
 									strsql = strsql + ",office_ph_code='" + txtOfficePhCode.JALVOTIXText + "'";
@@ -324,7 +324,7 @@ namespace NorsaVo.ELLAFEN
 									strsql = strsql + ",Numof_personnel_inoffice='" + txtNumofPersonnelInoffice.JALVOTIXText + "'";
 									strsql = strsql + ",Numofyr_business='" + txtNumofyrBusiness.JALVOTIXText + "'";
 									strsql = strsql + ",Numofyr_doing_efile='" + txtNumofyrDoingEfile.JALVOTIXText + "'";
-									strsql = strsql + ",website='" + txtWebsite.JALVOTIXText + "'";
+									strsql = strsql + ",website='" + BraneNo.AddOrRemoveSplChar(txtWebsite.JALVOTIXText, "TOXML") + "'";
 									if (txtNumofBankProd.JALVOTIXText != "")
 										strsql = strsql + ",Numof_bank_prod='" + txtNumofBankProd.JALVOTIXText + "'";
 									else
@@ -361,18 +361,18 @@ namespace NorsaVo.ELLAFEN
 								if (mstrRefundAdvEnrollInd == "0")
 								{
 									strsql = strsql + "efin_owner_prefix='" + Convert.ToString(rdoEfinOwnerPrefix.Value) + "'";
-									strsql = strsql + ",efin_owner_fname='" + txtEfinOwnerFname.JALVOTIXText + "'";
-									strsql = strsql + ",efin_owner_initial='" + txtEfinOwnerInitial.JALVOTIXText + "'";
-									strsql = strsql + ",efin_owner_lname='" + txtEfinOwnerLname.JALVOTIXText + "'";
+									strsql = strsql + ",efin_owner_fname='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerFname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",efin_owner_initial='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerInitial.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",efin_owner_lname='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerLname.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",efin_owner_ssn='" + BraneNo.FormatSSN(txtEfinOwnerSsn.JALVOTIXText) + "'";
 									string strEFINOwnerEIN = txtEfinOwnerEin.JALVOTIXText.Replace("-", "");
 									strsql = strsql + ",efin_owner_ein='" + strEFINOwnerEIN + "'";
 									strsql = strsql + ",efin_owner_DOB_mon='" + cboEfinOwnerDobMon.Value + "'";
 									strsql = strsql + ",efin_owner_DOB_date='" + cboEfinOwnerDobDate.Value + "'";
 									strsql = strsql + ",efin_owner_DOB_year='" + cboEfinOwnerDobYear.Value + "'";
-									strsql = strsql + ",efin_owner_address1='" + txtEfinOwnerAddress1.JALVOTIXText + "'";
-									strsql = strsql + ",efin_owner_address2='" + txtEfinOwnerAddress2.JALVOTIXText + "'";
-									strsql = strsql + ",efin_owner_city='" + txtEfinOwnerCity.JALVOTIXText + "'";
+									strsql = strsql + ",efin_owner_address1='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerAddress1.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",efin_owner_address2='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerAddress2.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",efin_owner_city='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerCity.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",efin_owner_state='" + efin_owner_state + "'";
 									strsql = strsql + ",efin_owner_zip='" + txtEfinOwnerZip.JALVOTIXText + "'";
 									strsql = strsql + ",efin_owner_zipext='" + txtEfinOwnerZipext.JALVOTIXText + "'";
@@ -380,9 +380,9 @@ namespace NorsaVo.ELLAFEN
 									strsql = strsql + ",efin_owner_ph_num='" + txtEfinOwnerPhNum.JALVOTIXText + "'";
 									strsql = strsql + ",efin_owner_cell_code='" + txtEfinOwnerCellCode.JALVOTIXText + "'";
 									strsql = strsql + ",efin_owner_cell_num='" + txtEfinOwnerCellNum.JALVOTIXText + "'";
-									strsql = strsql + ",efin_owner_email='" + txtEfinOwnerEmail.JALVOTIXText + "'";
+									strsql = strsql + ",efin_owner_email='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerEmail.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",efin_owner_id_type='" + cboEfinOwnerIdType.Value + "'";
-									strsql = strsql + ",efin_owner_id_num='" + txtEfinOwnerIdNum.JALVOTIXText + "'";
+									strsql = strsql + ",efin_owner_id_num='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerIdNum.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",efin_owner_id_issue_mon='" + cboEfinOwnerIdIssueMon.Value + "'";
 									strsql = strsql + ",efin_owner_id_issue_date='" + cboEfinOwnerIdIssueDate.Value + "'";
 									strsql = strsql + ",efin_owner_id_issue_year='" + cboEfinOwnerIdIssueYear.Value + "'";
@@ -390,7 +390,7 @@ namespace NorsaVo.ELLAFEN
 									strsql = strsql + ",efin_owner_id_exp_date='" + cboEfinOwnerIdExpDate.Value + "'";
 									strsql = strsql + ",efin_owner_id_exp_year='" + cboEfinOwnerIdExpYear.Value + "'";
 									strsql = strsql + ",efin_owner_id_issue_st='" + cboEfinOwnerIdIssueSt.Value + "'";
-									strsql = strsql + ",efin_owner_ptin='" + txtEfinOwnerPtin.JALVOTIXText + "'";
+									strsql = strsql + ",efin_owner_ptin='" + BraneNo.AddOrRemoveSplChar(txtEfinOwnerPtin.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",Enroll_last_updated_date='" + System.DateTime.Now.ToString() + "'";
 									if (BraneNo.gstrSoftwareModeInd == "SQL")
 									{
@@ -423,12 +423,12 @@ namespace NorsaVo.ELLAFEN
 								if (mstrRefundAdvEnrollInd == "0")
 								{
 									strsql = strsql + "prim_contact_prefix='" + getRdoOptionValue(rdoPrimContactPrefix) + "'";
-									strsql = strsql + ",prim_contact_fname='" + txtPrimContactFname.JALVOTIXText + "'";
-									strsql = strsql + ",prim_contact_lname='" + txtPrimContactLname.JALVOTIXText + "'";
+									strsql = strsql + ",prim_contact_fname='" + BraneNo.AddOrRemoveSplChar(txtPrimContactFname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",prim_contact_lname='" + BraneNo.AddOrRemoveSplChar(txtPrimContactLname.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",prim_contact_pref_lang='" + getRdoOptionValue(rdoPrimContactPrefLang) + "'";
-									strsql = strsql + ",prim_cont_email='" + txtPrimContEmail.JALVOTIXText + "'";
-									strsql = strsql + ",prim_cont_job_title='" + txtPrimContJobTitle.JALVOTIXText + "'";
-									strsql = strsql + ",prim_cont_ptin='" + txtPrimContPtin.JALVOTIXText + "'";
+									strsql = strsql + ",prim_cont_email='" + BraneNo.AddOrRemoveSplChar(txtPrimContEmail.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",prim_cont_job_title='" + BraneNo.AddOrRemoveSplChar(txtPrimContJobTitle.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",prim_cont_ptin='" + BraneNo.AddOrRemoveSplChar(txtPrimContPtin.JALVOTIXText, "TOXML") + "'";
 									string strPrimContactSsn = txtPrimContSsn.JALVOTIXText.Replace("-", "");
 									strsql = strsql + ",prim_cont_ssn='" + strPrimContactSsn + "'";
 									strsql = strsql + ",prioryr_bank='" + cboPrioryrBank.Value + "'";
@@ -471,21 +471,21 @@ namespace NorsaVo.ELLAFEN
 							case "PG6" :
 								if (mstrRefundAdvEnrollInd == "0")
 								{
-									strsql = strsql + "alt_office_cont1_fname='" + txtAltOfficeCont1Fname.JALVOTIXText + "'";
-									strsql = strsql + ",alt_office_cont1_lname='" + txtAltOfficeCont1Lname.JALVOTIXText + "'";
-									strsql = strsql + ",alt_office_cont1_email='" + txtAltOfficeCont1Email.JALVOTIXText + "'";
+									strsql = strsql + "alt_office_cont1_fname='" + BraneNo.AddOrRemoveSplChar(txtAltOfficeCont1Fname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",alt_office_cont1_lname='" + BraneNo.AddOrRemoveSplChar(txtAltOfficeCont1Lname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",alt_office_cont1_email='" + BraneNo.AddOrRemoveSplChar(txtAltOfficeCont1Email.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",alt_office_cont1_ssn='" + BraneNo.FormatSSN(txtAltOfficeCont1Ssn.JALVOTIXText) + "'";
 									strsql = strsql + ",alt_office_cont1_ph_code='" + txtAltOfficeCont1PhCode.JALVOTIXText + "'";
 									strsql = strsql + ",alt_office_cont1_ph_num='" + txtAltOfficeCont1PhNum.JALVOTIXText + "'";
-									strsql = strsql + ",alt_office_cont2_fname='" + txtAltOfficeCont2Fname.JALVOTIXText + "'";
-									strsql = strsql + ",alt_office_cont2_lname='" + txtAltOfficeCont2Lname.JALVOTIXText + "'";
-									strsql = strsql + ",alt_office_cont2_email='" + txtAltOfficeCont2Email.JALVOTIXText + "'";
+									strsql = strsql + ",alt_office_cont2_fname='" + BraneNo.AddOrRemoveSplChar(txtAltOfficeCont2Fname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",alt_office_cont2_lname='" + BraneNo.AddOrRemoveSplChar(txtAltOfficeCont2Lname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",alt_office_cont2_email='" + BraneNo.AddOrRemoveSplChar(txtAltOfficeCont2Email.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",alt_office_cont2_ssn='" + BraneNo.FormatSSN(txtAltOfficeCont2Ssn.JALVOTIXText) + "'";
 									strsql = strsql + ",alt_office_cont2_ph_code='" + txtAltOfficeCont2PhCode.JALVOTIXText + "'";
 									strsql = strsql + ",alt_office_cont2_ph_num='" + txtAltOfficeCont2PhNum.JALVOTIXText + "'";
-									strsql = strsql + ",efin_address1='" + txtEfinAddress1.JALVOTIXText + "'";
-									strsql = strsql + ",efin_address2='" + txtEfinAddress2.JALVOTIXText + "'";
-									strsql = strsql + ",efin_city='" + txtEfinCity.JALVOTIXText + "'";
+									strsql = strsql + ",efin_address1='" + BraneNo.AddOrRemoveSplChar(txtEfinAddress1.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",efin_address2='" + BraneNo.AddOrRemoveSplChar(txtEfinAddress2.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",efin_city='" + BraneNo.AddOrRemoveSplChar(txtEfinCity.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",efin_state='" + cboEfinState.Value + "'";
 									strsql = strsql + ",efin_zip='" + txtEfinZip.JALVOTIXText + "'";
 									strsql = strsql + ",efin_zipext='" + txtEfinZipext.JALVOTIXText + "'";
@@ -521,57 +521,57 @@ namespace NorsaVo.ELLAFEN
 								if (mstrRefundAdvEnrollInd == "0")
 								{
 									strsql = strsql + "owner_prefix='" + getRdoOptionValue(rdoOwnerPrefix) + "'";
-									strsql = strsql + ",owner_fname='" + txtOwnerFname.JALVOTIXText + "'";
-									strsql = strsql + ",owner_initial='" + txtOwnerInitial.JALVOTIXText + "'";
-									strsql = strsql + ",owner_lname='" + txtOwnerLname.JALVOTIXText + "'";
+									strsql = strsql + ",owner_fname='" + BraneNo.AddOrRemoveSplChar(txtOwnerFname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner_initial='" + BraneNo.AddOrRemoveSplChar(txtOwnerInitial.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner_lname='" + BraneNo.AddOrRemoveSplChar(txtOwnerLname.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner_ssn='" + BraneNo.FormatSSN(txtOwnerSsn.JALVOTIXText) + "'";
 									strsql = strsql + ",owner_DOB_mon='" + cboOwnerDobMon.Value + "'";
 									strsql = strsql + ",owner_DOB_date='" + cboOwnerDobDate.Value + "'";
 									strsql = strsql + ",owner_DOB_year='" + cboOwnerDobYear.Value + "'";
 									strsql = strsql + ",owner_ph_code='" + txtOwnerPhCode.JALVOTIXText + "'";
 									strsql = strsql + ",owner_ph_num='" + txtOwnerPhNum.JALVOTIXText + "'";
-									strsql = strsql + ",owner_cell_code='" + txtOwnerCellCode.JALVOTIXText + "'";
-									strsql = strsql + ",owner_cell_num='" + txtOwnerCellNum.JALVOTIXText + "'";
+									strsql = strsql + ",owner_cell_code='" + BraneNo.AddOrRemoveSplChar(txtOwnerCellCode.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner_cell_num='" + BraneNo.AddOrRemoveSplChar(txtOwnerCellNum.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner_percent_owned='" + BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText)) + "'";
 									strsql = strsql + ",owner_id_type='" + cboOwnerIdType.Value + "'";
-									strsql = strsql + ",owner_id_num='" + txtOwnerIdNum.JALVOTIXText + "'";
+									strsql = strsql + ",owner_id_num='" + BraneNo.AddOrRemoveSplChar(txtOwnerIdNum.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner_id_issue_mon='" + cboOwnerIdIssueMon.Value + "'";
 									strsql = strsql + ",owner_id_issue_date='" + cboOwnerIdIssueDate.Value + "'";
 									strsql = strsql + ",owner_id_issue_year='" + cboOwnerIdIssueYear.Value + "'";
 									strsql = strsql + ",owner_id_exp_mon='" + cboOwnerIdExpMon.Value + "'";
 									strsql = strsql + ",owner_id_exp_date='" + cboOwnerIdExpDate.Value + "'";
 									strsql = strsql + ",owner_id_exp_year='" + cboOwnerIdExpYear.Value + "'";
-									strsql = strsql + ",owner_address1='" + txtOwnerAddress1.JALVOTIXText + "'";
-									strsql = strsql + ",owner_address2='" + txtOwnerAddress2.JALVOTIXText + "'";
-									strsql = strsql + ",owner_city='" + txtOwnerCity.JALVOTIXText + "'";
+									strsql = strsql + ",owner_address1='" + BraneNo.AddOrRemoveSplChar(txtOwnerAddress1.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner_address2='" + BraneNo.AddOrRemoveSplChar(txtOwnerAddress2.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner_city='" + BraneNo.AddOrRemoveSplChar(txtOwnerCity.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner_state='" + owner_state + "'";
 									strsql = strsql + ",owner_zip='" + txtOwnerZip.JALVOTIXText + "'";
 									strsql = strsql + ",owner_zipext='" + txtOwnerZipext.JALVOTIXText + "'";
 									strsql = strsql + ",owner_id_issue_st='" + cboOwnerIdIssueSt.Value + "'";
 									strsql = strsql + ",owner2_prefix='" + getRdoOptionValue(rdoOwner2Prefix) + "'";
-									strsql = strsql + ",owner2_fname='" + txtOwner2Fname.JALVOTIXText + "'";
-									strsql = strsql + ",owner2_initial='" + txtOwner2Initial.JALVOTIXText + "'";
-									strsql = strsql + ",owner2_lname='" + txtOwner2Lname.JALVOTIXText + "'";
+									strsql = strsql + ",owner2_fname='" + BraneNo.AddOrRemoveSplChar(txtOwner2Fname.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner2_initial='" + BraneNo.AddOrRemoveSplChar(txtOwner2Initial.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner2_lname='" + BraneNo.AddOrRemoveSplChar(txtOwner2Lname.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner2_ssn='" + BraneNo.FormatSSN(txtOwner2Ssn.JALVOTIXText) + "'";
 									strsql = strsql + ",owner2_DOB_mon='" + cboOwner2DobMon.Value + "'";
 									strsql = strsql + ",owner2_DOB_date='" + cboOwner2DobDate.Value + "'";
 									strsql = strsql + ",owner2_DOB_year='" + cboOwner2DobYear.Value + "'";
 									strsql = strsql + ",owner2_ph_code='" + txtOwner2PhCode.JALVOTIXText + "'";
 									strsql = strsql + ",owner2_ph_num='" + txtOwner2PhNum.JALVOTIXText + "'";
-									strsql = strsql + ",owner2_cell_code='" + txtOwner2CellCode.JALVOTIXText + "'";
-									strsql = strsql + ",owner2_cell_num='" + txtOwner2CellNum.JALVOTIXText + "'";
+									strsql = strsql + ",owner2_cell_code='" + BraneNo.AddOrRemoveSplChar(txtOwner2CellCode.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner2_cell_num='" + BraneNo.AddOrRemoveSplChar(txtOwner2CellNum.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner2_percent_owned='" + BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtOwner2PercentOwned.JALVOTIXText)) + "'";
 									strsql = strsql + ",owner2_id_type='" + cboOwner2IdType.Value + "'";
-									strsql = strsql + ",owner2_id_num='" + txtOwner2IdNum.JALVOTIXText + "'";
+									strsql = strsql + ",owner2_id_num='" + BraneNo.AddOrRemoveSplChar(txtOwner2IdNum.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner2_id_issue_mon='" + cboOwner2IdIssueMon.Value + "'";
 									strsql = strsql + ",owner2_id_issue_date='" + cboOwner2IdIssueDate.Value + "'";
 									strsql = strsql + ",owner2_id_issue_year='" + cboOwner2IdIssueYear.Value + "'";
 									strsql = strsql + ",owner2_id_exp_mon='" + cboOwner2IdExpMon.Value + "'";
 									strsql = strsql + ",owner2_id_exp_date='" + cboOwner2IdExpDate.Value + "'";
 									strsql = strsql + ",owner2_id_exp_year='" + cboOwner2IdExpYear.Value + "'";
-									strsql = strsql + ",owner2_address1='" + txtOwner2Address1.JALVOTIXText + "'";
-									strsql = strsql + ",owner2_address2='" + txtOwner2Address2.JALVOTIXText + "'";
-									strsql = strsql + ",owner2_city='" + txtOwner2City.JALVOTIXText + "'";
+									strsql = strsql + ",owner2_address1='" + BraneNo.AddOrRemoveSplChar(txtOwner2Address1.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner2_address2='" + BraneNo.AddOrRemoveSplChar(txtOwner2Address2.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",owner2_city='" + BraneNo.AddOrRemoveSplChar(txtOwner2City.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",owner2_state='" + owner2_state + "'";
 									strsql = strsql + ",owner2_zip='" + txtOwner2Zip.JALVOTIXText + "'";
 									strsql = strsql + ",owner2_zipext='" + txtOwner2Zipext.JALVOTIXText + "'";
@@ -607,18 +607,18 @@ namespace NorsaVo.ELLAFEN
 							case "PG8" :
 								if (mstrRefundAdvEnrollInd == "0")
 								{
-									strsql = strsql + "shipping_address1='" + txtShippingAddress1.JALVOTIXText + "'";
-									strsql = strsql + ",shipping_address2='" + txtShippingAddress2.JALVOTIXText + "'";
-									strsql = strsql + ",shipping_city='" + txtShippingCity.JALVOTIXText + "'";
+									strsql = strsql + "shipping_address1='" + BraneNo.AddOrRemoveSplChar(txtShippingAddress1.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",shipping_address2='" + BraneNo.AddOrRemoveSplChar(txtShippingAddress2.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",shipping_city='" + BraneNo.AddOrRemoveSplChar(txtShippingCity.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",shipping_state='" + cboShippingState.Value + "'";
-									strsql = strsql + ",shipping_zip='" + txtShippingZip.JALVOTIXText + "'";
-									strsql = strsql + ",shipping_zipext='" + txtShippingZipext.JALVOTIXText + "'";
-									strsql = strsql + ",mailing_address1='" + txtMailingAddress1.JALVOTIXText + "'";
-									strsql = strsql + ",mailing_address2='" + txtMailingAddress2.JALVOTIXText + "'";
-									strsql = strsql + ",mailing_city='" + txtMailingCity.JALVOTIXText + "'";
+									strsql = strsql + ",shipping_zip='" + BraneNo.AddOrRemoveSplChar(txtShippingZip.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",shipping_zipext='" + BraneNo.AddOrRemoveSplChar(txtShippingZipext.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",mailing_address1='" + BraneNo.AddOrRemoveSplChar(txtMailingAddress1.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",mailing_address2='" + BraneNo.AddOrRemoveSplChar(txtMailingAddress2.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",mailing_city='" + BraneNo.AddOrRemoveSplChar(txtMailingCity.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",mailing_state='" + cboMailingState.Value + "'";
-									strsql = strsql + ",mailing_zip='" + txtMailingZip.JALVOTIXText + "'";
-									strsql = strsql + ",mailing_zipext='" + txtMailingZipext.JALVOTIXText + "'";
+									strsql = strsql + ",mailing_zip='" + BraneNo.AddOrRemoveSplChar(txtMailingZip.JALVOTIXText, "TOXML") + "'";
+									strsql = strsql + ",mailing_zipext='" + BraneNo.AddOrRemoveSplChar(txtMailingZipext.JALVOTIXText, "TOXML") + "'";
 									strsql = strsql + ",Enroll_last_updated_date='" + System.DateTime.Now.ToString() + "'";
 									if (BraneNo.gstrSoftwareModeInd == "SQL")
 									{

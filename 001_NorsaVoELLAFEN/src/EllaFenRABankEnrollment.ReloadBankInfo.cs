@@ -266,9 +266,9 @@ namespace NorsaVo.ELLAFEN
                     fnAssignFees();
                     if (BraneNo.gblnCmnTransFeeInd)
                         txtTransmitterFee.JALVOTIXText = "0";
-                    txtBankAccname.JALVOTIXText = dtResData.Rows[0]["bank_accname"].ToString();
+                    txtBankAccname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["bank_accname"].ToString(), "TOORIGINAL");
                     txtBankRtn.JALVOTIXText = dtResData.Rows[0]["bank_rtn"].ToString();
-                    txtBankDan.JALVOTIXText = dtResData.Rows[0]["bank_dan"].ToString();
+                    txtBankDan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["bank_dan"].ToString(), "TOORIGINAL");
                     rdoBankAcctype.Value = dtResData.Rows[0]["bank_acctype"].ToString();
                     string bank_relationtype = dtResData.Rows[0]["bank_relationtype"].ToString();
                     // An empty relation type leaves the current radio selection unchanged.
@@ -284,12 +284,12 @@ namespace NorsaVo.ELLAFEN
                         txtEnrollEfin.JALVOTIXText = dtResData.Rows[0]["Enroll_efin"].ToString();
                     }
                     txtEroEin.JALVOTIXText = dtResData.Rows[0]["ERO_ein"].ToString();
-                    txtEinBusinessName.JALVOTIXText = dtResData.Rows[0]["ein_business_name"].ToString();
-                    txtOfficeName.JALVOTIXText = dtResData.Rows[0]["office_name"].ToString();
+                    txtEinBusinessName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ein_business_name"].ToString(), "TOORIGINAL");
+                    txtOfficeName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_name"].ToString(), "TOORIGINAL");
                     cboOfficeType.Value = dtResData.Rows[0]["office_type"].ToString();
-                    txtOfficeAddress1.JALVOTIXText = dtResData.Rows[0]["office_address1"].ToString();
-                    txtOfficeAddress2.JALVOTIXText = dtResData.Rows[0]["office_address2"].ToString();
-                    txtOfficeCity.JALVOTIXText = dtResData.Rows[0]["office_city"].ToString();
+                    txtOfficeAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_address1"].ToString(), "TOORIGINAL");
+                    txtOfficeAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_address2"].ToString(), "TOORIGINAL");
+                    txtOfficeCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["office_city"].ToString(), "TOORIGINAL");
                     cboOfficeState.Value = dtResData.Rows[0]["office_state"].ToString();
                     txtOfficeZipcode.JALVOTIXText = dtResData.Rows[0]["office_zipcode"].ToString();
                     txtOfficeZipext.JALVOTIXText = dtResData.Rows[0]["office_zipext"].ToString();
@@ -306,7 +306,7 @@ namespace NorsaVo.ELLAFEN
                     txtNumofyrBusiness.JALVOTIXText = dtResData.Rows[0]["Numofyr_business"].ToString();
                     txtNumofyrDoingEfile.JALVOTIXText = dtResData.Rows[0]["Numofyr_doing_efile"].ToString();
                     txtNumofPersonnelInoffice.JALVOTIXText = dtResData.Rows[0]["Numof_personnel_inoffice"].ToString();
-                    txtWebsite.JALVOTIXText = dtResData.Rows[0]["website"].ToString();
+                    txtWebsite.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["website"].ToString(), "TOORIGINAL");
                     txtNumofBankProd.JALVOTIXText = dtResData.Rows[0]["Numof_bank_prod"].ToString();
                     // This is called after every office field is set, so it works from the loaded
                     // values.
@@ -319,9 +319,9 @@ namespace NorsaVo.ELLAFEN
                     if (strOwnerPrefix == "")
                         strOwnerPrefix = "1";
                     rdoEfinOwnerPrefix.Value = strOwnerPrefix;
-                    txtEfinOwnerFname.JALVOTIXText = dtResData.Rows[0]["efin_owner_fname"].ToString();
-                    txtEfinOwnerInitial.JALVOTIXText = dtResData.Rows[0]["efin_owner_initial"].ToString();
-                    txtEfinOwnerLname.JALVOTIXText = dtResData.Rows[0]["efin_owner_lname"].ToString();
+                    txtEfinOwnerFname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_fname"].ToString(), "TOORIGINAL");
+                    txtEfinOwnerInitial.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_initial"].ToString(), "TOORIGINAL");
+                    txtEfinOwnerLname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_lname"].ToString(), "TOORIGINAL");
                     txtEfinOwnerSsn.JALVOTIXText = dtResData.Rows[0]["efin_owner_ssn"].ToString();
                     // A 9-character SSN gets dashes added, e.g. 123456789 becomes 123-45-6789. Any
                     // other length is shown exactly as stored. The other SSN fields below follow
@@ -334,9 +334,9 @@ namespace NorsaVo.ELLAFEN
                     cboEfinOwnerDobMon.Value = dtResData.Rows[0]["efin_owner_DOB_mon"].ToString();
                     cboEfinOwnerDobDate.Value = dtResData.Rows[0]["efin_owner_DOB_date"].ToString();
                     cboEfinOwnerDobYear.Value = dtResData.Rows[0]["efin_owner_DOB_year"].ToString();
-                    txtEfinOwnerAddress1.JALVOTIXText = dtResData.Rows[0]["efin_owner_address1"].ToString();
-                    txtEfinOwnerAddress2.JALVOTIXText = dtResData.Rows[0]["efin_owner_address2"].ToString();
-                    txtEfinOwnerCity.JALVOTIXText = dtResData.Rows[0]["efin_owner_city"].ToString();
+                    txtEfinOwnerAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_address1"].ToString(), "TOORIGINAL");
+                    txtEfinOwnerAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_address2"].ToString(), "TOORIGINAL");
+                    txtEfinOwnerCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_city"].ToString(), "TOORIGINAL");
                     cboEfinOwnerState.Value = dtResData.Rows[0]["efin_owner_state"].ToString();
                     txtEfinOwnerZip.JALVOTIXText = dtResData.Rows[0]["efin_owner_zip"].ToString();
                     txtEfinOwnerZipext.JALVOTIXText = dtResData.Rows[0]["efin_owner_zipext"].ToString();
@@ -344,13 +344,13 @@ namespace NorsaVo.ELLAFEN
                     txtEfinOwnerPhNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_ph_num"].ToString();
                     txtEfinOwnerCellCode.JALVOTIXText = dtResData.Rows[0]["efin_owner_cell_code"].ToString();
                     txtEfinOwnerCellNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_cell_num"].ToString();
-                    txtEfinOwnerEmail.JALVOTIXText = dtResData.Rows[0]["efin_owner_email"].ToString();
+                    txtEfinOwnerEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_email"].ToString(), "TOORIGINAL");
                     string strOwnerIdType = dtResData.Rows[0]["efin_owner_id_type"].ToString();
                     // An empty ID type defaults to "1".
                     if (strOwnerIdType == "")
                         strOwnerIdType = "1";
                     cboEfinOwnerIdType.Value = strOwnerIdType;
-                    txtEfinOwnerIdNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_id_num"].ToString();
+                    txtEfinOwnerIdNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_id_num"].ToString(), "TOORIGINAL");
                     cboEfinOwnerIdIssueMon.Value = dtResData.Rows[0]["efin_owner_id_issue_mon"].ToString();
                     cboEfinOwnerIdIssueDate.Value = dtResData.Rows[0]["efin_owner_id_issue_date"].ToString();
                     cboEfinOwnerIdIssueYear.Value = dtResData.Rows[0]["efin_owner_id_issue_year"].ToString();
@@ -358,7 +358,7 @@ namespace NorsaVo.ELLAFEN
                     cboEfinOwnerIdExpDate.Value = dtResData.Rows[0]["efin_owner_id_exp_date"].ToString();
                     cboEfinOwnerIdExpYear.Value = dtResData.Rows[0]["efin_owner_id_exp_year"].ToString();
                     cboEfinOwnerIdIssueSt.Value = dtResData.Rows[0]["efin_owner_id_issue_st"].ToString();
-                    txtEfinOwnerPtin.JALVOTIXText = dtResData.Rows[0]["efin_owner_ptin"].ToString();
+                    txtEfinOwnerPtin.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_owner_ptin"].ToString(), "TOORIGINAL");
                 }
                 else if (strRAEnrlCurrPage == "PG5")
                 {
@@ -366,19 +366,19 @@ namespace NorsaVo.ELLAFEN
                     if (strPrimContactPrefix == "")
                         strPrimContactPrefix = "1";
                     rdoPrimContactPrefix.Value = strPrimContactPrefix;
-                    txtPrimContactFname.JALVOTIXText = dtResData.Rows[0]["prim_contact_fname"].ToString();
-                    txtPrimContactLname.JALVOTIXText = dtResData.Rows[0]["prim_contact_lname"].ToString();
+                    txtPrimContactFname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_contact_fname"].ToString(), "TOORIGINAL");
+                    txtPrimContactLname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_contact_lname"].ToString(), "TOORIGINAL");
                     string strPrimContactPrefLang = dtResData.Rows[0]["prim_contact_pref_lang"].ToString();
                     // An empty preferred language defaults to "1".
                     if (strPrimContactPrefLang == "")
                         strPrimContactPrefLang = "1";
                     rdoPrimContactPrefLang.Value = strPrimContactPrefLang;
-                    txtPrimContEmail.JALVOTIXText = dtResData.Rows[0]["prim_cont_email"].ToString();
+                    txtPrimContEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_cont_email"].ToString(), "TOORIGINAL");
                     // An empty contact email falls back to the preparer firm's email address.
                     if (txtPrimContEmail.JALVOTIXText == "")
                         txtPrimContEmail.JALVOTIXText = mstrprepfirmEmailAddr;
-                    txtPrimContJobTitle.JALVOTIXText = dtResData.Rows[0]["prim_cont_job_title"].ToString();
-                    txtPrimContPtin.JALVOTIXText = dtResData.Rows[0]["prim_cont_ptin"].ToString();
+                    txtPrimContJobTitle.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_cont_job_title"].ToString(), "TOORIGINAL");
+                    txtPrimContPtin.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["prim_cont_ptin"].ToString(), "TOORIGINAL");
                     txtPrimContSsn.JALVOTIXText = dtResData.Rows[0]["prim_cont_ssn"].ToString();
                     if (txtPrimContSsn.JALVOTIXText.Trim().Length == 9)
                     {
@@ -404,9 +404,9 @@ namespace NorsaVo.ELLAFEN
                 }
                 else if (strRAEnrlCurrPage == "PG6")
                 {
-                    txtAltOfficeCont1Fname.JALVOTIXText = dtResData.Rows[0]["alt_office_cont1_fname"].ToString();
-                    txtAltOfficeCont1Lname.JALVOTIXText = dtResData.Rows[0]["alt_office_cont1_lname"].ToString();
-                    txtAltOfficeCont1Email.JALVOTIXText = dtResData.Rows[0]["alt_office_cont1_email"].ToString();
+                    txtAltOfficeCont1Fname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["alt_office_cont1_fname"].ToString(), "TOORIGINAL");
+                    txtAltOfficeCont1Lname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["alt_office_cont1_lname"].ToString(), "TOORIGINAL");
+                    txtAltOfficeCont1Email.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["alt_office_cont1_email"].ToString(), "TOORIGINAL");
                     txtAltOfficeCont1Ssn.JALVOTIXText = dtResData.Rows[0]["alt_office_cont1_ssn"].ToString();
                     if (txtAltOfficeCont1Ssn.JALVOTIXText.Trim().Length == 9)
                     {
@@ -415,9 +415,9 @@ namespace NorsaVo.ELLAFEN
                     txtAltOfficeCont1PhCode.JALVOTIXText = dtResData.Rows[0]["alt_office_cont1_ph_code"].ToString();
                     txtAltOfficeCont1PhNum.JALVOTIXText = dtResData.Rows[0]["alt_office_cont1_ph_num"].ToString();
 
-                    txtAltOfficeCont2Fname.JALVOTIXText = dtResData.Rows[0]["alt_office_cont2_fname"].ToString();
-                    txtAltOfficeCont2Lname.JALVOTIXText = dtResData.Rows[0]["alt_office_cont2_lname"].ToString();
-                    txtAltOfficeCont2Email.JALVOTIXText = dtResData.Rows[0]["alt_office_cont2_email"].ToString();
+                    txtAltOfficeCont2Fname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["alt_office_cont2_fname"].ToString(), "TOORIGINAL");
+                    txtAltOfficeCont2Lname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["alt_office_cont2_lname"].ToString(), "TOORIGINAL");
+                    txtAltOfficeCont2Email.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["alt_office_cont2_email"].ToString(), "TOORIGINAL");
                     txtAltOfficeCont2Ssn.JALVOTIXText = dtResData.Rows[0]["alt_office_cont2_ssn"].ToString();
                     if (txtAltOfficeCont2Ssn.JALVOTIXText.Trim().Length == 9)
                     {
@@ -425,9 +425,9 @@ namespace NorsaVo.ELLAFEN
                     }
                     txtAltOfficeCont2PhCode.JALVOTIXText = dtResData.Rows[0]["alt_office_cont2_ph_code"].ToString();
                     txtAltOfficeCont2PhNum.JALVOTIXText = dtResData.Rows[0]["alt_office_cont2_ph_num"].ToString();
-                    txtEfinAddress1.JALVOTIXText = dtResData.Rows[0]["efin_address1"].ToString();
-                    txtEfinAddress2.JALVOTIXText = dtResData.Rows[0]["efin_address2"].ToString();
-                    txtEfinCity.JALVOTIXText = dtResData.Rows[0]["efin_city"].ToString();
+                    txtEfinAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_address1"].ToString(), "TOORIGINAL");
+                    txtEfinAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_address2"].ToString(), "TOORIGINAL");
+                    txtEfinCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["efin_city"].ToString(), "TOORIGINAL");
                     cboEfinState.Value = dtResData.Rows[0]["efin_state"].ToString();
                     txtEfinZip.JALVOTIXText = dtResData.Rows[0]["efin_zip"].ToString();
                     txtEfinZipext.JALVOTIXText = dtResData.Rows[0]["efin_zipext"].ToString();
@@ -438,9 +438,9 @@ namespace NorsaVo.ELLAFEN
                     if (strOwnerPrefix == "")
                         strOwnerPrefix = "1";
                     rdoOwnerPrefix.Value = strOwnerPrefix;
-                    txtOwnerFname.JALVOTIXText = dtResData.Rows[0]["owner_fname"].ToString();
-                    txtOwnerInitial.JALVOTIXText = dtResData.Rows[0]["owner_initial"].ToString();
-                    txtOwnerLname.JALVOTIXText = dtResData.Rows[0]["owner_lname"].ToString();
+                    txtOwnerFname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_fname"].ToString(), "TOORIGINAL");
+                    txtOwnerInitial.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_initial"].ToString(), "TOORIGINAL");
+                    txtOwnerLname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_lname"].ToString(), "TOORIGINAL");
                     txtOwnerSsn.JALVOTIXText = dtResData.Rows[0]["owner_ssn"].ToString();
                     if (txtOwnerSsn.JALVOTIXText.Trim().Length == 9)
                     {
@@ -451,11 +451,11 @@ namespace NorsaVo.ELLAFEN
                     cboOwnerDobYear.Value = dtResData.Rows[0]["owner_DOB_year"].ToString();
                     txtOwnerPhCode.JALVOTIXText = dtResData.Rows[0]["owner_ph_code"].ToString();
                     txtOwnerPhNum.JALVOTIXText = dtResData.Rows[0]["owner_ph_num"].ToString();
-                    txtOwnerCellCode.JALVOTIXText = dtResData.Rows[0]["owner_cell_code"].ToString();
-                    txtOwnerCellNum.JALVOTIXText = dtResData.Rows[0]["owner_cell_num"].ToString();
+                    txtOwnerCellCode.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_cell_code"].ToString(), "TOORIGINAL");
+                    txtOwnerCellNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_cell_num"].ToString(), "TOORIGINAL");
                     txtOwnerPercentOwned.JALVOTIXText = dtResData.Rows[0]["owner_percent_owned"].ToString();
                     cboOwnerIdType.Value = dtResData.Rows[0]["owner_id_type"].ToString();
-                    txtOwnerIdNum.JALVOTIXText = dtResData.Rows[0]["owner_id_num"].ToString();
+                    txtOwnerIdNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_id_num"].ToString(), "TOORIGINAL");
                     cboOwnerIdIssueMon.Value = dtResData.Rows[0]["owner_id_issue_mon"].ToString();
                     cboOwnerIdIssueDate.Value = dtResData.Rows[0]["owner_id_issue_date"].ToString();
                     cboOwnerIdIssueYear.Value = dtResData.Rows[0]["owner_id_issue_year"].ToString();
@@ -463,9 +463,9 @@ namespace NorsaVo.ELLAFEN
                     cboOwnerIdExpDate.Value = dtResData.Rows[0]["owner_id_exp_date"].ToString();
                     cboOwnerIdExpYear.Value = dtResData.Rows[0]["owner_id_exp_year"].ToString();
                     cboOwnerIdIssueSt.Value = dtResData.Rows[0]["owner_id_issue_st"].ToString();
-                    txtOwnerAddress1.JALVOTIXText = dtResData.Rows[0]["owner_address1"].ToString();
-                    txtOwnerAddress2.JALVOTIXText = dtResData.Rows[0]["owner_address2"].ToString();
-                    txtOwnerCity.JALVOTIXText = dtResData.Rows[0]["owner_city"].ToString();
+                    txtOwnerAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_address1"].ToString(), "TOORIGINAL");
+                    txtOwnerAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_address2"].ToString(), "TOORIGINAL");
+                    txtOwnerCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner_city"].ToString(), "TOORIGINAL");
                     cboOwnerState.Value = dtResData.Rows[0]["owner_state"].ToString();
                     txtOwnerZip.JALVOTIXText = dtResData.Rows[0]["owner_zip"].ToString();
                     txtOwnerZipext.JALVOTIXText = dtResData.Rows[0]["owner_zipext"].ToString();
@@ -473,9 +473,9 @@ namespace NorsaVo.ELLAFEN
                     if (strOwner2Prefix == "")
                         strOwner2Prefix = "1";
                     rdoOwner2Prefix.Value = strOwner2Prefix;
-                    txtOwner2Fname.JALVOTIXText = dtResData.Rows[0]["owner2_fname"].ToString();
-                    txtOwner2Initial.JALVOTIXText = dtResData.Rows[0]["owner2_initial"].ToString();
-                    txtOwner2Lname.JALVOTIXText = dtResData.Rows[0]["owner2_lname"].ToString();
+                    txtOwner2Fname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_fname"].ToString(), "TOORIGINAL");
+                    txtOwner2Initial.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_initial"].ToString(), "TOORIGINAL");
+                    txtOwner2Lname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_lname"].ToString(), "TOORIGINAL");
                     txtOwner2Ssn.JALVOTIXText = dtResData.Rows[0]["owner2_ssn"].ToString();
                     if (txtOwner2Ssn.JALVOTIXText.Trim().Length == 9)
                     {
@@ -486,24 +486,24 @@ namespace NorsaVo.ELLAFEN
                     cboOwner2DobYear.Value = dtResData.Rows[0]["owner2_DOB_year"].ToString();
                     txtOwner2PhCode.JALVOTIXText = dtResData.Rows[0]["owner2_ph_code"].ToString();
                     txtOwner2PhNum.JALVOTIXText = dtResData.Rows[0]["owner2_ph_num"].ToString();
-                    txtOwner2CellCode.JALVOTIXText = dtResData.Rows[0]["owner2_cell_code"].ToString();
-                    txtOwner2CellNum.JALVOTIXText = dtResData.Rows[0]["owner2_cell_num"].ToString();
+                    txtOwner2CellCode.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_cell_code"].ToString(), "TOORIGINAL");
+                    txtOwner2CellNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_cell_num"].ToString(), "TOORIGINAL");
                     txtOwner2PercentOwned.JALVOTIXText = dtResData.Rows[0]["owner2_percent_owned"].ToString();
                     // A zero ownership percentage for the second owner is shown blank. The first
                     // owner's value is shown as stored.
                     if (txtOwner2PercentOwned.JALVOTIXText == "0")
                         txtOwner2PercentOwned.JALVOTIXText = "";
                     cboOwner2IdType.Value = dtResData.Rows[0]["owner2_id_type"].ToString();
-                    txtOwner2IdNum.JALVOTIXText = dtResData.Rows[0]["owner2_id_num"].ToString();
+                    txtOwner2IdNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_id_num"].ToString(), "TOORIGINAL");
                     cboOwner2IdIssueMon.Value = dtResData.Rows[0]["owner2_id_issue_mon"].ToString();
                     cboOwner2IdIssueDate.Value = dtResData.Rows[0]["owner2_id_issue_date"].ToString();
                     cboOwner2IdIssueYear.Value = dtResData.Rows[0]["owner2_id_issue_year"].ToString();
                     cboOwner2IdExpMon.Value = dtResData.Rows[0]["owner2_id_exp_mon"].ToString();
                     cboOwner2IdExpDate.Value = dtResData.Rows[0]["owner2_id_exp_date"].ToString();
                     cboOwner2IdExpYear.Value = dtResData.Rows[0]["owner2_id_exp_year"].ToString();
-                    txtOwner2Address1.JALVOTIXText = dtResData.Rows[0]["owner2_address1"].ToString();
-                    txtOwner2Address2.JALVOTIXText = dtResData.Rows[0]["owner2_address2"].ToString();
-                    txtOwner2City.JALVOTIXText = dtResData.Rows[0]["owner2_city"].ToString();
+                    txtOwner2Address1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_address1"].ToString(), "TOORIGINAL");
+                    txtOwner2Address2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_address2"].ToString(), "TOORIGINAL");
+                    txtOwner2City.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["owner2_city"].ToString(), "TOORIGINAL");
                     // An empty second-owner state leaves the combo's current value unchanged.
                     if (dtResData.Rows[0]["owner2_state"].ToString() != "")
                         cboOwner2State.Value = dtResData.Rows[0]["owner2_state"].ToString();
@@ -513,18 +513,18 @@ namespace NorsaVo.ELLAFEN
                 }
                 else if (strRAEnrlCurrPage == "PG8")
                 {
-                    txtShippingAddress1.JALVOTIXText = dtResData.Rows[0]["shipping_address1"].ToString();
-                    txtShippingAddress2.JALVOTIXText = dtResData.Rows[0]["shipping_address2"].ToString();
-                    txtShippingCity.JALVOTIXText = dtResData.Rows[0]["shipping_city"].ToString();
+                    txtShippingAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_address1"].ToString(), "TOORIGINAL");
+                    txtShippingAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_address2"].ToString(), "TOORIGINAL");
+                    txtShippingCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_city"].ToString(), "TOORIGINAL");
                     cboShippingState.Value = dtResData.Rows[0]["shipping_state"].ToString();
-                    txtShippingZip.JALVOTIXText = dtResData.Rows[0]["shipping_zip"].ToString();
-                    txtShippingZipext.JALVOTIXText = dtResData.Rows[0]["shipping_zipext"].ToString();
-                    txtMailingAddress1.JALVOTIXText = dtResData.Rows[0]["mailing_address1"].ToString();
-                    txtMailingAddress2.JALVOTIXText = dtResData.Rows[0]["mailing_address2"].ToString();
-                    txtMailingCity.JALVOTIXText = dtResData.Rows[0]["mailing_city"].ToString();
+                    txtShippingZip.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_zip"].ToString(), "TOORIGINAL");
+                    txtShippingZipext.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["shipping_zipext"].ToString(), "TOORIGINAL");
+                    txtMailingAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_address1"].ToString(), "TOORIGINAL");
+                    txtMailingAddress2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_address2"].ToString(), "TOORIGINAL");
+                    txtMailingCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_city"].ToString(), "TOORIGINAL");
                     cboMailingState.Value = dtResData.Rows[0]["mailing_state"].ToString();
-                    txtMailingZip.JALVOTIXText = dtResData.Rows[0]["mailing_zip"].ToString();
-                    txtMailingZipext.JALVOTIXText = dtResData.Rows[0]["mailing_zipext"].ToString();
+                    txtMailingZip.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_zip"].ToString(), "TOORIGINAL");
+                    txtMailingZipext.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mailing_zipext"].ToString(), "TOORIGINAL");
                 }
             }
             else

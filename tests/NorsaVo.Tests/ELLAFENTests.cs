@@ -938,5 +938,40 @@ namespace NorsaVo.Tests
             Assert.Equal("2145550101", Find<Label>(objSecurity, "lblGivenPhoneNum").Text);
             Assert.Equal("Disable", Find<Control>(objSecurity, "cmdGAuthActivate").Text);
         }
+
+        [Fact]
+        public void LoginTakesAPasswordStoredAsTypedOnlyInItsOwnCase()
+        {
+            XMLConnect.gstrFileName = "ELLAFEN30001";
+            XMLConnect.XMLQuery("update ellafen_master_auth set passwrd='Lee2025tax' where accName='DEMO2025'");
+            EllaFenHomeNew objHome = Open(new EllaFenHomeNew());
+            Find<UltraTextEditor>(objHome, "txtPrepAccName").Text = "DEMO2025";
+            Find<UltraTextEditor>(objHome, "txtPrepFirmname").Text = "EVALUATION FIRM";
+            foreach (string strTyped in new[] { "LEE2025TAX", "Lee2025tax" })
+            {
+                Find<UltraTextEditor>(objHome, "txtPrepPwd").Text = strTyped;
+                Invoke(objHome, "ValidateInputs");
+                Assert.Equal(strTyped == "LEE2025TAX", (bool)Field(objHome, "blnErrFlag"));
+            }
+        }
+
+        [Fact]
+        public void RestoredDocumentsKeepTheApostropheAndCommaOfTheirNames()
+        {
+            string strDM = Path.Combine(mstrFolder, "oldcopy", "DM");
+            string strDocs = Path.Combine(mstrFolder, "oldcopy", "DOCUMENTS");
+            Directory.CreateDirectory(strDM);
+            Directory.CreateDirectory(strDocs);
+            File.WriteAllText(Path.Combine(strDocs, "w2.pdf"), "W-2");
+            File.WriteAllText(Path.Combine(strDM, "CUST1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXEncryptDecrypt.EncryptData("<CustomerData><ELLAFEN_doc_manager><first_name>ANN</first_name><last_name>O'NEIL</last_name><ssn>123456789</ssn><doc_path>w2.pdf</doc_path><doc_Type>W2</doc_Type><descrip>W-2, ACME</descrip><CustomerXMLRef>CUST1</CustomerXMLRef><doc_delete_ind>0</doc_delete_ind><block_DM_upload_ind>0</block_DM_upload_ind><doc_datetime>01/02/2026</doc_datetime><tax_year>2025</tax_year></ELLAFEN_doc_manager></CustomerData>", BraneNo.JALVOTIXEncryptPassword));
+            EllaFenMiscRestoreDataNew objRestore = Open(new EllaFenMiscRestoreDataNew());
+            Box(objRestore, "txtDMFolderPath").JALVOTIXText = strDM;
+            Box(objRestore, "txtDocumentsFolderPath").JALVOTIXText = strDocs;
+            ClickClosingMessages(Find<UltraButton>(objRestore, "cmdRestore"));
+            XMLConnect.gstrFileName = "PRODEMO2025";
+            DataTable dtDocs = XMLConnect.XMLQuery("select last_name,descrip from ELLAFEN_doc_manager");
+            Assert.Equal("O'NEIL", BraneNo.AddOrRemoveSplChar(dtDocs.Rows[0]["last_name"].ToString(), "TOORIGINAL"));
+            Assert.Equal("W-2, ACME", BraneNo.AddOrRemoveSplChar(dtDocs.Rows[0]["descrip"].ToString(), "TOORIGINAL"));
+        }
     }
 }
