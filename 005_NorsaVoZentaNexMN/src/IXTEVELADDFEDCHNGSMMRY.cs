@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.MN
                         // The value order must match the designer columns: ID (width 0, hidden),
                         // description, amount, schedule code. Delete reads the record ID from
                         // SubItems[0].
-                        string[] lstFedChgEntryItem = new string[] { dtblFedChngInfo.Rows[intRowIndex]["mn_add_fed_chngID"].ToString(), dtblFedChngInfo.Rows[intRowIndex]["mn_code_desc"].ToString(), dtblFedChngInfo.Rows[intRowIndex]["mn_code_elrevan"].ToString(), dtblFedChngInfo.Rows[intRowIndex]["mn_sch_code"].ToString() };
+                        string[] lstFedChgEntryItem = new string[] { dtblFedChngInfo.Rows[intRowIndex]["mn_add_fed_chngID"].ToString(), dtblFedChngInfo.Rows[intRowIndex]["mn_code_desc"].ToString(), BraneNo.AddOrRemoveSplChar(dtblFedChngInfo.Rows[intRowIndex]["mn_code_elrevan"].ToString(), "TOORIGINAL"), dtblFedChngInfo.Rows[intRowIndex]["mn_sch_code"].ToString() };
                         lvwFedChngSumry.Items.Add(new ListViewItem(lstFedChgEntryItem));
                     }
                 }

@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     for (int i = 0; i < dtbCATProp.Rows.Count; i++)
                     {
-                        string[] strItems = { dtbCATProp.Rows[i]["mn_m1cat_propertyID"].ToString(), dtbCATProp.Rows[i]["mn_property_type"].ToString() };
+                        string[] strItems = { dtbCATProp.Rows[i]["mn_m1cat_propertyID"].ToString(), BraneNo.AddOrRemoveSplChar(dtbCATProp.Rows[i]["mn_property_type"].ToString(), "TOORIGINAL") };
                         lvwMNM1CATPropSumm.Items.Add(new ListViewItem(strItems));
                     }
                 }

@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.MN
                 System.Data.DataTable dttSQLStatement = XMLConnect.XMLQuery("select mn_property_type,mn_cost_other_basis,mn_insur_other_reimbus,mn_fmv_before_cas_thft,mn_fmv_after_cas_thft from mn_m1cat_property where mn_m1cat_propertyID='" + strM1CATPropID.ToString() + "'");
                 if (dttSQLStatement.Rows.Count > 0)
                 {
-                    txtMnPropertyType.JALVOTIXText = dttSQLStatement.Rows[0]["mn_property_type"].ToString();
+                    txtMnPropertyType.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dttSQLStatement.Rows[0]["mn_property_type"].ToString(), "TOORIGINAL");
                     txtMnCostOtherBasis.JALVOTIXText = dttSQLStatement.Rows[0]["mn_cost_other_basis"].ToString();
                     txtMnInsurOtherReimbus.JALVOTIXText = dttSQLStatement.Rows[0]["mn_insur_other_reimbus"].ToString();
                     txtMnFmvBeforeCasThft.JALVOTIXText = dttSQLStatement.Rows[0]["mn_fmv_before_cas_thft"].ToString();
@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     XMLConnect.XMLQuery("update mn_m1cat_property set" + 
-                                        " mn_property_type='" + txtMnPropertyType.JALVOTIXText + "'" + 
+                                        " mn_property_type='" + BraneNo.AddOrRemoveSplChar(txtMnPropertyType.JALVOTIXText, "TOXML") + "'" + 
                                         ",mn_cost_other_basis='" + txtMnCostOtherBasis.JALVOTIXText + "'" +
                                         ",mn_insur_other_reimbus='" + txtMnInsurOtherReimbus.JALVOTIXText + "'" +
                                         ",mn_fmv_before_cas_thft='" + txtMnFmvBeforeCasThft.JALVOTIXText + "'" +

@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.MN
 
                         // The amount is loaded after the code so both fields show the stored row.
                         // If no row matches the ID, the designer default of "0" stays.
-                        txtMnCodeElrevan.JALVOTIXText = ds.Rows[0]["mn_code_elrevan"].ToString();
+                        txtMnCodeElrevan.JALVOTIXText = NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(ds.Rows[0]["mn_code_elrevan"].ToString(), "TOORIGINAL");
                     }
 
                 }
@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.MN
                     // Only the two-character combo key is written to mn_code_desc, not the full
                     // description. The Edit branch reads it back from the same column.
                     updatequery += " mn_code_desc='" + cboMnCodeDesc.Value + "'";
-                    updatequery += ",mn_code_elrevan='" + txtMnCodeElrevan.JALVOTIXText + "'";
+                    updatequery += ",mn_code_elrevan='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMnCodeElrevan.JALVOTIXText, "TOXML") + "'";
                     updatequery += ",mn_sch_code='" + Sch_code + "'";
                     updatequery += ",mn_sch_id='" + sch_ID + "'";
                     updatequery += ",mn_fed_adjustment_type='" + Sch_type + "'";

@@ -44,9 +44,9 @@ namespace NorsaVo.ZentaNex.MN
                     cboMnM1HomeAccOpnDay.Value = Convert.ToString(homeInfo.Rows[0]["mn_m1home_acc_opn_day"].ToString());
                     cboMnM1HomeAccOpnMon.Value = Convert.ToString(homeInfo.Rows[0]["mn_m1home_acc_opn_mon"].ToString());
                     cboMnM1HomeAccOpnYr.Value = Convert.ToString(homeInfo.Rows[0]["mn_m1home_acc_opn_yr"].ToString());
-                    txtMnM1HomeAccNum.JALVOTIXText = homeInfo.Rows[0]["mn_m1home_acc_num"].ToString();
+                    txtMnM1HomeAccNum.JALVOTIXText = BraneNo.AddOrRemoveSplChar(homeInfo.Rows[0]["mn_m1home_acc_num"].ToString(), "TOORIGINAL");
                     txtMnM1HomeEoyBal.JALVOTIXText = homeInfo.Rows[0]["mn_m1home_EOY_bal"].ToString();
-                    txtMnM1HomeBenName.JALVOTIXText = homeInfo.Rows[0]["mn_m1home_ben_name"].ToString();
+                    txtMnM1HomeBenName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(homeInfo.Rows[0]["mn_m1home_ben_name"].ToString(), "TOORIGINAL");
                     cboMnM1HomeBenNamDay.Value = Convert.ToString(homeInfo.Rows[0]["mn_m1home_ben_nam_day"].ToString());
                     cboMnM1HomeBenNamMon.Value = Convert.ToString(homeInfo.Rows[0]["mn_m1home_ben_nam_mon"].ToString());
                     cboMnM1HomeBenNamYr.Value = Convert.ToString(homeInfo.Rows[0]["mn_m1home_ben_nam_yr"].ToString());
@@ -122,9 +122,9 @@ namespace NorsaVo.ZentaNex.MN
                                                         ",mn_m1home_acc_opn_day='" + Convert.ToString(cboMnM1HomeAccOpnDay.Value) + "'" +
                                                         ",mn_m1home_acc_opn_mon='" + Convert.ToString(cboMnM1HomeAccOpnMon.Value) + "'" +
                                                         ",mn_m1home_acc_opn_yr='" + Convert.ToString(cboMnM1HomeAccOpnYr.Value) + "'" +
-                                                        ",mn_m1home_acc_num='" + txtMnM1HomeAccNum.JALVOTIXText + "'" +
+                                                        ",mn_m1home_acc_num='" + BraneNo.AddOrRemoveSplChar(txtMnM1HomeAccNum.JALVOTIXText, "TOXML") + "'" +
                                                         ",mn_m1home_EOY_bal='" + txtMnM1HomeEoyBal.JALVOTIXText + "'" +
-                                                        ",mn_m1home_ben_name='" + txtMnM1HomeBenName.JALVOTIXText + "'" +
+                                                        ",mn_m1home_ben_name='" + BraneNo.AddOrRemoveSplChar(txtMnM1HomeBenName.JALVOTIXText, "TOXML") + "'" +
                                                         ",mn_m1home_ben_nam_day='" + Convert.ToString(cboMnM1HomeBenNamDay.Value) + "'" +
                                                         ",mn_m1home_ben_nam_mon='" + Convert.ToString(cboMnM1HomeBenNamMon.Value) + "'" +
                                                         ",mn_m1home_ben_nam_yr='" + Convert.ToString(cboMnM1HomeBenNamYr.Value) + "'" +

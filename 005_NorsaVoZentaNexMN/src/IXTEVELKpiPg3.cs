@@ -44,19 +44,19 @@ namespace NorsaVo.ZentaNex.MN
 
                 if (dtbData.Rows.Count > 0)
                 {
-                    txtKpiDrillCost.JALVOTIXText = dtbData.Rows[0]["kpi_drill_cost"].ToString();
-                    txtKpiIncFrmOilGas.JALVOTIXText = dtbData.Rows[0]["kpi_inc_frm_oil_gas"].ToString();
-                    txtKpiDedOilGas.JALVOTIXText = dtbData.Rows[0]["kpi_ded_oil_gas"].ToString();
-                    txtKpiDepletion.JALVOTIXText = dtbData.Rows[0]["kpi_depletion"].ToString();
-                    txtKpiPartDistShare.JALVOTIXText = dtbData.Rows[0]["kpi_part_dist_share"].ToString();
-                    txtKpiTradeActInc.JALVOTIXText = dtbData.Rows[0]["kpi_trade_act_inc"].ToString();
-                    txtKpiRentRealEst.JALVOTIXText = dtbData.Rows[0]["kpi_rent_real_est"].ToString();
-                    txtKpiOthIncRental.JALVOTIXText = dtbData.Rows[0]["kpi_oth_inc_rental"].ToString();
-                    txtKpiGuaranPay.JALVOTIXText = dtbData.Rows[0]["kpi_guaran_pay"].ToString();
-                    txtKpiInterestInc.JALVOTIXText = dtbData.Rows[0]["kpi_interest_inc"].ToString();
-                    txtKpiOrdDiv.JALVOTIXText = dtbData.Rows[0]["kpi_ord_div"].ToString();
-                    txtKpiRoyalties.JALVOTIXText = dtbData.Rows[0]["kpi_royalties"].ToString();
-                    txtKpiAppPercentage.JALVOTIXText = dtbData.Rows[0]["kpi_app_percentage"].ToString();
+                    txtKpiDrillCost.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_drill_cost"].ToString(), "TOORIGINAL");
+                    txtKpiIncFrmOilGas.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_inc_frm_oil_gas"].ToString(), "TOORIGINAL");
+                    txtKpiDedOilGas.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_ded_oil_gas"].ToString(), "TOORIGINAL");
+                    txtKpiDepletion.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_depletion"].ToString(), "TOORIGINAL");
+                    txtKpiPartDistShare.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_part_dist_share"].ToString(), "TOORIGINAL");
+                    txtKpiTradeActInc.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_trade_act_inc"].ToString(), "TOORIGINAL");
+                    txtKpiRentRealEst.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_rent_real_est"].ToString(), "TOORIGINAL");
+                    txtKpiOthIncRental.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_oth_inc_rental"].ToString(), "TOORIGINAL");
+                    txtKpiGuaranPay.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_guaran_pay"].ToString(), "TOORIGINAL");
+                    txtKpiInterestInc.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_interest_inc"].ToString(), "TOORIGINAL");
+                    txtKpiOrdDiv.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_ord_div"].ToString(), "TOORIGINAL");
+                    txtKpiRoyalties.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_royalties"].ToString(), "TOORIGINAL");
+                    txtKpiAppPercentage.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbData.Rows[0]["kpi_app_percentage"].ToString(), "TOORIGINAL");
                 }
 
             }
@@ -119,19 +119,19 @@ namespace NorsaVo.ZentaNex.MN
                 try
                 {
                     XMLConnect.XMLQuery("update mn_kpi set" +
-                    " kpi_drill_cost='" + txtKpiDrillCost.JALVOTIXText + "'" +
-                    ",kpi_inc_frm_oil_gas='" + txtKpiIncFrmOilGas.JALVOTIXText + "'" +
-                    ",kpi_ded_oil_gas='" + txtKpiDedOilGas.JALVOTIXText + "'" +
-                    ",kpi_depletion='" + txtKpiDepletion.JALVOTIXText + "'" +
-                    ",kpi_part_dist_share='" + txtKpiPartDistShare.JALVOTIXText + "'" +
-                    ",kpi_trade_act_inc='" + txtKpiTradeActInc.JALVOTIXText + "'" +
-                    ",kpi_rent_real_est='" + txtKpiRentRealEst.JALVOTIXText + "'" +
-                    ",kpi_oth_inc_rental='" + txtKpiOthIncRental.JALVOTIXText + "'" +
-                    ",kpi_guaran_pay='" + txtKpiGuaranPay.JALVOTIXText + "'" +
-                    ",kpi_interest_inc='" + txtKpiInterestInc.JALVOTIXText + "'" +
-                    ",kpi_ord_div='" + txtKpiOrdDiv.JALVOTIXText + "'" +
-                    ",kpi_royalties='" + txtKpiRoyalties.JALVOTIXText + "'" +
-                    ",kpi_app_percentage='" + txtKpiAppPercentage.JALVOTIXText + 
+                    " kpi_drill_cost='" + BraneNo.AddOrRemoveSplChar(txtKpiDrillCost.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_inc_frm_oil_gas='" + BraneNo.AddOrRemoveSplChar(txtKpiIncFrmOilGas.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_ded_oil_gas='" + BraneNo.AddOrRemoveSplChar(txtKpiDedOilGas.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_depletion='" + BraneNo.AddOrRemoveSplChar(txtKpiDepletion.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_part_dist_share='" + BraneNo.AddOrRemoveSplChar(txtKpiPartDistShare.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_trade_act_inc='" + BraneNo.AddOrRemoveSplChar(txtKpiTradeActInc.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_rent_real_est='" + BraneNo.AddOrRemoveSplChar(txtKpiRentRealEst.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_oth_inc_rental='" + BraneNo.AddOrRemoveSplChar(txtKpiOthIncRental.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_guaran_pay='" + BraneNo.AddOrRemoveSplChar(txtKpiGuaranPay.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_interest_inc='" + BraneNo.AddOrRemoveSplChar(txtKpiInterestInc.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_ord_div='" + BraneNo.AddOrRemoveSplChar(txtKpiOrdDiv.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_royalties='" + BraneNo.AddOrRemoveSplChar(txtKpiRoyalties.JALVOTIXText, "TOXML") + "'" +
+                    ",kpi_app_percentage='" + BraneNo.AddOrRemoveSplChar(txtKpiAppPercentage.JALVOTIXText, "TOXML") + 
                     "' where mn_kpiID='" + strKPIIDpage3.ToString() + "'");
                 }
                 catch (Exception exp)

@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.MN
                         cboPaymentMon.Value = dtbl.Rows[0]["payment_mon"].ToString();
                         cboPaymentDay.Value = dtbl.Rows[0]["payment_day"].ToString();
                         cboPaymentYear.Value = dtbl.Rows[0]["payment_year"].ToString();
-                        txtPaymentElrevan.JALVOTIXText = dtbl.Rows[0]["payment_elrevan"].ToString();
+                        txtPaymentElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["payment_elrevan"].ToString(), "TOORIGINAL");
                         if (dtbl.Rows[0]["quarter_ind"].ToString() != "")
                         {
                             rdoQuarterInd.Value = dtbl.Rows[0]["quarter_ind"].ToString();
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.MN
                     strQry = strQry + " payment_mon='" + cboPaymentMon.Value + "'";
                     strQry = strQry + ",payment_day='" + cboPaymentDay.Value + "'";
                     strQry = strQry + ",payment_year='" + cboPaymentYear.Value + "'";
-                    strQry = strQry + ",payment_elrevan='" + txtPaymentElrevan.JALVOTIXText + "'";
+                    strQry = strQry + ",payment_elrevan='" + BraneNo.AddOrRemoveSplChar(txtPaymentElrevan.JALVOTIXText, "TOXML") + "'";
                     strQry = strQry + ",quarter_ind='" + rdoQuarterInd.Value + "'";
                     strQry = strQry + " where mn_est_paymentID='" + EstimatedTaxID.ToString() + "'";
 

@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.MN
                         // by Edit and Delete.
                         string[] lvwEstimatedTax = {dtEstimatedTax.Rows[i]["mn_est_paymentID"].ToString(),
                                             dtEstimatedTax.Rows[i]["payment_mon"].ToString() + dtEstimatedTax.Rows[i]["payment_day"].ToString() + dtEstimatedTax.Rows[i]["payment_year"].ToString(),
-                                            dtEstimatedTax.Rows[i]["payment_elrevan"].ToString()};
+                                            BraneNo.AddOrRemoveSplChar(dtEstimatedTax.Rows[i]["payment_elrevan"].ToString(), "TOORIGINAL")};
                         lvwEstimatedTaxSumm.Items.Add(new ListViewItem(lvwEstimatedTax));
                     }
                 }

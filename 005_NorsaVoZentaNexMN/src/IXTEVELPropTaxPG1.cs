@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.MN
                     for (int intTrA = 0; intTrA < dt.Rows.Count; intTrA++)
                     {
                         string[] lvwItems = new string[] {dt.Rows[intTrA]["mn_pr_additional_incID"].ToString(),
-                        dt.Rows[intTrA]["mn_pr_add_inc_type"].ToString(),dt.Rows[intTrA]["mn_pr_additional_income"].ToString()};
+                        BraneNo.AddOrRemoveSplChar(dt.Rows[intTrA]["mn_pr_add_inc_type"].ToString(), "TOORIGINAL"),dt.Rows[intTrA]["mn_pr_additional_income"].ToString()};
                         lvwMNPRAISummary.Items.Add(new ListViewItem(lvwItems));
                     }
                 }

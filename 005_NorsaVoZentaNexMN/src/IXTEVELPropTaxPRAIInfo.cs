@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.MN
                 DataTable dataTableLocal = NorsaVo.TalviRel.XMLConnect.XMLQuery("select mn_pr_add_inc_type,mn_pr_additional_income,mn_pr_add_inc_cal_ind from mn_pr_additional_inc where mn_pr_additional_incID='" + strM1PRAIID.ToString() + "'");
                 if (dataTableLocal.Rows.Count > 0)
                 {
-                    txtMnPrAddIncType.JALVOTIXText = dataTableLocal.Rows[0]["mn_pr_add_inc_type"].ToString();
+                    txtMnPrAddIncType.JALVOTIXText = NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(dataTableLocal.Rows[0]["mn_pr_add_inc_type"].ToString(), "TOORIGINAL");
                     txtMnPrAdditionalIncome.JALVOTIXText = dataTableLocal.Rows[0]["mn_pr_additional_income"].ToString();
                     mn_pr_add_inc_cal_ind = NorsaVo.TalviRel.BraneNo.FormatInt(dataTableLocal.Rows[0]["mn_pr_add_inc_cal_ind"].ToString());
                 }
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
                     if (mn_pr_add_inc_cal_ind == 0)
                     {
-                        NorsaVo.TalviRel.XMLConnect.XMLQuery("update mn_pr_additional_inc set" + " mn_pr_add_inc_type='" + txtMnPrAddIncType.JALVOTIXText + "'" + ",mn_pr_additional_income='" + txtMnPrAdditionalIncome.JALVOTIXText + "'" + ",mn_pr_add_inc_cal_ind='0'" + " where mn_pr_additional_incID='" + strM1PRAIIDPrivate + "'");
+                        NorsaVo.TalviRel.XMLConnect.XMLQuery("update mn_pr_additional_inc set" + " mn_pr_add_inc_type='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMnPrAddIncType.JALVOTIXText, "TOXML") + "'" + ",mn_pr_additional_income='" + txtMnPrAdditionalIncome.JALVOTIXText + "'" + ",mn_pr_add_inc_cal_ind='0'" + " where mn_pr_additional_incID='" + strM1PRAIIDPrivate + "'");
                     }
                 }
                 catch (Exception exLocal)

@@ -403,6 +403,55 @@ namespace NorsaVo.Tests
             Assert.True(MenuItem(objState, "llblDeductionsNav").Enabled);
         }
 
+        // A casualty property's description, a Minnesota home account's beneficiary and a property
+        // tax refund's other income type, each typed with an apostrophe and a comma: saved, listed
+        // and shown again as typed, with the amount or number typed beside it.
+        [Fact]
+        public void TypedTextWithAnApostropheAndACommaIsSavedListedAndShownAgainAsTyped()
+        {
+            UserControl objState = OpenState("300");
+            Control ctlCasualty = Click(objState, Open(objState, "llblSchM1CATNav"), "cmdMNM1CATAdd");
+            Find<JALVOTIXTxtBox>(ctlCasualty, "txtMnCasualtyTheftDesc").JALVOTIXText = "STORM";
+            Control ctlProperty = Click(objState, ctlCasualty, "cmdMNM1CATPropAdd");
+            Find<JALVOTIXTxtBox>(ctlProperty, "txtMnPropertyType").JALVOTIXText = "O'BRIEN COTTAGE, DOCK";
+            Find<JALVOTIXTxtBox>(ctlProperty, "txtMnCostOtherBasis").JALVOTIXText = "5000";
+            ListView lvwProperties = Find<ListView>(Click(objState, ctlProperty, "cmdOLTSaveandContinue"), "lvwMNM1CATPropSumm");
+            Assert.Equal("O'BRIEN COTTAGE, DOCK", lvwProperties.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+            lvwProperties.Items[0].Selected = true;
+            Control ctlAgain = Click(objState, lvwProperties.Parent, "cmdMNM1CATPropEdit");
+            Assert.Equal("O'BRIEN COTTAGE, DOCK", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnPropertyType").JALVOTIXText);
+            Assert.Equal("5000", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnCostOtherBasis").JALVOTIXText);
+
+            Control ctlAccount = Click(objState, Open(objState, "llblSchM1HomeNav"), "cmdMNHOMESummaryAdd");
+            Find<JALVOTIXTxtBox>(ctlAccount, "txtMnM1HomeBankName").JALVOTIXText = "LAKE BANK";
+            Find<JALVOTIXTxtBox>(ctlAccount, "txtMnM1HomeAccNum").JALVOTIXText = "123456";
+            Find<JALVOTIXTxtBox>(ctlAccount, "txtMnM1HomeBenName").JALVOTIXText = "O'BRIEN, JAMES";
+            foreach (string strCombo in new[] { "cboMnM1HomeAccOpnDay", "cboMnM1HomeAccOpnMon", "cboMnM1HomeAccOpnYr", "cboMnM1HomeBenNamDay", "cboMnM1HomeBenNamMon", "cboMnM1HomeBenNamYr" })
+            {
+                Find<UltraComboEditor>(ctlAccount, strCombo).SelectedIndex = 1;
+            }
+            Assert.Equal("OLTSTMNM1HomeWithDrawSumry", Click(objState, ctlAccount, "cmdJALVOTIXSaveandContinue").Name);
+            ListView lvwAccounts = Find<ListView>(Open(objState, "llblSchM1HomeNav"), "lvwMNM1HomeSummary");
+            lvwAccounts.Items[0].Selected = true;
+            ctlAgain = Click(objState, lvwAccounts.Parent, "cmdMNHOMESummaryEdit");
+            Assert.Equal("O'BRIEN, JAMES", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnM1HomeBenName").JALVOTIXText);
+            Assert.Equal("123456", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnM1HomeAccNum").JALVOTIXText);
+
+            Panel pnlRefund = new Panel();
+            frmHost.Controls.Add(pnlRefund);
+            pnlRefund.Controls.Add(new NorsaVo.ZentaNex.MN.IXTEVELPropTaxPG1());
+            Find<UltraButton>(pnlRefund, "cmdMNPRAIAdd").PerformClick();
+            Find<JALVOTIXTxtBox>(pnlRefund, "txtMnPrAddIncType").JALVOTIXText = "O'BRIEN TRUST, K-1";
+            Find<JALVOTIXTxtBox>(pnlRefund, "txtMnPrAdditionalIncome").JALVOTIXText = "300";
+            Find<UltraButton>(pnlRefund, "cmdOLTSaveandContinue").PerformClick();
+            ListView lvwIncome = Find<ListView>(pnlRefund, "lvwMNPRAISummary");
+            Assert.Equal("O'BRIEN TRUST, K-1", lvwIncome.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+            lvwIncome.Items[0].Selected = true;
+            Find<UltraButton>(pnlRefund, "cmdMNPRAIEdit").PerformClick();
+            Assert.Equal("O'BRIEN TRUST, K-1", Find<JALVOTIXTxtBox>(pnlRefund, "txtMnPrAddIncType").JALVOTIXText);
+            Assert.Equal("300", Find<JALVOTIXTxtBox>(pnlRefund, "txtMnPrAdditionalIncome").JALVOTIXText);
+        }
+
         [Fact]
         public void TheCreditsCheckListOpensTheCreditsOfTheReturnAndTheChildCareCreditShowsWhatItSaved()
         {
