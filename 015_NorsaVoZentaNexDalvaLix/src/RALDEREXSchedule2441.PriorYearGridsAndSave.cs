@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.WI
 
                 for (int path = 0; path < dtrow.Rows.Count; path++)
                 {
-                    string strName = dtrow.Rows[path]["wi_2441_prov_lname"].ToString().Trim();
+                    string strName = BraneNo.AddOrRemoveSplChar(dtrow.Rows[path]["wi_2441_prov_lname"].ToString().Trim(), "TOORIGINAL");
                     string strssn = dtrow.Rows[path]["wi_2441_prov_ssn"].ToString().Trim();
                     dgvWI2441PriorYearPaid.Rows.Add(strName, strssn,  dtrow.Rows[path]["wi_2441_prov_detID"].ToString());
 
@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.WI
 
                 for (int path = 0; path < dtrow.Rows.Count; path++)
                 {
-                    string strName = dtrow.Rows[path]["wi_2441_prov_name"].ToString().Trim();
+                    string strName = BraneNo.AddOrRemoveSplChar(dtrow.Rows[path]["wi_2441_prov_name"].ToString().Trim(), "TOORIGINAL");
                     string strssn = dtrow.Rows[path]["wi_2441_prov_ssn"].ToString().Trim();
                     dgvWI2441PriorYearProvider.Rows.Add(strName, strssn, dtrow.Rows[path]["wi_2441_prov_detID"].ToString());
 

@@ -739,9 +739,9 @@ namespace NorsaVo.ZentaNex.WI
 
                     if (whoseform == "C")
                     {
-                        strQueryClause = string.Concat(strQueryClause,"wi_2441_prov_fname='",txtWI2441ProvFname.Text,"'");
-                        strQueryClause = string.Concat(strQueryClause,",wi_2441_prov_lname='",txtWI2441ProvLname.Text,"'");
-                        strQueryClause = string.Concat(strQueryClause,",wi_2441_prov_intial='",txtWI2441PriExpInt.Text,"'");
+                        strQueryClause = string.Concat(strQueryClause,"wi_2441_prov_fname='",BraneNo.AddOrRemoveSplChar(txtWI2441ProvFname.Text, "TOXML"),"'");
+                        strQueryClause = string.Concat(strQueryClause,",wi_2441_prov_lname='",BraneNo.AddOrRemoveSplChar(txtWI2441ProvLname.Text, "TOXML"),"'");
+                        strQueryClause = string.Concat(strQueryClause,",wi_2441_prov_intial='",BraneNo.AddOrRemoveSplChar(txtWI2441PriExpInt.Text, "TOXML"),"'");
                         strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_ssn='", txtWI2441ProvSsn.Text, "'");
                         strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_age_ind='", Convert.ToInt16(chkWI2441ProvAgeInd.Checked), "'");
 
@@ -750,19 +750,19 @@ namespace NorsaVo.ZentaNex.WI
                     {
                         strQueryClause = string.Concat(strQueryClause, "wi_2441_prov_for_ind='", Convert.ToInt16(chkWI2441ProvForInd.Checked), "'");
                         strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_ssn='", txtWI2441ProvSsn1.Text, "'");
-                        strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_name='", txtWI2441ProvName.Text, "'");
+                        strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_name='", BraneNo.AddOrRemoveSplChar(txtWI2441ProvName.Text, "TOXML"), "'");
                         if (chkWI2441ProvForInd.Checked == true)
                         {
-                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_addr='", txtWI2441ProvForAddr.Text, "'");
-                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_city='", txtWI2441ProvForCity.Text, "'");
-                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_frg_st='", txtWI2441ProvForSt.Value, "'");
-                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_frg_zip='", txtWI2441ProvFrgZip.Text, "'");
+                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_addr='", BraneNo.AddOrRemoveSplChar(txtWI2441ProvForAddr.Text, "TOXML"), "'");
+                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_city='", BraneNo.AddOrRemoveSplChar(txtWI2441ProvForCity.Text, "TOXML"), "'");
+                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_frg_st='", BraneNo.AddOrRemoveSplChar(txtWI2441ProvForSt.Text, "TOXML"), "'");
+                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_frg_zip='", BraneNo.AddOrRemoveSplChar(txtWI2441ProvFrgZip.Text, "TOXML"), "'");
                             strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_frg_cnty='", cboWI2441ProvFrgCnty.Value, "'");
                         }
                         else
                         {
-                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_addr='", txtWI2441ProvAddr.Text, "'");
-                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_city='", txtWI2441ProvCity.Text, "'");
+                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_addr='", BraneNo.AddOrRemoveSplChar(txtWI2441ProvAddr.Text, "TOXML"), "'");
+                            strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_city='", BraneNo.AddOrRemoveSplChar(txtWI2441ProvCity.Text, "TOXML"), "'");
                             strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_st='", cboWI2441ProvSt.Value, "'");
                             strQueryClause = string.Concat(strQueryClause, ",wi_2441_prov_zip='", txtWI2441ProvZip.Text, "'");
                         }
@@ -1059,9 +1059,9 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     if (whoseform == "C")
                     {
-                        txtWI2441ProvFname.Text = dtResData.Rows[0]["wi_2441_prov_fname"].ToString().Trim();
-                        txtWI2441PriExpInt.Text = dtResData.Rows[0]["wi_2441_prov_intial"].ToString().Trim();
-                        txtWI2441ProvLname.Text = dtResData.Rows[0]["wi_2441_prov_lname"].ToString().Trim();
+                        txtWI2441ProvFname.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_fname"].ToString().Trim(), "TOORIGINAL");
+                        txtWI2441PriExpInt.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_intial"].ToString().Trim(), "TOORIGINAL");
+                        txtWI2441ProvLname.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_lname"].ToString().Trim(), "TOORIGINAL");
                         txtWI2441ProvSsn.Text = dtResData.Rows[0]["wi_2441_prov_ssn"].ToString().Trim();
                         chkWI2441ProvAgeInd.Checked = (dtResData.Rows[0]["wi_2441_prov_age_ind"].ToString()=="1"?true:false);
                     }
@@ -1070,22 +1070,22 @@ namespace NorsaVo.ZentaNex.WI
                         if (dtResData.Rows[0]["wi_2441_prov_for_ind"].ToString().Trim() == "1")
                         {
                             chkWI2441ProvForInd.Checked = true;
-                            txtWI2441ProvForAddr.Text = dtResData.Rows[0]["wi_2441_prov_addr"].ToString().Trim();
-                            txtWI2441ProvForCity.Text = dtResData.Rows[0]["wi_2441_prov_city"].ToString().Trim();
-                            txtWI2441ProvForSt.Text = dtResData.Rows[0]["wi_2441_prov_frg_st"].ToString().Trim();
-                            txtWI2441ProvFrgZip.Text = dtResData.Rows[0]["wi_2441_prov_frg_zip"].ToString().Trim();
+                            txtWI2441ProvForAddr.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_addr"].ToString().Trim(), "TOORIGINAL");
+                            txtWI2441ProvForCity.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_city"].ToString().Trim(), "TOORIGINAL");
+                            txtWI2441ProvForSt.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_frg_st"].ToString().Trim(), "TOORIGINAL");
+                            txtWI2441ProvFrgZip.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_frg_zip"].ToString().Trim(), "TOORIGINAL");
                             cboWI2441ProvFrgCnty.Value = dtResData.Rows[0]["wi_2441_prov_frg_cnty"].ToString().Trim();
                         }
                         else
                         {
                             chkWI2441ProvForInd.Checked = false;
-                            txtWI2441ProvAddr.Text = dtResData.Rows[0]["wi_2441_prov_addr"].ToString().Trim();
-                            txtWI2441ProvCity.Text = dtResData.Rows[0]["wi_2441_prov_city"].ToString().Trim();
+                            txtWI2441ProvAddr.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_addr"].ToString().Trim(), "TOORIGINAL");
+                            txtWI2441ProvCity.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_city"].ToString().Trim(), "TOORIGINAL");
                             cboWI2441ProvSt.Value = dtResData.Rows[0]["wi_2441_prov_st"].ToString().Trim();
                             txtWI2441ProvZip.Text = dtResData.Rows[0]["wi_2441_prov_zip"].ToString().Trim();
                         }
                         txtWI2441ProvSsn1.Text = dtResData.Rows[0]["wi_2441_prov_ssn"].ToString();
-                        txtWI2441ProvName.Text = dtResData.Rows[0]["wi_2441_prov_name"].ToString();
+                        txtWI2441ProvName.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["wi_2441_prov_name"].ToString(), "TOORIGINAL");
 
                     }
                 }

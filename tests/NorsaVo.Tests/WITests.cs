@@ -193,6 +193,26 @@ namespace NorsaVo.Tests
             return ShownScreen(objWIHdr);
         }
 
+        // Calls the screen's handler strHandler as its button does; the prior-year dialog it opens
+        // is handed to actDialog once, and every other dialog, or the dialog left open, is closed.
+        private void OnPriorYearDialog(Control ctlScreen, string strHandler, Action<Form> actDialog)
+        {
+            bool blnActed = false;
+            System.Windows.Forms.Timer tmrDialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray())
+                {
+                    if (frmOpen.GetType().Name == "frmRALDEREX2441PriorExp" && !blnActed) { blnActed = true; actDialog(frmOpen); }
+                    else frmOpen.Close();
+                }
+            };
+            tmrDialogs.Start();
+            ctlScreen.GetType().GetMethod(strHandler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlScreen, new object[] { null, EventArgs.Empty });
+            tmrDialogs.Stop();
+            Assert.True(blnActed);
+        }
+
         // General Information filled in as a Madison resident's, saved.
         private string SaveGeneralInformation(Control ctlGeneral)
         {
@@ -290,6 +310,35 @@ namespace NorsaVo.Tests
             AddClientReturn("0", "<capital_gain><capital_gainID>1001</capital_gainID><term_ind>S</term_ind><f1099B_ind>1</f1099B_ind><sell_price>1000</sell_price><buy_price>5000</buy_price><cap_gain_loss>-4000</cap_gain_loss></capital_gain>");
             SaveGeneralInformation(ShownScreen(OpenWIReturn()));
             Assert.Equal("500", XMLFormConnect.XMLQuery("select wi_small_loss_500_inc from wi_sch_WD").Rows[0][0]);
+        }
+
+        [Fact]
+        public void APriorYearCareProviderWithAnApostropheAndACommaIsSavedAndShownAsTyped()
+        {
+            AddClientReturn("0", "");
+            Control ctl2441 = ClickNode(OpenWIReturn(), "SCH2441");
+            // The prior-year worksheet is filled in ("Yes"), which keeps its lists.
+            Find<UltraOptionSet>(ctl2441, "rdoWI2441WkshInd").CheckedIndex = 0;
+            OnPriorYearDialog(ctl2441, "cmdWIPrYrProviderAdd_Click", frmDialog =>
+            {
+                Find<UltraTextEditor>(frmDialog, "txtWI2441ProvName").Text = "O'BRIEN DAY CARE, LLC";
+                Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmDialog, "txtWI2441ProvSsn1").Text = "400113333";
+                Find<UltraTextEditor>(frmDialog, "txtWI2441ProvAddr").Text = "12 ELM ST, APT 4";
+                Find<UltraTextEditor>(frmDialog, "txtWI2441ProvCity").Text = "MADISON";
+                Find<UltraComboEditor>(frmDialog, "cboWI2441ProvSt").Value = "WI";
+                Find<UltraTextEditor>(frmDialog, "txtWI2441ProvZip").Text = "53703";
+                Find<UltraButton>(frmDialog, "cmdSave").PerformClick();
+            });
+            DataGridView dgvProviders = Find<DataGridView>(ctl2441, "dgvWI2441PriorYearProvider");
+            Assert.Equal("O'BRIEN DAY CARE, LLC", dgvProviders[0, 0].Value);
+            dgvProviders.Rows[0].Selected = true;
+            string[] strShown = null;
+            OnPriorYearDialog(ctl2441, "dgvWI2441PrYrProvider_DoubleClick", frmDialog =>
+            {
+                strShown = new[] { "txtWI2441ProvName", "txtWI2441ProvAddr", "txtWI2441ProvCity", "txtWI2441ProvZip" }.Select(strBox => Find<UltraTextEditor>(frmDialog, strBox).Text).ToArray();
+                frmDialog.Close();
+            });
+            Assert.Equal(new[] { "O'BRIEN DAY CARE, LLC", "12 ELM ST, APT 4", "MADISON", "53703" }, strShown);
         }
 
         [Fact]
