@@ -83,9 +83,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     if (resStateTbl.Rows[0]["f2120_eligible_ssn"].ToString().Length == 9)
                     { txtSSN.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_ssn"].ToString().Substring(0, 3) + "-" + resStateTbl.Rows[0]["f2120_eligible_ssn"].ToString().Substring(3, 2) + "-" + resStateTbl.Rows[0]["f2120_eligible_ssn"].ToString().Substring(5, 4); }
 
-                    txtFirstName.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_first_name"].ToString();
-                    txtMiddleInitial.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_middle_initial"].ToString();
-                    txtLastName.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_last_name"].ToString();
+                    txtFirstName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(resStateTbl.Rows[0]["f2120_eligible_first_name"].ToString(), "TOORIGINAL");
+                    txtMiddleInitial.JALVOTIXText = BraneNo.AddOrRemoveSplChar(resStateTbl.Rows[0]["f2120_eligible_middle_initial"].ToString(), "TOORIGINAL");
+                    txtLastName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(resStateTbl.Rows[0]["f2120_eligible_last_name"].ToString(), "TOORIGINAL");
                     chkF2120ForgnAddrInd.Checked = resStateTbl.Rows[0]["f2120_forgn_addr_ind"].ToString() == "1" ? true : false;
 
                     if (chkF2120ForgnAddrInd.Checked)
@@ -101,8 +101,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     }
                     else
                     {
-                        txtAddress1.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_addr1"].ToString();
-                        txtCity.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_city"].ToString();
+                        txtAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(resStateTbl.Rows[0]["f2120_eligible_addr1"].ToString(), "TOORIGINAL");
+                        txtCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(resStateTbl.Rows[0]["f2120_eligible_city"].ToString(), "TOORIGINAL");
                         cboState.Value = resStateTbl.Rows[0]["f2120_eligible_state"].ToString();
                         txtZip.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_zip"].ToString();
                         txtZipExt.JALVOTIXText = resStateTbl.Rows[0]["f2120_eligible_zip_ext"].ToString();
@@ -225,9 +225,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     strsql = strsql + "f2120_dep_ssn='" + BraneNo.FormatSSN(cboElName.Value.ToString()) + "'";
 
                     #region Dependent Information
-                    strsql = strsql + ",f2120_eligible_first_name='" + txtFirstName.JALVOTIXText + "'";
-                    strsql = strsql + ",f2120_eligible_middle_initial='" + txtMiddleInitial.JALVOTIXText + "'";
-                    strsql = strsql + ",f2120_eligible_last_name='" + txtLastName.JALVOTIXText + "'";
+                    strsql = strsql + ",f2120_eligible_first_name='" + BraneNo.AddOrRemoveSplChar(txtFirstName.JALVOTIXText, "TOXML") + "'";
+                    strsql = strsql + ",f2120_eligible_middle_initial='" + BraneNo.AddOrRemoveSplChar(txtMiddleInitial.JALVOTIXText, "TOXML") + "'";
+                    strsql = strsql + ",f2120_eligible_last_name='" + BraneNo.AddOrRemoveSplChar(txtLastName.JALVOTIXText, "TOXML") + "'";
 
                     strsql = strsql + ",f2120_eligible_ssn='" + BraneNo.FormatSSN(txtSSN.JALVOTIXText) + "'";
 
@@ -254,8 +254,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     else
                     {
                         #region Address
-                        strsql = strsql + ",f2120_eligible_addr1='" + txtAddress1.JALVOTIXText + "'";
-                        strsql = strsql + ",f2120_eligible_city='" + txtCity.JALVOTIXText + "'";
+                        strsql = strsql + ",f2120_eligible_addr1='" + BraneNo.AddOrRemoveSplChar(txtAddress1.JALVOTIXText, "TOXML") + "'";
+                        strsql = strsql + ",f2120_eligible_city='" + BraneNo.AddOrRemoveSplChar(txtCity.JALVOTIXText, "TOXML") + "'";
                         strsql = strsql + ",f2120_eligible_state='" + cboState.Value.ToString() + "'";
                         strsql = strsql + ",f2120_eligible_zip='" + txtZip.JALVOTIXText + "'";
                         strsql = strsql + ",f2120_eligible_zip_ext='" + txtZipExt.JALVOTIXText + "'";

@@ -541,10 +541,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     if (dtassets.Rows.Count > 0)
                     {
                         cboF1095AStateName.Value = dtassets.Rows[0]["f1095a_state_name"].ToString();
-                        txtF1095AMarktplcPlcyNo.JALVOTIXText = dtassets.Rows[0]["f1095a_marktplc_plcy_no"].ToString();
-                        txtF1095APlcyIssuerName.JALVOTIXText = dtassets.Rows[0]["f1095a_plcy_issuer_name"].ToString();
+                        txtF1095AMarktplcPlcyNo.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_marktplc_plcy_no"].ToString(), "TOORIGINAL");
+                        txtF1095APlcyIssuerName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_plcy_issuer_name"].ToString(), "TOORIGINAL");
                         txtF1095ARecipntSsn.JALVOTIXText = dtassets.Rows[0]["f1095a_recipnt_ssn"].ToString();
-                        txtF1095aOthRecipntName.JALVOTIXText = dtassets.Rows[0]["f1095a_oth_recipnt_name"].ToString();
+                        txtF1095aOthRecipntName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_oth_recipnt_name"].ToString(), "TOORIGINAL");
                         // The saved recipient key must match a list item built above. If that
                         // member is no longer listed, Value may not resolve, hence the null guard.
                         cboF1095ARecipntName.Value = dtassets.Rows[0]["f1095a_recipnt_name"].ToString();
@@ -557,7 +557,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         // they survive apart from the controls' current contents.
                         if (ostrStatus == "O")
                         {
-                            strF1095aOthRecipntName = dtassets.Rows[0]["f1095a_oth_recipnt_name"].ToString();
+                            strF1095aOthRecipntName = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_oth_recipnt_name"].ToString(), "TOORIGINAL");
                             strF1095ARecipntSsn = dtassets.Rows[0]["f1095a_recipnt_ssn"].ToString();
                             strF1095ARecptBirthMnth = dtassets.Rows[0]["f1095a_recpt_birth_mnth"].ToString();
                             strF1095ARecptBirthDay = dtassets.Rows[0]["f1095a_recpt_birth_day"].ToString();
@@ -578,7 +578,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         cboF1095ARecptBirthYr.Value = dtassets.Rows[0]["f1095a_recpt_birth_yr"].ToString();
 
                         txtF1095ARecipntSpSsn.JALVOTIXText = dtassets.Rows[0]["f1095a_recipnt_sp_ssn"].ToString();
-                        txtF1095ARecipntOtspName.JALVOTIXText = dtassets.Rows[0]["f1095a_recipnt_otsp_name"].ToString();
+                        txtF1095ARecipntOtspName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_recipnt_otsp_name"].ToString(), "TOORIGINAL");
                         cboF1095ARecipntSpName.Value = dtassets.Rows[0]["f1095a_recipnt_sp_name"].ToString();
                         ostrStatus = "";
                         if (cboF1095ARecipntSpName.Value != null)
@@ -587,7 +587,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         }
                         if (ostrStatus == "O")
                         {
-                            strF1095aOthRecipntNameSp = dtassets.Rows[0]["f1095a_recipnt_otsp_name"].ToString();
+                            strF1095aOthRecipntNameSp = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_recipnt_otsp_name"].ToString(), "TOORIGINAL");
                             strF1095ARecipntSsnSp = dtassets.Rows[0]["f1095a_recipnt_sp_ssn"].ToString();
                             strF1095ARecptBirthMnthSp = dtassets.Rows[0]["f1095a_recpt_sp_brth_mnt"].ToString();
                             strF1095ARecptBirthDaySp = dtassets.Rows[0]["f1095a_recpt_sp_brth_day"].ToString();
@@ -614,18 +614,18 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         {
                             txtF1095AUsAddrs.JALVOTIXText = dtassets.Rows[0]["f1095a_frgn_addrs"].ToString().Trim();
                             txtF1095AUsCity.JALVOTIXText = dtassets.Rows[0]["f1095a_frgn_city"].ToString().Trim();
-                            txtF1095AFrgnState.JALVOTIXText = dtassets.Rows[0]["f1095a_frgn_state"].ToString().Trim();
+                            txtF1095AFrgnState.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_frgn_state"].ToString().Trim(), "TOORIGINAL");
                             cboF1095AFrngCntry.Value = dtassets.Rows[0]["f1095a_frng_cntry"].ToString();
-                            txtF1095AUsZip.JALVOTIXText = dtassets.Rows[0]["f1095a_frgn_zip"].ToString().Trim();
+                            txtF1095AUsZip.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_frgn_zip"].ToString().Trim(), "TOORIGINAL");
                         }
                         else
                         {
                             txtF1095AUsAddrs.JALVOTIXText = dtassets.Rows[0]["f1095a_us_addrs"].ToString().Trim();
-                            txtF1095AUsAptno.JALVOTIXText = dtassets.Rows[0]["f1095a_us_aptno"].ToString().Trim();
+                            txtF1095AUsAptno.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_us_aptno"].ToString().Trim(), "TOORIGINAL");
                             txtF1095AUsCity.JALVOTIXText = dtassets.Rows[0]["f1095a_us_city"].ToString().Trim();
                             cboF1095AUsState.Value = dtassets.Rows[0]["f1095a_us_state"].ToString();
-                            txtF1095AUsZip.JALVOTIXText = dtassets.Rows[0]["f1095a_us_zip"].ToString().Trim();
-                            txtF1095AUsZipext.JALVOTIXText = dtassets.Rows[0]["f1095a_us_zipext"].ToString().Trim();
+                            txtF1095AUsZip.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_us_zip"].ToString().Trim(), "TOORIGINAL");
+                            txtF1095AUsZipext.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_us_zipext"].ToString().Trim(), "TOORIGINAL");
                             // "US" is set as the country code here although the loaded country
                             // list leaves it out.
                             cboF1095AFrngCntry.Value = "US";
@@ -633,42 +633,42 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         bool blnF1095AAnnualDedInd = (dtassets.Rows[0]["f1095a_annual_ded_ind"].ToString().Trim() == "1" ? true : false);
                         chkF1095AAnnualDedInd.Checked = blnF1095AAnnualDedInd;
 
-                        txtF1095AJanPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jan_prem_elrevan"].ToString();
-                        txtF1095AJanSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jan_slcsp_elrevan"].ToString();
-                        txtF1095AJanAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jan_advns_prm_elrevan"].ToString();
-                        txtF1095AFebPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_feb_prem_elrevan"].ToString();
-                        txtF1095AFebSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_feb_slcsp_elrevan"].ToString();
-                        txtF1095AFebAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_feb_advns_prm_elrevan"].ToString();
-                        txtF1095AMarPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_mar_prem_elrevan"].ToString();
-                        txtF1095AMarSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_mar_slcsp_elrevan"].ToString();
-                        txtF1095AMarAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_mar_advns_prm_elrevan"].ToString();
-                        txtF1095AAprPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_apr_prem_elrevan"].ToString();
-                        txtF1095AAprSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_apr_slcsp_elrevan"].ToString();
-                        txtF1095AAprAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_apr_advns_prm_elrevan"].ToString();
-                        txtF1095AMayPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_may_prem_elrevan"].ToString();
-                        txtF1095AMaySlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_may_slcsp_elrevan"].ToString();
-                        txtF1095AMayAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_may_advns_prm_elrevan"].ToString();
-                        txtF1095AJunPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jun_prem_elrevan"].ToString();
-                        txtF1095AJunSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jun_slcsp_elrevan"].ToString();
-                        txtF1095AJunAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jun_advns_prm_elrevan"].ToString();
-                        txtF1095AJulPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jul_prem_elrevan"].ToString();
-                        txtF1095AJulSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jul_slcsp_elrevan"].ToString();
-                        txtF1095AJulAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_jul_advns_prm_elrevan"].ToString();
-                        txtF1095AAugPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_aug_prem_elrevan"].ToString();
-                        txtF1095AAugSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_aug_slcsp_elrevan"].ToString();
-                        txtF1095AAugAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_aug_advns_prm_elrevan"].ToString();
-                        txtF1095ASepPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_sep_prem_elrevan"].ToString();
-                        txtF1095ASepSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_sep_slcsp_elrevan"].ToString();
-                        txtF1095ASepAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_sep_advns_prm_elrevan"].ToString();
-                        txtF1095AOctPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_oct_prem_elrevan"].ToString();
-                        txtF1095AOctSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_oct_slcsp_elrevan"].ToString();
-                        txtF1095AOctAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_oct_advns_prm_elrevan"].ToString();
-                        txtF1095ANovPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_nov_prem_elrevan"].ToString();
-                        txtF1095ANovSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_nov_slcsp_elrevan"].ToString();
-                        txtF1095ANovAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_nov_advns_prm_elrevan"].ToString();
-                        txtF1095ADecPremElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_dec_prem_elrevan"].ToString();
-                        txtF1095ADecSlcspElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_dec_slcsp_elrevan"].ToString();
-                        txtF1095ADecAdvnsPrmElrevan.JALVOTIXText = dtassets.Rows[0]["f1095a_dec_advns_prm_elrevan"].ToString();
+                        txtF1095AJanPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jan_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJanSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jan_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJanAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jan_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AFebPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_feb_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AFebSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_feb_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AFebAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_feb_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AMarPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_mar_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AMarSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_mar_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AMarAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_mar_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AAprPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_apr_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AAprSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_apr_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AAprAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_apr_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AMayPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_may_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AMaySlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_may_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AMayAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_may_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJunPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jun_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJunSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jun_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJunAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jun_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJulPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jul_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJulSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jul_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AJulAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_jul_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AAugPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_aug_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AAugSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_aug_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AAugAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_aug_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ASepPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_sep_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ASepSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_sep_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ASepAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_sep_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AOctPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_oct_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AOctSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_oct_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095AOctAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_oct_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ANovPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_nov_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ANovSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_nov_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ANovAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_nov_advns_prm_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ADecPremElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_dec_prem_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ADecSlcspElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_dec_slcsp_elrevan"].ToString(), "TOORIGINAL");
+                        txtF1095ADecAdvnsPrmElrevan.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtassets.Rows[0]["f1095a_dec_advns_prm_elrevan"].ToString(), "TOORIGINAL");
                     }
                 }
                 catch (Exception E)

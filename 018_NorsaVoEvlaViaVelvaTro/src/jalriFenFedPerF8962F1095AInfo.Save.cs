@@ -82,11 +82,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
                         string strQ = "update form_1095a set ";
                         strQ += "f1095a_state_name='" + cboF1095AStateName.Value + "'";
-                        strQ += ",f1095a_marktplc_plcy_no='" + txtF1095AMarktplcPlcyNo.JALVOTIXText + "'";
-                        strQ += ",f1095a_plcy_issuer_name='" + txtF1095APlcyIssuerName.JALVOTIXText + "'";
+                        strQ += ",f1095a_marktplc_plcy_no='" + BraneNo.AddOrRemoveSplChar(txtF1095AMarktplcPlcyNo.JALVOTIXText, "TOXML") + "'";
+                        strQ += ",f1095a_plcy_issuer_name='" + BraneNo.AddOrRemoveSplChar(txtF1095APlcyIssuerName.JALVOTIXText, "TOXML") + "'";
                         strQ += ",f1095a_recipnt_name='" + cboF1095ARecipntName.Value + "'";
                         strQ += ",f1095a_recipnt_ssn='" + txtF1095ARecipntSsn.JALVOTIXText.Replace("-", "").Trim() + "'";
-                        strQ += ",f1095a_oth_recipnt_name='" + txtF1095aOthRecipntName.JALVOTIXText + "'";
+                        strQ += ",f1095a_oth_recipnt_name='" + BraneNo.AddOrRemoveSplChar(txtF1095aOthRecipntName.JALVOTIXText, "TOXML") + "'";
                         string Consmedcode = "";
                         if (strReciWho.Length > 0)
                             Consmedcode = strReciWho.Substring(0, 1);
@@ -113,7 +113,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         {
                             strQ = strQ + ",f1095a_recipnt_sp_name='" + cboF1095ARecipntSpName.Value + "'";
                             strQ = strQ + ",f1095a_recipnt_sp_ssn='" + txtF1095ARecipntSpSsn.JALVOTIXText.Replace("-", "").Trim() + "'";
-                            strQ = strQ + ",f1095a_recipnt_otsp_name='" + txtF1095ARecipntOtspName.JALVOTIXText + "'";
+                            strQ = strQ + ",f1095a_recipnt_otsp_name='" + BraneNo.AddOrRemoveSplChar(txtF1095ARecipntOtspName.JALVOTIXText, "TOXML") + "'";
                             strQ = strQ + ",f1095a_recpt_sp_brth_mnt='" + cboF1095ARecptSpBrthMnt.Value + "'";
                             strQ = strQ + ",f1095a_recpt_sp_brth_day='" + cboF1095ARecptSpBrthDay.Value + "'";
                             strQ = strQ + ",f1095a_recpt_sp_brth_yr='" + cboF1095ARecptSpBrthYr.Value + "'";
@@ -140,56 +140,56 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         {
                             strQ = strQ + ",f1095a_frgn_addrs='" + BraneNo.FormatAddress(txtF1095AUsAddrs.JALVOTIXText) + "'";
                             strQ = strQ + ",f1095a_frgn_city='" + BraneNo.FormatCity(txtF1095AUsCity.JALVOTIXText) + "'";
-                            strQ = strQ + ",f1095a_frgn_state='" + txtF1095AFrgnState.JALVOTIXText + "'";
+                            strQ = strQ + ",f1095a_frgn_state='" + BraneNo.AddOrRemoveSplChar(txtF1095AFrgnState.JALVOTIXText, "TOXML") + "'";
                             strQ = strQ + ",f1095a_frng_cntry='" + cboF1095AFrngCntry.Value + "'";
-                            strQ = strQ + ",f1095a_frgn_zip='" + txtF1095AUsZip.JALVOTIXText + "'";
+                            strQ = strQ + ",f1095a_frgn_zip='" + BraneNo.AddOrRemoveSplChar(txtF1095AUsZip.JALVOTIXText, "TOXML") + "'";
                         }
                         else//US
                         {
                             strQ = strQ + ",f1095a_us_addrs='" + BraneNo.FormatAddress(txtF1095AUsAddrs.JALVOTIXText) + "'";
-                            strQ = strQ + ",f1095a_us_aptno='" + txtF1095AUsAptno.JALVOTIXText + "'";
+                            strQ = strQ + ",f1095a_us_aptno='" + BraneNo.AddOrRemoveSplChar(txtF1095AUsAptno.JALVOTIXText, "TOXML") + "'";
                             strQ = strQ + ",f1095a_us_city='" + BraneNo.FormatCity(txtF1095AUsCity.JALVOTIXText) + "'";
                             strQ = strQ + ",f1095a_us_state='" + cboF1095AUsState.Value + "'";
-                            strQ = strQ + ",f1095a_us_zip='" + txtF1095AUsZip.JALVOTIXText + "'";
-                            strQ = strQ + ",f1095a_us_zipext='" + txtF1095AUsZipext.JALVOTIXText + "'";
+                            strQ = strQ + ",f1095a_us_zip='" + BraneNo.AddOrRemoveSplChar(txtF1095AUsZip.JALVOTIXText, "TOXML") + "'";
+                            strQ = strQ + ",f1095a_us_zipext='" + BraneNo.AddOrRemoveSplChar(txtF1095AUsZipext.JALVOTIXText, "TOXML") + "'";
                         }
                         strQ = strQ + ",f1095a_annual_ded_ind='" + Convert.ToInt16(chkF1095AAnnualDedInd.Checked) + "'";
-                        strQ = strQ + ",f1095a_jan_prem_elrevan='" + txtF1095AJanPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jan_slcsp_elrevan='" + txtF1095AJanSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jan_advns_prm_elrevan='" + txtF1095AJanAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_feb_prem_elrevan='" + txtF1095AFebPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_feb_slcsp_elrevan='" + txtF1095AFebSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_feb_advns_prm_elrevan='" + txtF1095AFebAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_mar_prem_elrevan='" + txtF1095AMarPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_mar_slcsp_elrevan='" + txtF1095AMarSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_mar_advns_prm_elrevan='" + txtF1095AMarAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_apr_prem_elrevan='" + txtF1095AAprPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_apr_slcsp_elrevan='" + txtF1095AAprSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_apr_advns_prm_elrevan='" + txtF1095AAprAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_may_prem_elrevan='" + txtF1095AMayPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_may_slcsp_elrevan='" + txtF1095AMaySlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_may_advns_prm_elrevan='" + txtF1095AMayAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jun_prem_elrevan='" + txtF1095AJunPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jun_slcsp_elrevan='" + txtF1095AJunSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jun_advns_prm_elrevan='" + txtF1095AJunAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jul_prem_elrevan='" + txtF1095AJulPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jul_slcsp_elrevan='" + txtF1095AJulSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_jul_advns_prm_elrevan='" + txtF1095AJulAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_aug_prem_elrevan='" + txtF1095AAugPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_aug_slcsp_elrevan='" + txtF1095AAugSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_aug_advns_prm_elrevan='" + txtF1095AAugAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_sep_prem_elrevan='" + txtF1095ASepPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_sep_slcsp_elrevan='" + txtF1095ASepSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_sep_advns_prm_elrevan='" + txtF1095ASepAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_oct_prem_elrevan='" + txtF1095AOctPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_oct_slcsp_elrevan='" + txtF1095AOctSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_oct_advns_prm_elrevan='" + txtF1095AOctAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_nov_prem_elrevan='" + txtF1095ANovPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_nov_slcsp_elrevan='" + txtF1095ANovSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_nov_advns_prm_elrevan='" + txtF1095ANovAdvnsPrmElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_dec_prem_elrevan='" + txtF1095ADecPremElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_dec_slcsp_elrevan='" + txtF1095ADecSlcspElrevan.JALVOTIXText + "'";
-                        strQ = strQ + ",f1095a_dec_advns_prm_elrevan='" + txtF1095ADecAdvnsPrmElrevan.JALVOTIXText + "'";
+                        strQ = strQ + ",f1095a_jan_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJanPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jan_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJanSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jan_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJanAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_feb_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AFebPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_feb_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AFebSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_feb_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AFebAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_mar_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AMarPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_mar_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AMarSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_mar_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AMarAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_apr_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AAprPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_apr_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AAprSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_apr_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AAprAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_may_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AMayPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_may_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AMaySlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_may_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AMayAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jun_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJunPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jun_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJunSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jun_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJunAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jul_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJulPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jul_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJulSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_jul_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AJulAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_aug_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AAugPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_aug_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AAugSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_aug_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AAugAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_sep_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ASepPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_sep_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ASepSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_sep_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ASepAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_oct_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AOctPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_oct_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AOctSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_oct_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095AOctAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_nov_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ANovPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_nov_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ANovSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_nov_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ANovAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_dec_prem_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ADecPremElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_dec_slcsp_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ADecSlcspElrevan.JALVOTIXText, "TOXML") + "'";
+                        strQ = strQ + ",f1095a_dec_advns_prm_elrevan='" + BraneNo.AddOrRemoveSplChar(txtF1095ADecAdvnsPrmElrevan.JALVOTIXText, "TOXML") + "'";
 
                         //if no month has a premium without SLCSP, reset all missing SLCSP amounts.
                         if (!((BraneNo.FormatAmount(txtF1095AJanPremElrevan.JALVOTIXText) > 0 && BraneNo.FormatAmount(txtF1095AJanSlcspElrevan.JALVOTIXText) == 0)
@@ -225,7 +225,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
                         if (XMLConnect.XMLQuery("select f8962_shr_ply_allocID from f8962_shr_ply_alloc where form_1095a_id=" + mdecRecordID.ToString()).Rows.Count > 0)
                         {
-                            XMLConnect.XMLQuery("update f8962_shr_ply_alloc set f8962_policy_num='" + txtF1095AMarktplcPlcyNo.JALVOTIXText + "' where form_1095a_id='" + mdecRecordID.ToString() + "'");
+                            XMLConnect.XMLQuery("update f8962_shr_ply_alloc set f8962_policy_num='" + BraneNo.AddOrRemoveSplChar(txtF1095AMarktplcPlcyNo.JALVOTIXText, "TOXML") + "' where form_1095a_id='" + mdecRecordID.ToString() + "'");
                         }
 
                         //Update City State Zip table if zip is 5 digits

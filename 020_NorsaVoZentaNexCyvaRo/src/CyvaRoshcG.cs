@@ -350,9 +350,9 @@ namespace NorsaVo.ZentaNex.CyvaRo
                         cboUtPship65GSsnEin.Items.Add(dtResData.Rows[0]["ut_pship65g_ssn_ein"].ToString());
                         cboUtPship65GSsnEin.Value = dtResData.Rows[0]["ut_pship65g_ssn_ein"].ToString();
                         txtUtPship65GPartName.Text = dtResData.Rows[0]["ut_pship65g_part_name"].ToString().Trim();
-                        txtUtPship65GPartStaddr.Text = dtResData.Rows[0]["ut_pship65g_part_staddr"].ToString().Trim();
-                        txtUtPship65GCity.Text = dtResData.Rows[0]["ut_pship65g_city"].ToString().Trim();
-                        txtUtPship65GState.Text = dtResData.Rows[0]["ut_pship65g_state"].ToString().Trim();
+                        txtUtPship65GPartStaddr.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ut_pship65g_part_staddr"].ToString().Trim(), "TOORIGINAL");
+                        txtUtPship65GCity.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ut_pship65g_city"].ToString().Trim(), "TOORIGINAL");
+                        txtUtPship65GState.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ut_pship65g_state"].ToString().Trim(), "TOORIGINAL");
                         txtUtPship65GZip.Text = dtResData.Rows[0]["ut_pship65g_zip"].ToString().Trim();
                         if(dtResData.Rows[0]["ut_pship65g_partmana_ind"].ToString() !="")
                         {
@@ -711,9 +711,9 @@ namespace NorsaVo.ZentaNex.CyvaRo
                    strQueryClause = "update ut_pship_schg set ";
                    strQueryClause = strQueryClause + "ut_pship65g_ssn_ein='" + cboUtPship65GSsnEin.Value + "'";                   
                    strQueryClause = strQueryClause + ",ut_pship65g_part_name='" + txtUtPship65GPartName.Text + "'";                   
-                   strQueryClause = strQueryClause + ",ut_pship65g_part_staddr='" + txtUtPship65GPartStaddr.Text + "'";                   
-                   strQueryClause = strQueryClause + ",ut_pship65g_city='" + txtUtPship65GCity.Text + "'";                   
-                   strQueryClause = strQueryClause + ",ut_pship65g_state='" + txtUtPship65GState.Text + "'";                   
+                   strQueryClause = strQueryClause + ",ut_pship65g_part_staddr='" + BraneNo.AddOrRemoveSplChar(txtUtPship65GPartStaddr.Text, "TOXML") + "'";                   
+                   strQueryClause = strQueryClause + ",ut_pship65g_city='" + BraneNo.AddOrRemoveSplChar(txtUtPship65GCity.Text, "TOXML") + "'";                   
+                   strQueryClause = strQueryClause + ",ut_pship65g_state='" + BraneNo.AddOrRemoveSplChar(txtUtPship65GState.Text, "TOXML") + "'";                   
                    strQueryClause = strQueryClause + ",ut_pship65g_zip='" + txtUtPship65GZip.Text + "'";                   
                    strQueryClause = strQueryClause + ",ut_pship65g_partmana_ind='" + rdoUtPship65GPartmanaInd.Value + "'";                 
                    strQueryClause = strQueryClause + ",ut_pship65g_entity_ind='" + rdoUtPship65GEntityInd.Value + "'";                   

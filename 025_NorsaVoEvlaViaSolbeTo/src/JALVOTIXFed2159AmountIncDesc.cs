@@ -125,7 +125,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             if (roJALVOTIXDataTable.Rows.Count > 0)
             {
                 txtF2159AmountOwe.JALVOTIXText = roJALVOTIXDataTable.Rows[0]["f2159_amount_owe"].ToString();
-                txtF2159AmountOweDesc.JALVOTIXText = roJALVOTIXDataTable.Rows[0]["f2159_amount_owe_desc"].ToString();
+                txtF2159AmountOweDesc.JALVOTIXText = BraneNo.AddOrRemoveSplChar(roJALVOTIXDataTable.Rows[0]["f2159_amount_owe_desc"].ToString(), "TOORIGINAL");
 
                 // paid week
                 chkF2159PaidWeekInd1.Checked = false;
@@ -149,9 +149,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     chkF2159PaidWeekInd4.Checked = true;
                 }
 
-                txtF2159PaidweekOthspecify.JALVOTIXText = roJALVOTIXDataTable.Rows[0]["f2159_paidweek_othspecify"].ToString();
+                txtF2159PaidweekOthspecify.JALVOTIXText = BraneNo.AddOrRemoveSplChar(roJALVOTIXDataTable.Rows[0]["f2159_paidweek_othspecify"].ToString(), "TOORIGINAL");
                 txtF2159DeductedWage.JALVOTIXText = roJALVOTIXDataTable.Rows[0]["f2159_deducted_wage"].ToString();
-                txtF2159BeginningPeriod.JALVOTIXText = roJALVOTIXDataTable.Rows[0]["f2159_beginning_period"].ToString();
+                txtF2159BeginningPeriod.JALVOTIXText = BraneNo.AddOrRemoveSplChar(roJALVOTIXDataTable.Rows[0]["f2159_beginning_period"].ToString(), "TOORIGINAL");
             }
 
             ReloadInstallPaymentSummary();
@@ -340,7 +340,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             {
                 string strSQL = "update f2159_payrol_ded_agree set ";
                 strSQL += "f2159_amount_owe=" + "'" + txtF2159AmountOwe.JALVOTIXText + "'";
-                strSQL += ",f2159_amount_owe_desc=" + "'" + txtF2159AmountOweDesc.JALVOTIXText + "'";
+                strSQL += ",f2159_amount_owe_desc=" + "'" + BraneNo.AddOrRemoveSplChar(txtF2159AmountOweDesc.JALVOTIXText, "TOXML") + "'";
 
                 // paid week
                 if (chkF2159PaidWeekInd1.Checked) { strSQL += ",f2159_paid_week_ind='1'"; }
@@ -348,9 +348,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 else if (chkF2159PaidWeekInd3.Checked) { strSQL += ",f2159_paid_week_ind='3'"; }
                 else if (chkF2159PaidWeekInd4.Checked) { strSQL += ",f2159_paid_week_ind='4'"; }
 
-                strSQL += ",f2159_paidweek_othspecify=" + "'" + txtF2159PaidweekOthspecify.JALVOTIXText + "'";
+                strSQL += ",f2159_paidweek_othspecify=" + "'" + BraneNo.AddOrRemoveSplChar(txtF2159PaidweekOthspecify.JALVOTIXText, "TOXML") + "'";
                 strSQL += ",f2159_deducted_wage=" + "'" + txtF2159DeductedWage.JALVOTIXText + "'";
-                strSQL += ",f2159_beginning_period=" + "'" + txtF2159BeginningPeriod.JALVOTIXText + "'";
+                strSQL += ",f2159_beginning_period=" + "'" + BraneNo.AddOrRemoveSplChar(txtF2159BeginningPeriod.JALVOTIXText, "TOXML") + "'";
 
                 XMLConnect.XMLQuery(strSQL);
                 XMLConnect.manageSessionHistory("INSERT", this.Name);

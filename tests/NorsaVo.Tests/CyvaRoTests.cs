@@ -184,5 +184,27 @@ namespace NorsaVo.Tests
             Assert.False(cmdAdd.Enabled);
             Assert.Equal(400, lblRefundMeterEvent.Location.X);
         }
+
+        [Fact]
+        public void ScheduleGKeepsAPartnersAddressAsTyped()
+        {
+            WriteReturn("1065", Form65 + "<k1_form_1065><k1_form_1065ID>1001</k1_form_1065ID><f1065_part_in>521234567</f1065_part_in></k1_form_1065>");
+            Control ctlScheduleG = new CyvaRoshcG();
+            Host(ctlScheduleG);
+            Find<UltraButton>(ctlScheduleG, "cmdMdScheduleBAdd").PerformClick();
+            Find<UltraComboEditor>(ctlScheduleG, "cboUtPship65GSsnEin").Value = "521234567";
+            Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GPartName").Text = "WASATCH HOLDINGS";
+            Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GPartStaddr").Text = "12 ELM ST, APT 4";
+            Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GCity").Text = "O'FALLON";
+            Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GState").Text = "MO";
+            Find<UltraButton>(ctlScheduleG, "cmdSave").PerformClick();
+            DataGridView dgvPartners = Find<DataGridView>(ctlScheduleG, "dgvUTScheduleG");
+            Assert.Equal("WASATCH HOLDINGS", dgvPartners.Rows[0].Cells[1].Value.ToString());
+            dgvPartners.Rows[0].Selected = true;
+            Find<UltraButton>(ctlScheduleG, "cmdMdScheduleBEdit").PerformClick();
+            Assert.Equal("12 ELM ST, APT 4", Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GPartStaddr").Text);
+            Assert.Equal("O'FALLON", Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GCity").Text);
+            Assert.Equal("MO", Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GState").Text);
+        }
     }
 }

@@ -593,6 +593,28 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PayrollDeductionAmountsKeepTheDescriptionsAsTyped()
+        {
+            XMLConnect.XMLQuery("insert into f2159_payrol_ded_agree");
+            JALVOTIXFed2159AmountIncDesc objAmounts = new JALVOTIXFed2159AmountIncDesc("0");
+            splHost.Panel2.Controls.Add(objAmounts);
+            SetText(objAmounts, "txtF2159AmountOwe", "1500.00");
+            SetText(objAmounts, "txtF2159AmountOweDesc", "O'BRIEN TAX, 2024");
+            Find<CheckBox>(objAmounts, "chkF2159PaidWeekInd4").Checked = true;
+            SetText(objAmounts, "txtF2159PaidweekOthspecify", "EVERY 3RD WEEK, MON");
+            SetText(objAmounts, "txtF2159DeductedWage", "250.00");
+            SetText(objAmounts, "txtF2159BeginningPeriod", "JAN 5, 2026");
+
+            Assert.IsType<JALVOTIXFedF1040ESMethod>(SaveAndContinue(objAmounts));
+            Assert.Equal("1500.00", Value("select f2159_amount_owe from f2159_payrol_ded_agree", "f2159_amount_owe"));
+            Assert.Equal("4", Value("select f2159_paid_week_ind from f2159_payrol_ded_agree", "f2159_paid_week_ind"));
+            JALVOTIXFed2159AmountIncDesc objReopened = new JALVOTIXFed2159AmountIncDesc("0");
+            Assert.Equal("O'BRIEN TAX, 2024", Text(objReopened, "txtF2159AmountOweDesc"));
+            Assert.Equal("EVERY 3RD WEEK, MON", Text(objReopened, "txtF2159PaidweekOthspecify"));
+            Assert.Equal("JAN 5, 2026", Text(objReopened, "txtF2159BeginningPeriod"));
+        }
+
+        [Fact]
         public void AnnualizedWorksheetGoesBackFromTheContextMenu()
         {
             Form frmHost = new Form();

@@ -506,6 +506,60 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form2120KeepsTheEligiblePersonsAddressAsTyped()
+        {
+            XMLConnect.XMLQuery("insert into customer where relation='D' & dep_dependent='1' & dep_died_nothave_ssn_ind='0' & first_name='MIA' & last_name='LEE' & ssn='222334444'");
+            JALVOTIXFedForm2120Informations objScreen = new JALVOTIXFedForm2120Informations("Add", 0);
+            pnlHost.Controls.Add(objScreen);
+            Find<UltraComboEditor>(objScreen, "cboElName").Value = "222334444";
+            SetText(objScreen, "txtSSN", "123-45-6789");
+            SetText(objScreen, "txtFirstName", "ANNA");
+            SetText(objScreen, "txtLastName", "OBRIEN");
+            SetText(objScreen, "txtAddress1", "12 ELM ST, APT 4 O'NEIL BLDG");
+            SetText(objScreen, "txtCity", "ALBANY");
+            Find<UltraComboEditor>(objScreen, "cboState").Value = "NY";
+            SetText(objScreen, "txtZip", "12207");
+
+            Assert.True(SaveAndContinue(objScreen) is JALVOTIXFedForm2120Summary, Errors(objScreen));
+            string strID = Value("select form_2120ID from form_2120", "form_2120ID");
+            Assert.Equal("OBRIEN", Value("select f2120_eligible_last_name from form_2120", "f2120_eligible_last_name"));
+            JALVOTIXFedForm2120Informations objReopened = new JALVOTIXFedForm2120Informations("Edit", Convert.ToDecimal(strID));
+            Assert.Equal("12 ELM ST, APT 4 O'NEIL BLDG", Find<JALVOTIXTxtBox>(objReopened, "txtAddress1").JALVOTIXText);
+            Assert.Equal("ALBANY", Find<JALVOTIXTxtBox>(objReopened, "txtCity").JALVOTIXText);
+            Assert.Equal("222334444", Find<UltraComboEditor>(objReopened, "cboElName").Value);
+        }
+
+        [Fact]
+        public void Form1095AKeepsAnAmountTypedWithACommaAsTyped()
+        {
+            XMLConnect.XMLQuery("update ind_label set f8962_receive_APTC_ind='Y'");
+            string strID = XMLConnect.XMLQuery("insert into form_1095a").Rows[0]["form_1095aID"].ToString();
+            XMLConnect.XMLQuery("insert into f1095a_covered_hoh where form_1095a_id='" + strID + "' & f1095a_indiv_name='P111223333' & f1095a_indiv_ssn='111223333'");
+            jalriFenFedPerF8962F1095AInfo frm1095A = new jalriFenFedPerF8962F1095AInfo("Edit", Convert.ToDecimal(strID));
+            frm1095A.Show();
+            Find<UltraComboEditor>(frm1095A, "cboF1095AStateName").SelectedIndex = 1;
+            SetText(frm1095A, "txtF1095AMarktplcPlcyNo", "P123");
+            SetText(frm1095A, "txtF1095APlcyIssuerName", "BLUE CROSS");
+            Find<UltraComboEditor>(frm1095A, "cboF1095ARecipntName").Value = "P111223333";
+            SetText(frm1095A, "txtF1095AUsAddrs", "12 ELM ST");
+            SetText(frm1095A, "txtF1095AUsAptno", "4");
+            SetText(frm1095A, "txtF1095AUsCity", "ALBANY");
+            Find<UltraComboEditor>(frm1095A, "cboF1095AUsState").Value = "NY";
+            SetText(frm1095A, "txtF1095AUsZip", "12207");
+            SetText(frm1095A, "txtF1095AJanPremElrevan", "1,200");
+            SetText(frm1095A, "txtF1095AJanSlcspElrevan", "900");
+
+            Find<UltraButton>(frm1095A, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.True(frm1095A.IsDisposed, Errors(frm1095A));
+            Assert.Equal("BLUE CROSS", Value("select f1095a_plcy_issuer_name from form_1095a", "f1095a_plcy_issuer_name"));
+            Assert.Equal("900", Value("select f1095a_jan_slcsp_elrevan from form_1095a", "f1095a_jan_slcsp_elrevan"));
+            jalriFenFedPerF8962F1095AInfo frmReopened = new jalriFenFedPerF8962F1095AInfo("Edit", Convert.ToDecimal(strID));
+            Assert.Equal("1,200", Find<JALVOTIXTxtBox>(frmReopened, "txtF1095AJanPremElrevan").JALVOTIXText);
+            Assert.Equal("P123", Find<JALVOTIXTxtBox>(frmReopened, "txtF1095AMarktplcPlcyNo").JALVOTIXText);
+            frmReopened.Dispose();
+        }
+
+        [Fact]
         public void HelpFromTheMenuOfTheCheckListWithNoControlActiveThrowsNothing()
         {
             JALVOTIXFedPersonalChkList objScreen = new JALVOTIXFedPersonalChkList();
