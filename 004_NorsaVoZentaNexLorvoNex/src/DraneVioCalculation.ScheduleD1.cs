@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     }
 
                     strUpdateQuery = "update ca_D1_property_det set ";
-                    strUpdateQuery = strUpdateQuery + "caD1_desc_pr='" + strDesc.ToString() + "'";
+                    strUpdateQuery = strUpdateQuery + "caD1_desc_pr='" + BraneNo.FmtValue(strDesc) + "'";
                     strUpdateQuery = strUpdateQuery + ",caD1_date_acq_mon='" + strDOAMonth.ToString() + "'";
                     strUpdateQuery = strUpdateQuery + ",caD1_date_acq_day='" + strDOADay.ToString() + "'";
                     strUpdateQuery = strUpdateQuery + ",caD1_date_acq_year='" + strDOAYear.ToString() + "'";

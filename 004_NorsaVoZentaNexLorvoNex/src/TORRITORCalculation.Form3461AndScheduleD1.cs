@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     ca_D1_property_detID = caD1_property_detID;
 
                     strUpdateQuery = "update ca_D1_property_det set ";
-                    strUpdateQuery = strUpdateQuery + "caD1_desc_pr='" + strDesc.ToString() + "'";
+                    strUpdateQuery = strUpdateQuery + "caD1_desc_pr='" + BraneNo.FmtValue(strDesc) + "'";
                     strUpdateQuery = strUpdateQuery + ",caD1_date_acq_mon='" + strDateAcqMon.ToString() + "'";
                     strUpdateQuery = strUpdateQuery + ",caD1_date_acq_day='" + strDateAcqDay.ToString() + "'";
                     strUpdateQuery = strUpdateQuery + ",caD1_date_acq_year='" + strDateAcqYear.ToString() + "'";

@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     }
 
                     strSQLQuery1 = "update ca_D1_property_det set ";
-                    strSQLQuery1 = strSQLQuery1 + "caD1_desc_pr='" + strDesc.ToString() + "'";
+                    strSQLQuery1 = strSQLQuery1 + "caD1_desc_pr='" + BraneNo.FmtValue(strDesc) + "'";
                     strSQLQuery1 = strSQLQuery1 + ",caD1_date_acq_mon='" + strDM.ToString() + "'";
                     strSQLQuery1 = strSQLQuery1 + ",caD1_date_acq_day='" + strDC.ToString() + "'";
                     strSQLQuery1 = strSQLQuery1 + ",caD1_date_acq_year='" + strDY.ToString() + "'";

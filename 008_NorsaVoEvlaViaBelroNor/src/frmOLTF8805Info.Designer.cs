@@ -174,7 +174,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 						" from form_8805 where form_8805ID=" + mdecRecordID.ToString() + "");
 					if (dtblRead.Rows.Count > 0)
 					{
-							txtF8805PartnerName.JALVOTIXText = dtblRead.Rows[0]["f8805_partner_name"].ToString();
+							txtF8805PartnerName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtblRead.Rows[0]["f8805_partner_name"].ToString(), "TOORIGINAL");
 							txtF8805PartnerSsn.JALVOTIXText = dtblRead.Rows[0]["f8805_partner_ssn"].ToString();
 							chkF8805PartnFrgnAddInd.Checked = ((dtblRead.Rows[0]["f8805_prtn_frgn_add_ind"].ToString() == "1") ? true : false);
 							txtf8805PartnAddress.JALVOTIXText = dtblRead.Rows[0]["f8805_partner_address"].ToString();
@@ -403,7 +403,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 						}
 					string strSql;
 					strSql = "update form_8805 set ";
-					strSql = strSql + "f8805_partner_name='" + txtF8805PartnerName.JALVOTIXText + "'";
+					strSql = strSql + "f8805_partner_name='" + BraneNo.AddOrRemoveSplChar(txtF8805PartnerName.JALVOTIXText, "TOXML") + "'";
 					strSql = strSql + ",f8805_partner_ssn='" + txtF8805PartnerSsn.JALVOTIXText + "'";
 					strSql = strSql + ",f8805_who='P'";
 					strSql = strSql + ",f8805_prtn_frgn_add_ind='" + System.Convert.ToInt16(chkF8805PartnFrgnAddInd.Checked) + "'";
@@ -413,7 +413,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 						strSql = strSql + ",f8805_partner_frgn_city='" + BraneNo.FormatCity(txtF8805PartnFrgnCity.JALVOTIXText) + "'";
 						strSql = strSql + ",f8805_partner_frgn_state='" + txtF8805PartnFrgnState.JALVOTIXText + "'";
 						strSql = strSql + ",f8805_partner_frgn_cntry='" + (cboF8805PartnFrgnCountry.Value) + "'";
-						strSql = strSql + ",f8805_partner_frgn_zip='" + txtF8805PartnFrgnZip.JALVOTIXText + "'";
+						strSql = strSql + ",f8805_partner_frgn_zip='" + BraneNo.AddOrRemoveSplChar(txtF8805PartnFrgnZip.JALVOTIXText, "TOXML") + "'";
 						strSql = strSql + ",f8805_partner_address=''";
 						strSql = strSql + ",f8805_partner_city=''";
 						strSql = strSql + ",f8805_partner_state=''";
@@ -442,7 +442,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 						strSql = strSql + ",f8805_pship_frgn_city='" + BraneNo.FormatCity(txtF8805PshipFrgnCity.JALVOTIXText) + "'";
 						strSql = strSql + ",f8805_pship_frgn_state='" + txtF8805PshipFrgnState.JALVOTIXText + "'";
 						strSql = strSql + ",f8805_pship_frgn_country='" + (cboF8805PshipFrgnCountry.Value) + "'";
-						strSql = strSql + ",f8805_pship_frgn_zip='" + txtF8805PshipFrgnZip.JALVOTIXText + "'";
+						strSql = strSql + ",f8805_pship_frgn_zip='" + BraneNo.AddOrRemoveSplChar(txtF8805PshipFrgnZip.JALVOTIXText, "TOXML") + "'";
 						strSql = strSql + ",f8805_pship_address=''";
 						strSql = strSql + ",f8805_pship_city=''";
 						strSql = strSql + ",f8805_pship_state=''";
@@ -462,7 +462,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 						strSql = strSql + ",f8805_pship_frgn_country=''";
 						strSql = strSql + ",f8805_pship_frgn_zip=''";
 					}
-					strSql = strSql + ",f8805_account_nbr='" + txtF8805AccNum.JALVOTIXText + "'";
+					strSql = strSql + ",f8805_account_nbr='" + BraneNo.AddOrRemoveSplChar(txtF8805AccNum.JALVOTIXText, "TOXML") + "'";
 					strSql = strSql + ",f8805_type_of_partner='INDIVIDUAL'";
 					strSql = strSql + ",f8805_country_code='" + cboF8805CntryCode.Value.ToString().Trim() + "'";
 					strSql = strSql + ",f8805_withhold_agnt_ind='" + System.Convert.ToInt16(chkWithholdAgentInd.Checked) + "'";
@@ -564,7 +564,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 									}
 									strSql1 = "update Emp_EIN_Det set ";
 									strSql1 = strSql1 + "Emp_Name='" + txtF8805PshipName.JALVOTIXText.Trim() + "'";
-									strSql1 = strSql1 + ",Emp_Addr='" + txtf8805PshipAddress.JALVOTIXText.Trim() + "'";
+									strSql1 = strSql1 + ",Emp_Addr='" + BraneNo.AddOrRemoveSplChar(txtf8805PshipAddress.JALVOTIXText.Trim(), "TOXML") + "'";
 									strSql1 = strSql1 + ",Emp_City='" + txtF8805PshipCity.JALVOTIXText.Trim() + "'";
 									strSql1 = strSql1 + ",Emp_State='" + (cboF8805PshipState.Value) + "'";
 									strSql1 = strSql1 + ",Emp_Zip='" + txtF8805PshipZip.JALVOTIXText.Substring(0, 5).ToString() + "'";

@@ -484,6 +484,37 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form8805KeepsAPartnerNameAndAccountNumberWithAnApostropheAndAComma()
+        {
+            AddClientReturn("DSKPROCLIENT15", "");
+            XMLConnect.gstrFileName = "DSKPROCLIENT15";
+            XMLFormConnect.LoadFileContentToMemory();
+            NorsaVo.EvlaVia.BelroNor.frmOLTF8805Info frm8805 = new NorsaVo.EvlaVia.BelroNor.frmOLTF8805Info("Add", 0);
+            frm8805.Show();
+            string[,] strEntries = { { "txtF8805PartnerName", "O'BRIEN, PAT" }, { "txtF8805PartnerSsn", "400112222" }, { "txtf8805PartnAddress", "12 ELM ST" }, { "txtF8805PartnCity", "PORTLAND" },
+                { "txtF8805PartnZip", "97201" }, { "txtF8805AccNum", "AC 12, O'HARE" }, { "txtF8805PshipName", "RIVER PARTNERS" }, { "txtF8805PshipEin", "931234567" },
+                { "txtf8805PshipAddress", "40 OAK AVE" }, { "txtF8805PshipCity", "SALEM" }, { "txtF8805PshipZip", "97301" } };
+            for (int i = 0; i < strEntries.GetLength(0); i++)
+            {
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frm8805, strEntries[i, 0]).JALVOTIXText = strEntries[i, 1];
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm8805, "cboF8805PartnState").Value = "OR";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm8805, "cboF8805PshipState").Value = "OR";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frm8805, "cboF8805CntryCode").SelectedIndex = 1;
+            Find<CheckBox>(frm8805, "chkWithholdAgentInd").Checked = true;
+            Find<UltraButton>(frm8805, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.True(frm8805.IsDisposed);
+
+            // Opened again, the screen shows the names as typed, and the rest of the entry was saved with them.
+            DataTable dt8805 = XMLConnect.XMLQuery("select form_8805ID,f8805_pship_name from form_8805");
+            Assert.Equal("RIVER PARTNERS", dt8805.Rows[0]["f8805_pship_name"].ToString());
+            frm8805 = new NorsaVo.EvlaVia.BelroNor.frmOLTF8805Info("Edit", Convert.ToDecimal(dt8805.Rows[0]["form_8805ID"]));
+            Assert.Equal("O'BRIEN, PAT", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frm8805, "txtF8805PartnerName").JALVOTIXText);
+            Assert.Equal("AC 12, O'HARE", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frm8805, "txtF8805AccNum").JALVOTIXText);
+            frm8805.Dispose();
+        }
+
+        [Fact]
         public void HelpFromTheMenuOfTheVersionScreenWithNoControlActiveThrowsNothing()
         {
             JALVOTIXFedChangeF1040Version objScreen = new JALVOTIXFedChangeF1040Version();

@@ -147,6 +147,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleD1KeepsTheDescriptionAndGainOfAForm4797PropertyWhoseDescriptionHoldsTheWordWhere()
+        {
+            // Form 4797's screen stores "Lot where the mill stood" as it shows it, in capitals.
+            const string Property = "<form_4797_property_det><form_4797_property_detID>1001</form_4797_property_detID><f4797_desc_pr>LOT WHERE THE MILL STOOD</f4797_desc_pr>"
+                + "<which_part_ind>P1</which_part_ind><f4797_gain_loss>700</f4797_gain_loss></form_4797_property_det>";
+            foreach (string[] strReturn in new[] { new[] { "1120S", SCorpReturn }, new[] { "1120", CCorpReturn + "<ca_organizer><ca_organizerID>1001</ca_organizerID><ca_schD1_file_ind>1</ca_schD1_file_ind></ca_organizer>" }, new[] { "1041", FiduciaryReturn } })
+            {
+                OpenBusinessReturn(strReturn[0], strReturn[1] + Property);
+                BraneNo.fnstateCorpEntirecalculation();
+                Assert.Equal(new object[] { "LOT WHERE THE MILL STOOD", "700" }, Stored("ca_D1_property_det", "caD1_desc_pr,caD1_gain_loss"));
+            }
+        }
+
+        [Fact]
         public void Form3805EPartIIITakesTheGrossProfitPercentageOfARelatedPartyResale()
         {
             // Sold to a related party last year, 40% gross profit, 10000 of resale price on Part III.
