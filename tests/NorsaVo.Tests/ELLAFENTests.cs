@@ -706,13 +706,14 @@ namespace NorsaVo.Tests
             }
         }
 
-        /// <summary>Runs a test of the backup screen, then puts the product key's backup folder and count back as they were.</summary>
-        private static void WithBackupSettingsKept(string strKey, Action actTest)
+        /// <summary>Runs a test that writes to the product key, then puts its backup folder and count and its install path back as they were.</summary>
+        private static void WithProductKeyKept(string strKey, Action actTest)
         {
             bool blnKeyWas = Registry.LocalMachine.OpenSubKey(strKey) != null;
             RegistryKey keyProduct = Registry.LocalMachine.CreateSubKey(strKey);
             object objPath = keyProduct.GetValue("BackupDataPath");
             object objCount = keyProduct.GetValue("BackupDataCount");
+            object objInstallPath = keyProduct.GetValue("JALVOTIXInstallPath");
             try
             {
                 actTest();
@@ -720,7 +721,7 @@ namespace NorsaVo.Tests
             finally
             {
                 keyProduct = Registry.LocalMachine.OpenSubKey(strKey, true);
-                foreach (Tuple<string, object> tplValue in new[] { Tuple.Create("BackupDataPath", objPath), Tuple.Create("BackupDataCount", objCount) })
+                foreach (Tuple<string, object> tplValue in new[] { Tuple.Create("BackupDataPath", objPath), Tuple.Create("BackupDataCount", objCount), Tuple.Create("JALVOTIXInstallPath", objInstallPath) })
                 {
                     if (tplValue.Item2 != null) { keyProduct.SetValue(tplValue.Item1, tplValue.Item2); }
                     else { keyProduct.DeleteValue(tplValue.Item1, false); }
@@ -738,7 +739,7 @@ namespace NorsaVo.Tests
             string strBackup = Path.Combine(mstrFolder, "Backups");
             Directory.CreateDirectory(strBackup);
             string strKey = @"SOFTWARE\TormeLix\EllaFenDesktop" + BraneNo.TaxYear;
-            WithBackupSettingsKept(strKey, () =>
+            WithProductKeyKept(strKey, () =>
             {
                 EllaFenBackupDataNew objBackup = All(Open(new EllaFenBackupRestoreHdrNew())).OfType<EllaFenBackupDataNew>().First();
                 ErrorProvider errBackup = (ErrorProvider)Field(objBackup, "errProBackup");
@@ -779,7 +780,7 @@ namespace NorsaVo.Tests
                 File.SetLastWriteTime(strFile, DateTime.Now.AddHours(-1));
             }
             string strKey = @"SOFTWARE\TormeLix\EllaFenDesktop" + BraneNo.TaxYear;
-            WithBackupSettingsKept(strKey, () =>
+            WithProductKeyKept(strKey, () =>
             {
                 EllaFenBackupDataNew objBackup = All(Open(new EllaFenBackupRestoreHdrNew())).OfType<EllaFenBackupDataNew>().First();
                 ClosingMessages(() => Find<TextBox>(objBackup, "txtDestFolderPath").Text = strBackup);
@@ -953,6 +954,51 @@ namespace NorsaVo.Tests
                 Invoke(objHome, "ValidateInputs");
                 Assert.Equal(strTyped == "LEE2025TAX", (bool)Field(objHome, "blnErrFlag"));
             }
+        }
+
+        [Fact]
+        public void PreparersLoginStopsWhenThePhoneVerificationIsClosed()
+        {
+            // The account's preparer is no administrator; its phone verification is set up, with no authenticator.
+            XMLConnect.gstrFileName = "ELLAFEN30001";
+            XMLConnect.XMLQuery("update ellafen_master_auth set ellafen_admin_ind='0' where accName='DEMO2025'");
+            XMLConnect.gstrFileName = "PREPDEMO2025";
+            XMLConnect.XMLQuery("update ELLAFEN_prep_info set prepLoginpwdUpdInd='0'");
+            XMLConnect.gstrFileName = "ELLAFEN30020";
+            XMLConnect.XMLQuery("insert into ELLAFEN_SecurePASS_Info where ELLAFEN_masterID='200001' & ELLAFEN_userID='PREPDEMO2025' & phone_num='2145550101' & email='ann@leetax.com' & verified_ind='2' & activate_authorize_ind='0' & trans_index_num='1'");
+            EllaFenHomeNew objHome = Open(new EllaFenHomeNew());
+            Find<UltraTextEditor>(objHome, "txtPrepAccName").Text = "DEMO2025";
+            Find<UltraTextEditor>(objHome, "txtPrepPwd").Text = "DEMO2025";
+            Find<UltraTextEditor>(objHome, "txtPrepFirmname").Text = "EVALUATION FIRM";
+            frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified = false;
+            string strShown = "";
+            // Each dialog of the login is closed as it opens: the user agreement, then the phone verification.
+            EventHandler objClose = delegate
+            {
+                foreach (Form frmDialog in Application.OpenForms.Cast<Form>().Where(frm => frm.Visible && frm.Modal).ToArray())
+                {
+                    strShown += frmDialog.GetType().Name + "|";
+                    frmDialog.Close();
+                }
+            };
+            string strKey = @"SOFTWARE\TormeLix\EllaFenDesktop" + BraneNo.TaxYear;
+            WithProductKeyKept(strKey, () =>
+            {
+                // The install path the login checks, as the installer writes it.
+                Registry.LocalMachine.CreateSubKey(strKey).SetValue("JALVOTIXInstallPath", Application.StartupPath);
+                Application.Idle += objClose;
+                try
+                {
+                    Invoke(objHome, "ValidateInputs");
+                    Assert.False((bool)Field(objHome, "blnErrFlag"));
+                    Invoke(objHome, "LoginProcess");
+                }
+                finally { Application.Idle -= objClose; }
+            });
+
+            Assert.Equal("frmEllaFenLicenseTerms|jalriFenProPhoneSecurity|", strShown);
+            Assert.False(frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified);
+            Assert.False(objHome.IsDisposed);
         }
 
         [Fact]
