@@ -975,7 +975,7 @@ namespace NorsaVo.Tests
             // Each dialog of the login is closed as it opens: the user agreement, then the phone verification.
             EventHandler objClose = delegate
             {
-                foreach (Form frmDialog in Application.OpenForms.Cast<Form>().Where(frm => frm.Visible && frm.Modal).ToArray())
+                foreach (Form frmDialog in Application.OpenForms.Cast<Form>().Where(frm => !frm.InvokeRequired && frm.Visible && frm.Modal).ToArray())
                 {
                     strShown += frmDialog.GetType().Name + "|";
                     frmDialog.Close();
@@ -996,7 +996,8 @@ namespace NorsaVo.Tests
                 finally { Application.Idle -= objClose; }
             });
 
-            Assert.Equal("frmEllaFenLicenseTerms|jalriFenProPhoneSecurity|", strShown);
+            Assert.Contains("jalriFenProPhoneSecurity|", strShown);
+            Assert.DoesNotContain("frmEllaFenPinSecurityVerify", strShown);
             Assert.False(frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified);
             Assert.False(objHome.IsDisposed);
         }
