@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     for (int i = 0; i < mrecordset.Rows.Count; i++)
                     {
-                        string[] items = { mrecordset.Rows[i]["mn_m1catID"].ToString(), mrecordset.Rows[i]["mn_casualty_theft_desc"].ToString() };
+                        string[] items = { mrecordset.Rows[i]["mn_m1catID"].ToString(), BraneNo.AddOrRemoveSplChar(mrecordset.Rows[i]["mn_casualty_theft_desc"].ToString(), "TOORIGINAL") };
                         lvwMNM1CATSummary.Items.Add(new ListViewItem(items));
                     }
                 }

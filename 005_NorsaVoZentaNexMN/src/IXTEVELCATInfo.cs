@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.MN
                 DataTable dtbCATDet = XMLConnect.XMLQuery("select mn_casualty_theft_desc from mn_m1cat where mn_m1catID='" + strMnM1CATID.ToString() + "'");
                 if (dtbCATDet.Rows.Count > 0)
                 {
-                    txtMnCasualtyTheftDesc.JALVOTIXText = dtbCATDet.Rows[0]["mn_casualty_theft_desc"].ToString().Trim();
+                    txtMnCasualtyTheftDesc.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbCATDet.Rows[0]["mn_casualty_theft_desc"].ToString().Trim(), "TOORIGINAL");
                 }
             }
             catch (Exception eMNCAT)
@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     XMLConnect.XMLQuery("update mn_m1cat set" +
-                                        " mn_casualty_theft_desc='" + txtMnCasualtyTheftDesc.JALVOTIXText + "'" +
+                                        " mn_casualty_theft_desc='" + BraneNo.AddOrRemoveSplChar(txtMnCasualtyTheftDesc.JALVOTIXText, "TOXML") + "'" +
                                         " where mn_m1catID='" + strMnM1CATID + "'");
                     XMLConnect.XMLQuery("update mn_1 set mn_m1cat_ind=1");
                 }

@@ -403,7 +403,7 @@ namespace NorsaVo.Tests
             Assert.True(MenuItem(objState, "llblDeductionsNav").Enabled);
         }
 
-        // A casualty property's description, a Minnesota home account's beneficiary and a property
+        // A casualty's and its property's descriptions, a Minnesota home account's beneficiary and a property
         // tax refund's other income type, each typed with an apostrophe and a comma: saved, listed
         // and shown again as typed, with the amount or number typed beside it.
         [Fact]
@@ -411,12 +411,13 @@ namespace NorsaVo.Tests
         {
             UserControl objState = OpenState("300");
             Control ctlCasualty = Click(objState, Open(objState, "llblSchM1CATNav"), "cmdMNM1CATAdd");
-            Find<JALVOTIXTxtBox>(ctlCasualty, "txtMnCasualtyTheftDesc").JALVOTIXText = "STORM";
+            Find<JALVOTIXTxtBox>(ctlCasualty, "txtMnCasualtyTheftDesc").JALVOTIXText = "STORM, O'BRIEN LAKE";
             Control ctlProperty = Click(objState, ctlCasualty, "cmdMNM1CATPropAdd");
             Find<JALVOTIXTxtBox>(ctlProperty, "txtMnPropertyType").JALVOTIXText = "O'BRIEN COTTAGE, DOCK";
             Find<JALVOTIXTxtBox>(ctlProperty, "txtMnCostOtherBasis").JALVOTIXText = "5000";
             ListView lvwProperties = Find<ListView>(Click(objState, ctlProperty, "cmdOLTSaveandContinue"), "lvwMNM1CATPropSumm");
             Assert.Equal("O'BRIEN COTTAGE, DOCK", lvwProperties.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+            Assert.Equal("STORM, O'BRIEN LAKE", Find<JALVOTIXTxtBox>(lvwProperties.Parent, "txtMnCasualtyTheftDesc").JALVOTIXText);
             lvwProperties.Items[0].Selected = true;
             Control ctlAgain = Click(objState, lvwProperties.Parent, "cmdMNM1CATPropEdit");
             Assert.Equal("O'BRIEN COTTAGE, DOCK", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnPropertyType").JALVOTIXText);
