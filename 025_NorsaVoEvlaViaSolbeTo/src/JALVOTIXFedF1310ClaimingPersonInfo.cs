@@ -118,9 +118,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
                         chkF1310ForgnAddrInd.Checked = dtbl.Rows[0]["f1310_forgn_addr_ind"].ToString().Trim() == "1" ? true : false;
                         if (chkF1310ForgnAddrInd.Checked)
                         {
-                            txtFrgnAddress1.JALVOTIXText = dtbl.Rows[0]["f1310_person_addr"].ToString();
-                            txtFrgnApartment.JALVOTIXText = dtbl.Rows[0]["f1310_person_aptno"].ToString();
-                            txtFrgnCity.JALVOTIXText = dtbl.Rows[0]["f1310_person_city"].ToString();
+                            txtFrgnAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f1310_person_addr"].ToString(), "TOORIGINAL");
+                            txtFrgnApartment.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f1310_person_aptno"].ToString(), "TOORIGINAL");
+                            txtFrgnCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f1310_person_city"].ToString(), "TOORIGINAL");
 
                             if (dtbl.Rows[0]["f1310_forgn_country_code"].ToString().Trim() != "")
                                 cboF1310ForgnCountryCode.Value = dtbl.Rows[0]["f1310_forgn_country_code"].ToString();
@@ -133,7 +133,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                         else
                         {
 
-                            txtAddress1.JALVOTIXText = dtbl.Rows[0]["f1310_person_addr"].ToString();
+                            txtAddress1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f1310_person_addr"].ToString(), "TOORIGINAL");
                             txtApartment.JALVOTIXText = dtbl.Rows[0]["f1310_person_aptno"].ToString();
                             txtCity.JALVOTIXText = dtbl.Rows[0]["f1310_person_city"].ToString();
                             cboState.Value = dtbl.Rows[0]["f1310_person_state"].ToString();
@@ -151,7 +151,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                         txtF1310Areacode.JALVOTIXText = dtbl.Rows[0]["f1310_areacode"].ToString();
                         txtF1310PhoneNum.JALVOTIXText = dtbl.Rows[0]["f1310_phone_num"].ToString();
                         txtF1310FrgPhoneNum.JALVOTIXText = dtbl.Rows[0]["f1310_frg_phone_num"].ToString();
-                        txtF1310EmailAddr.JALVOTIXText = dtbl.Rows[0]["f1310_email_addr"].ToString();
+                        txtF1310EmailAddr.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f1310_email_addr"].ToString(), "TOORIGINAL");
                     }
                 }
                 catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
@@ -350,9 +350,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
                     if (chkF1310ForgnAddrInd.Checked)
                     {
-                        strSQL = strSQL + ",f1310_person_addr='" + txtFrgnAddress1.JALVOTIXText + "'";
-                        strSQL = strSQL + ",f1310_person_aptno='" + txtFrgnApartment.JALVOTIXText + "'";
-                        strSQL = strSQL + ",f1310_person_city='" + txtFrgnCity.JALVOTIXText + "'";
+                        strSQL = strSQL + ",f1310_person_addr='" + BraneNo.AddOrRemoveSplChar(txtFrgnAddress1.JALVOTIXText, "TOXML") + "'";
+                        strSQL = strSQL + ",f1310_person_aptno='" + BraneNo.AddOrRemoveSplChar(txtFrgnApartment.JALVOTIXText, "TOXML") + "'";
+                        strSQL = strSQL + ",f1310_person_city='" + BraneNo.AddOrRemoveSplChar(txtFrgnCity.JALVOTIXText, "TOXML") + "'";
 
                         strCountryCode = "";
                         if (cboF1310ForgnCountryCode.Value != null)
@@ -366,7 +366,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     }
                     else
                     {
-                        strSQL = strSQL + ",f1310_person_addr='" + txtAddress1.JALVOTIXText + "'";
+                        strSQL = strSQL + ",f1310_person_addr='" + BraneNo.AddOrRemoveSplChar(txtAddress1.JALVOTIXText, "TOXML") + "'";
                         strSQL = strSQL + ",f1310_person_aptno='" + txtApartment.JALVOTIXText + "'";
                         strSQL = strSQL + ",f1310_person_city='" + txtCity.JALVOTIXText + "'";
 
@@ -387,7 +387,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     strSQL = strSQL + ",f1310_areacode='" + txtF1310Areacode.JALVOTIXText + "'";
                     strSQL = strSQL + ",f1310_phone_num='" + txtF1310PhoneNum.JALVOTIXText + "'";
                     strSQL = strSQL + ",f1310_frg_phone_num='" + txtF1310FrgPhoneNum.JALVOTIXText + "'";
-                    strSQL = strSQL + ",f1310_email_addr='" + txtF1310EmailAddr.JALVOTIXText + "'";
+                    strSQL = strSQL + ",f1310_email_addr='" + BraneNo.AddOrRemoveSplChar(txtF1310EmailAddr.JALVOTIXText, "TOXML") + "'";
                     strSQL += ",f1310_completed_ind='1'";
                     strSQL = strSQL + " where f1310ID='" + mdecRecordId.ToString() + "'";
 

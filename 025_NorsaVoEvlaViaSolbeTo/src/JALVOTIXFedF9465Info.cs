@@ -200,7 +200,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 					{
 						this.chkF9465NewAddrInd.Checked = false;
 					}
-					this.txtF9465BusinessName.JALVOTIXText = dataTable3.Rows[0]["f9465_business_name"].ToString();
+					this.txtF9465BusinessName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dataTable3.Rows[0]["f9465_business_name"].ToString(), "TOORIGINAL");
 					if (dataTable3.Rows[0]["f9465_emp_ein"].ToString().Length == 9)
 					{
 						this.txF9465EmpEIN.JALVOTIXText = dataTable3.Rows[0]["f9465_emp_ein"].ToString().Substring(0, 2) + "-" + dataTable3.Rows[0]["f9465_emp_ein"].ToString().Substring(2, 7);
@@ -349,7 +349,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 					}
 					string strQuery = "update form_9465 set ";
 					strQuery = strQuery + "f9465_new_addr_ind='" + num.ToString() + "'";
-					strQuery = strQuery + ",f9465_business_name='" + this.txtF9465BusinessName.JALVOTIXText + "'";
+					strQuery = strQuery + ",f9465_business_name='" + BraneNo.AddOrRemoveSplChar(this.txtF9465BusinessName.JALVOTIXText, "TOXML") + "'";
 					strQuery = strQuery + ",f9465_emp_ein='" + this.txF9465EmpEIN.JALVOTIXText.Replace("-", "") + "'";
 					strQuery = strQuery + ",f9465_home_phone='" + this.txtHomePhoneArea.JALVOTIXText + this.txtHomePhoneNo.JALVOTIXText + "'";
 					strQuery = strQuery + ",f9465_home_BestTimetoCall='" + this.txtHomePhoneBestTimeToCall.JALVOTIXText + "'";

@@ -313,6 +313,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form9465RequestKeepsTheBusinessNameAsTyped()
+        {
+            XMLConnect.XMLQuery("insert into form_9465");
+            JALVOTIXFedF9465Info objInfo = new JALVOTIXFedF9465Info("0");
+            SetText(objInfo, "txtF9465BusinessName", "O'BRIEN & SONS, INC");
+            SetText(objInfo, "txtHomePhoneArea", "214");
+            SetText(objInfo, "txtHomePhoneNo", "5551234");
+            SetText(objInfo, "txtHomePhoneBestTimeToCall", "1020");
+
+            Assert.IsType<JALVOTIXFedF9465InstallAgrRea>(SaveAndContinue(objInfo));
+            Assert.Equal("2145551234", Value("select f9465_home_phone from form_9465", "f9465_home_phone"));
+            Assert.Equal("O'BRIEN & SONS, INC", Text(new JALVOTIXFedF9465Info("0"), "txtF9465BusinessName"));
+        }
+
+        [Fact]
         public void PaperFiledReturnOwingCanBePaidByWithdrawal()
         {
             XMLConnect.XMLQuery("update ind_tax_refund_owe set overpaid='0',refund='0',elrevan_owe='2500'");
@@ -347,6 +362,43 @@ namespace NorsaVo.Tests
             // A court-appointed representative gets its warning line on the summary.
             XMLConnect.XMLQuery("update f1310 set f1310_court_app_rep_ind='1'");
             Assert.True(Find<Label>(new JALVOTIXFedF1310Summary(), "lblWarningMsg2").Visible);
+        }
+
+        [Fact]
+        public void Form1310ClaimantKeepsTheAddressAndEmailAsTyped()
+        {
+            XMLConnect.XMLQuery("insert into f1310 where which_decedent='P'");
+            decimal decRecordId = Convert.ToDecimal(Value("select f1310ID from f1310", "f1310ID"));
+            JALVOTIXFedF1310ClaimingPersonInfo objClaimant = new JALVOTIXFedF1310ClaimingPersonInfo("Edit", decRecordId);
+            SetText(objClaimant, "txtFirstName", "MARY");
+            SetText(objClaimant, "txtLastName", "OBRIEN");
+            SetText(objClaimant, "txtSSN", "234-56-7890");
+            SetText(objClaimant, "txtAddress1", "12 KING'S RD, APT 4");
+            SetText(objClaimant, "txtCity", "DALLAS");
+            Find<UltraComboEditor>(objClaimant, "cboState").Value = "TX";
+            SetText(objClaimant, "txtZip", "75201");
+            Find<UltraComboEditor>(objClaimant, "cboBirthMonth").SelectedIndex = 3;
+            Find<UltraComboEditor>(objClaimant, "cboBirthDay").SelectedIndex = 15;
+            Find<UltraComboEditor>(objClaimant, "cboBirthYear").SelectedIndex = 1;
+            SetText(objClaimant, "txtF1310EmailAddr", "MARY.O'BRIEN@MAIL.COM");
+
+            Assert.IsType<JALVOTIXFedF1310Summary>(SaveAndContinue(objClaimant));
+            Assert.Equal("75201", Value("select f1310_person_zip from f1310", "f1310_person_zip"));
+            JALVOTIXFedF1310ClaimingPersonInfo objReopened = new JALVOTIXFedF1310ClaimingPersonInfo("Edit", decRecordId);
+            Assert.Equal("12 KING'S RD, APT 4", Text(objReopened, "txtAddress1"));
+            Assert.Equal("MARY.O'BRIEN@MAIL.COM", Text(objReopened, "txtF1310EmailAddr"));
+
+            // A claimant abroad types the address, apartment and city freely.
+            Find<CheckBox>(objReopened, "chkF1310ForgnAddrInd").Checked = true;
+            SetText(objReopened, "txtFrgnAddress1", "3 ST MARY'S LANE, ELM COURT");
+            SetText(objReopened, "txtFrgnApartment", "FLAT 2, WEST");
+            SetText(objReopened, "txtFrgnCity", "ST JOHN'S");
+            Find<UltraComboEditor>(objReopened, "cboF1310ForgnCountryCode").Value = "CA";
+            Assert.IsType<JALVOTIXFedF1310Summary>(SaveAndContinue(objReopened));
+            objReopened = new JALVOTIXFedF1310ClaimingPersonInfo("Edit", decRecordId);
+            Assert.Equal("3 ST MARY'S LANE, ELM COURT", Text(objReopened, "txtFrgnAddress1"));
+            Assert.Equal("FLAT 2, WEST", Text(objReopened, "txtFrgnApartment"));
+            Assert.Equal("ST JOHN'S", Text(objReopened, "txtFrgnCity"));
         }
 
         [Fact]
