@@ -214,7 +214,8 @@ namespace NorsaVo.ZentaNex.ObviZo
                     txtCo106CrRurlJumpColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_rurl_jump_colb"].ToString().Trim());
                     // Certificate numbers are copied as plain trimmed text and are not passed
                     // through amount formatting. The same applies to the two other certificate
-                    // fields and to the radio value above.
+                    // fields, whose quotes and commas are also restored as typed, and to the radio
+                    // value above.
                     txtCo106CrPresCertNum.Text = dbTable.Rows[0]["co_106cr_pres_cert_num"].ToString().Trim();
                     txtCo106crCapTax.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_cap_tax"].ToString().Trim());
                     txtCo106crCapTaxColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_cap_tax_colb"].ToString().Trim());
@@ -224,7 +225,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     txtCo106CrEmpOwnColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_emp_own_colb"].ToString().Trim());
                     txtCo106crHomeCrdt.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_home_crdt"].ToString().Trim());
                     txtCo106crHomeCrdtColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_home_crdt_colb"].ToString().Trim());
-                    txtCo106CrHomeCertNum.Text = dbTable.Rows[0]["co_106cr_home_cert_num"].ToString().Trim();
+                    txtCo106CrHomeCertNum.Text = BraneNo.AddOrRemoveSplChar(dbTable.Rows[0]["co_106cr_home_cert_num"].ToString().Trim(), "TOORIGINAL");
                     txtCo106crCurContri.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_cur_contri"].ToString().Trim());
                     txtCo106CrEmpHome.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_emp_home"].ToString().Trim());
                     txtCo106CrEmpHomeColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_emp_home_colb"].ToString().Trim());
@@ -250,7 +251,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     txtCo106CrEleLawnColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_ele_lawn_colb"].ToString().Trim());
                     txtCo106CrAircraftManuCdt.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_aircraft_manu_cdt"].ToString().Trim());
                     txtCo106CrAircraftColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_aircraft_colb"].ToString().Trim());
-                    txtCo106CrAirCertNum.Text = dbTable.Rows[0]["co_106cr_air_cert_num"].ToString().Trim();
+                    txtCo106CrAirCertNum.Text = BraneNo.AddOrRemoveSplChar(dbTable.Rows[0]["co_106cr_air_cert_num"].ToString().Trim(), "TOORIGINAL");
                     txtCo106CrApprentCrdt.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_apprent_crdt"].ToString().Trim());
                     txtCo106CrApprentColb.Text = BraneNo.InputFieldFmtAmount(dbTable.Rows[0]["co_106cr_apprent_colb"].ToString().Trim());
                 }

@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 
                     stringSql = stringSql + ",co_106cr_home_crdt='" + txtCo106crHomeCrdt.Text + "'";
                     stringSql = stringSql + ",co_106cr_home_crdt_colb='" + txtCo106crHomeCrdtColb.Text + "'";
-                    stringSql = stringSql + ",co_106cr_home_cert_num='" + txtCo106CrHomeCertNum.Text + "'";
+                    stringSql = stringSql + ",co_106cr_home_cert_num='" + BraneNo.AddOrRemoveSplChar(txtCo106CrHomeCertNum.Text, "TOXML") + "'";
                     stringSql = stringSql + ",co_106cr_cur_contri='" + txtCo106crCurContri.Text + "'";
                     stringSql = stringSql + ",co_106cr_emp_home='" + txtCo106CrEmpHome.Text + "'";
 
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     stringSql = stringSql + ",co_106cr_apprent_crdt='" + txtCo106CrApprentCrdt.Text + "'";
                     stringSql = stringSql + ",co_106cr_apprent_colb='" + txtCo106CrApprentColb.Text + "'";
 
-                    stringSql = stringSql + ",co_106cr_air_cert_num='" + txtCo106CrAirCertNum.Text + "'";
+                    stringSql = stringSql + ",co_106cr_air_cert_num='" + BraneNo.AddOrRemoveSplChar(txtCo106CrAirCertNum.Text, "TOXML") + "'";
                     XMLFormConnect.XMLQuery(stringSql);
                     CalculateRefundMeter();
                 }

@@ -1,6 +1,7 @@
 // The designer parts of the CO screens whose InitializeComponent the commit lacks: their
-// controls are created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout); the screens'
-// own code sets up, fills, checks and saves them as it does designed ones.
+// controls are created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), the masked
+// boxes of the S corporation DR 0106CR screen are amounts; the screens' own code sets up, fills,
+// checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.ObviZo
 {
     partial class GALRITORCorpSchSF
@@ -62,6 +63,13 @@ namespace NorsaVo.ZentaNex.ObviZo
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "GALRITORSCorp106CR";
+            foreach (System.Windows.Forms.Control ctlInput in this.gbx106CR.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:11.2}";
+                }
+            }
         }
     }
 

@@ -68,6 +68,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SCorp106CreditsKeepTheCertificateNumbersAndAmountsAsTyped()
+        {
+            WriteReturn("1120S", "<co_scorp_106cr><co_scorp_106crID>1001</co_scorp_106crID></co_scorp_106cr>");
+            Control ctl106CR = new GALRITORSCorp106CR();
+            Host(ctl106CR);
+            Find<Control>(ctl106CR, "txtCo106crHomeCrdt").Text = "2,500";
+            Find<Control>(ctl106CR, "txtCo106CrHomeCertNum").Text = "HC-4417, LOT 7";
+            Find<Control>(ctl106CR, "txtCo106CrAircraftManuCdt").Text = "1,250";
+            Find<Control>(ctl106CR, "txtCo106CrAirCertNum").Text = "AMC-22, O'HARE";
+            Find<UltraButton>(ctl106CR, "cmdSave").PerformClick();
+            Assert.Equal(2500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select co_106cr_home_crdt from co_scorp_106cr").Rows[0]["co_106cr_home_crdt"].ToString()));
+            frmHost.Controls.Clear();
+            ctl106CR = new GALRITORSCorp106CR();
+            Host(ctl106CR);
+            Assert.Equal("HC-4417, LOT 7", Find<Control>(ctl106CR, "txtCo106CrHomeCertNum").Text);
+            Assert.Equal(1250, BraneNo.FormatAmount(Find<Control>(ctl106CR, "txtCo106CrAircraftManuCdt").Text));
+            Assert.Equal("AMC-22, O'HARE", Find<Control>(ctl106CR, "txtCo106CrAirCertNum").Text);
+        }
+
+        [Fact]
         public void Dr1305PartEEntryReportsAMissingAmountThenSavesTheTransferListedOnDr1305()
         {
             WriteReturn("1120", "<co_gros_con_eas_crt><co_gros_con_eas_crtID>1001</co_gros_con_eas_crtID><co_name_d>PEAK LAND TRUST</co_name_d></co_gros_con_eas_crt>");
