@@ -79,7 +79,7 @@ public partial class ZALMEVEX511NRSchPg1 : UserControl
 				txtOkStNRBNetOpLoss.Text  = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ok_st_NRB_net_op_loss"].ToString());
 				// The loss year is assigned as raw text so that amount formatting does not alter
 				// it.
-				txtOkNRBNetOpLossYr.Text  = dtResData.Rows[0]["ok_NRB_net_op_loss_yr"].ToString();
+				txtOkNRBNetOpLossYr.Text  = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ok_NRB_net_op_loss_yr"].ToString(), "TOORIGINAL");
 				txtOkFedNRBExmTrblInc.Text  = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ok_fed_NRB_exm_trbl_inc"].ToString());//change for pass 2021 SCH511NR
 				txtOkStNRBExmTrblInc.Text  = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ok_st_NRB_exm_trbl_inc"].ToString());//change for pass 2021 SCH511NR
                 txtOkFedNRBGnsGovObl.Text  = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ok_fed_NRB_gns_gov_obl"].ToString());

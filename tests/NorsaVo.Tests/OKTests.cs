@@ -452,6 +452,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form511NRPages4And5KeepAmountsAndTheLossYearAsTyped()
+        {
+            AddClientReturn("", "1");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlSchedule = ClickMenu(objOK, "511NRSCHPG1");
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkFedNRBCivilService").Text = "1,500.00";
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkStNRBCivilService").Text = "1,200.00";
+            Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(ctlSchedule, "txtOkNRBNetOpLossYr").Text = "2022, 2023";
+            ClickAndCloseDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(ctlSchedule, "cmdSave").PerformClick());
+            Assert.Equal("1200", BraneNo.FormatAmount(Value("select ok_st_NRB_civil_service from ok_nr_add_sub", "ok_st_NRB_civil_service")).ToString());
+            ClickMenu(objOK, "OK511NR");
+            ctlSchedule = ClickMenu(objOK, "511NRSCHPG1");
+            Assert.Equal("1500", BraneNo.FormatAmount(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkFedNRBCivilService").Text).ToString());
+            Assert.Equal("1200", BraneNo.FormatAmount(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkStNRBCivilService").Text).ToString());
+            Assert.Equal("2022, 2023", Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(ctlSchedule, "txtOkNRBNetOpLossYr").Text);
+        }
+
+        [Fact]
         public void Form511EICAndSchedulePage2OpenInAThemeWithTheOverrideAndScratchPadButtonsOfTheirLines()
         {
             AddClientReturn("");
