@@ -263,7 +263,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     }
                     string[] lvwItem = new string[] {
                         dtbl.Rows[i]["form4562_propertyID"].ToString(),
-                        dtbl.Rows[i]["prop_discrip"].ToString(),
+                        BraneNo.AddOrRemoveSplChar(dtbl.Rows[i]["prop_discrip"].ToString(), "TOORIGINAL"),
                         dtbl.Rows[i]["cost_or_oth_basis"].ToString()
                     };
 

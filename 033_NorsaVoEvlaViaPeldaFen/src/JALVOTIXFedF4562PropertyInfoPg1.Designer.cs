@@ -189,7 +189,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     DataTable dtbl = NorsaVo.TalviRel.XMLConnect.XMLQuery(strSelectStatement);
                     if (dtbl.Rows.Count > 0)
                     {
-                        txtPropDiscrip.JALVOTIXText = dtbl.Rows[0]["prop_discrip"].ToString();
+                        txtPropDiscrip.JALVOTIXText = NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["prop_discrip"].ToString(), "TOORIGINAL");
 
                         cboYear.Value = dtbl.Rows[0]["date_in_service"].ToString().Substring(0, 4);
                         cboMonth.Value = dtbl.Rows[0]["date_in_service"].ToString().Substring(5, 2);
@@ -266,7 +266,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                         }
                     }
                     string strUpdateStatement = "update form4562_property set ";
-                    strUpdateStatement = strUpdateStatement + "prop_discrip='" + txtPropDiscrip.JALVOTIXText + "'";
+                    strUpdateStatement = strUpdateStatement + "prop_discrip='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtPropDiscrip.JALVOTIXText, "TOXML") + "'";
 
                     strUpdateStatement = strUpdateStatement + ",date_year='" + cboYear.Value + "'";
                     if (cboMonth.Value.ToString() != "" && cboDay.Value.ToString() != "" && cboYear.Value.ToString() != "")

@@ -404,14 +404,14 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
 					sqlStr = "update casualty_thefts_properties set ";
 
-					sqlStr = sqlStr + "prop_desc='" +  txtPropDesc.JALVOTIXText + "'";
+					sqlStr = sqlStr + "prop_desc='" +  BraneNo.FmtValue(txtPropDesc.JALVOTIXText) + "'";
 					sqlStr = sqlStr +  ",various_ind='0'";
 
 					sqlStr = sqlStr +  ",date_acquired='" +  strDate + "'";
-					sqlStr = sqlStr +  ",prop_address1='" +  txtPropAddress1.JALVOTIXText + "'";
-					sqlStr = sqlStr +  ",prop_city='" +  txtPropCity.JALVOTIXText + "'";
+					sqlStr = sqlStr +  ",prop_address1='" +  BraneNo.FmtValue(txtPropAddress1.JALVOTIXText) + "'";
+					sqlStr = sqlStr +  ",prop_city='" +  BraneNo.FmtValue(txtPropCity.JALVOTIXText) + "'";
 					sqlStr = sqlStr +  ",prop_zip='" +  txtPropZip.JALVOTIXText + "'";
-					sqlStr = sqlStr +  ",prop_zipext='" +  txtPropZipext.JALVOTIXText + "'";
+					sqlStr = sqlStr +  ",prop_zipext='" +  BraneNo.FmtValue(txtPropZipext.JALVOTIXText) + "'";
 					
 					if(cboPropState.SelectedIndex > 0)
 					{
@@ -441,20 +441,20 @@ namespace NorsaVo.EvlaVia.PeldaFen
 					{
 						sqlStr = sqlStr +  ",f4684_appendixA_wksh_ind='1'";
 
-						sqlStr = sqlStr +  ",f4684_appnxA_init_invest='" +  txtF4684AppnxaInitInvest.JALVOTIXText.Trim() + "'";
-						sqlStr = sqlStr +  ",f4684_appnxA_sub_invest='" +  txtF4684AppnxaSubInvest.JALVOTIXText.Trim() + "'";
-						sqlStr = sqlStr +  ",f4684_appnxA_inc_rpt_py='" +  txtF4684AppnxaIncRptPy.JALVOTIXText.Trim() + "'";
-						sqlStr = sqlStr +  ",f4684_appnxA_withdrawals='" +  txtF4684AppnxaWithdrawals.JALVOTIXText.Trim() + "'";
-						sqlStr = sqlStr +  ",f4684_appnxA_per_invest='" +  txtF4684AppnxaPerInvest.JALVOTIXText.Trim() + "'";
-						sqlStr = sqlStr +  ",f4684_appnxA_act_recov='" +  txtF4684AppnxaActRecov.JALVOTIXText.Trim() + "'";
-						sqlStr = sqlStr +  ",f4684_appnxA_SIPC_rec='" +  txtF4684AppnxaSipcRec.JALVOTIXText.Trim() + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_init_invest='" +  BraneNo.FmtValue(txtF4684AppnxaInitInvest.JALVOTIXText.Trim()) + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_sub_invest='" +  BraneNo.FmtValue(txtF4684AppnxaSubInvest.JALVOTIXText.Trim()) + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_inc_rpt_py='" +  BraneNo.FmtValue(txtF4684AppnxaIncRptPy.JALVOTIXText.Trim()) + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_withdrawals='" +  BraneNo.FmtValue(txtF4684AppnxaWithdrawals.JALVOTIXText.Trim()) + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_per_invest='" +  BraneNo.FmtValue(txtF4684AppnxaPerInvest.JALVOTIXText.Trim()) + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_act_recov='" +  BraneNo.FmtValue(txtF4684AppnxaActRecov.JALVOTIXText.Trim()) + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_SIPC_rec='" +  BraneNo.FmtValue(txtF4684AppnxaSipcRec.JALVOTIXText.Trim()) + "'";
 
 						sqlStr = sqlStr +  ",f4684_appnxA_provide_name='" +  BraneNo.FormatName(txtF4684ProName.JALVOTIXText.Trim()) + "'";
 						sqlStr = sqlStr +  ",f4684_appnxA_address='" +  BraneNo.FormatAddress(txtF4684Address.JALVOTIXText.Trim()) + "'";
 						sqlStr = sqlStr +  ",f4684_appnxA_city='" +  BraneNo.FormatCity(txtF4684City.JALVOTIXText.Trim()) + "'";
 						sqlStr = sqlStr +  ",f4684_appnxA_state='" +  cboF4684State.Value + "'";
 						sqlStr = sqlStr +  ",f4684_appnxA_zip='" +  txtF4684Zip.JALVOTIXText.Trim() + "'";
-						sqlStr = sqlStr +  ",f4684_appnxA_zipext='" +  txtF4684ZipExt.JALVOTIXText + "'";
+						sqlStr = sqlStr +  ",f4684_appnxA_zipext='" +  BraneNo.FmtValue(txtF4684ZipExt.JALVOTIXText) + "'";
 						sqlStr = sqlStr +  ",f4684_appnxA_ssnein='" +  txtF4684EIN.JALVOTIXText.Trim() + "'";
 
 						sqlStr = sqlStr +  ",prop_type='" +  "2" + "'";
@@ -486,10 +486,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
 						sqlStr = sqlStr +  ",f4684_appnxA_ssnein=''";
 
 
-						sqlStr = sqlStr +  ",cost_basis_prop='" +  txtCostBasisProp.JALVOTIXText + "'";
-						sqlStr = sqlStr +  ",insur_reimbur='" +  txtInsurReimbur.JALVOTIXText + "'";
-						sqlStr = sqlStr +  ",fare_mkt_val_bef='" +  txtFareMktValBef.JALVOTIXText + "'";
-						sqlStr = sqlStr +  ",fare_mkt_val_aft='" +  txtFareMktValAft.JALVOTIXText + "'";
+						sqlStr = sqlStr +  ",cost_basis_prop='" +  BraneNo.FmtValue(txtCostBasisProp.JALVOTIXText) + "'";
+						sqlStr = sqlStr +  ",insur_reimbur='" +  BraneNo.FmtValue(txtInsurReimbur.JALVOTIXText) + "'";
+						sqlStr = sqlStr +  ",fare_mkt_val_bef='" +  BraneNo.FmtValue(txtFareMktValBef.JALVOTIXText) + "'";
+						sqlStr = sqlStr +  ",fare_mkt_val_aft='" +  BraneNo.FmtValue(txtFareMktValAft.JALVOTIXText) + "'";
 
 						if(rdoF4684LostTheftInd.Value != null && pnlF4684Lost.Enabled == true)
 						{
@@ -511,7 +511,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 					}
 					
 					sqlStr = sqlStr + ",imported_not_visited_ind='0'";
-					sqlStr = sqlStr + ",cas_theft_loss_elrevan='" + this.txtCasThftFr4797.JALVOTIXText + "'";
+					sqlStr = sqlStr + ",cas_theft_loss_elrevan='" + BraneNo.FmtValue(this.txtCasThftFr4797.JALVOTIXText) + "'";
 
 					sqlStr = sqlStr + " where cas_theft_id='" + lon_Cas_Theft_ID.ToString() + "' & casualty_thefts_propertiesID='" + mdecRecordID.ToString() + "'";
 					XMLConnect.XMLQuery(sqlStr);

@@ -77,11 +77,11 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     this.rdoPartIIOtherDoneeInd.Value = BraneNo.FormatInt(dtbl.Rows[0]["partII_other_donee_ind"].ToString());
                     this.rdoPartIIRestLimitInd.Value = BraneNo.FormatInt(dtbl.Rows[0]["partII_rest_limit_ind"].ToString());
                     chkF8283PrtiiFgnAddrInd.Checked = (dtbl.Rows[0]["f8283_prtII_fgn_addr_ind"].ToString() == "1") ? true : false;
-                    txtFrgnPartiiDoneeAddrs.JALVOTIXText = dtbl.Rows[0]["frgn_partII_donee_addrs"].ToString();
+                    txtFrgnPartiiDoneeAddrs.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["frgn_partII_donee_addrs"].ToString(), "TOORIGINAL");
                     txtFrgnPartiiDoneeCity.JALVOTIXText = dtbl.Rows[0]["frgn_partII_donee_city"].ToString();
-                    txtFrgnPartiiDoneeState.JALVOTIXText = dtbl.Rows[0]["frgn_partII_donee_state"].ToString();
+                    txtFrgnPartiiDoneeState.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["frgn_partII_donee_state"].ToString(), "TOORIGINAL");
                     cboFrgnPartiiCtryDonee.Value= dtbl.Rows[0]["frgn_partII_ctry_donee"].ToString();
-                    txtFrgnPartiiDoneeZip.JALVOTIXText = dtbl.Rows[0]["frgn_partII_donee_zip"].ToString();
+                    txtFrgnPartiiDoneeZip.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["frgn_partII_donee_zip"].ToString(), "TOORIGINAL");
                 }
             }
             fnchkPartIIDiffDoneeInd();
@@ -222,10 +222,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     strsql = strsql + ",partII_donee_name='" + BraneNo.FormatName(txtPartIIDoneeName.JALVOTIXText.Trim()) + "'";
                     if (chkF8283PrtiiFgnAddrInd.Checked)
                     {
-                        strsql = strsql + ",frgn_partII_donee_addrs='" + txtFrgnPartiiDoneeAddrs.JALVOTIXText + "'";
+                        strsql = strsql + ",frgn_partII_donee_addrs='" + BraneNo.AddOrRemoveSplChar(txtFrgnPartiiDoneeAddrs.JALVOTIXText, "TOXML") + "'";
                         strsql = strsql + ",frgn_partII_donee_city='" + txtFrgnPartiiDoneeCity.JALVOTIXText + "'";
-                        strsql = strsql + ",frgn_partII_donee_state='" + txtFrgnPartiiDoneeState.JALVOTIXText + "'";
-                        strsql = strsql + ",frgn_partII_donee_zip='" + txtFrgnPartiiDoneeZip.JALVOTIXText + "'";
+                        strsql = strsql + ",frgn_partII_donee_state='" + BraneNo.AddOrRemoveSplChar(txtFrgnPartiiDoneeState.JALVOTIXText, "TOXML") + "'";
+                        strsql = strsql + ",frgn_partII_donee_zip='" + BraneNo.AddOrRemoveSplChar(txtFrgnPartiiDoneeZip.JALVOTIXText, "TOXML") + "'";
                         if (cboFrgnPartiiCtryDonee.Value != null)
                         {
                             strsql = strsql + ",frgn_partII_ctry_donee='" + cboFrgnPartiiCtryDonee.Value.ToString() + "'";

@@ -332,5 +332,74 @@ namespace NorsaVo.Tests
             SaveAndContinue(objQuestions);
             Assert.Equal("0", Value("select job_related_exp_ind from frm_2106", "job_related_exp_ind"));
         }
+
+        // A depreciable property's description typed with an apostrophe, inch mark and comma:
+        // saved, listed and shown again as typed.
+        [Fact]
+        public void APropertyDescriptionIsListedAndShownAgainAsTyped()
+        {
+            JALVOTIXFedF4562PropertyInfoPg1 objPage = new JALVOTIXFedF4562PropertyInfoPg1("Add", 0, "Add", 1001, "1001");
+            SetText(objPage, "txtPropDiscrip", "O'BRIEN 27\" MONITOR, STAND");
+            Find<UltraComboEditor>(objPage, "cboYear").Value = "2020";
+            Find<UltraComboEditor>(objPage, "cboMonth").Value = "05";
+            Find<UltraComboEditor>(objPage, "cboDay").Value = "01";
+            Assert.IsType<JALVOTIXFedF4562PropertyInfoPg2>(SaveAndContinue(objPage));
+
+            ListView lvwProperties = Find<ListView>(new JALVOTIXFedF4562PropertyDetails("Add", 1001, "1001"), "lvwF4562Property");
+            Assert.Equal("O'BRIEN 27\" MONITOR, STAND", lvwProperties.Items[0].SubItems[1].Text);
+            objPage = new JALVOTIXFedF4562PropertyInfoPg1("Edit", Convert.ToDecimal(lvwProperties.Items[0].Text), "Add", 1001, "1001");
+            Assert.Equal("O'BRIEN 27\" MONITOR, STAND", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(objPage, "txtPropDiscrip").JALVOTIXText);
+        }
+
+        // A casualty property's description, address and city typed with an apostrophe and a
+        // comma, and its cost typed with a comma: saved, listed and shown again as typed.
+        [Fact]
+        public void ACasualtyPropertyKeepsItsDescriptionAddressAndCostAsTyped()
+        {
+            jalriFenBlankDeductionForm frmProperty = new jalriFenBlankDeductionForm("Frm4684", "Add", 0);
+            frmProperty.Show();
+            SetText(frmProperty, "txtPropDesc", "O'BRIEN BOAT, TRAILER");
+            SetText(frmProperty, "txtPropAddress1", "12 KING'S RD, APT 4");
+            SetText(frmProperty, "txtPropCity", "COEUR D'ALENE");
+            SetText(frmProperty, "txtPropZip", "83814");
+            SetText(frmProperty, "txtCostBasisProp", "1,500");
+            Find<UltraComboEditor>(frmProperty, "cboYear").Value = "2020";
+            Find<UltraComboEditor>(frmProperty, "cboMonth").Value = "05";
+            Find<UltraComboEditor>(frmProperty, "cboDay").Value = "01";
+            Find<UltraButton>(frmProperty, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.True(frmProperty.IsDisposed);
+
+            ListView lvwProperties = Find<ListView>(new JALVOTIXFedF4684F2106Summary(), "lvwF4684Summary");
+            Assert.Equal("O'BRIEN BOAT, TRAILER", lvwProperties.Items[0].SubItems[1].Text);
+            frmProperty = new jalriFenBlankDeductionForm("Frm4684", "Edit", Convert.ToDecimal(lvwProperties.Items[0].Text));
+            Assert.Equal("12 KING'S RD, APT 4", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmProperty, "txtPropAddress1").JALVOTIXText);
+            Assert.Equal("COEUR D'ALENE", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmProperty, "txtPropCity").JALVOTIXText);
+            Assert.Equal("1,500", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmProperty, "txtCostBasisProp").JALVOTIXText);
+            frmProperty.Dispose();
+        }
+
+        // A noncash gift's other donee with a foreign address typed with an apostrophe and a
+        // comma: saved and shown again as typed.
+        [Fact]
+        public void ADoneesForeignAddressIsShownAgainAsTyped()
+        {
+            XMLConnect.XMLQuery("insert into non_cash_contrib where form_8283_parent_id='1001'");
+            jalriFenFrm8283NonCashPartIISecAInfo frmDonee = new jalriFenFrm8283NonCashPartIISecAInfo("Edit", 1001, "Edit", 1001);
+            frmDonee.Show();
+            Find<CheckBox>(frmDonee, "chkPartIIDiffDoneeInd").Checked = true;
+            Find<CheckBox>(frmDonee, "chkF8283PrtiiFgnAddrInd").Checked = true;
+            SetText(frmDonee, "txtPartIIDoneeName", "CITY MUSEUM");
+            SetText(frmDonee, "txtFrgnPartiiDoneeAddrs", "12 KING'S RD, FLAT 4");
+            SetText(frmDonee, "txtFrgnPartiiDoneeZip", "SW1A 1AA");
+            Find<UltraComboEditor>(frmDonee, "cboFrgnPartiiCtryDonee").SelectedIndex = 1;
+            SetText(frmDonee, "txtPartIIActualNamePoss", "CITY MUSEUM");
+            Find<UltraButton>(frmDonee, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.True(frmDonee.IsDisposed);
+
+            frmDonee = new jalriFenFrm8283NonCashPartIISecAInfo("Edit", 1001, "Edit", 1001);
+            Assert.Equal("12 KING'S RD, FLAT 4", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmDonee, "txtFrgnPartiiDoneeAddrs").JALVOTIXText);
+            Assert.Equal("SW1A 1AA", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmDonee, "txtFrgnPartiiDoneeZip").JALVOTIXText);
+            frmDonee.Dispose();
+        }
     }
 }
