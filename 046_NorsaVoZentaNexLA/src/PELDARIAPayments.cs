@@ -306,16 +306,16 @@ namespace NorsaVo.ZentaNex.LA
                     strStateFilingInd = dtResData.Rows[0]["state_filing_ind"].ToString();
                 }
                 string strLAQuery = "update la_540 set ";
-                strLAQuery = strLAQuery + "la_estimated_payments='" + BraneNo.AddOrRemoveSplChar(txtEstPaymts.JALVOTIXText, "TOXML") + "'";
-                strLAQuery = strLAQuery + ",la_state_with_not_rep_pri='" + BraneNo.AddOrRemoveSplChar(txtStateWithHold.JALVOTIXText, "TOXML") + "'";
-                strLAQuery = strLAQuery + ",la_cdt_carryfwd='" + BraneNo.AddOrRemoveSplChar(txtFrwdCrdElrevan.JALVOTIXText, "TOXML") + "'";
-                strLAQuery = strLAQuery + ",la_elrevan_extreq='" + BraneNo.AddOrRemoveSplChar(txtExtCrdElrevan.JALVOTIXText, "TOXML") + "'";
+                strLAQuery = strLAQuery + "la_estimated_payments='" + txtEstPaymts.JALVOTIXText + "'";
+                strLAQuery = strLAQuery + ",la_state_with_not_rep_pri='" + txtStateWithHold.JALVOTIXText + "'";
+                strLAQuery = strLAQuery + ",la_cdt_carryfwd='" + txtFrwdCrdElrevan.JALVOTIXText + "'";
+                strLAQuery = strLAQuery + ",la_elrevan_extreq='" + txtExtCrdElrevan.JALVOTIXText + "'";
                 string strFEINVal = txtFEIN.JALVOTIXText + txtFEINExt.JALVOTIXText;
                 if (strStateFilingInd == "1")
                 {
-                    strLAQuery = strLAQuery + ",la_partner_elrevan='" + BraneNo.AddOrRemoveSplChar(txtElrevanPartnrFiling.JALVOTIXText, "TOXML") + "'";
+                    strLAQuery = strLAQuery + ",la_partner_elrevan='" + txtElrevanPartnrFiling.JALVOTIXText + "'";
                     strLAQuery = strLAQuery + ",la_partner_name='" + BraneNo.AddOrRemoveSplChar(txtPartnName.JALVOTIXText, "TOXML") + "'";
-                    strLAQuery = strLAQuery + ",la_partner_fein='" + BraneNo.AddOrRemoveSplChar(strFEINVal, "TOXML") + "'";
+                    strLAQuery = strLAQuery + ",la_partner_fein='" + strFEINVal + "'";
                 }
                 else
                 {
