@@ -544,7 +544,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     if (strF4547ChildType.Trim() == "O")
                     {
                         // Hand-entered children show their own stored name and SSN.
-                        strDepName = dtRegRes.Rows[i]["f4547_child_first_name"].ToString().ToUpper() + " " + dtRegRes.Rows[i]["f4547_child_mid_name"].ToString().ToUpper() + " " + dtRegRes.Rows[i]["f4547_child_last_name"].ToString().ToUpper();
+                        strDepName = dtRegRes.Rows[i]["f4547_child_first_name"].ToString().ToUpper() + " " + BraneNo.AddOrRemoveSplChar(dtRegRes.Rows[i]["f4547_child_mid_name"].ToString(), "TOORIGINAL").ToUpper() + " " + dtRegRes.Rows[i]["f4547_child_last_name"].ToString().ToUpper();
                         strDepSsn = dtRegRes.Rows[i]["f4547_child_ssn"].ToString().ToUpper();
                     }
                     else

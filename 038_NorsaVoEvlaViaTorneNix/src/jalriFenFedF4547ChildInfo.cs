@@ -176,12 +176,12 @@ namespace NorsaVo.EvlaVia.TorneNix
                         }
                         if (strButton != "O")
                         {
-                            strF4547ChildMidName =  dtQuery.Rows[0]["f4547_child_mid_name"].ToString();
+                            strF4547ChildMidName =  NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(dtQuery.Rows[0]["f4547_child_mid_name"].ToString(), "TOORIGINAL");
                         }
                         if (strButton == "O")
                         {
                             strF4547ChildFirstName = dtQuery.Rows[0]["f4547_child_first_name"].ToString();
-                            strF4547ChildMidName = dtQuery.Rows[0]["f4547_child_mid_name"].ToString();
+                            strF4547ChildMidName = NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(dtQuery.Rows[0]["f4547_child_mid_name"].ToString(), "TOORIGINAL");
                             strF4547ChildLastName = dtQuery.Rows[0]["f4547_child_last_name"].ToString();
                             strF4547ChildSsn = dtQuery.Rows[0]["f4547_child_ssn"].ToString().Substring(0, 3) + "-" +
                                dtQuery.Rows[0]["f4547_child_ssn"].ToString().Substring(3, 2) + "-" + dtQuery.Rows[0]["f4547_child_ssn"].ToString().Substring(5, 4);
@@ -482,7 +482,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     string strUpdate = "update f4547_child_info set ";
                     strUpdate = strUpdate + "f4547_child_name='" + cboF4547ChildName.Value.ToString() + "'";
                     strUpdate = strUpdate + ",f4547_child_first_name='" + txtF4547ChildFirstName.JALVOTIXText + "'";
-                    strUpdate = strUpdate + ",f4547_child_mid_name='" + txtF4547ChildMidName.JALVOTIXText + "'";
+                    strUpdate = strUpdate + ",f4547_child_mid_name='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtF4547ChildMidName.JALVOTIXText, "TOXML") + "'";
                     strUpdate = strUpdate + ",f4547_child_last_name='" + txtF4547ChildLastName.JALVOTIXText + "'";
                     strUpdate = strUpdate + ",f4547_child_ssn='" + NorsaVo.TalviRel.BraneNo.FormatSSN(txtF4547ChildSsn.JALVOTIXText.Trim()) + "'";
                     strUpdate = strUpdate + ",f4547_child_dob_month='" + cboF4547ChildDobMonth.Value + "'";  

@@ -124,6 +124,22 @@ namespace NorsaVo.Tests
             return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
         }
 
+        /// <summary>Goes on past the next error list once it is shown modally.</summary>
+        private static void ContinuePastNextErrorList()
+        {
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    tmrDialog.Stop();
+                    Find<UltraButton>(frmErrors, "cmdIgnoreContinue").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+        }
+
         #region Jobs
 
         [Fact]
@@ -488,6 +504,36 @@ namespace NorsaVo.Tests
             Assert.Equal(1, Find<UltraOptionSet>(objPage, "rdoF4547Pt1Who").CheckedIndex);
             Assert.Equal("RAY", Text(objPage, "txtF4547Pt1FirstName"));
             Assert.Equal("RAY@MAIL.COM", Text(objPage, "txtF4547Pt1Email"));
+        }
+
+        [Fact]
+        public void AChildEnteredByHandForForm4547KeepsItsMiddleNameAsTyped()
+        {
+            jalriFenFedF4547ChildInfo objChild = new jalriFenFedF4547ChildInfo("ADD", 0);
+            Find<UltraOptionSet>(objChild, "rdoF4547AuthTrumpAccInd").CheckedIndex = 0;
+            Find<UltraComboEditor>(objChild, "cboF4547ChildName").Value = "O";
+            SetText(objChild, "txtF4547ChildFirstName", "ANN");
+            SetText(objChild, "txtF4547ChildMidName", "O'BRIEN, JR");
+            SetText(objChild, "txtF4547ChildLastName", "LEE");
+            SetText(objChild, "txtF4547ChildSsn", "123-45-6789");
+            Find<UltraComboEditor>(objChild, "cboF4547ChildDobMonth").Value = "06";
+            Find<UltraComboEditor>(objChild, "cboF4547ChildDobDay").Value = "15";
+            Find<UltraComboEditor>(objChild, "cboF4547ChildDobYear").Value = "2015";
+            Find<UltraComboEditor>(objChild, "cboF4547ChildRelation").Value = "D";
+            SetText(objChild, "txtF4547ChildAddress", "12 KING ST");
+            SetText(objChild, "txtF4547ChildCity", "AUSTIN");
+            Find<UltraComboEditor>(objChild, "cboF4547ChildState").Value = "TX";
+            SetText(objChild, "txtF4547ChildZipcode", "78701");
+            SetText(objChild, "txtF4547ChildCounty", "TRAVIS");
+            // A middle name that is not letters alone is listed as an error that the user may pass.
+            ContinuePastNextErrorList();
+            objChild.Show();
+            Find<UltraButton>(objChild, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            string strID = Value("select f4547_child_infoID from f4547_child_info", "f4547_child_infoID");
+            Assert.Equal("O'BRIEN, JR", Text(new jalriFenFedF4547ChildInfo("EDIT", Convert.ToDecimal(strID)), "txtF4547ChildMidName"));
+            ListView lvwChildren = Find<ListView>(new JALVOTIXFedF4547Info(), "dgvF4547ChildInfoSummary");
+            Assert.Equal("ANN O'BRIEN, JR LEE", lvwChildren.Items[0].SubItems[1].Text);
         }
 
         #endregion
