@@ -642,7 +642,7 @@ namespace NorsaVo.BelvaLor
                 DataTable dt = XMLFormConnect.XMLQuery("select f8933_owner_infoID,disposal_site_owner,f8933_schedule_id from f8933_owner_info where f8933_schedule_id='" + mintRecordID.ToString() + "' & f8933_form_type='F893SBL1'");
                 for (int iCount = 0; iCount < dt.Rows.Count; iCount++)
                 {
-                    mstrSiteLoc = dt.Rows[iCount]["disposal_site_owner"].ToString();
+                    mstrSiteLoc = BraneNo.AddOrRemoveSplChar(dt.Rows[iCount]["disposal_site_owner"].ToString(), "TOORIGINAL");
                     if (mstrSiteLoc.Trim() == "")
                     {
                         // A blank owner still shows a visible row, so it can be selected.

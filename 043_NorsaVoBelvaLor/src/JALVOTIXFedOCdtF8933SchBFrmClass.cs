@@ -30,7 +30,7 @@ namespace NorsaVo.BelvaLor
                 for (Rowcount = 0; Rowcount < dtTable.Rows.Count; Rowcount++)
                 {
                     //Get the Supplier Info name
-                    result = dtTable.Rows[Rowcount]["quali_co_sup_name"].ToString();
+                    result = BraneNo.AddOrRemoveSplChar(dtTable.Rows[Rowcount]["quali_co_sup_name"].ToString(), "TOORIGINAL");
                     // A name that is empty or only spaces is shown as a placeholder. The row stays
                     // visible and can still be clicked to edit.
                     if (result.Trim() == "")
@@ -85,7 +85,7 @@ namespace NorsaVo.BelvaLor
                 for (Rowcount = 0; Rowcount < dtTable.Rows.Count; Rowcount++)
                 {
                     //Get the Company Info name
-                    result = dtTable.Rows[Rowcount]["geologic_owner_name"].ToString();
+                    result = BraneNo.AddOrRemoveSplChar(dtTable.Rows[Rowcount]["geologic_owner_name"].ToString(), "TOORIGINAL");
                     // A name that is empty or only spaces is shown as a placeholder so the row
                     // stays selectable.
                     if (result.Trim() == "")

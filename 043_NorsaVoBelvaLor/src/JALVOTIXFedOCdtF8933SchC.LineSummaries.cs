@@ -158,7 +158,7 @@ namespace NorsaVo.BelvaLor
                 DataTable dsJALVOTIX4 = XMLFormConnect.XMLQuery(strSQLComm);
                 for (int j = 0; j < dsJALVOTIX4.Rows.Count; j++)
                 {
-                    disposalsiteowner = dsJALVOTIX4.Rows[j]["disposal_site_owner"].ToString();
+                    disposalsiteowner = BraneNo.AddOrRemoveSplChar(dsJALVOTIX4.Rows[j]["disposal_site_owner"].ToString(), "TOORIGINAL");
 
                     if (disposalsiteowner.Trim() == "")
                     {
@@ -200,7 +200,7 @@ namespace NorsaVo.BelvaLor
                 DataTable dsJALVOTIX4 = XMLFormConnect.XMLQuery(strSQLComm);
                 for (int j = 0; j < dsJALVOTIX4.Rows.Count; j++)
                 {
-                    supplierlistinfo = dsJALVOTIX4.Rows[j]["quali_co_sup_name"].ToString();
+                    supplierlistinfo = BraneNo.AddOrRemoveSplChar(dsJALVOTIX4.Rows[j]["quali_co_sup_name"].ToString(), "TOORIGINAL");
 
                     if (supplierlistinfo.Trim() == "")
                     {
@@ -244,7 +244,7 @@ namespace NorsaVo.BelvaLor
                 DataTable dsJALVOTIX4 = XMLFormConnect.XMLQuery(strSQLComm);
                 for (int j = 0; j < dsJALVOTIX4.Rows.Count; j++)
                 {
-                    companylistinfo = dsJALVOTIX4.Rows[j]["geologic_owner_name"].ToString();
+                    companylistinfo = BraneNo.AddOrRemoveSplChar(dsJALVOTIX4.Rows[j]["geologic_owner_name"].ToString(), "TOORIGINAL");
 
                     if (companylistinfo.Trim() == "")
                     {

@@ -365,7 +365,7 @@ namespace NorsaVo.BelvaLor
 
                 for (int intCnt = 0; intCnt < dtblRecord.Rows.Count; intCnt++)
                 {
-                    strIndNameValue = dtblRecord.Rows[intCnt]["disposal_site_owner"].ToString();
+                    strIndNameValue = BraneNo.AddOrRemoveSplChar(dtblRecord.Rows[intCnt]["disposal_site_owner"].ToString(), "TOORIGINAL");
 
                     if (strIndNameValue.Trim() == "")
                         strIndNameValue = " [ NOT GIVEN ] ";
@@ -410,7 +410,7 @@ namespace NorsaVo.BelvaLor
 
                 for (int intCnt = 0; intCnt < dtblRecord.Rows.Count; intCnt++)
                 {
-                    strIndNameValue = dtblRecord.Rows[intCnt]["quali_co_sup_name"].ToString();
+                    strIndNameValue = BraneNo.AddOrRemoveSplChar(dtblRecord.Rows[intCnt]["quali_co_sup_name"].ToString(), "TOORIGINAL");
 
                     if (strIndNameValue.Trim() == "")
                         strIndNameValue = " [ NOT GIVEN ] ";
@@ -452,7 +452,7 @@ namespace NorsaVo.BelvaLor
 
                 for (int intCnt = 0; intCnt < dtblRecord.Rows.Count; intCnt++)
                 {
-                    strIndNameValue = dtblRecord.Rows[intCnt]["geologic_owner_name"].ToString();
+                    strIndNameValue = BraneNo.AddOrRemoveSplChar(dtblRecord.Rows[intCnt]["geologic_owner_name"].ToString(), "TOORIGINAL");
 
                     if (strIndNameValue.Trim() == "")
                         strIndNameValue = " [ NOT GIVEN ] ";

@@ -320,25 +320,25 @@ namespace NorsaVo.BelvaLor
                 if (loDT.Rows.Count > 0)
                 {
                     txtF5471Cat3Indbtness.Text = loDT.Rows[0]["f5471_cat3_indbt_ness"].ToString();
-                    txtF5471Cat3ShortDesc.Text = loDT.Rows[0]["f5471_cat3_short_desc"].ToString();
-                    txtF5471Cat3BusiName.Text = loDT.Rows[0]["f5471_cat3_busi_name"].ToString();
+                    txtF5471Cat3ShortDesc.Text = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_short_desc"].ToString(), "TOORIGINAL");
+                    txtF5471Cat3BusiName.Text = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_busi_name"].ToString(), "TOORIGINAL");
                     
                     if (loDT.Rows[0]["f5471_cat3_addr_ind"].ToString() == "1")
                     {
                         chkF5471Cat3AddrInd.Checked = true;
-                        this.txtF5471Cat3FrnAddr.Text = loDT.Rows[0]["f5471_cat3_addr"].ToString();
-                        this.txtf5471Cat3FrnCity.Text = loDT.Rows[0]["f5471_cat3_city"].ToString();
-                        this.txtFrnF5471Cat3State.Text = loDT.Rows[0]["f5471_cat3_state"].ToString();
+                        this.txtF5471Cat3FrnAddr.Text = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_addr"].ToString(), "TOORIGINAL");
+                        this.txtf5471Cat3FrnCity.Text = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_city"].ToString(), "TOORIGINAL");
+                        this.txtFrnF5471Cat3State.Text = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_state"].ToString(), "TOORIGINAL");
                         this.cboF5471Cat3Cuntry.Value = loDT.Rows[0]["f5471_cat3_cuntry"].ToString();
-                        this.txtFrnF5471Cat3zip.Text = loDT.Rows[0]["f5471_cat3_zip"].ToString();
+                        this.txtFrnF5471Cat3zip.Text = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_zip"].ToString(), "TOORIGINAL");
                     }
                     else
                     {
                         chkF5471Cat3AddrInd.Checked = false;
-                        this.txtF5471Cat3Addr.Text = loDT.Rows[0]["f5471_cat3_addr"].ToString();
+                        this.txtF5471Cat3Addr.Text = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_addr"].ToString(), "TOORIGINAL");
                         this.txtf5471Cat3City.Text = loDT.Rows[0]["f5471_cat3_city"].ToString();
                         this.cboF5471Cat3State.Value = loDT.Rows[0]["f5471_cat3_state"].ToString();
-                        string lstrZip = loDT.Rows[0]["f5471_cat3_zip"].ToString();
+                        string lstrZip = BraneNo.AddOrRemoveSplChar(loDT.Rows[0]["f5471_cat3_zip"].ToString(), "TOORIGINAL");
                         if (lstrZip.Length == 9)
                         {
                             this.txtF5471Cat3zip.Text = lstrZip.Substring(0, 5);
@@ -432,26 +432,26 @@ namespace NorsaVo.BelvaLor
                     {
                         string strSQL = "update f5471_category3_info set ";
                         strSQL += ("f5471_cat3_indbt_ness='" + txtF5471Cat3Indbtness.Text + "'");
-                        strSQL += (",f5471_cat3_short_desc='" + txtF5471Cat3ShortDesc.Text + "'");
-                        strSQL += (",f5471_cat3_busi_name='" + txtF5471Cat3BusiName.Text + "'");
+                        strSQL += (",f5471_cat3_short_desc='" + BraneNo.AddOrRemoveSplChar(txtF5471Cat3ShortDesc.Text, "TOXML") + "'");
+                        strSQL += (",f5471_cat3_busi_name='" + BraneNo.AddOrRemoveSplChar(txtF5471Cat3BusiName.Text, "TOXML") + "'");
                         
                         if (chkF5471Cat3AddrInd.Checked == true)
                         {
                             strSQL += ",f5471_cat3_addr_ind='1'";
-                            strSQL += (",f5471_cat3_addr='" + txtF5471Cat3FrnAddr.Text + "'");
-                            strSQL += (",f5471_cat3_city='" + txtf5471Cat3FrnCity.Text + "'");
-                            strSQL += (",f5471_cat3_state='" + txtFrnF5471Cat3State.Text + "'");
-                            strSQL += (",f5471_cat3_zip='" + txtFrnF5471Cat3zip.Text + "'");
+                            strSQL += (",f5471_cat3_addr='" + BraneNo.AddOrRemoveSplChar(txtF5471Cat3FrnAddr.Text, "TOXML") + "'");
+                            strSQL += (",f5471_cat3_city='" + BraneNo.AddOrRemoveSplChar(txtf5471Cat3FrnCity.Text, "TOXML") + "'");
+                            strSQL += (",f5471_cat3_state='" + BraneNo.AddOrRemoveSplChar(txtFrnF5471Cat3State.Text, "TOXML") + "'");
+                            strSQL += (",f5471_cat3_zip='" + BraneNo.AddOrRemoveSplChar(txtFrnF5471Cat3zip.Text, "TOXML") + "'");
                             strSQL += (",f5471_cat3_cuntry='" + Convert.ToString(cboF5471Cat3Cuntry.Value).ToString() + "'");                                                                                   
                         }
                         else
                         {
                             string lstrZip = txtF5471Cat3zip.Text + txtF5471Cat3zipExt.Text;
                             strSQL += ",f5471_cat3_addr_ind='0'";
-                            strSQL += (",f5471_cat3_addr='" + txtF5471Cat3Addr.Text + "'");
+                            strSQL += (",f5471_cat3_addr='" + BraneNo.AddOrRemoveSplChar(txtF5471Cat3Addr.Text, "TOXML") + "'");
                             strSQL += (",f5471_cat3_city='" + txtf5471Cat3City.Text + "'");
                             strSQL += (",f5471_cat3_state='" + Convert.ToString(cboF5471Cat3State.Value).ToString() + "'");
-                            strSQL += (",f5471_cat3_zip='" + lstrZip.ToString() + "'");                          
+                            strSQL += (",f5471_cat3_zip='" + BraneNo.AddOrRemoveSplChar(lstrZip.ToString(), "TOXML") + "'");                          
                         }
                         if (rdoF5471Cat3IdType.CheckedIndex != -1)
                         {
@@ -810,7 +810,7 @@ namespace NorsaVo.BelvaLor
                                                                             " where f5471_parent_id='" + mintMainFormID.ToString() + "'");
                 for (int lintCounter = 0; lintCounter < loDT.Rows.Count; lintCounter++)
                 {
-                    dgvF5471Cate3Sumry.Rows.Add(loDT.Rows[lintCounter]["f5471_cat3_short_desc"].ToString(),
+                    dgvF5471Cate3Sumry.Rows.Add(BraneNo.AddOrRemoveSplChar(loDT.Rows[lintCounter]["f5471_cat3_short_desc"].ToString(), "TOORIGINAL"),
                                                 BraneNo.FormatAmount(loDT.Rows[lintCounter]["f5471_cat3_indbt_ness"].ToString()),
                                                 loDT.Rows[lintCounter]["f5471_category3_infoID"].ToString());
                 }

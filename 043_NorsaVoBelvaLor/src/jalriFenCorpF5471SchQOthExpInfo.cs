@@ -164,8 +164,8 @@ namespace NorsaVo.BelvaLor
 
                 if ((dtTemp.Rows.Count > 0))
                 {
-                    this.txtOthExpDesc.Text = dtTemp.Rows[0]["Oth_Exp_Desc"].ToString();
-                    this.txtQbUnitName.Text = dtTemp.Rows[0]["QB_Unit_Name"].ToString();
+                    this.txtOthExpDesc.Text = BraneNo.AddOrRemoveSplChar(dtTemp.Rows[0]["Oth_Exp_Desc"].ToString(), "TOORIGINAL");
+                    this.txtQbUnitName.Text = BraneNo.AddOrRemoveSplChar(dtTemp.Rows[0]["QB_Unit_Name"].ToString(), "TOORIGINAL");
                     this.txtReferenceIdNo.Text = dtTemp.Rows[0]["reference_id_no"].ToString();
                     this.cboCountryCd.Value = dtTemp.Rows[0]["Country_Cd"].ToString();
                     this.txtOthExpElrevan.Text = dtTemp.Rows[0]["Oth_Exp_Elrevan"].ToString();
@@ -204,8 +204,8 @@ namespace NorsaVo.BelvaLor
                     }
 
                     strbuild = "update f5471_schQ_oth_exp_info set ";
-                    strbuild = strbuild + "QB_Unit_Name='" + this.txtQbUnitName.Text + "'";
-                    strbuild = strbuild + ",Oth_Exp_Desc='" + this.txtOthExpDesc.Text + "'";
+                    strbuild = strbuild + "QB_Unit_Name='" + BraneNo.AddOrRemoveSplChar(this.txtQbUnitName.Text, "TOXML") + "'";
+                    strbuild = strbuild + ",Oth_Exp_Desc='" + BraneNo.AddOrRemoveSplChar(this.txtOthExpDesc.Text, "TOXML") + "'";
 
                     if (this.cboCountryCd.SelectedIndex == 0 || this.cboCountryCd.SelectedIndex == -1)
                         strbuild = strbuild + ",Country_Cd=''";

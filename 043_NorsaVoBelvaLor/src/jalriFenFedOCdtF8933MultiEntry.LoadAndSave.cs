@@ -61,7 +61,7 @@ namespace NorsaVo.BelvaLor
 						DataTable dataTable = XMLFormConnect.XMLQuery(commandLineString);
 						if (dataTable.Rows.Count > 0)
 						{
-							txtDisposalSiteOwner.Value = Convert.ToString(dataTable.Rows[0]["disposal_site_owner"].ToString());
+							txtDisposalSiteOwner.Value = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["disposal_site_owner"].ToString(), "TOORIGINAL"));
 							if (dataTable.Rows[0]["geologic_frgn_addr_ind"].ToString() == "1")
 							{
 								chkGeologFrgnAddrInd.Checked = true;
@@ -72,22 +72,22 @@ namespace NorsaVo.BelvaLor
 							}
 							if (chkGeologFrgnAddrInd.Checked)
 							{
-								txtGeologicFrgnAddr.Text = Convert.ToString(dataTable.Rows[0]["geologic_frgn_addr"].ToString());
+								txtGeologicFrgnAddr.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_frgn_addr"].ToString(), "TOORIGINAL"));
 								txtGeologicFrgnCity.Text = Convert.ToString(dataTable.Rows[0]["geologic_frgn_city"].ToString());
-								txtGeologicFrgnState.Text = Convert.ToString(dataTable.Rows[0]["geologic_frgn_state"].ToString());
+								txtGeologicFrgnState.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_frgn_state"].ToString(), "TOORIGINAL"));
 								cboGeologicFrgnCntry.Value = Convert.ToString(dataTable.Rows[0]["geologic_frgn_cntry"].ToString());
-								txtGeologicFrgnZip.Text = Convert.ToString(dataTable.Rows[0]["geologic_frgn_zip"].ToString());
+								txtGeologicFrgnZip.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_frgn_zip"].ToString(), "TOORIGINAL"));
 							}
 							else
 							{
-								txtGeologicAddress.Text = Convert.ToString(dataTable.Rows[0]["geologic_address"].ToString());
+								txtGeologicAddress.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_address"].ToString(), "TOORIGINAL"));
 								txtGeologicCity.Text = Convert.ToString(dataTable.Rows[0]["geologic_city"].ToString());
 								cboGeologicState.Value = Convert.ToString(dataTable.Rows[0]["geologic_state"].ToString());
-								txtGeologicZipcode.Text = Convert.ToString(dataTable.Rows[0]["geologic_zipcode"].ToString());
-								txtGeologicZipcodeExt.Text = Convert.ToString(dataTable.Rows[0]["geologic_zipcode_ext"].ToString());
+								txtGeologicZipcode.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_zipcode"].ToString(), "TOORIGINAL"));
+								txtGeologicZipcodeExt.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_zipcode_ext"].ToString(), "TOORIGINAL"));
 							}
-							txtGeologicOwnerEin.Text = Convert.ToString(dataTable.Rows[0]["geologic_owner_ein"].ToString());
-							txtGeologicOperaInter.Text = Convert.ToString(dataTable.Rows[0]["geologic_opera_inter"].ToString());
+							txtGeologicOwnerEin.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_owner_ein"].ToString(), "TOORIGINAL"));
+							txtGeologicOperaInter.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_opera_inter"].ToString(), "TOORIGINAL"));
 							cboOwnerLessee.Value = Convert.ToString(dataTable.Rows[0]["owner_lessee"].ToString());
 						}
 					}
@@ -99,13 +99,13 @@ namespace NorsaVo.BelvaLor
 						DataTable dataTable = XMLFormConnect.XMLQuery(commandLineString);
 						if (dataTable.Rows.Count > 0)
 						{
-							txtQualiCoSupName.Text = Convert.ToString(dataTable.Rows[0]["quali_co_sup_name"].ToString());
-							txtQualiCoSupEin.Text = Convert.ToString(dataTable.Rows[0]["quali_co_sup_ein"].ToString());
-							txtSupFacilityName.Text = Convert.ToString(dataTable.Rows[0]["sup_faci_name"].ToString());
-							txtSupFaciLocCntry.Text = Convert.ToString(dataTable.Rows[0]["sup_faci_loc_cntry"].ToString());
+							txtQualiCoSupName.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["quali_co_sup_name"].ToString(), "TOORIGINAL"));
+							txtQualiCoSupEin.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["quali_co_sup_ein"].ToString(), "TOORIGINAL"));
+							txtSupFacilityName.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["sup_faci_name"].ToString(), "TOORIGINAL"));
+							txtSupFaciLocCntry.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["sup_faci_loc_cntry"].ToString(), "TOORIGINAL"));
 							cboSupFaciLocState.Value = Convert.ToString(dataTable.Rows[0]["sup_faci_loc_state"].ToString());
 							txtSupIrsRegNo.Value = Convert.ToString(dataTable.Rows[0]["sup_irs_reg_no"].ToString());
-							txtSupEpaEggrtNum.Text = Convert.ToString(dataTable.Rows[0]["sup_epa_eggrt_num"].ToString());
+							txtSupEpaEggrtNum.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["sup_epa_eggrt_num"].ToString(), "TOORIGINAL"));
 							if (dataTable.Rows[0]["sup_quali_co_ind"].ToString() == "1")
 							{
 								chkSupQualiCoInd.Checked = true;
@@ -132,11 +132,11 @@ namespace NorsaVo.BelvaLor
 						DataTable dataTable = XMLFormConnect.XMLQuery(commandLineString);
 						if (dataTable.Rows.Count > 0)
 						{
-							txtGeologicOwnerName.Text = Convert.ToString(dataTable.Rows[0]["geologic_owner_name"].ToString());
+							txtGeologicOwnerName.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["geologic_owner_name"].ToString(), "TOORIGINAL"));
 							lblQualCoMetricDeli.Text = Convert.ToString(dataTable.Rows[0]["qual_co_met_deliv"].ToString());
 							lblQualCoMetricStore.Text = Convert.ToString(dataTable.Rows[0]["qual_co_met_store"].ToString());
-							txtNonqualiMetricDeli.Text = Convert.ToString(dataTable.Rows[0]["nonqual_met_deliv"].ToString());
-							txtNonqualiMetricStore.Text = Convert.ToString(dataTable.Rows[0]["nonqual_met_store"].ToString());
+							txtNonqualiMetricDeli.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["nonqual_met_deliv"].ToString(), "TOORIGINAL"));
+							txtNonqualiMetricStore.Text = Convert.ToString(BraneNo.AddOrRemoveSplChar(dataTable.Rows[0]["nonqual_met_store"].ToString(), "TOORIGINAL"));
 						}
 						ReloadF8933CarbonOxideSupplierSummary();
 					}
@@ -211,26 +211,26 @@ namespace NorsaVo.BelvaLor
 						{
 							string commandLineString = "";
 							commandLineString = "update f8933_owner_info set ";
-							commandLineString = commandLineString + "disposal_site_owner='" + txtDisposalSiteOwner.Text + "'";
+							commandLineString = commandLineString + "disposal_site_owner='" + BraneNo.AddOrRemoveSplChar(txtDisposalSiteOwner.Text, "TOXML") + "'";
 							commandLineString = ((!chkGeologFrgnAddrInd.Checked) ? (commandLineString + ",geologic_frgn_addr_ind='0'") : (commandLineString + ",geologic_frgn_addr_ind='1'"));
 							if (chkGeologFrgnAddrInd.Checked)
 							{
-								commandLineString = commandLineString + ",geologic_frgn_addr='" + txtGeologicFrgnAddr.Text + "'";
+								commandLineString = commandLineString + ",geologic_frgn_addr='" + BraneNo.AddOrRemoveSplChar(txtGeologicFrgnAddr.Text, "TOXML") + "'";
 								commandLineString = commandLineString + ",geologic_frgn_city='" + txtGeologicFrgnCity.Text + "'";
-								commandLineString = commandLineString + ",geologic_frgn_state='" + txtGeologicFrgnState.Text + "'";
+								commandLineString = commandLineString + ",geologic_frgn_state='" + BraneNo.AddOrRemoveSplChar(txtGeologicFrgnState.Text, "TOXML") + "'";
 								commandLineString = commandLineString + ",geologic_frgn_cntry='" + cboGeologicFrgnCntry.Value + "'";
-								commandLineString = commandLineString + ",geologic_frgn_zip='" + txtGeologicFrgnZip.Text + "'";
+								commandLineString = commandLineString + ",geologic_frgn_zip='" + BraneNo.AddOrRemoveSplChar(txtGeologicFrgnZip.Text, "TOXML") + "'";
 							}
 							else
 							{
-								commandLineString = commandLineString + ",geologic_address='" + txtGeologicAddress.Text + "'";
+								commandLineString = commandLineString + ",geologic_address='" + BraneNo.AddOrRemoveSplChar(txtGeologicAddress.Text, "TOXML") + "'";
 								commandLineString = commandLineString + ",geologic_city='" + txtGeologicCity.Text + "'";
 								commandLineString = commandLineString + ",geologic_state='" + cboGeologicState.Value + "'";
-								commandLineString = commandLineString + ",geologic_zipcode='" + txtGeologicZipcode.Text + "'";
-								commandLineString = commandLineString + ",geologic_zipcode_ext='" + txtGeologicZipcodeExt.Text + "'";
+								commandLineString = commandLineString + ",geologic_zipcode='" + BraneNo.AddOrRemoveSplChar(txtGeologicZipcode.Text, "TOXML") + "'";
+								commandLineString = commandLineString + ",geologic_zipcode_ext='" + BraneNo.AddOrRemoveSplChar(txtGeologicZipcodeExt.Text, "TOXML") + "'";
 							}
-							commandLineString = commandLineString + ",geologic_owner_ein='" + txtGeologicOwnerEin.Text + "'";
-							commandLineString = commandLineString + ",geologic_opera_inter='" + txtGeologicOperaInter.Text + "'";
+							commandLineString = commandLineString + ",geologic_owner_ein='" + BraneNo.AddOrRemoveSplChar(txtGeologicOwnerEin.Text, "TOXML") + "'";
+							commandLineString = commandLineString + ",geologic_opera_inter='" + BraneNo.AddOrRemoveSplChar(txtGeologicOperaInter.Text, "TOXML") + "'";
 							commandLineString = commandLineString + ",owner_lessee='" + cboOwnerLessee.Value + "'";
 							commandLineString = commandLineString + " where f8933_owner_infoID='" + mintRecordID + "' & f8933_schedule_id = '" + mintF8933ScheduleId + "'& f8933_form_type = '" + strTagValue + "'";
 							XMLFormConnect.XMLQuery(commandLineString);
@@ -239,15 +239,15 @@ namespace NorsaVo.BelvaLor
 						{
 							string commandLineString = "";
 							commandLineString = "update f8933_supplier_info set ";
-							commandLineString = commandLineString + "quali_co_sup_name='" + txtQualiCoSupName.Text + "'";
+							commandLineString = commandLineString + "quali_co_sup_name='" + BraneNo.AddOrRemoveSplChar(txtQualiCoSupName.Text, "TOXML") + "'";
 							commandLineString = ((!chkSupQualiCoInd.Checked) ? (commandLineString + ",sup_quali_co_ind='0'") : (commandLineString + ",sup_quali_co_ind='1'"));
 							commandLineString = ((!chkSupNonQualiCoInd.Checked) ? (commandLineString + ",sup_non_quali_co_ind='0'") : (commandLineString + ",sup_non_quali_co_ind='1'"));
-							commandLineString = commandLineString + ",quali_co_sup_ein='" + txtQualiCoSupEin.Text + "'";
-							commandLineString = commandLineString + ",sup_faci_name='" + txtSupFacilityName.Text + "'";
-							commandLineString = commandLineString + ",sup_faci_loc_cntry='" + txtSupFaciLocCntry.Text + "'";
+							commandLineString = commandLineString + ",quali_co_sup_ein='" + BraneNo.AddOrRemoveSplChar(txtQualiCoSupEin.Text, "TOXML") + "'";
+							commandLineString = commandLineString + ",sup_faci_name='" + BraneNo.AddOrRemoveSplChar(txtSupFacilityName.Text, "TOXML") + "'";
+							commandLineString = commandLineString + ",sup_faci_loc_cntry='" + BraneNo.AddOrRemoveSplChar(txtSupFaciLocCntry.Text, "TOXML") + "'";
 							commandLineString = commandLineString + ",sup_faci_loc_state='" + cboSupFaciLocState.Text + "'";
 							commandLineString = commandLineString + ",sup_irs_reg_no='" + txtSupIrsRegNo.Text + "'";
-							commandLineString = commandLineString + ",sup_epa_eggrt_num='" + txtSupEpaEggrtNum.Text + "'";
+							commandLineString = commandLineString + ",sup_epa_eggrt_num='" + BraneNo.AddOrRemoveSplChar(txtSupEpaEggrtNum.Text, "TOXML") + "'";
 							commandLineString = commandLineString + " where f8933_supplier_infoID='" + mintRecordID + "' & f8933_schedule_id = '" + mintF8933ScheduleId + "'& f8933_form_type = '" + strTagValue + "'";
 							XMLFormConnect.XMLQuery(commandLineString);
 						}
@@ -255,9 +255,9 @@ namespace NorsaVo.BelvaLor
 						{
 							string commandLineString = "";
 							commandLineString = "update f8933_company_info set ";
-							commandLineString = commandLineString + "geologic_owner_name='" + txtGeologicOwnerName.Text + "'";
-							commandLineString = commandLineString + ",nonqual_met_deliv='" + txtNonqualiMetricDeli.Text + "'";
-							commandLineString = commandLineString + ",nonqual_met_store='" + txtNonqualiMetricStore.Text + "'";
+							commandLineString = commandLineString + "geologic_owner_name='" + BraneNo.AddOrRemoveSplChar(txtGeologicOwnerName.Text, "TOXML") + "'";
+							commandLineString = commandLineString + ",nonqual_met_deliv='" + BraneNo.AddOrRemoveSplChar(txtNonqualiMetricDeli.Text, "TOXML") + "'";
+							commandLineString = commandLineString + ",nonqual_met_store='" + BraneNo.AddOrRemoveSplChar(txtNonqualiMetricStore.Text, "TOXML") + "'";
 							commandLineString = commandLineString + " where f8933_company_infoID='" + mintRecordID + "' & f8933_schedule_id = '" + mintF8933ScheduleId + "'& f8933_form_type = '" + strTagValue + "'";
 							XMLFormConnect.XMLQuery(commandLineString);
 						}

@@ -1679,25 +1679,99 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form5471Category3FilerStatementOffersTheStatesAndSavesAHolderWithAUSAddress()
+        public void Form5471Category3FilerStatementOffersTheStatesAndSavesAHolderWithAUSAddressAsTyped()
         {
-            // Opened as Form 5471's Category 3 Filer Statement button opens it for the form stored.
+            // Opened as Form 5471's Category 3 Filer Statement button opens it for the form stored;
+            // the holder saved, then listed and opened again through Edit.
+            string strListed = null, strSeen = null;
             WhenShown<frmOLTf5471CateInfo>(frmStatement =>
             {
                 Click(frmStatement, "cmdStmntAdd");
                 SetText(frmStatement, "txtF5471Cat3Indbtness", "1000");
-                SetText(frmStatement, "txtF5471Cat3ShortDesc", "LOAN");
-                SetText(frmStatement, "txtF5471Cat3BusiName", "JOHN SMITH");
-                SetText(frmStatement, "txtF5471Cat3Addr", "2 OAK ST");
+                SetText(frmStatement, "txtF5471Cat3ShortDesc", "LOAN, O'HARA");
+                SetText(frmStatement, "txtF5471Cat3BusiName", "O'BRIEN, JR");
+                SetText(frmStatement, "txtF5471Cat3Addr", "12 KING'S RD, APT 4");
                 SetText(frmStatement, "txtf5471Cat3City", "DALLAS");
                 Find<UltraComboEditor>(frmStatement, "cboF5471Cat3State").Value = "TX";
                 SetText(frmStatement, "txtF5471Cat3zip", "75201");
                 Click(frmStatement, "cmdSave");
+                DataGridView dgvList = Find<DataGridView>(frmStatement, "dgvF5471Cate3Sumry");
+                strListed = dgvList.Rows[0].Cells[0].Value.ToString();
+                dgvList.Rows[0].Selected = true;
+                Click(frmStatement, "cmdStmntEdit");
+                strSeen = Find<Control>(frmStatement, "txtF5471Cat3ShortDesc").Text + " | " + Find<Control>(frmStatement, "txtF5471Cat3BusiName").Text
+                    + " | " + Find<Control>(frmStatement, "txtF5471Cat3Addr").Text;
                 frmStatement.Close();
             });
             new frmOLTf5471CateInfo(1).ShowDialog();
 
             Assert.Equal("TX", Value("select f5471_cat3_state from f5471_category3_info", "f5471_cat3_state"));
+            Assert.Equal("LOAN, O'HARA", strListed);
+            Assert.Equal("LOAN, O'HARA | O'BRIEN, JR | 12 KING'S RD, APT 4", strSeen);
+        }
+
+        [Fact]
+        public void Form5471ScheduleQOtherExpenseKeepsItsDescriptionAndUnitNameAsTyped()
+        {
+            WhenShown<jalriFenCorpF5471SchQOthExpInfo>(frmExpense =>
+            {
+                SetText(frmExpense, "txtQbUnitName", "O'HARA, LTD");
+                SetText(frmExpense, "txtOthExpDesc", "BANK FEES, O'HARA");
+                SetText(frmExpense, "txtOthExpElrevan", "250");
+                Click(frmExpense, "cmdSave");
+            });
+            new jalriFenCorpF5471SchQOthExpInfo("ADD", 0, 1, 1).ShowDialog();
+
+            jalriFenCorpF5471SchQOthExpInfo frmAgain = new jalriFenCorpF5471SchQOthExpInfo("EDIT",
+                decimal.Parse(Value("select f5471_schQ_oth_exp_infoID from f5471_schQ_oth_exp_info", "f5471_schQ_oth_exp_infoID")), 1, 1);
+            Assert.Equal("O'HARA, LTD", Find<Control>(frmAgain, "txtQbUnitName").Text);
+            Assert.Equal("BANK FEES, O'HARA", Find<Control>(frmAgain, "txtOthExpDesc").Text);
+            Assert.Equal("250.00", Value("select Oth_Exp_Elrevan from f5471_schQ_oth_exp_info", "Oth_Exp_Elrevan"));
+        }
+
+        [Fact]
+        public void Form5471ScheduleH1KeepsAnAmountTypedWithAThousandsComma()
+        {
+            WhenShown<jalriFenCorp5471schH1Info>(frmSchH1 =>
+            {
+                SetText(frmSchH1, "txtF5471Schh1ShldrName", "JOHN SMITH");
+                SetText(frmSchH1, "txtF5471Schh1FrgnCorpName", "BETA GMBH");
+                SetText(frmSchH1, "txtF5471Schh1RefIdNo", "REF1");
+                SetText(frmSchH1, "txtF5471Schh1AfsNetInc", "1,500.00");
+                SetText(frmSchH1, "txtF5471Schh1UsdNetInc", "200");
+                Click(frmSchH1, "cmdSave");
+                if (frmSchH1.Visible) { frmSchH1.Close(); }
+            });
+            new jalriFenCorp5471schH1Info("ADD", 0, 1).ShowDialog();
+
+            jalriFenCorp5471schH1Info frmAgain = new jalriFenCorp5471schH1Info("EDIT", int.Parse(Value("select f5471_schh1ID from f5471_schh1", "f5471_schh1ID")), 1);
+            Assert.Equal("1500.00", Find<Control>(frmAgain, "txtF5471Schh1AfsNetInc").Text);
+            Assert.Equal("200.00", Find<Control>(frmAgain, "txtF5471Schh1UsdNetInc").Text);
+        }
+
+        [Fact]
+        public void Form8933OwnerEntryKeepsTheOwnerNameAndAddressAsTyped()
+        {
+            // Opened as the Add of Schedule B's line 1 opens it, for the schedule stored.
+            WhenShown<jalriFenFedOCdtF8933MultiEntry>(frmOwner =>
+            {
+                SetText(frmOwner, "txtDisposalSiteOwner", "O'BRIEN, JR");
+                SetText(frmOwner, "txtGeologicAddress", "12 KING'S RD, APT 4");
+                SetText(frmOwner, "txtGeologicCity", "DALLAS");
+                Find<UltraComboEditor>(frmOwner, "cboGeologicState").Value = "TX";
+                SetText(frmOwner, "txtGeologicZipcode", "75201");
+                SetText(frmOwner, "txtGeologicOwnerEin", "123456789");
+                SetText(frmOwner, "txtGeologicOperaInter", "50");
+                Click(frmOwner, "cmdSave");
+                if (frmOwner.Visible) { frmOwner.Close(); }
+            });
+            new jalriFenFedOCdtF8933MultiEntry("ADD", 0, 1, "F893SBL1").ShowDialog();
+
+            jalriFenFedOCdtF8933MultiEntry frmAgain = new jalriFenFedOCdtF8933MultiEntry("EDIT",
+                int.Parse(Value("select f8933_owner_infoID from f8933_owner_info", "f8933_owner_infoID")), 1, "F893SBL1");
+            Assert.Equal("O'BRIEN, JR", Find<Control>(frmAgain, "txtDisposalSiteOwner").Text);
+            Assert.Equal("12 KING'S RD, APT 4", Find<Control>(frmAgain, "txtGeologicAddress").Text);
+            Assert.Equal("123456789", Find<Control>(frmAgain, "txtGeologicOwnerEin").Text);
         }
 
         [Fact]
