@@ -382,7 +382,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.txtF4547ChildSsn.JALVOTIXShowAsLabel = false;
             this.txtF4547ChildSsn.JALVOTIXText = "";
             this.txtF4547ChildSsn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtF4547ChildSsn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Integer;
+            this.txtF4547ChildSsn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
             this.txtF4547ChildSsn.JALVOTIXUpperCase = true;
             this.txtF4547ChildSsn.Size = new System.Drawing.Size(150, 19);
             this.txtF4547ChildSsn.TabIndex = 3;

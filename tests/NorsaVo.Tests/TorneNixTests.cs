@@ -515,7 +515,10 @@ namespace NorsaVo.Tests
             SetText(objChild, "txtF4547ChildFirstName", "ANN");
             SetText(objChild, "txtF4547ChildMidName", "O'BRIEN, JR");
             SetText(objChild, "txtF4547ChildLastName", "LEE");
-            SetText(objChild, "txtF4547ChildSsn", "123-45-6789");
+            // The SSN is typed as its nine digits; the box shows them with the dashes when left.
+            SetText(objChild, "txtF4547ChildSsn", "123456789");
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(objChild, "txtF4547ChildSsn").FormatText();
+            Assert.Equal("123-45-6789", Text(objChild, "txtF4547ChildSsn"));
             Find<UltraComboEditor>(objChild, "cboF4547ChildDobMonth").Value = "06";
             Find<UltraComboEditor>(objChild, "cboF4547ChildDobDay").Value = "15";
             Find<UltraComboEditor>(objChild, "cboF4547ChildDobYear").Value = "2015";
