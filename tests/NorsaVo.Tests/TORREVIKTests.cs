@@ -405,6 +405,31 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form6627KeepsBarrelsAndTonsTypedWithAThousandsSeparator()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objF6627 = OpenForm(objHdr, "Form 6627");
+            Find<Control>(objF6627, "txtCrudeOilReceUsBarr").Text = "1,200";
+            Find<Control>(objF6627, "txtBenzeneTons").Text = "1,040";
+            Find<UltraButton>(objF6627, "cmdSave").PerformClick();
+
+            objF6627 = OpenForm(objHdr, "Form 6627");
+            Assert.Equal("1,200", Find<Control>(objF6627, "txtCrudeOilReceUsBarr").Text);
+            Assert.Equal("1,040", Find<Control>(objF6627, "txtBenzeneTons").Text);
+        }
+
+        [Fact]
+        public void ScheduleCKeepsGallonsTypedWithAThousandsSeparator()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objSchC = OpenForm(objHdr, "Form 720 Page 4");
+            Find<Control>(objSchC, "txtExportedGallon").Text = "1,500";
+            Find<UltraButton>(objSchC, "cmdSave").PerformClick();
+
+            Assert.Equal("1,500", Find<Control>(OpenForm(objHdr, "Form 720 Page 4"), "txtExportedGallon").Text);
+        }
+
+        [Fact]
         public void Form637sOtherBusinessesStartEachNewEntryWithoutTheTitleOfTheLast()
         {
             OpenForm(NewReturn(), "Form 637");
