@@ -65,11 +65,19 @@ namespace NorsaVo.ELLAFEN
                             if (mstrEnrollmentFor == "NEXTYEAR")
                             {
                                 XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
+                                if (XMLConnect.XMLQuery("select Enroll_efin from ellafen_bank_rebate_ach where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'").Rows.Count == 0)
+                                {
+                                    XMLConnect.XMLQuery("insert into ellafen_bank_rebate_ach where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'");
+                                }
                                 strUpdQuery = strUpdQuery + " where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'";
                             }
                             else
                             {
                                 XMLConnect.gstrFileName = "ELLAFEN30005";
+                                if (XMLConnect.XMLQuery("select Enroll_efin from ellafen_bank_rebate_ach where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "'").Rows.Count == 0)
+                                {
+                                    XMLConnect.XMLQuery("insert into ellafen_bank_rebate_ach where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "'");
+                                }
                                 strUpdQuery = strUpdQuery + " where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "'";
                             }
                             XMLConnect.XMLQuery(strUpdQuery);
@@ -182,7 +190,7 @@ namespace NorsaVo.ELLAFEN
             {
                 return value.Replace("'", "''");
             }
-            return value;
+            return value == null ? value : BraneNo.AddOrRemoveSplChar(value, "TOXML");
         }
     }
 }

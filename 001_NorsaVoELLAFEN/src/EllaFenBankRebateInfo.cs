@@ -435,22 +435,22 @@ namespace NorsaVo.ELLAFEN
                 }
 		        if (dt.Rows.Count > 0)
 		        {
-		            txtbusiness_name.JALVOTIXText = dt.Rows[0]["business_name"].ToString();
-		            txtbusiness_diff_name.JALVOTIXText = dt.Rows[0]["business_diff_name"].ToString();
+		            txtbusiness_name.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_name"].ToString(), "TOORIGINAL");
+		            txtbusiness_diff_name.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_diff_name"].ToString(), "TOORIGINAL");
 		            // The organisation type is set before the sub-type because its change handler
 		            // clears the sub-type for any type other than "5". In the reverse order, a
 		            // non-LLC type would wipe the saved sub-type.
 		            cbobusi_organization_type.Value = dt.Rows[0]["busi_organization_type"].ToString();
 		            cbobusi_organization_sub_type.Value = dt.Rows[0]["busi_organization_sub_type"].ToString();
-		            txtbusiness_exemption.JALVOTIXText = dt.Rows[0]["business_exemption"].ToString();
-		            txtbusiness_exemption_code.JALVOTIXText = dt.Rows[0]["business_exemption_code"].ToString();
-		            txtbusiness_address.JALVOTIXText = dt.Rows[0]["business_address"].ToString();
-		            txtbusiness_address2.JALVOTIXText = dt.Rows[0]["business_address2"].ToString();
-		            txtbusiness_city.JALVOTIXText = dt.Rows[0]["business_city"].ToString();
+		            txtbusiness_exemption.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_exemption"].ToString(), "TOORIGINAL");
+		            txtbusiness_exemption_code.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_exemption_code"].ToString(), "TOORIGINAL");
+		            txtbusiness_address.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_address"].ToString(), "TOORIGINAL");
+		            txtbusiness_address2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_address2"].ToString(), "TOORIGINAL");
+		            txtbusiness_city.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_city"].ToString(), "TOORIGINAL");
 		            cbobusiness_state.Value = dt.Rows[0]["business_state"].ToString();
 		            txtbusiness_zip.JALVOTIXText = dt.Rows[0]["business_zip"].ToString();
 		            txtbusiness_zipext.JALVOTIXText = dt.Rows[0]["business_zipext"].ToString();
-		            txtbusiness_list_account.JALVOTIXText = dt.Rows[0]["business_list_account"].ToString();
+		            txtbusiness_list_account.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_list_account"].ToString(), "TOORIGINAL");
                     // A 9-character SSN is shown in 3-2-4 form, e.g. 123456789 becomes
                     // 123-45-6789. Any other length leaves the box unchanged.
                     if (dt.Rows[0]["business_ssn"].ToString().Trim().Length == 9)
@@ -466,17 +466,17 @@ namespace NorsaVo.ELLAFEN
 		            // Setting the payment option raises its ValueChanged event, which expands the
 		            // matching page 2 groups.
 		            rdorebate_payment_ind.Value = dt.Rows[0]["rebate_payment_ind"].ToString();
-		            txtprep_bank_namePG2.JALVOTIXText = dt.Rows[0]["name_of_bank"].ToString();
+		            txtprep_bank_namePG2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["name_of_bank"].ToString(), "TOORIGINAL");
 		            // The column names do not follow the box names. business_bank_name feeds the
 		            // account-name box, and business_bank_acc_name feeds the account-number box.
-		            txtbank_accnamePG2.JALVOTIXText = dt.Rows[0]["business_bank_name"].ToString();
+		            txtbank_accnamePG2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["business_bank_name"].ToString(), "TOORIGINAL");
 		            txtBankAccNumPG2.JALVOTIXText = dt.Rows[0]["business_bank_acc_name"].ToString();
 		            txtVerifyBankAccNumPG2.JALVOTIXText = dt.Rows[0]["verify_bank_acc"].ToString();
 		            txtverify_routing_number.JALVOTIXText = dt.Rows[0]["verify_routing_number"].ToString();
 		            txtbusiness_routing_numberPG2.JALVOTIXText = dt.Rows[0]["business_routing_number"].ToString();
 		            rdoaccount_typePG2.Value = dt.Rows[0]["account_type"].ToString();
-		            txtsignature_person_fname.JALVOTIXText = dt.Rows[0]["signature_person_fname"].ToString();
-		            txtsignature_person_lname.JALVOTIXText = dt.Rows[0]["signature_person_lname"].ToString();
+		            txtsignature_person_fname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["signature_person_fname"].ToString(), "TOORIGINAL");
+		            txtsignature_person_lname.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["signature_person_lname"].ToString(), "TOORIGINAL");
                 }
 		        dt.Clear();
 		        if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")

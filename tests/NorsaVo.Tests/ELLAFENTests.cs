@@ -1020,5 +1020,28 @@ namespace NorsaVo.Tests
             Assert.Equal("O'NEIL", BraneNo.AddOrRemoveSplChar(dtDocs.Rows[0]["last_name"].ToString(), "TOORIGINAL"));
             Assert.Equal("W-2, ACME", BraneNo.AddOrRemoveSplChar(dtDocs.Rows[0]["descrip"].ToString(), "TOORIGINAL"));
         }
+
+        [Fact]
+        public void BankRebateBusinessIsSavedWithItsNameAndAddressAsTyped()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+            string strEFINID = Value("ELLAFEN30006", "select ELLAFEN_firm_efinsID from ELLAFEN_firm_efins", "ELLAFEN_firm_efinsID");
+            EllaFenBankRebateInfo objRebate = Open(new EllaFenBankRebateInfo(strEFINID, "", "16"));
+            Find<UltraComboEditor>(objRebate, "cbobusi_organization_type").Value = "1";
+            Box(objRebate, "txtbusiness_name").JALVOTIXText = "LEE \"ACE\" & SONS, LLC";
+            Box(objRebate, "txtbusiness_address").JALVOTIXText = "12 KING'S RD, APT 4";
+            Box(objRebate, "txtbusiness_city").JALVOTIXText = "DALLAS";
+            Find<UltraComboEditor>(objRebate, "cbobusiness_state").Value = "TX";
+            Box(objRebate, "txtbusiness_zip").JALVOTIXText = "75201";
+            Box(objRebate, "txtbusiness_ein").JALVOTIXText = "751234567";
+            Box(objRebate, "txtsignature_person_fname").JALVOTIXText = "ANN";
+            Box(objRebate, "txtsignature_person_lname").JALVOTIXText = "LEE";
+            Click(objRebate, "cmdRegister");
+            Assert.Equal("", Marked(objRebate));
+            Assert.Equal("12 KING'S RD, APT 4", Value("ELLAFEN30005", "select business_address from ellafen_bank_rebate_ach", "business_address"));
+            Assert.Equal("LEE \"ACE\" & SONS, LLC", Box(Open(new EllaFenBankRebateInfo(strEFINID, "", "16")), "txtbusiness_name").JALVOTIXText);
+        }
     }
 }
