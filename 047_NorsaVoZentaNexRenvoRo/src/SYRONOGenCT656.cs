@@ -391,16 +391,16 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 				string strQuery = "update ny_ct656 set ";
 				strQuery = strQuery + "ny_ct656_ind_part_ind='" + rdoNyCt656IndPartInd.Value + "'";
-				strQuery = strQuery + ",ny_ct656_name_faci='" + txtNyCt656NameFaci.Text + "'";
+				strQuery = strQuery + ",ny_ct656_name_faci='" + BraneNo.AddOrRemoveSplChar(txtNyCt656NameFaci.Text, "TOXML") + "'";
 				strQuery = strQuery + ",ny_ct656_faci_ein='" + txtNyCt656FaciEin.Text + "'";
-				strQuery = strQuery + ",ny_ct656_faci_addr='" + txtNyCt656FaciAddr.Text + "'";
-				strQuery = strQuery + ",ny_ct656_faci_city='" + txtNyCt656FaciCity.Text + "'";
+				strQuery = strQuery + ",ny_ct656_faci_addr='" + BraneNo.AddOrRemoveSplChar(txtNyCt656FaciAddr.Text, "TOXML") + "'";
+				strQuery = strQuery + ",ny_ct656_faci_city='" + BraneNo.AddOrRemoveSplChar(txtNyCt656FaciCity.Text, "TOXML") + "'";
 				strQuery = strQuery + ",ny_ct656_faci_state='" + cboNyCt656FaciState.Text + "'";
 				strQuery = strQuery + ",ny_ct656_faci_zip='" + txtNyCt656FaciZip.Text + "'";
 				strQuery = strQuery + ",ny_ct656_comp_mon='" + cboNyCt656CompMon.Text + "'";
 				strQuery = strQuery + ",ny_ct656_comp_day='" + cboNyCt656CompDay.Text + "'";
 				strQuery = strQuery + ",ny_ct656_comp_year='" + cboNyCt656CompYear.Text + "'";
-				strQuery = strQuery + ",ny_ct656_cert_num='" + txtNyCt656CertNum.Text + "'";
+				strQuery = strQuery + ",ny_ct656_cert_num='" + BraneNo.AddOrRemoveSplChar(txtNyCt656CertNum.Text, "TOXML") + "'";
 				strQuery = strQuery + ",ny_ct656_conv_cost='" + txtNyCt656ConvCost.Text + "'";
 				strQuery = strQuery + ",ny_ct656_tax_due_cdt='" + txtNyCt656TaxDueCdt.Text + "'";
 				strQuery = strQuery + ",ny_ct656_tax_cdt_bef='" + txtNyCt656TaxCdtBef.Text + "'";
@@ -675,16 +675,16 @@ namespace NorsaVo.ZentaNex.RenvoRo
 				{
 					DataRow values = dtValues.Rows[0];
 					rdoNyCt656IndPartInd.Value = values["ny_ct656_ind_part_ind"].ToString().Trim();
-					txtNyCt656NameFaci.Text = values["ny_ct656_name_faci"].ToString().Trim();
+					txtNyCt656NameFaci.Text = BraneNo.AddOrRemoveSplChar(values["ny_ct656_name_faci"].ToString().Trim(), "TOORIGINAL");
 					txtNyCt656FaciEin.Text = values["ny_ct656_faci_ein"].ToString().Trim();
-					txtNyCt656FaciAddr.Text = values["ny_ct656_faci_addr"].ToString().Trim();
-					txtNyCt656FaciCity.Text = values["ny_ct656_faci_city"].ToString().Trim();
+					txtNyCt656FaciAddr.Text = BraneNo.AddOrRemoveSplChar(values["ny_ct656_faci_addr"].ToString().Trim(), "TOORIGINAL");
+					txtNyCt656FaciCity.Text = BraneNo.AddOrRemoveSplChar(values["ny_ct656_faci_city"].ToString().Trim(), "TOORIGINAL");
 					cboNyCt656FaciState.Text = values["ny_ct656_faci_state"].ToString().Trim();
 					txtNyCt656FaciZip.Text = values["ny_ct656_faci_zip"].ToString().Trim();
 					cboNyCt656CompMon.Text = values["ny_ct656_comp_mon"].ToString().Trim();
 					cboNyCt656CompDay.Text = values["ny_ct656_comp_day"].ToString().Trim();
 					cboNyCt656CompYear.Text = values["ny_ct656_comp_year"].ToString().Trim();
-					txtNyCt656CertNum.Text = values["ny_ct656_cert_num"].ToString().Trim();
+					txtNyCt656CertNum.Text = BraneNo.AddOrRemoveSplChar(values["ny_ct656_cert_num"].ToString().Trim(), "TOORIGINAL");
 					txtNyCt656TaxDueCdt.Text = BraneNo.InputFieldFmtAmount(values["ny_ct656_tax_due_cdt"].ToString().Trim()).ToString();
 					txtNyCt656TaxCdtBef.Text = BraneNo.InputFieldFmtAmount(values["ny_ct656_tax_cdt_bef"].ToString().Trim()).ToString();
 					txtNyCt656FixDolMin.Text = BraneNo.InputFieldFmtAmount(values["ny_ct656_fix_dol_min"].ToString().Trim()).ToString();

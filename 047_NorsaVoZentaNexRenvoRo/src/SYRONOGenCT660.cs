@@ -388,10 +388,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
 					strQuery = null;
 					strQuery = "update ny_ct660 set ";
 					strQuery = strQuery + "ny_ct660_ind_part_ind='" + this.rdoNyCt660IndPartInd.Value + "'";
-					strQuery = strQuery + ",ny_ct660_name_faci='" + txtNyCt660NameEntity.Text + "'";
+					strQuery = strQuery + ",ny_ct660_name_faci='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtNyCt660NameEntity.Text, "TOXML") + "'";
 					strQuery = strQuery + ",ny_ct660_faci_ein='" + txtNyCt660Ein.Text + "'";
 					strQuery = strQuery + ",ny_ct660_comp_year='" + cboNyCt660CompYear.Text + "'";
-					strQuery = strQuery + ",ny_ct660_cert_no='" + txtNyCt660CertNo.Text + "'";
+					strQuery = strQuery + ",ny_ct660_cert_no='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtNyCt660CertNo.Text, "TOXML") + "'";
 					strQuery = strQuery + ",ny_ct660_cdt_elrevan_list='" + txtNyCt660CdtElrevanList.Text + "'";
 					strQuery = strQuery + ",ny_ct660_tax_due_cdt='" + txtNyCt660TaxDueCdt.Text + "'";
 					strQuery = strQuery + ",ny_ct660_tax_cdt_bef='" + txtNyCt660TaxCdtBef.Text + "'";
@@ -729,10 +729,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
 				if (objRecordSet.Rows.Count > 0)
 				{
 					rdoNyCt660IndPartInd.Value = objRecordSet.Rows[0]["ny_ct660_ind_part_ind"].ToString().Trim().ToString();
-					txtNyCt660NameEntity.Text = objRecordSet.Rows[0]["ny_ct660_name_faci"].ToString().Trim();
+					txtNyCt660NameEntity.Text = NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(objRecordSet.Rows[0]["ny_ct660_name_faci"].ToString().Trim(), "TOORIGINAL");
 					txtNyCt660Ein.Text = objRecordSet.Rows[0]["ny_ct660_faci_ein"].ToString().Trim();
 					cboNyCt660CompYear.Text = objRecordSet.Rows[0]["ny_ct660_comp_year"].ToString().Trim();
-					txtNyCt660CertNo.Text = objRecordSet.Rows[0]["ny_ct660_cert_no"].ToString().Trim();
+					txtNyCt660CertNo.Text = NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(objRecordSet.Rows[0]["ny_ct660_cert_no"].ToString().Trim(), "TOORIGINAL");
 					txtNyCt660TaxDueCdt.Text = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(objRecordSet.Rows[0]["ny_ct660_tax_due_cdt"].ToString().Trim()).ToString();
 					txtNyCt660TaxCdtBef.Text = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(objRecordSet.Rows[0]["ny_ct660_tax_cdt_bef"].ToString().Trim()).ToString();
 					txtNyCt660FixDolMin.Text = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(objRecordSet.Rows[0]["ny_ct660_fix_dol_min"].ToString().Trim()).ToString();

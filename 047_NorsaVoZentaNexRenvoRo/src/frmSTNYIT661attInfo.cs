@@ -410,8 +410,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     txtValviRel661attNorRate.Text= BraneNo.JALVOTIXRound(BraneNo.FormatDouble(txtValviRel661attNorRate.Text), 2).ToString();
                    
                     strQueryClause = "update ny_it661att set ";
-                    strQueryClause = strQueryClause + "ny_it661att_emp_fname='" + txtValviRel661attEmpFname.Text + "'";
-                    strQueryClause = strQueryClause + ",ny_it661att_emp_lname='" + txtValviRel661attEmpLname.Text + "'";
+                    strQueryClause = strQueryClause + "ny_it661att_emp_fname='" + BraneNo.AddOrRemoveSplChar(txtValviRel661attEmpFname.Text, "TOXML") + "'";
+                    strQueryClause = strQueryClause + ",ny_it661att_emp_lname='" + BraneNo.AddOrRemoveSplChar(txtValviRel661attEmpLname.Text, "TOXML") + "'";
                     strQueryClause = strQueryClause + ",ny_it661att_work_zip='" + txtValviRel661attWorkZip.Text + "'";
                     strQueryClause = strQueryClause + ",ny_it661att_emp_ssn='" + txtValviRel661attEmpSsn.Text + "'";
                     strQueryClause = strQueryClause + ",ny_it661att_pp_bgn_mm='" + cboValviRel661attPPBgnMM.Text + "'";
@@ -448,8 +448,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                     if (dtResData.Rows.Count > 0)
                     {
-                        txtValviRel661attEmpFname.Text = dtResData.Rows[0]["ny_it661att_emp_fname"].ToString();
-                        txtValviRel661attEmpLname.Text = dtResData.Rows[0]["ny_it661att_emp_lname"].ToString();
+                        txtValviRel661attEmpFname.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ny_it661att_emp_fname"].ToString(), "TOORIGINAL");
+                        txtValviRel661attEmpLname.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["ny_it661att_emp_lname"].ToString(), "TOORIGINAL");
                         txtValviRel661attWorkZip.Text = dtResData.Rows[0]["ny_it661att_work_zip"].ToString();
                         txtValviRel661attEmpSsn.Text = dtResData.Rows[0]["ny_it661att_emp_ssn"].ToString();
                         if (dtResData.Rows[0]["ny_it661att_pp_bgn_mm"].ToString() != "")

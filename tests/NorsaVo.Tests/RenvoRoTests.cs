@@ -188,6 +188,47 @@ namespace NorsaVo.Tests
             Assert.Equal("1001", dtRecords.Rows[0][0].ToString());
         }
 
+        [Fact]
+        public void ACT656FacilityTypedWithAnApostropheAndACommaIsSavedAndShownAgain()
+        {
+            WriteReturn("1120", "");
+            Control ctlCT656 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenCT656();
+            Host(ctlCT656);
+            ((UltraButton)Field(ctlCT656, "cmdNYAdd")).PerformClick();
+            Find<Control>(ctlCT656, "txtNyCt656NameFaci").Text = "KING'S MILL, INC";
+            Find<Control>(ctlCT656, "txtNyCt656FaciAddr").Text = "12 KING'S RD, APT 4";
+            CloseNextErrorReport();
+            Find<UltraButton>(ctlCT656, "cmdSave").PerformClick();
+            Assert.Equal("KING'S MILL, INC", XMLFormConnect.XMLQuery("select ny_ct656_name_faci from ny_ct656").Rows[0][0].ToString());
+            Assert.Equal("12 KING'S RD, APT 4", Find<Control>(ctlCT656, "txtNyCt656FaciAddr").Text);
+        }
+
+        [Fact]
+        public void ACT660EntityNameTypedWithAnApostropheAndACommaIsSavedAndShownAgain()
+        {
+            WriteReturn("1120", "");
+            Control ctlCT660 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenCT660();
+            Host(ctlCT660);
+            ((UltraButton)Field(ctlCT660, "cmdNYAdd")).PerformClick();
+            Find<Control>(ctlCT660, "txtNyCt660NameEntity").Text = "O'NEIL FARMS, LLC";
+            CloseNextErrorReport();
+            Find<UltraButton>(ctlCT660, "cmdSave").PerformClick();
+            Assert.Equal("O'NEIL FARMS, LLC", XMLFormConnect.XMLQuery("select ny_ct660_name_faci from ny_ct660").Rows[0][0].ToString());
+            Assert.Equal("O'NEIL FARMS, LLC", Find<Control>(ctlCT660, "txtNyCt660NameEntity").Text);
+        }
+
+        /// <summary>Closes the next error report, which a failed save shows.</summary>
+        private static void CloseNextErrorReport()
+        {
+            Timer tmrClose = new Timer { Interval = 50 };
+            tmrClose.Tick += delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                    if (frmOpen is draveLia) { tmrClose.Dispose(); frmOpen.Close(); return; }
+            };
+            tmrClose.Start();
+        }
+
         /// <summary>Answers Yes to the next confirmation, as the user does.</summary>
         private static void ConfirmNextWarning()
         {
@@ -273,6 +314,20 @@ namespace NorsaVo.Tests
             Assert.Equal("Please enter a valid ssn", ((ErrorProvider)Field(frmPart2, "errproSTNY")).GetError(txtSsn));
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ny_it652_scha_prt2ID from ny_it652_scha_prt2").Rows.Count);
             frmPart2.Dispose();
+        }
+
+        [Fact]
+        public void AnIT661FarmEmployeeNameTypedWithAnApostropheAndACommaIsSaved()
+        {
+            WriteReturn("1040", "");
+            Form frmEmployee = new NorsaVo.ZentaNex.RenvoRo.frmSTNYIT661attInfo("Add", "0", "1001");
+            frmEmployee.Show();
+            ((Control)Field(frmEmployee, "txtValviRel661attEmpFname")).Text = "MARY";
+            ((Control)Field(frmEmployee, "txtValviRel661attEmpLname")).Text = "O'BRIEN, JR";
+            ((Control)Field(frmEmployee, "txtValviRel661attEmpSsn")).Text = "123456789";
+            CloseNextErrorReport();
+            Find<UltraButton>(frmEmployee, "cmdSave").PerformClick();
+            Assert.Equal("O'BRIEN, JR", XMLFormConnect.XMLQuery("select ny_it661att_emp_lname from ny_it661att").Rows[0][0].ToString());
         }
 
         [Fact]
