@@ -144,15 +144,15 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 chkVa502fedPartInd.Checked = dtbFed.Rows[0]["va_502fed_part_ind"].ToString().Trim() == "1" ? true : false;
                 chkVa502fedOwnInd.Checked = dtbFed.Rows[0]["va_502fed_own_ind"].ToString().Trim() == "1" ? true : false;
                 txtVa502fedOwnPerc.JALVOTIXText = dtbFed.Rows[0]["va_502fed_own_perc"].ToString();
-                txtVa502fedPartRep.JALVOTIXText = dtbFed.Rows[0]["va_502fed_part_rep"].ToString();
+                txtVa502fedPartRep.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_part_rep"].ToString(), "TOORIGINAL");
                 txtVa502fedFaxNo.JALVOTIXText = dtbFed.Rows[0]["va_502fed_fax_no"].ToString();
 
                 
                 chkVa502fedRepFrInd.Checked = dtbFed.Rows[0]["va_502fed_rep_fr_ind"].ToString().Trim() == "1" ? true : false;
                 if (chkVa502fedRepFrInd.Checked)
                 {
-                    txtVa502fedRepAdd1.JALVOTIXText = dtbFed.Rows[0]["va_502fed_fr_rep_add1"].ToString();
-                    txtVa502fedRepCity.JALVOTIXText = dtbFed.Rows[0]["va_502fed_fr_rep_city"].ToString();
+                    txtVa502fedRepAdd1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_fr_rep_add1"].ToString(), "TOORIGINAL");
+                    txtVa502fedRepCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_fr_rep_city"].ToString(), "TOORIGINAL");
                     txtVa502fedFrRepSt.JALVOTIXText = dtbFed.Rows[0]["va_502fed_fr_rep_st"].ToString();
                     txtVa502fedFrRepCtyCd.Value = dtbFed.Rows[0]["va_502fed_fr_rep_cty_cd"].ToString();
                     txtVa502fedFrRepZip.JALVOTIXText = dtbFed.Rows[0]["va_502fed_fr_rep_zip"].ToString();
@@ -180,8 +180,8 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 }
                 else
                 {
-                    txtVa502fedRepAdd1.JALVOTIXText = dtbFed.Rows[0]["va_502fed_rep_add1"].ToString();
-                    txtVa502fedRepCity.JALVOTIXText = dtbFed.Rows[0]["va_502fed_rep_city"].ToString();
+                    txtVa502fedRepAdd1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_rep_add1"].ToString(), "TOORIGINAL");
+                    txtVa502fedRepCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_rep_city"].ToString(), "TOORIGINAL");
                     txtVa502fedRepState.Value = dtbFed.Rows[0]["va_502fed_rep_state"].ToString();
                     txtVa502fedRepZip.JALVOTIXText = dtbFed.Rows[0]["va_502fed_rep_zip"].ToString();
                     txtva502fedRepZipExt.JALVOTIXText = dtbFed.Rows[0]["va_502fed_rep_zip_ext"].ToString();
@@ -219,7 +219,7 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 cboVa502fedTaxEndYr.Value = dtbFed.Rows[0]["va_502fed_tax_end_yr"].ToString();
 
                 chkVa502fedEntFrInd.Checked = dtbFed.Rows[0]["va_502fed_ent_fr_ind"].ToString().Trim() == "1" ? true : false;
-                txtVa502fedEntName.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_name"].ToString();
+                txtVa502fedEntName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_ent_name"].ToString(), "TOORIGINAL");
                 txtVa502fedEntFein.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_fein"].ToString();
 
                 if (dtbFed.Rows[0]["va_502fed_ent_type"].ToString().Trim() == "SC")
@@ -241,8 +241,8 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
 
                 if (chkVa502fedEntFrInd.Checked)
                 {
-                    txtVa502fedEntAdd1.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_fr_add1"].ToString();
-                    txtVa502fedEntCity.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_fr_city"].ToString();
+                    txtVa502fedEntAdd1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_ent_fr_add1"].ToString(), "TOORIGINAL");
+                    txtVa502fedEntCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_ent_fr_city"].ToString(), "TOORIGINAL");
                     txtVa502fedEntFrSt.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_fr_st"].ToString();
                     txtVa502fedEntFrCtyCd.Value = dtbFed.Rows[0]["va_502fed_ent_fr_cty_cd"].ToString();   
                     txtVa502fedEntFrZip.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_fr_zip"].ToString();
@@ -268,8 +268,8 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 }
                 else
                 {
-                    txtVa502fedEntAdd1.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_add1"].ToString();
-                    txtVa502fedEntCity.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_city"].ToString();
+                    txtVa502fedEntAdd1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_ent_add1"].ToString(), "TOORIGINAL");
+                    txtVa502fedEntCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbFed.Rows[0]["va_502fed_ent_city"].ToString(), "TOORIGINAL");
                     txtVa502fedEntSt.Value = dtbFed.Rows[0]["va_502fed_ent_st"].ToString();
                     txtVa502fedEntZip.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_zip"].ToString();
                     txtVa502fedEntZipExt.JALVOTIXText = dtbFed.Rows[0]["va_502fed_ent_zip_ext"].ToString();
@@ -381,7 +381,7 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 else
                     sptrQuery.Append(",va_502fed_own_perc=''"); 
 
-                sptrQuery.Append(",va_502fed_part_rep='" + txtVa502fedPartRep.JALVOTIXText + "'");
+                sptrQuery.Append(",va_502fed_part_rep='" + BraneNo.AddOrRemoveSplChar(txtVa502fedPartRep.JALVOTIXText, "TOXML") + "'");
                 sptrQuery.Append(",va_502fed_fax_no='" + txtVa502fedFaxNo.JALVOTIXText + "'");
 
 
@@ -394,8 +394,8 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                     sptrQuery.Append(",va_502fed_rep_zip=''");
                     sptrQuery.Append(",va_502fed_rep_zip_ext=''");
 
-                    sptrQuery.Append(",va_502fed_fr_rep_add1='" + txtVa502fedRepAdd1.JALVOTIXText + "'");
-                    sptrQuery.Append(",va_502fed_fr_rep_city='" + txtVa502fedRepCity.JALVOTIXText + "'");
+                    sptrQuery.Append(",va_502fed_fr_rep_add1='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepAdd1.JALVOTIXText, "TOXML") + "'");
+                    sptrQuery.Append(",va_502fed_fr_rep_city='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepCity.JALVOTIXText, "TOXML") + "'");
                     sptrQuery.Append(",va_502fed_fr_rep_st='" + txtVa502fedFrRepSt.JALVOTIXText + "'");
                     sptrQuery.Append(",va_502fed_fr_rep_cty_cd='" + txtVa502fedFrRepCtyCd.Value + "'");
                     sptrQuery.Append(",va_502fed_fr_rep_zip='" + txtVa502fedFrRepZip.JALVOTIXText + "'");
@@ -405,8 +405,8 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 }
                 else
                 {
-                    sptrQuery.Append(",va_502fed_rep_add1='" + txtVa502fedRepAdd1.JALVOTIXText + "'");
-                    sptrQuery.Append(",va_502fed_rep_city='" + txtVa502fedRepCity.JALVOTIXText + "'");
+                    sptrQuery.Append(",va_502fed_rep_add1='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepAdd1.JALVOTIXText, "TOXML") + "'");
+                    sptrQuery.Append(",va_502fed_rep_city='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepCity.JALVOTIXText, "TOXML") + "'");
                     sptrQuery.Append(",va_502fed_rep_state='" + txtVa502fedRepState.Value + "'");
                     sptrQuery.Append(",va_502fed_rep_zip='" + txtVa502fedRepZip.JALVOTIXText + "'");
                     sptrQuery.Append(",va_502fed_rep_zip_ext='" + txtva502fedRepZipExt.JALVOTIXText + "'");
@@ -421,7 +421,7 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
 
                 }
 
-                sptrQuery.Append(",va_502fed_ent_name='" + txtVa502fedEntName.JALVOTIXText + "'");
+                sptrQuery.Append(",va_502fed_ent_name='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntName.JALVOTIXText, "TOXML") + "'");
                 sptrQuery.Append(",va_502fed_ent_fein='" + txtVa502fedEntFein.JALVOTIXText + "'");
 
                 if (cboVa502fedEntType.SelectedIndex != -1)
@@ -458,8 +458,8 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                     sptrQuery.Append(",va_502fed_ent_zip=''");
                     sptrQuery.Append(",va_502fed_ent_zip_ext=''");
                     
-                    sptrQuery.Append(",va_502fed_ent_fr_add1='" + txtVa502fedEntAdd1.JALVOTIXText + "'");
-                    sptrQuery.Append(",va_502fed_ent_fr_city='" + txtVa502fedEntCity.JALVOTIXText + "'");
+                    sptrQuery.Append(",va_502fed_ent_fr_add1='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntAdd1.JALVOTIXText, "TOXML") + "'");
+                    sptrQuery.Append(",va_502fed_ent_fr_city='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntCity.JALVOTIXText, "TOXML") + "'");
                     sptrQuery.Append(",va_502fed_ent_fr_st='" + txtVa502fedEntFrSt.JALVOTIXText + "'");
                     sptrQuery.Append(",va_502fed_ent_fr_cty_cd='" + txtVa502fedEntFrCtyCd.Value + "'");
                     sptrQuery.Append(",va_502fed_ent_fr_zip='" + txtVa502fedEntFrZip.JALVOTIXText + "'");
@@ -468,8 +468,8 @@ public partial class OLTSTVA502fed1Info : System.Windows.Forms.UserControl
                 }
                 else
                 {
-                    sptrQuery.Append(",va_502fed_ent_add1='" + txtVa502fedEntAdd1.JALVOTIXText + "'");
-                    sptrQuery.Append(",va_502fed_ent_city='" + txtVa502fedEntCity.JALVOTIXText + "'");
+                    sptrQuery.Append(",va_502fed_ent_add1='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntAdd1.JALVOTIXText, "TOXML") + "'");
+                    sptrQuery.Append(",va_502fed_ent_city='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntCity.JALVOTIXText, "TOXML") + "'");
                     sptrQuery.Append(",va_502fed_ent_st='" + txtVa502fedEntSt.Value + "'");
                     sptrQuery.Append(",va_502fed_ent_zip='" + txtVa502fedEntZip.JALVOTIXText + "'");
                     sptrQuery.Append(",va_502fed_ent_zip_ext='" + txtVa502fedEntZipExt.JALVOTIXText + "'");

@@ -226,11 +226,11 @@ namespace NorsaVo.ZentaNex.VA
                 dtResData = XMLConnect.XMLQuery(strSqlQuery);
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtVaHccEmail.JALVOTIXText  = dtResData.Rows[0]["va_hcc_email"].ToString().Trim();
-                    txtVaHccSpEmail.JALVOTIXText = dtResData.Rows[0]["va_hcc_sp_email"].ToString().Trim();
+                    txtVaHccEmail.JALVOTIXText  = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["va_hcc_email"].ToString().Trim(), "TOORIGINAL");
+                    txtVaHccSpEmail.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["va_hcc_sp_email"].ToString().Trim(), "TOORIGINAL");
                     txtVaHccPhone.JALVOTIXText  = dtResData.Rows[0]["va_hcc_phone"].ToString().Trim();
-                    txtVaHccAddress.JALVOTIXText = dtResData.Rows[0]["va_hcc_address"].ToString().Trim();
-                    txtVaHccCity.JALVOTIXText = dtResData.Rows[0]["va_hcc_city"].ToString().Trim();
+                    txtVaHccAddress.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["va_hcc_address"].ToString().Trim(), "TOORIGINAL");
+                    txtVaHccCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["va_hcc_city"].ToString().Trim(), "TOORIGINAL");
                     txtVaHccZip.JALVOTIXText = dtResData.Rows[0]["va_hcc_zip"].ToString().Trim();
                     if (dtResData.Rows[0]["va_hcc_state"].ToString().Trim() != "")
                         cboVaHccState.Value = dtResData.Rows[0]["va_hcc_state"].ToString().Trim();
@@ -584,12 +584,12 @@ namespace NorsaVo.ZentaNex.VA
                             strquery.Append(",va_hcc_vhbe_ind='0' ");
 
                         if (chkVaHccEmailInd.Checked)
-                            strquery.Append(",va_hcc_email='" + txtVaHccEmail.JALVOTIXText + "'");
+                            strquery.Append(",va_hcc_email='" + BraneNo.AddOrRemoveSplChar(txtVaHccEmail.JALVOTIXText, "TOXML") + "'");
                         else
                             strquery.Append(",va_hcc_email=''");
 
                         if (chkVaHccSpEmailInd.Checked)
-                            strquery.Append(",va_hcc_sp_email='" + txtVaHccSpEmail.JALVOTIXText + "'");
+                            strquery.Append(",va_hcc_sp_email='" + BraneNo.AddOrRemoveSplChar(txtVaHccSpEmail.JALVOTIXText, "TOXML") + "'");
                         else
                             strquery.Append(",va_hcc_sp_email=''");
 
@@ -600,8 +600,8 @@ namespace NorsaVo.ZentaNex.VA
 
                         if (chkVaHccAddressInd.Checked)
                         {
-                            strquery.Append(",va_hcc_address='" + txtVaHccAddress.JALVOTIXText + "'");
-                            strquery.Append(",va_hcc_city='" + txtVaHccCity.JALVOTIXText + "'");
+                            strquery.Append(",va_hcc_address='" + BraneNo.AddOrRemoveSplChar(txtVaHccAddress.JALVOTIXText, "TOXML") + "'");
+                            strquery.Append(",va_hcc_city='" + BraneNo.AddOrRemoveSplChar(txtVaHccCity.JALVOTIXText, "TOXML") + "'");
                             if (cboVaHccState.SelectedIndex > 0)
                                 strquery.Append(",va_hcc_state='" + cboVaHccState.Value + "'");
                             else

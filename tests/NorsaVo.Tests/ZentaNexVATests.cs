@@ -218,6 +218,53 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void HealthCareContactAddressIsSavedAndShownAgainAsTyped()
+        {
+            OLTSTVA objState = OpenVirginiaReturn("");
+            SaveAndContinue(ShownScreen(objState));
+            Control ctlGeneral = ShownScreen(objState);
+            Find<UltraComboEditor>(ctlGeneral, "cboVACounty").SelectedIndex = 1;
+            Find<UltraComboEditor>(ctlGeneral, "cboBusinessLoc").SelectedIndex = 1;
+            Find<CheckBox>(ctlGeneral, "chkVaHealthCareCoverInd").Checked = true;
+            Find<CheckBox>(ctlGeneral, "chkVaHccAddressInd").Checked = true;
+            Find<JALVOTIXTxtBox>(ctlGeneral, "txtVaHccAddress").JALVOTIXText = "12 KING'S RD, APT 4";
+            Find<JALVOTIXTxtBox>(ctlGeneral, "txtVaHccCity").JALVOTIXText = "RICHMOND";
+            Find<UltraComboEditor>(ctlGeneral, "cboVaHccState").Value = "VA";
+            Find<JALVOTIXTxtBox>(ctlGeneral, "txtVaHccZip").JALVOTIXText = "23219";
+            SaveAndContinue(ctlGeneral);
+            Assert.Equal("OLTSTVAAddition", ShownScreen(objState).Name);
+            Assert.Equal("12 KING'S RD, APT 4", XMLConnect.XMLQuery("select va_hcc_address from va_hcc_contact_info").Rows[0]["va_hcc_address"]);
+
+            ((ToolStripMenuItem)((ToolStrip)objState.Controls["msStateHeader"]).Items["infraStateGenInfo"]).PerformClick();
+            Assert.Equal("12 KING'S RD, APT 4", Find<JALVOTIXTxtBox>(ShownScreen(objState), "txtVaHccAddress").JALVOTIXText);
+        }
+
+        [Fact]
+        public void Schedule502Fed1InfoKeepsTheEntityAndRepresentativeAsTyped()
+        {
+            OLTSTVA objState = OpenVirginiaReturn("");
+            OLTSTVA502fed1Info ctlInfo = new OLTSTVA502fed1Info();
+            Find<SplitContainer>(objState, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlInfo);
+            Find<CheckBox>(ctlInfo, "chkVa502fedPartInd").Checked = true;
+            string[][] strEntries = {
+                new[] { "txtVa502fedPartRep", "O'BRIEN, JR" }, new[] { "strTelephoneNo", "8045551234" }, new[] { "txtVa502fedFaxNo", "8045554321" },
+                new[] { "txtVa502fedRepAdd1", "12 KING'S RD, APT 4" }, new[] { "txtVa502fedRepCity", "RICHMOND" }, new[] { "txtVa502fedRepZip", "23219" },
+                new[] { "txtVa502fedEntName", "KING'S TRADING, LLC" }, new[] { "txtVa502fedEntFein", "541234567" },
+                new[] { "txtVa502fedEntAdd1", "3 MAIN ST, SUITE 2" }, new[] { "txtVa502fedEntCity", "RICHMOND" }, new[] { "txtVa502fedEntZip", "23219" } };
+            foreach (string[] strEntry in strEntries)
+                Find<JALVOTIXTxtBox>(ctlInfo, strEntry[0]).JALVOTIXText = strEntry[1];
+            Find<UltraComboEditor>(ctlInfo, "txtVa502fedRepState").Value = "VA";
+            Find<UltraComboEditor>(ctlInfo, "txtVa502fedEntSt").Value = "VA";
+            SaveAndContinue(ctlInfo);
+            Assert.Equal("OLTSTVA502Fed1", ShownScreen(objState).Name);
+            Assert.Equal("KING'S TRADING, LLC", XMLConnect.XMLQuery("select va_502fed_ent_name from va_scorp_sch502fed").Rows[0]["va_502fed_ent_name"]);
+
+            OLTSTVA502fed1Info ctlAgain = new OLTSTVA502fed1Info();
+            foreach (string[] strEntry in strEntries)
+                Assert.Equal(strEntry[1], Find<JALVOTIXTxtBox>(ctlAgain, strEntry[0]).JALVOTIXText);
+        }
+
+        [Fact]
         public void AdditionsReportAWrongAmountAndTheSavedOnesRaiseTheVirginiaTax()
         {
             OLTSTVA objState = OpenVirginiaReturn("<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>VA</state><state_filing_ind>0</state_filing_ind><st_page_id>300</st_page_id></ind_label_state>");
