@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.OH
                     rdowithinUS.CheckedIndex = 1;
                 cboState.Value = dtc.Rows[0]["oh_outof_state"].ToString();
                 cboCountry.Value = dtc.Rows[0]["oh_outof_country"].ToString();
-                txtcity.JALVOTIXText = dtc.Rows[0]["oh_outside_city"].ToString();
+                txtcity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtc.Rows[0]["oh_outside_city"].ToString(), "TOORIGINAL");
             }
             if (rdowithinUS.CheckedIndex == 0)
             {
@@ -165,15 +165,15 @@ namespace NorsaVo.ZentaNex.OH
                     {
                         strstrQry_UpdateNews = strstrQry_UpdateNews+ "oh_within_US_ind='1'" ;
                         strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outof_country=''";
-                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outof_state='" + cboState.Value.ToString().Trim() + "'";
-                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outside_city='" + txtcity.JALVOTIXText + "'";
+                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outof_state='" + BraneNo.AddOrRemoveSplChar(cboState.Value.ToString().Trim(), "TOXML") + "'";
+                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outside_city='" + BraneNo.AddOrRemoveSplChar(txtcity.JALVOTIXText, "TOXML") + "'";
 
                     }
                     else if(rdowithinUS.CheckedIndex==1){
                         strstrQry_UpdateNews = strstrQry_UpdateNews + "oh_within_US_ind='0'";
-                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outof_country='" + cboCountry.Value.ToString().Trim() + "'";
+                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outof_country='" + BraneNo.AddOrRemoveSplChar(cboCountry.Value.ToString().Trim(), "TOXML") + "'";
                         strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outof_state=''";
-                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outside_city='" + txtcity.JALVOTIXText + "'";
+                        strstrQry_UpdateNews = strstrQry_UpdateNews + ",oh_outside_city='" + BraneNo.AddOrRemoveSplChar(txtcity.JALVOTIXText, "TOXML") + "'";
                         
                     }
                     strstrQry_UpdateNews = strstrQry_UpdateNews + " where oh_ITDA_abode_stateID='" + mstrRecordID + "'";

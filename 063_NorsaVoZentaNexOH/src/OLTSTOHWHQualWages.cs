@@ -91,8 +91,8 @@ namespace NorsaVo.ZentaNex.OH
                 this.dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(strSQLData);
                 if (this.dtResData.Rows.Count > 0)
                 {
-                    this.txtOhCitywhEmpName.JALVOTIXText = this.dtResData.Rows[0]["oh_citywh_emp_name"].ToString().Trim();
-                    this.txtOhCitywhEmpWork.JALVOTIXText = this.dtResData.Rows[0]["oh_citywh_emp_work"].ToString().Trim();
+                    this.txtOhCitywhEmpName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(this.dtResData.Rows[0]["oh_citywh_emp_name"].ToString().Trim(), "TOORIGINAL");
+                    this.txtOhCitywhEmpWork.JALVOTIXText = BraneNo.AddOrRemoveSplChar(this.dtResData.Rows[0]["oh_citywh_emp_work"].ToString().Trim(), "TOORIGINAL");
                     this.txtOhCitywhQualwages.Text = this.dtResData.Rows[0]["oh_citywh_qualwages"].ToString().Trim()
                                                    == "" ? "0" : this.dtResData.Rows[0]["oh_citywh_qualwages"].ToString().Trim();
                     this.txtOhCitywhTaxwtheld.Text = this.dtResData.Rows[0]["oh_citywh_taxwtheld"].ToString().Trim()
@@ -148,8 +148,8 @@ namespace NorsaVo.ZentaNex.OH
                         }
                     }
                     string strSQLData = "update oh_citywh_wage set ";
-                    strSQLData = strSQLData + "oh_citywh_emp_name='" + this.txtOhCitywhEmpName.JALVOTIXText + "'";
-                    strSQLData = strSQLData + ",oh_citywh_emp_work='" + this.txtOhCitywhEmpWork.JALVOTIXText + "'";
+                    strSQLData = strSQLData + "oh_citywh_emp_name='" + BraneNo.AddOrRemoveSplChar(this.txtOhCitywhEmpName.JALVOTIXText, "TOXML") + "'";
+                    strSQLData = strSQLData + ",oh_citywh_emp_work='" + BraneNo.AddOrRemoveSplChar(this.txtOhCitywhEmpWork.JALVOTIXText, "TOXML") + "'";
                     strSQLData = strSQLData + ",oh_citywh_qualwages='" + this.txtOhCitywhQualwages.Text + "'";
                     strSQLData = strSQLData + ",oh_citywh_taxwtheld='" + this.txtOhCitywhTaxwtheld.Text + "'";
                     strSQLData = strSQLData + ",oh_citywh_adjincome='" + this.txtOhCitywhAdjincome.JALVOTIXText + "'";

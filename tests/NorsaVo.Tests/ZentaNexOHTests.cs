@@ -315,6 +315,37 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AnAbodeCityTypedWithACommaIsSavedAndShownAgain()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            Control ctlAbode = new OLTSTOHITDAabode("Add", "0");
+            ShownScreen(objOH).Parent.Controls.Add(ctlAbode);
+            Find<JALVOTIXTxtBox>(ctlAbode, "txtcity").JALVOTIXText = "ST. JOHN'S, NL";
+            Find<UltraButton>(ctlAbode, "cmdJALVOTIXSaveandContinue").PerformClick();
+            DataRow drAbode = XMLFormConnect.XMLQuery("select oh_ITDA_abode_stateID,oh_outside_city from oh_ITDA_abode_state").Rows[0];
+            Assert.Equal("ST. JOHN'S, NL", drAbode["oh_outside_city"].ToString());
+
+            ctlAbode = new OLTSTOHITDAabode("Edit", drAbode["oh_ITDA_abode_stateID"].ToString());
+            Assert.Equal("ST. JOHN'S, NL", Find<JALVOTIXTxtBox>(ctlAbode, "txtcity").JALVOTIXText);
+        }
+
+        [Fact]
+        public void WhitehallQualifyingWagesSaveAnEmployerNameTypedWithACommaAndShowItAgain()
+        {
+            OpenOhioReturn();
+            Control pnlPages = ShownScreen(OpenFromFileMyReturn("OHCOKACITYRETURN")).Parent;
+            Control ctlWages = new OLTSTOHWHQualWages("Add", 0);
+            pnlPages.Controls.Add(ctlWages);
+            Find<JALVOTIXTxtBox>(ctlWages, "txtOhCitywhEmpName").JALVOTIXText = "O'BRIEN, SMITH LLC";
+            Find<UltraButton>(ctlWages, "cmdOLTSaveandContinue").PerformClick();
+            DataRow drWage = XMLFormConnect.XMLQuery("select oh_citywh_wageID,oh_citywh_emp_name from oh_citywh_wage").Rows[0];
+            Assert.Equal("O'BRIEN, SMITH LLC", drWage["oh_citywh_emp_name"].ToString());
+
+            ctlWages = new OLTSTOHWHQualWages("Edit", Convert.ToDecimal(drWage["oh_citywh_wageID"]));
+            Assert.Equal("O'BRIEN, SMITH LLC", Find<JALVOTIXTxtBox>(ctlWages, "txtOhCitywhEmpName").JALVOTIXText);
+        }
+
+        [Fact]
         public void TheTaxSummaryOfAReturnWithNoScheduleBRowYetOpensWithNoCredits()
         {
             OLTSTOH objOH = OpenOhioReturn();
