@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     this.txtSchjIncElrevan.JALVOTIXText = dt.Rows[0]["schj_inc_elrevan"].ToString();
                     this.txtEinSchj.JALVOTIXText = dt.Rows[0]["ein_schj"].ToString();
-                    this.txtSchjNameAdd.JALVOTIXText = dt.Rows[0]["schj_name_add"].ToString() ;
+                    this.txtSchjNameAdd.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["schj_name_add"].ToString(), "TOORIGINAL");
                     this.chkSchrkNrkInd.Checked = Convert.ToBoolean(BraneNo.FormatInt(dt.Rows[0]["schrk_nrk_ind"].ToString())); 
                     if (dt.Rows[0]["schj_benf"].ToString() != "")
                     {
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.PA
                     string strQuery = "update pa_schj set ";
                     strQuery = strQuery + "schj_benf='" + rdoSchjBenf.CheckedItem.DataValue + "'";
                     strQuery = strQuery + ",ein_schj='" + txtEinSchj.JALVOTIXText + "'";
-                    strQuery = strQuery + ",schj_name_add='" + txtSchjNameAdd.JALVOTIXText + "'";
+                    strQuery = strQuery + ",schj_name_add='" + BraneNo.AddOrRemoveSplChar(txtSchjNameAdd.JALVOTIXText, "TOXML") + "'";
                     if (this.chkSchrkNrkInd.Checked)
                     {
                         strQuery = strQuery + ",schrk_nrk_ind='1'";

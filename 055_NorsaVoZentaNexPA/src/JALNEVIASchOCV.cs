@@ -58,14 +58,14 @@ namespace NorsaVo.ZentaNex.PA
 
                     cboPaQuaVolOrgSt.Value = dtRetrive.Rows[0]["pa_qua_vol_org_st"].ToString();
 
-                    txtPaQuaVolOrgCity.JALVOTIXText = dtRetrive.Rows[0]["pa_qua_vol_org_city"].ToString();
-                    txtPaQuaVolOrgAdd.JALVOTIXText = dtRetrive.Rows[0]["pa_qua_vol_org_add"].ToString();
+                    txtPaQuaVolOrgCity.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtRetrive.Rows[0]["pa_qua_vol_org_city"].ToString(), "TOORIGINAL");
+                    txtPaQuaVolOrgAdd.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtRetrive.Rows[0]["pa_qua_vol_org_add"].ToString(), "TOORIGINAL");
                     txtPaQuaFDIDNum.JALVOTIXText = dtRetrive.Rows[0]["pa_qua_FDID_num"].ToString();
-                    txtPaQuaVolOrgPre.JALVOTIXText = dtRetrive.Rows[0]["pa_qua_vol_org_pre"].ToString();
+                    txtPaQuaVolOrgPre.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtRetrive.Rows[0]["pa_qua_vol_org_pre"].ToString(), "TOORIGINAL");
                     cboPaOcvTotCdtCode.Value = dtRetrive.Rows[0]["pa_ocv_tot_cdt_code"].ToString();
 
                     string strPaQuaFEIN = dtRetrive.Rows[0]["pa_qua_FEIN"].ToString().Substring(0, 2) + "-" + dtRetrive.Rows[0]["pa_qua_FEIN"].ToString().Substring(2);
-                    txtPaQuaVolOrgName.JALVOTIXText = dtRetrive.Rows[0]["pa_qua_vol_org_name"].ToString();
+                    txtPaQuaVolOrgName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtRetrive.Rows[0]["pa_qua_vol_org_name"].ToString(), "TOORIGINAL");
                     txtPaQuaFEIN.JALVOTIXText = strPaQuaFEIN;
                     string strPaQuaVolOrgZip;
                     if (dtRetrive.Rows[0]["pa_qua_vol_org_zip"].ToString().Length > 5)
@@ -242,14 +242,14 @@ namespace NorsaVo.ZentaNex.PA
                         else if (month == 12)
                             elrevan = 100;
                         strQuery = @"update pa_schocv set ";
-                        strQuery += @" pa_qua_vol_org_name='" + txtPaQuaVolOrgName.JALVOTIXText + "'";
+                        strQuery += @" pa_qua_vol_org_name='" + BraneNo.AddOrRemoveSplChar(txtPaQuaVolOrgName.JALVOTIXText, "TOXML") + "'";
                         strQuery += @",pa_qua_FEIN='" + strPaQuaVolOrgZipEx + "'";
-                        strQuery += @",pa_qua_vol_org_city='" + txtPaQuaVolOrgCity.JALVOTIXText + "'";
-                        strQuery += @",pa_qua_vol_org_add='" + txtPaQuaVolOrgAdd.JALVOTIXText + "'";
+                        strQuery += @",pa_qua_vol_org_city='" + BraneNo.AddOrRemoveSplChar(txtPaQuaVolOrgCity.JALVOTIXText, "TOXML") + "'";
+                        strQuery += @",pa_qua_vol_org_add='" + BraneNo.AddOrRemoveSplChar(txtPaQuaVolOrgAdd.JALVOTIXText, "TOXML") + "'";
                         strQuery += @",pa_qua_FDID_num='" + txtPaQuaFDIDNum.JALVOTIXText + "'";
                         strQuery += @",pa_qua_vol_org_st='" + Convert.ToString(cboPaQuaVolOrgSt.Value) + "'";
                         strQuery += @",pa_qua_vol_org_zip='" + strPaQuaVolOrgZip + "'";
-                        strQuery += @",pa_qua_vol_org_pre='" + txtPaQuaVolOrgPre.JALVOTIXText + "'";
+                        strQuery += @",pa_qua_vol_org_pre='" + BraneNo.AddOrRemoveSplChar(txtPaQuaVolOrgPre.JALVOTIXText, "TOXML") + "'";
                         strQuery += @",pa_vol_from_month='" + cboPaVolFromMonth.Value.ToString() + "'";
                         strQuery += @",pa_vol_from_day='" + cboPaVolFromDay.Value.ToString() + "'";
                         strQuery += @",pa_vol_to_month='" + cboPaVolToMonth.Value.ToString() + "'";

@@ -77,8 +77,8 @@ namespace NorsaVo.ZentaNex.PA
                     DataTable dtRetriveInfo = XMLConnect.XMLQuery("select pa_schp_ben_first_name,pa_schp_ben_last_name,pa_schp_acct_num,pa_schp_don_elrevan from pa_schp where pa_schpID='" + donschPID.ToString() + "'");
                     if (dtRetriveInfo.Rows.Count > 0)
                     {                        
-                        txtPaSchpBenFirstName.JALVOTIXText = dtRetriveInfo.Rows[0]["pa_schp_ben_first_name"].ToString().ToUpper();            
-                        txtPaSchpBenLastName.JALVOTIXText = dtRetriveInfo.Rows[0]["pa_schp_ben_last_name"].ToString().ToUpper();
+                        txtPaSchpBenFirstName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtRetriveInfo.Rows[0]["pa_schp_ben_first_name"].ToString(), "TOORIGINAL").ToUpper();            
+                        txtPaSchpBenLastName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtRetriveInfo.Rows[0]["pa_schp_ben_last_name"].ToString(), "TOORIGINAL").ToUpper();
                         txtPaSchpAcctNum.JALVOTIXText=dtRetriveInfo.Rows[0]["pa_schp_acct_num"].ToString().ToUpper();
                         txtPaSchpDonElrevan.JALVOTIXText = dtRetriveInfo.Rows[0]["pa_schp_don_elrevan"].ToString().ToUpper();
                     }
@@ -169,8 +169,8 @@ namespace NorsaVo.ZentaNex.PA
                     }
                     strUpdateInfo = "update pa_schp set";
                     strUpdateInfo = strUpdateInfo + " pa_schp_don_elrevan='" + this.txtPaSchpDonElrevan.JALVOTIXText + "'";
-                    strUpdateInfo = strUpdateInfo +  ",pa_schp_ben_first_name='" + this.txtPaSchpBenFirstName.JALVOTIXText + "'";
-                    strUpdateInfo = strUpdateInfo +  ",pa_schp_ben_last_name='" + this.txtPaSchpBenLastName.JALVOTIXText + "'";
+                    strUpdateInfo = strUpdateInfo +  ",pa_schp_ben_first_name='" + BraneNo.AddOrRemoveSplChar(this.txtPaSchpBenFirstName.JALVOTIXText, "TOXML") + "'";
+                    strUpdateInfo = strUpdateInfo +  ",pa_schp_ben_last_name='" + BraneNo.AddOrRemoveSplChar(this.txtPaSchpBenLastName.JALVOTIXText, "TOXML") + "'";
                     strUpdateInfo = strUpdateInfo +  ",pa_schp_acct_num='" + this.txtPaSchpAcctNum.JALVOTIXText + "'";
                     strUpdateInfo = strUpdateInfo + " where pa_schpID='" + donschPID.ToString() + "'";
                 

@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.PA
                     if (dt.Rows.Count > 0)
                     {
 
-                        this.txtPAdescProperty.JALVOTIXText = dt.Rows[0]["depre_prop"].ToString();
+                        this.txtPAdescProperty.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["depre_prop"].ToString(), "TOORIGINAL");
                         date_aqu = dt.Rows[0]["date_aqu"].ToString();
                         if (date_aqu.ToString() != "")
                         {
@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.PA
 
                         this.rdoPAMethod.Value = dt.Rows[0]["depre_mtd"].ToString(); ;
 
-                        this.txtPAMethod.JALVOTIXText = dt.Rows[0]["oth_depre_mtd"].ToString();
+                        this.txtPAMethod.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["oth_depre_mtd"].ToString(), "TOORIGINAL");
 
                         this.txtPAPercentage.JALVOTIXText = dt.Rows[0]["oth_depre_percent"].ToString();
 
@@ -325,12 +325,12 @@ namespace NorsaVo.ZentaNex.PA
                     string strSQL = "update pa_schUE_partG set";
 
                     strSQL = strSQL + " date_aqu              ='" + date_aqu + "'";
-                    strSQL = strSQL + ", depre_prop           ='" + txtPAdescProperty.JALVOTIXText + "'";
+                    strSQL = strSQL + ", depre_prop           ='" + BraneNo.AddOrRemoveSplChar(txtPAdescProperty.JALVOTIXText, "TOXML") + "'";
                     strSQL = strSQL + ", cost_basis           ='" + txtPACost.JALVOTIXText + "'";
                     strSQL = strSQL + ", depre_sec179_exp     ='" + txtPAIrc179.JALVOTIXText + "'";
                     strSQL = strSQL + ", dep_life_rate        ='" + rdoPAProplife.Value.ToString() + "'";
                     strSQL = strSQL + ", oth_dep_life_rate    ='" + txtPAProplife.JALVOTIXText + "'";
-                    strSQL = strSQL + ", oth_depre_mtd        ='" + txtPAMethod.JALVOTIXText + "'";
+                    strSQL = strSQL + ", oth_depre_mtd        ='" + BraneNo.AddOrRemoveSplChar(txtPAMethod.JALVOTIXText, "TOXML") + "'";
                     strSQL = strSQL + ", oth_depre_percent    ='" + txtPAPercentage.JALVOTIXText + "'";
                     strSQL = strSQL + ", depre_exp            ='" + depre_exp + "'";
                     strSQL = strSQL + ", pa_sch_ue_id            ='" + valSchUEID.ToString() + "'";

@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.PA
                         // starting at 1, the description, then the amount with "$" prefixed.
                         // Delete and multi-delete read the ID and text back by these same
                         // positions.
-                        string[] row = { dt.Rows[i]["pa_schUE_partGID"].ToString(), j.ToString(), dt.Rows[i]["depre_prop"].ToString(), "$" + dt.Rows[i]["depre_exp"].ToString() };
+                        string[] row = { dt.Rows[i]["pa_schUE_partGID"].ToString(), j.ToString(), BraneNo.AddOrRemoveSplChar(dt.Rows[i]["depre_prop"].ToString(), "TOORIGINAL"), "$" + dt.Rows[i]["depre_exp"].ToString() };
                         ListViewItem li = new ListViewItem(row);
                         lvwPaSchuePartG.Items.Add(li);
                         j++;

@@ -535,5 +535,76 @@ namespace NorsaVo.Tests
             SaveAndContinue(objDepr);
             Assert.Equal(200, BraneNo.FormatAmount(Value("select depre_exp from pa_schUE_partG", "depre_exp")));
         }
+
+        [Fact]
+        public void DepreciationKeepsTheDescriptionAndMethodAsTyped()
+        {
+            AddClientReturn("1400", "<pa_sche_UE><pa_sche_UEID>1001</pa_sche_UEID><whose_UE>P</whose_UE></pa_sche_UE><pa_schUE_partG></pa_schUE_partG>");
+            Control objPAHdr = OpenPAReturn();
+            ShownScreen(objPAHdr).Parent.Controls.Add(new NorsaVo.ZentaNex.PA.JALNEVIAschUEdeprsummary("Edit", 1001, "P"));
+            Find<UltraButton>(ShownScreen(objPAHdr), "cmdPAPartGadd").PerformClick();
+            Control objDepr = ShownScreen(objPAHdr);
+            Find<JALVOTIXTxtBox>(objDepr, "txtPAdescProperty").JALVOTIXText = "OAK DESK, 2 DRAWERS";
+            Find<UltraComboEditor>(objDepr, "cboPAPropmon").Value = "03";
+            Find<UltraComboEditor>(objDepr, "cboPAPropday").Value = "10";
+            Find<UltraComboEditor>(objDepr, "cboPAPropyear").Value = "2020";
+            Find<JALVOTIXTxtBox>(objDepr, "txtPACost").JALVOTIXText = "1000";
+            Find<UltraOptionSet>(objDepr, "rdoPAMethod").Value = "OTHER";
+            Find<JALVOTIXTxtBox>(objDepr, "txtPAMethod").JALVOTIXText = "UNITS, 5 YEARS";
+            Find<JALVOTIXTxtBox>(objDepr, "txtPAPercentage").JALVOTIXText = "20";
+            SaveAndContinue(objDepr);
+            ListViewItem lviProperty = Find<ListView>(ShownScreen(objPAHdr), "lvwPaSchuePartG").Items[0];
+            Assert.Equal("OAK DESK, 2 DRAWERS", lviProperty.SubItems[2].Text);
+            Control objReopened = new NorsaVo.ZentaNex.PA.JALNEVIAscHUEdepredetails1("Edit", "Edit", Convert.ToDecimal(lviProperty.Text), 1001, "P");
+            Assert.Equal("UNITS, 5 YEARS", Find<JALVOTIXTxtBox>(objReopened, "txtPAMethod").JALVOTIXText);
+        }
+
+        [Fact]
+        public void ScheduleJKeepsTheEstatesNameAndAddressAsTyped()
+        {
+            AddClientReturn("1400", "");
+            Control objPAHdr = OpenPAReturn();
+            ShownScreen(objPAHdr).Parent.Controls.Add(new NorsaVo.ZentaNex.PA.JALNEVIASchJInfo("1001"));
+            Find<JALVOTIXTxtBox>(ShownScreen(objPAHdr), "txtSchjNameAdd").JALVOTIXText = "O'BRIEN TRUST, 12 KING ST";
+            SaveAndContinue(ShownScreen(objPAHdr));
+            Assert.Equal("O'BRIEN TRUST, 12 KING ST", Find<JALVOTIXTxtBox>(new NorsaVo.ZentaNex.PA.JALNEVIASchJInfo("1001"), "txtSchjNameAdd").JALVOTIXText);
+        }
+
+        [Fact]
+        public void ScheduleOCVKeepsTheOrganisationsNameAndAddressAsTyped()
+        {
+            AddClientReturn("1400", "");
+            Control objPAHdr = OpenPAReturn();
+            ShownScreen(objPAHdr).Parent.Controls.Add(new NorsaVo.ZentaNex.PA.JALNEVIASchOCV());
+            Control objOcv = ShownScreen(objPAHdr);
+            Find<UltraOptionSet>(objOcv, "rdoPaOcvInd").CheckedIndex = 1;
+            foreach (string strBox in new[] { "txtPaQuaVolOrgName:ST MARY'S FIRE CO, INC", "txtPaQuaFEIN:123456789", "txtPaQuaVolOrgAdd:12 MAIN ST, UNIT 2", "txtPaQuaVolOrgCity:YORK, EAST", "txtPaQuaVolOrgPre:LEE, ANN" })
+            {
+                Find<JALVOTIXTxtBox>(objOcv, strBox.Split(':')[0]).JALVOTIXText = strBox.Split(':')[1];
+            }
+            foreach (string strCombo in new[] { "cboPaVolFromYear:2008", "cboPaVolFromMonth:01", "cboPaVolFromDay:01", "cboPaVolToYear:2008", "cboPaVolToMonth:12", "cboPaVolToDay:31" })
+            {
+                Find<UltraComboEditor>(objOcv, strCombo.Split(':')[0]).Value = strCombo.Split(':')[1];
+            }
+            SaveAndContinue(objOcv);
+            Assert.Equal("100", Value("select pa_ocv_tot_cdt from pa_schocv", "pa_ocv_tot_cdt"));
+            Control objReopened = new NorsaVo.ZentaNex.PA.JALNEVIASchOCV();
+            Assert.Equal("ST MARY'S FIRE CO, INC|12 MAIN ST, UNIT 2|YORK, EAST|LEE, ANN", string.Join("|", new[] { "txtPaQuaVolOrgName", "txtPaQuaVolOrgAdd", "txtPaQuaVolOrgCity", "txtPaQuaVolOrgPre" }.Select(strBox => Find<JALVOTIXTxtBox>(objReopened, strBox).JALVOTIXText)));
+        }
+
+        [Fact]
+        public void SchedulePKeepsTheBeneficiarysNameAsTyped()
+        {
+            AddClientReturn("1400", "");
+            Control objPAHdr = OpenPAReturn();
+            ShownScreen(objPAHdr).Parent.Controls.Add(new NorsaVo.ZentaNex.PA.JALNEVIASchPinfo("Add", 0));
+            Control objBeneficiary = ShownScreen(objPAHdr);
+            Find<JALVOTIXTxtBox>(objBeneficiary, "txtPaSchpBenFirstName").JALVOTIXText = "MARY ANN, JR";
+            Find<JALVOTIXTxtBox>(objBeneficiary, "txtPaSchpBenLastName").JALVOTIXText = "O'BRIEN";
+            Find<JALVOTIXTxtBox>(objBeneficiary, "txtPaSchpAcctNum").JALVOTIXText = "55123456789";
+            SaveAndContinue(objBeneficiary);
+            Assert.Equal("55123456789", Value("select pa_schp_acct_num from pa_schp", "pa_schp_acct_num"));
+            Assert.Equal("MARY ANN, JR", Find<JALVOTIXTxtBox>(new NorsaVo.ZentaNex.PA.JALNEVIASchPinfo("Edit", 1001), "txtPaSchpBenFirstName").JALVOTIXText);
+        }
     }
 }
