@@ -279,7 +279,7 @@ namespace NorsaVo.EvlaVia
                 {
                     Form90221ID = dtbl.Rows[i]["f90221_part_infoID"].ToString().Trim();
                     Part = dtbl.Rows[i]["f90221_which_part"].ToString().Trim();
-                    AccNumber = dtbl.Rows[i]["f90221_accnt_no"].ToString().Trim();
+                    AccNumber = TalviRel.BraneNo.AddOrRemoveSplChar(dtbl.Rows[i]["f90221_accnt_no"].ToString().Trim(), "TOORIGINAL");
                 
                     dgvTDF90221PartSummary.Rows.Add(Part,AccNumber,Form90221ID);
                 }

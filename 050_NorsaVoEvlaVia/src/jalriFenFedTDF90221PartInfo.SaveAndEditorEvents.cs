@@ -99,7 +99,7 @@ namespace NorsaVo.EvlaVia
                     else
                     {
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_maxval_ind=" + "'0'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_maxval=" + "'" + txtF90221Maxval.Text + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_maxval=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221Maxval.Text, "TOXML") + "'";
                     }
 
                     if (rdoF90221TypeAccInd.CheckedIndex == 0)
@@ -115,11 +115,11 @@ namespace NorsaVo.EvlaVia
                     else if (rdoF90221TypeAccInd.CheckedIndex == 2)
                     {
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_type_acc_ind=" + "'3'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_othr_dec=" + "'" + txtF90221OthrDec.Text.ToString() + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_othr_dec=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221OthrDec.Text.ToString(), "TOXML") + "'";
                     }
 
                     strUpdXMLInfo = strUpdXMLInfo + ",f90221_name_instn=" + "'" + txtF90221NameInstn.Text.ToString() + "'";
-                    strUpdXMLInfo = strUpdXMLInfo + ",f90221_accnt_no=" + "'" + txtF90221AccntNo.Text.ToString() + "'";
+                    strUpdXMLInfo = strUpdXMLInfo + ",f90221_accnt_no=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221AccntNo.Text.ToString(), "TOXML") + "'";
 
                     string strA = "";
                     if (cboF90221FrgnCntry.Value != null)
@@ -139,8 +139,8 @@ namespace NorsaVo.EvlaVia
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_city=" + "'" + BraneNo.FormatCity(txtF90221FrgnCity.Text.ToString()) + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_frgn_state=" + "'" + txtF90221State.Text.ToString() + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_country=" + "'" + f223frgn_cntry_cd + "'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_country_cd=" + "'" + strA + "'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip=" + "'" + txtF90221ForeignZip.Text.ToString() + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_country_cd=" + "'" + BraneNo.AddOrRemoveSplChar(strA, "TOXML") + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221ForeignZip.Text.ToString(), "TOXML") + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_state=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_zipext=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_frgn_addr_ind=" + "'1'";
@@ -152,7 +152,7 @@ namespace NorsaVo.EvlaVia
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_city=" + "'" + BraneNo.FormatCity(txtF90221City.Text.ToString()) + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip=" + "'" + txtF90221Zip.Text.ToString() + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_state=" + "'" + strB + "'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zipext=" + "'" + txtF90221Zipext.Text.ToString() + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zipext=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221Zipext.Text.ToString(), "TOXML") + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip=" + "'" + txtF90221Zip.Text.ToString() + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_frgn_state=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_country=" + "''";
@@ -171,7 +171,7 @@ namespace NorsaVo.EvlaVia
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_last_name=" + "'" + BraneNo.FormatName(txtF90221LastName.Text.ToString()) + "'";
                     }
                     strUpdXMLInfo = strUpdXMLInfo + ",f90221_first_name=" + "'" + txtF90221FirstName.Text.ToString() + "'";
-                    strUpdXMLInfo = strUpdXMLInfo + ",f90221_middle_initial=" + "'" + txtF90221MiddleInitial.Text.ToString() + "'";
+                    strUpdXMLInfo = strUpdXMLInfo + ",f90221_middle_initial=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221MiddleInitial.Text.ToString(), "TOXML") + "'";
 
                     if (chkF90221PartJntOwnrInd.Checked == true)
                     {
@@ -182,7 +182,7 @@ namespace NorsaVo.EvlaVia
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_joint_owner_ind=" + "'0'";
                     }
 
-                    strUpdXMLInfo = strUpdXMLInfo + ",f90221_p4_filer_title=" + "'" + txtF90221P4FilrTilt.Text.ToString() + "'";
+                    strUpdXMLInfo = strUpdXMLInfo + ",f90221_p4_filer_title=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221P4FilrTilt.Text.ToString(), "TOXML") + "'";
 
                     string strC = "";
                     if (cboF90221CountryOwnr.Value != null)
@@ -202,8 +202,8 @@ namespace NorsaVo.EvlaVia
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_city_ownr=" + "'" + BraneNo.FormatCity(txtF90221FrngCityOwnr.Text.ToString()) + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_frgn_state_ownr=" + "'" + txtF90221StateOwnr.Text.ToString() + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_country_ownr=" + "'" + f232country_ownr_cd + "'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_country_ownr_cd=" + "'" + strC + "'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip_ownr=" + "'" + txtF90221ForeignZipOwnr.Text.ToString() + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_country_ownr_cd=" + "'" + BraneNo.AddOrRemoveSplChar(strC, "TOXML") + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip_ownr=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221ForeignZipOwnr.Text.ToString(), "TOXML") + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_state_ownr=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_zipext_ownr=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_foraddr_ownr_ind=" + "'1'";
@@ -214,7 +214,7 @@ namespace NorsaVo.EvlaVia
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_aptno_ownr=" + "'" + BraneNo.FmtValue(txtF90221AptNoOwnr.Text.ToString()) + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_city_ownr=" + "'" + BraneNo.FormatCity(txtF90221CityOwnr.Text.ToString()) + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_state_ownr=" + "'" + strD + "'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zipext_ownr=" + "'" + txtF90221ZipextOwnr.Text.ToString() + "'";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_zipext_ownr=" + "'" + BraneNo.AddOrRemoveSplChar(txtF90221ZipextOwnr.Text.ToString(), "TOXML") + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip_ownr=" + "'" + txtF90221ZipOwnr.Text.ToString() + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_frgn_state_ownr=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_country_ownr=" + "''";

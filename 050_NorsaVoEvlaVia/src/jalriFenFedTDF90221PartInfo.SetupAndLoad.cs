@@ -401,7 +401,7 @@ namespace NorsaVo.EvlaVia
                     else
                     {
                         chkF90221MaxvalInd.Checked = false;
-                        txtF90221Maxval.Text = dtbl.Rows[0]["f90221_maxval"].ToString();
+                        txtF90221Maxval.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_maxval"].ToString(), "TOORIGINAL");
                     }
                     fnP2TypAcc = dtbl.Rows[0]["f90221_type_acc_ind"].ToString();
                     // Stored type codes are one higher than the radio index: "2"→1 and "3"→2. Any
@@ -415,7 +415,7 @@ namespace NorsaVo.EvlaVia
                     else if (fnP2TypAcc == "3")
                     {
                         rdoF90221TypeAccInd.CheckedIndex = 2;
-                        txtF90221OthrDec.Text = dtbl.Rows[0]["f90221_othr_dec"].ToString();
+                        txtF90221OthrDec.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_othr_dec"].ToString(), "TOORIGINAL");
                     }
                     else
                     {
@@ -423,7 +423,7 @@ namespace NorsaVo.EvlaVia
                     }
 
                     txtF90221NameInstn.Text = dtbl.Rows[0]["f90221_name_instn"].ToString();
-                    txtF90221AccntNo.Text = dtbl.Rows[0]["f90221_accnt_no"].ToString();
+                    txtF90221AccntNo.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_accnt_no"].ToString(), "TOORIGINAL");
 
                     // Local and foreign layouts share the same address, apt, city and zip columns,
                     // and the indicator decides which set of boxes receives them. The foreign
@@ -436,8 +436,8 @@ namespace NorsaVo.EvlaVia
                         txtF90221FrgnAptNo.Text = dtbl.Rows[0]["f90221_apt_no"].ToString();
                         txtF90221FrgnCity.Text = dtbl.Rows[0]["f90221_city"].ToString();
                         txtF90221State.Text = dtbl.Rows[0]["f90221_frgn_state"].ToString();
-                        cboF90221FrgnCntry.Value = dtbl.Rows[0]["f90221_country_cd"].ToString();
-                        txtF90221ForeignZip.Text = dtbl.Rows[0]["f90221_zip"].ToString();
+                        cboF90221FrgnCntry.Value = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_country_cd"].ToString(), "TOORIGINAL");
+                        txtF90221ForeignZip.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_zip"].ToString(), "TOORIGINAL");
                     }
                     else
                     {
@@ -446,14 +446,14 @@ namespace NorsaVo.EvlaVia
                         txtF90221AptNo.Text = dtbl.Rows[0]["f90221_apt_no"].ToString();
                         txtF90221City.Text = dtbl.Rows[0]["f90221_city"].ToString();
                         cboF90221StateP2.Value = dtbl.Rows[0]["f90221_state"].ToString();
-                        txtF90221Zipext.Text = dtbl.Rows[0]["f90221_zipext"].ToString();
+                        txtF90221Zipext.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_zipext"].ToString(), "TOORIGINAL");
                         txtF90221Zip.Text = dtbl.Rows[0]["f90221_zip"].ToString();
                     }
 
                     txtF90221P3NoJntownr.Text=dtbl.Rows[0]["f90221_p3_no_jntownr"].ToString();
                     txtF90221EinAccownr.Text=dtbl.Rows[0]["f90221_ein_accownr"].ToString();
                     txtF90221FirstName.Text=dtbl.Rows[0]["f90221_first_name"].ToString();
-                    txtF90221MiddleInitial.Text=dtbl.Rows[0]["f90221_middle_initial"].ToString();
+                    txtF90221MiddleInitial.Text=BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_middle_initial"].ToString(), "TOORIGINAL");
 
                     if (dtbl.Rows[0]["f90221_joint_owner_ind"].ToString() == "1")
                     {
@@ -477,7 +477,7 @@ namespace NorsaVo.EvlaVia
                     {
                         txtF90221LastName.Text=dtbl.Rows[0]["f90221_last_name"].ToString();
                     }
-                    txtF90221P4FilrTilt.Text = dtbl.Rows[0]["f90221_p4_filer_title"].ToString();
+                    txtF90221P4FilrTilt.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_p4_filer_title"].ToString(), "TOORIGINAL");
 				
                     // The owner address follows the same shared-column rule as the account
                     // address, keyed on f90221_foraddr_ownr_ind.
@@ -489,8 +489,8 @@ namespace NorsaVo.EvlaVia
                         txtF90221FrngAptNoOwnr.Text = dtbl.Rows[0]["f90221_aptno_ownr"].ToString();
                         txtF90221FrngCityOwnr.Text = dtbl.Rows[0]["f90221_city_ownr"].ToString();
                         txtF90221StateOwnr.Text = dtbl.Rows[0]["f90221_frgn_state_ownr"].ToString();
-                        cboF90221CountryOwnr.Value = dtbl.Rows[0]["f90221_country_ownr_cd"].ToString();
-                        txtF90221ForeignZipOwnr.Text = dtbl.Rows[0]["f90221_zip_ownr"].ToString();
+                        cboF90221CountryOwnr.Value = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_country_ownr_cd"].ToString(), "TOORIGINAL");
+                        txtF90221ForeignZipOwnr.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_zip_ownr"].ToString(), "TOORIGINAL");
                     }
                     else
                     {
@@ -499,7 +499,7 @@ namespace NorsaVo.EvlaVia
                         txtF90221AptNoOwnr.Text = dtbl.Rows[0]["f90221_aptno_ownr"].ToString();
                         txtF90221CityOwnr.Text = dtbl.Rows[0]["f90221_city_ownr"].ToString();
                         cboF90221StateOwnr.Value = dtbl.Rows[0]["f90221_state_ownr"].ToString();
-                        txtF90221ZipextOwnr.Text = dtbl.Rows[0]["f90221_zipext_ownr"].ToString();
+                        txtF90221ZipextOwnr.Text = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["f90221_zipext_ownr"].ToString(), "TOORIGINAL");
                         txtF90221ZipOwnr.Text = dtbl.Rows[0]["f90221_zip_ownr"].ToString();
                     }
 

@@ -456,6 +456,29 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ForeignAccountScreenKeepsTheAccountNumberMaximumValueAndTitleAsTyped()
+        {
+            AddClientReturn("DSKPROCLIENT16", "");
+            XMLConnect.gstrFileName = "DSKPROCLIENT16";
+            XMLFormConnect.LoadFileContentToMemory();
+            jalriFenFedTDF90221PartInfo frmAccount = new jalriFenFedTDF90221PartInfo("ADD", 1001, "ADD", 0);
+            frmAccount.Show();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmAccount, "rdoF90221FinAccWhichPart").CheckedIndex = 0;
+            Find<Control>(frmAccount, "txtF90221AccntNo").Text = "AC 12, O'HARE";
+            Find<Control>(frmAccount, "txtF90221Maxval").Text = "1,200";
+            Find<Control>(frmAccount, "txtF90221P4FilrTilt").Text = "VP, FINANCE";
+            Find<UltraButton>(frmAccount, "cmdFormTDF90221Save").PerformClick();
+            Assert.True(frmAccount.IsDisposed);
+
+            decimal decChildId = Convert.ToDecimal(XMLConnect.XMLQuery("select f90221_part_infoID from f90221_part_info").Rows[0]["f90221_part_infoID"]);
+            frmAccount = new jalriFenFedTDF90221PartInfo("EDIT", 1001, "EDIT", decChildId);
+            Assert.Equal("AC 12, O'HARE", Find<Control>(frmAccount, "txtF90221AccntNo").Text);
+            Assert.Equal("1,200", Find<Control>(frmAccount, "txtF90221Maxval").Text);
+            Assert.Equal("VP, FINANCE", Find<Control>(frmAccount, "txtF90221P4FilrTilt").Text);
+            frmAccount.Dispose();
+        }
+
+        [Fact]
         public void PaymentsChecklistShowsTheStoredVirginIslandsAllocationTick()
         {
             AddClientReturn("DSKPROCLIENT13", "<organiser_ind><organiser_indID>1001</organiser_indID><pay_elrevan_ind>1</pay_elrevan_ind><est_tax_ind>0</est_tax_ind><f1040_irc1341_org_ind>0</f1040_irc1341_org_ind><adop_cred_ind>0</adop_cred_ind>"
