@@ -391,9 +391,9 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     }
 
                     strQueryClause = "update mt_corp_tax_credits set";
-                    strQueryClause += " mt_corp_tax_cdt_code ='" + cboMtCorpTaxCdtCode.Value + "'";
+                    strQueryClause += " mt_corp_tax_cdt_code ='" + BraneNo.AddOrRemoveSplChar(Convert.ToString(cboMtCorpTaxCdtCode.Value), "TOXML") + "'";
                     strQueryClause += " ,mt_corp_type_cdt_ind='1'";
-                    strQueryClause += " ,mt_tax_cdt_authz_num='" + txtMtTaxCdtAuthzNum.Text + "'";
+                    strQueryClause += " ,mt_tax_cdt_authz_num='" + BraneNo.AddOrRemoveSplChar(txtMtTaxCdtAuthzNum.Text, "TOXML") + "'";
                     strQueryClause += " ,mt_corp_tax_cdt_elrevan='" + txtMtCorpTaxCdtElrevan.Text + "'";
                     
                     strQueryClause += " where mt_corp_tax_creditsID='" + strMtCorpTaxCreditsID.ToString() + "'";
@@ -582,8 +582,8 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                         if (dtResData.Rows.Count > 0)
                         {
-                            cboMtCorpTaxCdtCode.Value = dtResData.Rows[0]["mt_corp_tax_cdt_code"].ToString();
-                            txtMtTaxCdtAuthzNum.Text = dtResData.Rows[0]["mt_tax_cdt_authz_num"].ToString();                            
+                            cboMtCorpTaxCdtCode.Value = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mt_corp_tax_cdt_code"].ToString(), "TOORIGINAL");
+                            txtMtTaxCdtAuthzNum.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["mt_tax_cdt_authz_num"].ToString(), "TOORIGINAL");                            
                             txtMtCorpTaxCdtElrevan.Text = dtResData.Rows[0]["mt_corp_tax_cdt_elrevan"].ToString();                           
                         }
                     }
@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 DataTable dtQuery = XMLFormConnect.XMLQuery("select mt_corp_tax_creditsID,mt_corp_tax_cdt_code,mt_corp_tax_cdt_elrevan from mt_corp_tax_credits");
                 for (int i = 0; i < dtQuery.Rows.Count; i++)
                 {
-                    dgvMTPshipSchII.Rows.Add(dtQuery.Rows[i]["mt_corp_tax_cdt_code"].ToString(), dtQuery.Rows[i]["mt_corp_tax_cdt_elrevan"].ToString(),
+                    dgvMTPshipSchII.Rows.Add(BraneNo.AddOrRemoveSplChar(dtQuery.Rows[i]["mt_corp_tax_cdt_code"].ToString(), "TOORIGINAL"), dtQuery.Rows[i]["mt_corp_tax_cdt_elrevan"].ToString(),
                         dtQuery.Rows[i]["mt_corp_tax_creditsID"].ToString());
 
                 }

@@ -172,6 +172,21 @@ namespace NorsaVo.Tests
             }
         }
 
+        [Fact]
+        public void ScheduleIICreditKeepsItsAuthorizationNumberAsTyped()
+        {
+            OpenBusinessReturn("1120S", SCorpReturn);
+            Control ctlScreen = Host(new ZenneRaVALTAVOSchedule2());
+            Press(ctlScreen, "cmdSubAdd");
+            Find<UltraComboEditor>(ctlScreen, "cboMtCorpTaxCdtCode").Value = "APP";
+            Find<UltraTextEditor>(ctlScreen, "txtMtTaxCdtAuthzNum").Text = "AUTH 12, O'NEIL";
+            Save(ctlScreen);
+            ctlScreen = Host(new ZenneRaVALTAVOSchedule2());
+            Find<DataGridView>(ctlScreen, "dgvMTPshipSchII").Rows[0].Selected = true;
+            Press(ctlScreen, "cmdSubEdit");
+            Assert.Equal("AUTH 12, O'NEIL", Find<UltraTextEditor>(ctlScreen, "txtMtTaxCdtAuthzNum").Text);
+        }
+
         private static int Listed(Control ctlScreen, string strList)
         {
             return Find<DataGridView>(ctlScreen, strList).Rows.Cast<DataGridViewRow>().Count(drRow => !drRow.IsNewRow);
