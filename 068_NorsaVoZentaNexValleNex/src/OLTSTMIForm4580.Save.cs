@@ -34,11 +34,11 @@ namespace NorsaVo.ZentaNex.ValleNex
 					string strQuery = "update mi_4580_ubg set ";
 					//MEMBER INFO
 					strQuery += "mi_4580_memid_name='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtMi4580MemidName.Text.ToString()) + "'";
-					strQuery += ",mi_4580_memid_fein='" + txtMi4580MemidFein.Text.ToString() + "'";
+					strQuery += ",mi_4580_memid_fein='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi4580MemidFein.Text.ToString(), "TOXML") + "'";
 					strQuery += ",mi_4580_memid_addr='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtMi4580MemidAddr.Text.ToString()) + "'";
 					strQuery += ",mi_4580_memid_city='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtMi4580MemidCity.Text.ToString()) + "'";
 					strQuery += ",mi_4580_memid_zip='" + txtMi4580MemidZip.Text.ToString() + "'";
-					strQuery += ",mi_4580_memid_naics='" + txtMi4580MemidNaics.Text.ToString() + "'";
+					strQuery += ",mi_4580_memid_naics='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi4580MemidNaics.Text.ToString(), "TOXML") + "'";
 					strQuery += ",mi_4580_memid_busi_act='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtMi4580MemidBusiAct.Text.ToString()) + "'";
 					strQuery += ",mi_4580_memid_st='" + cboMi4580MemidSt.Value + "'";
 					strQuery += ",mi_4580_memid_orgtype='" + cboMi4580MemidOrgtype.Value + "'";
@@ -63,8 +63,8 @@ namespace NorsaVo.ZentaNex.ValleNex
 					strQuery += ",mi_4580_memid_mbt_ind='" + Convert.ToInt16(chkMi4580MemidMbtInd.Checked) + "'";
 					strQuery += ",mi_4580_memid_mem_ind='" + Convert.ToInt16(chkMi4580MemidMemInd.Checked) + "'";
 					strQuery += ",mi_4580_2a_buy_sell_ind='" + rdoMi45802ABuySellInd.Value + "'";
-					strQuery += ",mi_4580_2a_sales='" + txtMi45802ASales.Text.ToString() + "'";
-					strQuery += ",mi_4580_2a_totsal='" + txtMi45802ATotsal.Text.ToString() + "'";
+					strQuery += ",mi_4580_2a_sales='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi45802ASales.Text.ToString(), "TOXML") + "'";
+					strQuery += ",mi_4580_2a_totsal='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi45802ATotsal.Text.ToString(), "TOXML") + "'";
 					strQuery += ",mi_4580_2a_grrece='" + txtMi45802AGrrece.Text.ToString() + "'";
 					strQuery += ",mi_4580_2a_invacq='" + txtMi45802AInvacq.Text.ToString() + "'";
 					strQuery += ",mi_4580_2a_asset='" + txtMi45802AAsset.Text.ToString() + "'";
@@ -73,12 +73,12 @@ namespace NorsaVo.ZentaNex.ValleNex
 					strQuery += ",mi_4580_2a_film_renroy='" + txtMi45802AFilmRenroy.Text.ToString() + "'";
 					strQuery += ",mi_4580_2a_res_rent='" + txtMi45802AResRent.Text.ToString() + "'";
 					strQuery += ",mi_4580_2a_qahp='" + txtMi45802AQahp.Text.ToString() + "'";
-					strQuery += ",mi_4580_2a_tot_qahp='" + txtMi45802ATotQahp.Text.ToString() + "'";
+					strQuery += ",mi_4580_2a_tot_qahp='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi45802ATotQahp.Text.ToString(), "TOXML") + "'";
 					strQuery += ",mi_4580_2a_lim_div='" + txtMi45802ALimDiv.Text.ToString() + "'";
-					strQuery += ",mi_4580_2a_pay_cont='" + txtMi45802APayCont.Text.ToString() + "'";
-					strQuery += ",mi_4580_2a_misc_gros='" + txtMi45802AMiscGros.Text.ToString() + "'";
-					strQuery += ",mi_4580_2a_enrich_prohib='" + txtMi45802AEnrichProhib.Text.ToString() + "'";
-					strQuery += ",mi_4580_2a_int_inc='" + txtMi45802AIntInc.Text.ToString() + "'";
+					strQuery += ",mi_4580_2a_pay_cont='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi45802APayCont.Text.ToString(), "TOXML") + "'";
+					strQuery += ",mi_4580_2a_misc_gros='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi45802AMiscGros.Text.ToString(), "TOXML") + "'";
+					strQuery += ",mi_4580_2a_enrich_prohib='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi45802AEnrichProhib.Text.ToString(), "TOXML") + "'";
+					strQuery += ",mi_4580_2a_int_inc='" + NorsaVo.TalviRel.BraneNo.AddOrRemoveSplChar(txtMi45802AIntInc.Text.ToString(), "TOXML") + "'";
 					strQuery += ",mi_4580_2a_tax_mes='" + txtMi45802ATaxMes.Text.ToString() + "'";
 					strQuery += ",mi_4580_2a_tax_imp='" + txtMi45802ATaxImp.Text.ToString() + "'";
 					strQuery += ",mi_4580_2a_nol_carryback='" + txtMi45802ANolCarryback.Text.ToString() + "'";

@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 for (int i = 0; i < dtblSummary.Rows.Count; i++)
                 {
                     strmemName = dtblSummary.Rows[i]["mi_4580_memid_name"].ToString().Trim();
-                    strmemFein = dtblSummary.Rows[i]["mi_4580_memid_fein"].ToString().Trim();
+                    strmemFein = BraneNo.AddOrRemoveSplChar(dtblSummary.Rows[i]["mi_4580_memid_fein"].ToString().Trim(), "TOORIGINAL");
                     // Values go in grid column order: FEIN, name, then the record ID that Edit and
                     // Delete read back from the "MI4580ID" cell.
                     dgvMI4580Summary.Rows.Add(new Object[] {strmemFein, strmemName,

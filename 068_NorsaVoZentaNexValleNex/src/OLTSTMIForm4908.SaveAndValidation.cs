@@ -20,8 +20,8 @@ namespace NorsaVo.ZentaNex.ValleNex
                 try
                 {
                     strQueryClause = "update mi_corp_4908 set ";
-                    strQueryClause = strQueryClause + "mi_4908_grosbusi='" + txtMi4908Grossbusines.Text + "'";
-                    strQueryClause = strQueryClause + ",mi_4908_totgrosbusi='" + txtMi4908totGrossbusines.Text + "'";
+                    strQueryClause = strQueryClause + "mi_4908_grosbusi='" + BraneNo.AddOrRemoveSplChar(txtMi4908Grossbusines.Text, "TOXML") + "'";
+                    strQueryClause = strQueryClause + ",mi_4908_totgrosbusi='" + BraneNo.AddOrRemoveSplChar(txtMi4908totGrossbusines.Text, "TOXML") + "'";
 
                     if (chkMi4908UntiBusiInd.Checked == true)
                     {
@@ -61,46 +61,46 @@ namespace NorsaVo.ZentaNex.ValleNex
                     else
                     {
                         strQueryClause = strQueryClause + ",mi_4908_untibusi_ind='0'";
-                        strQueryClause = strQueryClause + ",mi_4908_colAequcap='" + txtMiColAEquCapital.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colBequcap='" + txtMiColBEquCapital.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colCequcap='" + txtMiColCEquCapital.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colDequcap='" + txtMiColDEquCapital.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colEequcap='" + txtMiColEEquCapital.Text + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colAequcap='" + BraneNo.AddOrRemoveSplChar(txtMiColAEquCapital.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colBequcap='" + BraneNo.AddOrRemoveSplChar(txtMiColBEquCapital.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colCequcap='" + BraneNo.AddOrRemoveSplChar(txtMiColCEquCapital.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colDequcap='" + BraneNo.AddOrRemoveSplChar(txtMiColDEquCapital.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colEequcap='" + BraneNo.AddOrRemoveSplChar(txtMiColEEquCapital.Text, "TOXML") + "'";
 
-                        strQueryClause = strQueryClause + ",mi_4908_colAobliga='" + txtMiColAObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colBobliga='" + txtMiColBObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colCobliga='" + txtMiColCObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colDobliga='" + txtMiColDObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colEobliga='" + txtMiColEObligation.Text + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colAobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColAObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colBobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColBObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colCobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColCObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colDobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColDObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colEobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColEObligation.Text, "TOXML") + "'";
 
-                        strQueryClause = strQueryClause + ",mi_4908_colAUSobliga='" + txtMiColAUSObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colBUSobliga='" + txtMiColBUSObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colCUSobliga='" + txtMiColCUSObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colDUSobliga='" + txtMiColDUSObligation.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colEUSobliga='" + txtMiColEUSObligation.Text + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colAUSobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColAUSObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colBUSobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColBUSObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colCUSobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColCUSObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colDUSobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColDUSObligation.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colEUSobliga='" + BraneNo.AddOrRemoveSplChar(txtMiColEUSObligation.Text, "TOXML") + "'";
 
-                        strQueryClause = strQueryClause + ",mi_4908_colAcapamt='" + txtMiColACapitalElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colBcapamt='" + txtMiColBCapitalElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colCcapamt='" + txtMiColCCapitalElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colDcapamt='" + txtMiColDCapitalElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colEcapamt='" + txtMiColECapitalElrevan.Text + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colAcapamt='" + BraneNo.AddOrRemoveSplChar(txtMiColACapitalElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colBcapamt='" + BraneNo.AddOrRemoveSplChar(txtMiColBCapitalElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colCcapamt='" + BraneNo.AddOrRemoveSplChar(txtMiColCCapitalElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colDcapamt='" + BraneNo.AddOrRemoveSplChar(txtMiColDCapitalElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colEcapamt='" + BraneNo.AddOrRemoveSplChar(txtMiColECapitalElrevan.Text, "TOXML") + "'";
 
 
-                        strQueryClause = strQueryClause + ",mi_4908_colAminiamt='" + txtMiColAMinimumElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colBminiamt='" + txtMiColBMinimumElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colCminiamt='" + txtMiColCMinimumElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colDminiamt='" + txtMiColDMinimumElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mi_4908_colEminiamt='" + txtMiColEMinimumElrevan.Text + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colAminiamt='" + BraneNo.AddOrRemoveSplChar(txtMiColAMinimumElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colBminiamt='" + BraneNo.AddOrRemoveSplChar(txtMiColBMinimumElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colCminiamt='" + BraneNo.AddOrRemoveSplChar(txtMiColCMinimumElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colDminiamt='" + BraneNo.AddOrRemoveSplChar(txtMiColDMinimumElrevan.Text, "TOXML") + "'";
+                        strQueryClause = strQueryClause + ",mi_4908_colEminiamt='" + BraneNo.AddOrRemoveSplChar(txtMiColEMinimumElrevan.Text, "TOXML") + "'";
 
 
                     }
 
-                    strQueryClause = strQueryClause + ",mi_4908_over_pay='" + txtMi4908Overpay.Text + "'";
-                    strQueryClause = strQueryClause + ",mi_4908_est_pay='" + txtMi4908EstiPay.Text + "'";
-                    strQueryClause = strQueryClause + ",mi_4908_tax_paid='" + txtMi4908taxpaid.Text + "'";
-                    strQueryClause = strQueryClause + ",mi_4908_penalty='" + txtMi4908Penalty.Text + "'";
-                    strQueryClause = strQueryClause + ",mi_4908_interest='" + txtMi4908Interest.Text + "'";
-                    strQueryClause = strQueryClause + ",mi_4908_app_nxt_yr='" + txtMi4908AppNxtYr.Text + "'";
+                    strQueryClause = strQueryClause + ",mi_4908_overpay_credit='" + BraneNo.AddOrRemoveSplChar(txtMi4908Overpay.Text, "TOXML") + "'";
+                    strQueryClause = strQueryClause + ",mi_4908_est_pay='" + BraneNo.AddOrRemoveSplChar(txtMi4908EstiPay.Text, "TOXML") + "'";
+                    strQueryClause = strQueryClause + ",mi_4908_tax_paid='" + BraneNo.AddOrRemoveSplChar(txtMi4908taxpaid.Text, "TOXML") + "'";
+                    strQueryClause = strQueryClause + ",mi_4908_penalty='" + BraneNo.AddOrRemoveSplChar(txtMi4908Penalty.Text, "TOXML") + "'";
+                    strQueryClause = strQueryClause + ",mi_4908_interest='" + BraneNo.AddOrRemoveSplChar(txtMi4908Interest.Text, "TOXML") + "'";
+                    strQueryClause = strQueryClause + ",mi_4908_app_nxt_yr='" + BraneNo.AddOrRemoveSplChar(txtMi4908AppNxtYr.Text, "TOXML") + "'";
                     XMLFormConnect.XMLQuery(strQueryClause);
 
                 }

@@ -148,6 +148,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form4908SavesAmountsTypedWithACommaAndTheOverpaymentAndShowsThemAgain()
+        {
+            WriteReturn("1120", "<mi_corp_4908><mi_corp_4908ID>1001</mi_corp_4908ID></mi_corp_4908>");
+            Control ctl4908 = new OLTSTMIForm4908();
+            Host(ctl4908);
+            Find<UltraMaskedEdit>(ctl4908, "txtMi4908Grossbusines").Text = "1,200";
+            Find<UltraMaskedEdit>(ctl4908, "txtMiColAEquCapital").Text = "2,500";
+            Find<UltraMaskedEdit>(ctl4908, "txtMi4908Overpay").Text = "300";
+            Find<UltraButton>(ctl4908, "cmdSave").PerformClick();
+            Assert.Equal("1,200", XMLFormConnect.XMLQuery("select mi_4908_grosbusi from mi_corp_4908").Rows[0][0].ToString());
+            frmHost.Controls.Clear();
+            ctl4908 = new OLTSTMIForm4908();
+            Host(ctl4908);
+            Assert.Equal("2,500", Find<UltraMaskedEdit>(ctl4908, "txtMiColAEquCapital").Text);
+            Assert.Equal("300", Find<UltraMaskedEdit>(ctl4908, "txtMi4908Overpay").Text);
+        }
+
+        [Fact]
         public void Form4891OverrideRefusesAnEmptyAmountThenKeepsTheOverrideAndMarksTheLine()
         {
             WriteReturn("1120", "<mi_scorp_general><mi_scorp_generalID>1001</mi_scorp_generalID></mi_scorp_general><mi_corp_4891><mi_corp_4891ID>1001</mi_corp_4891ID></mi_corp_4891>");
