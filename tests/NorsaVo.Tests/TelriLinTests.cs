@@ -435,6 +435,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form1120WSavesAmountsTypedWithTheirCommasAndADueDateTypedWithItsSlashes()
+        {
+            OpenClientFile("DSKPROCORP35", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF1120W = new BeldaRixF1120W();
+            Find<SplitContainer>(objHeader, "SplitNaviInput").Panel2.Controls.Add(ctlF1120W);
+            SetText(ctlF1120W, "txtExpectTaxInc", "250,000");
+            SetText(ctlF1120W, "txtF1120WInstalDueDateA", "04/15/2025");
+            SetText(ctlF1120W, "txtFcwTypeOfCredCola", "1,200");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF1120W, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal(250000, BraneNo.FormatAmount(Value("select expect_tax_inc from form_1120w", "expect_tax_inc")));
+            Assert.Equal("04152025", Value("select f1120w_instal_due_date_a from form_1120w", "f1120w_instal_due_date_a"));
+            Assert.Equal(1200, BraneNo.FormatAmount(Value("select fcw_type_of_cred_cola from f1120w_scha_p1", "fcw_type_of_cred_cola")));
+        }
+
+        [Fact]
         public void Form7213ReportsNoPartChosenThenSavesItsPartIAndShowsItAgain()
         {
             OpenClientFile("DSKPROCORP11", "");
