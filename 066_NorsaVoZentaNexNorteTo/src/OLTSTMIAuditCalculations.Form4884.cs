@@ -909,7 +909,7 @@ namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
             if (rcount > 0)
             {
                 blstQuery1 = "update mi_4884_pension set";
-                blstQuery1 = blstQuery1 + " mi_decd_spname='" + mi_decd_spname + "'";
+                blstQuery1 = blstQuery1 + " mi_decd_spname='" + BraneNo.AddOrRemoveSplChar(mi_decd_spname, "TOXML") + "'";
                 blstQuery1 = blstQuery1 + ",mi_decd_spssn='" + mi_decd_spssn + "'";
                 blstQuery1 = blstQuery1 + ",mi_decd_spyear='" + mi_decd_spyear + "'";
                 blstQuery1 = blstQuery1 + ",mi_decesed_sp_ind='" + mi_decesed_sp_ind + "'";

@@ -304,6 +304,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form4884WritesBackADeceasedSpousesNameThatHasAComma()
+        {
+            AddClientReturn("DSKPROCLIENT11", MichiganReturn
+                + "<mi_4884_pension><mi_4884_pensionID>1001</mi_4884_pensionID><mi_decesed_sp_ind>1</mi_decesed_sp_ind><mi_decd_spname>LEE[:COMMA:] JOHN</mi_decd_spname><mi_decd_spssn>400113333</mi_decd_spssn><mi_decd_spyear>1950</mi_decd_spyear></mi_4884_pension>"
+                + "<mi_pension_info><mi_pension_infoID>1001</mi_pension_infoID><pen_source_ind>0</pen_source_ind><mi_payername>CITY PENSION</mi_payername><paidamt>9000</paidamt><rel_fed_dist_code>4</rel_fed_dist_code></mi_pension_info>");
+
+            new OLTSTMIAuditCalculations().CalculateSTMIReturn();
+
+            Assert.Equal("LEE, JOHN", XMLFormConnect.XMLQuery("select mi_decd_spname from mi_4884_pension").Rows[0]["mi_decd_spname"]);
+            // Its update is not left broken in the program's exception log.
+            string strLog = Path.Combine(mstrFolder, "Exception", "JALVOTIXException.txt");
+            Assert.DoesNotContain("mi_decd_spname", File.Exists(strLog) ? JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(strLog), BraneNo.JALVOTIXEncryptPassword) : "");
+        }
+
+        [Fact]
         public void Form1040CR7OfAJointReturnListsTheFifthDependentAfterTheSpouse()
         {
             // The spouse row comes back before the five dependents.
