@@ -170,7 +170,7 @@ namespace NorsaVo.RALVIVO
                 // it, instead of assigning an empty string.
                 if (dt.Rows[0]["f5500si_PBGC_ind"].ToString() != "") rdoF5500SiPbgcInd.Value = dt.Rows[0]["f5500si_PBGC_ind"].ToString();
                 // The confirmation number is plain text, so it skips the amount formatter.
-                txtF5500SiPaaConfirmNo.Text = dt.Rows[0]["f5500si_paa_confirm_no"].ToString();
+                txtF5500SiPaaConfirmNo.Text = BraneNo.AddOrRemoveSplChar(dt.Rows[0]["f5500si_paa_confirm_no"].ToString(), "TOORIGINAL");
                 // The handlers are run by hand after all checkboxes are set. This brings the
                 // controls that depend on each answer into line with the loaded state, because the
                 // programmatic Checked changes above happen while user input mode is off.

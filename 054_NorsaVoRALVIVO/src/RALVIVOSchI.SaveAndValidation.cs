@@ -351,7 +351,7 @@ namespace NorsaVo.RALVIVO
                     lstrQry += ",f5500si_PBGC_ind='" + this.rdoF5500SiPbgcInd.Value + "'";
                     if (this.rdoF5500SiPbgcInd.Value.ToString() == "1")
                     {
-                        lstrQry += ",f5500si_paa_confirm_no='" + this.txtF5500SiPaaConfirmNo.Text.Trim() + "'";
+                        lstrQry += ",f5500si_paa_confirm_no='" + BraneNo.AddOrRemoveSplChar(this.txtF5500SiPaaConfirmNo.Text.Trim(), "TOXML") + "'";
                     }
                     
                     lstrQry += ",imported_not_visited_ind='0'";

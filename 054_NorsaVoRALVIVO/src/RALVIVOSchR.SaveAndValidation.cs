@@ -195,7 +195,7 @@ namespace NorsaVo.RALVIVO
                             if (chkF5500SchrOthProExpIndNo.Checked)
                             {
                                 strXMLQuery = strXMLQuery + ",f5500schr_oth_pro_exp_ind='1'";
-                                strXMLQuery = strXMLQuery + ",f5500schr_other_pro_exp='" + txtF5500SchrOtherProExp.Text + "'";
+                                strXMLQuery = strXMLQuery + ",f5500schr_other_pro_exp='" + BraneNo.AddOrRemoveSplChar(txtF5500SchrOtherProExp.Text, "TOXML") + "'";
                             }
                             else
                             {
@@ -305,7 +305,7 @@ namespace NorsaVo.RALVIVO
                     strXMLQuery = strXMLQuery + ",f5500sr_mas_proto_year='" + cboF5500SrMasProtoYear.Value + "'";
                     strXMLQuery = strXMLQuery + ",f5500sr_mas_proto_day='" + cboF5500SrMasProtoDay.Value + "'";
                     strXMLQuery = strXMLQuery + ",f5500sr_mas_proto_mon='" + cboF5500SrMasProtoMon.Value + "'";
-                    strXMLQuery = strXMLQuery + ",f5500sr_mas_serial_num='" + txtF5500SrMasSerialNum.Text.Trim() + "'";
+                    strXMLQuery = strXMLQuery + ",f5500sr_mas_serial_num='" + BraneNo.AddOrRemoveSplChar(txtF5500SrMasSerialNum.Text.Trim(), "TOXML") + "'";
 
                     if (chkF5500srDesBasInd.Checked)
                         strXMLQuery = strXMLQuery + ",f5500sr_match_cont_ind='1'";

@@ -66,7 +66,8 @@ namespace NorsaVo.RALVIVO
 
         /// <summary>
         /// Fills each input from its column of the row: a check box is checked by "1", a list or
-        /// an option set takes the value, an amount is shown in the screens' amount form.
+        /// an option set takes the value, an amount is shown in the screens' amount form, a text
+        /// with the data files' tokens of its commas, ampersands and quotes turned back.
         /// </summary>
         internal static void LoadValues(DataRow drStored, string[] strColumns, Control[] ctlInputs)
         {
@@ -94,7 +95,7 @@ namespace NorsaVo.RALVIVO
                 }
                 else
                 {
-                    ctlInputs[i].Text = strValue;
+                    ctlInputs[i].Text = BraneNo.AddOrRemoveSplChar(strValue, "TOORIGINAL");
                 }
             }
         }

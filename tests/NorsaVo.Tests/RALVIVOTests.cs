@@ -50,6 +50,7 @@ namespace NorsaVo.Tests
             BraneNo.gstrApplicationServerPath = mstrFolder;
             BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
             BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnUserInputErrFlag = false;
             BraneNo.gstrProductFormType = "5500";
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
             XMLConnect.gstrFileName = "RALVIVO";
@@ -505,6 +506,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleIKeepsThePbgcConfirmationNumberAsTyped()
+        {
+            Control ctlSchI = Locate(OpenReturn(Access("0", "0")), "Schedule I");
+            Find<UltraOptionSet>(ctlSchI, "rdoF5500SiPbgcInd").Value = "1";
+            SetText(ctlSchI, "txtF5500SiPaaConfirmNo", "PAA-12, O'HARA");
+            Click(ctlSchI, "cmdSave");
+
+            Assert.Equal("PAA-12, O'HARA", Value("select f5500si_paa_confirm_no from f5500_scheduleI", "f5500si_paa_confirm_no"));
+            Assert.Equal("PAA-12, O'HARA", Find<Control>(ctlSchI, "txtF5500SiPaaConfirmNo").Text);
+        }
+
+        [Fact]
         public void ScheduleRListsAMissingEffectiveDateWhenSaved()
         {
             Control ctlSchR = Locate(OpenReturn(Access("0", "0")), "Schedule R");
@@ -512,6 +525,20 @@ namespace NorsaVo.Tests
             Click(ctlSchR, "cmdSave");
 
             Assert.Contains("Please select a effective date of year", strErrors());
+        }
+
+        [Fact]
+        public void ScheduleRKeepsTheSerialNumberAsTyped()
+        {
+            Control ctlSchR = Locate(OpenReturn(Access("0", "0")), "Schedule R");
+            Find<UltraComboEditor>(ctlSchR, "cboF5500SrMasProtoYear").Value = "2020";
+            Find<UltraComboEditor>(ctlSchR, "cboF5500SrMasProtoMon").Value = "01";
+            Find<UltraComboEditor>(ctlSchR, "cboF5500SrMasProtoDay").Value = "15";
+            SetText(ctlSchR, "txtF5500SrMasSerialNum", "A-12, O'HARA");
+            Click(ctlSchR, "cmdSave");
+
+            Assert.Equal("A-12, O'HARA", Value("select f5500sr_mas_serial_num from f5500_scheduleR", "f5500sr_mas_serial_num"));
+            Assert.Equal("A-12, O'HARA", Find<Control>(Locate(ReopenReturn(), "Schedule R"), "txtF5500SrMasSerialNum").Text);
         }
     }
 }
