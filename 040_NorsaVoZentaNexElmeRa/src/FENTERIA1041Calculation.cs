@@ -883,7 +883,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                         }
 
                         strQueryClause = "update mo_fid_ben_adj set";
-                        strQueryClause = strQueryClause + " mo_benif_name='" + mo_benif_name + "'";
+                        strQueryClause = strQueryClause + " mo_benif_name='" + BraneNo.AddOrRemoveSplChar(mo_benif_name, "TOXML") + "'";
                         strQueryClause = strQueryClause + ",mo_benif_ssn='" + mo_benif_ssn + "'";
                         strQueryClause = strQueryClause + ",mo_benif_status_ind='" + mo_benif_status_ind + "'";
                         strQueryClause = strQueryClause + ",mo_benif_fed_share_per='" + mo_benif_fed_share_per + "'";
@@ -2003,7 +2003,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
                         }
                         strQueryClause = "update mo_fid_nrf_benificary_adj set";
                         strQueryClause = strQueryClause + " mo_fid_nrf_benadj_id='" + intRecordID.ToString() + "'";
-                        strQueryClause = strQueryClause + ",mo_fid_nrf_name='" + _mo_benif_name.ToString() + "'";
+                        strQueryClause = strQueryClause + ",mo_fid_nrf_name='" + BraneNo.AddOrRemoveSplChar(_mo_benif_name.ToString(), "TOXML") + "'";
                         strQueryClause = strQueryClause + ",mo_fid_nrf_status_ind='" + _mo_benif_status_ind.ToString() + "'";
                         strQueryClause = strQueryClause + ",mo_fid_nrf_ssn='" + _mo_benif_ssn.ToString() + "'";
                         strQueryClause = strQueryClause + ",mo_fid_nrf_res_state='" + _mo_benif_res_state.ToString() + "'";

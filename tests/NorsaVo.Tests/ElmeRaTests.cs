@@ -143,6 +143,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheFiduciaryWritesBackABeneficiaryNameThatHasACommaAndAnApostrophe()
+        {
+            WriteReturn("1041", "<mo_fid_1041><mo_fid_1041ID>1001</mo_fid_1041ID><mo_1041_st_loc_taxes>500</mo_1041_st_loc_taxes></mo_fid_1041>"
+                + "<k1_form_1041><k1_form_1041ID>1001</k1_form_1041ID><f1041_ben_busi_name>O[:QUOTE:]NEIL[:COMMA:] ANN</f1041_ben_busi_name><f1041_distr_percen>100</f1041_distr_percen><aloc_state>IL</aloc_state></k1_form_1041>");
+            new OLTSTMO1041Calculation().CalculateSTMO1041Return();
+            Assert.Equal(new object[] { "O'NEIL, ANN" }, Figures("select mo_benif_name from mo_fid_ben_adj"));
+            Assert.Equal(new object[] { "O'NEIL, ANN" }, Figures("select mo_fid_nrf_name from mo_fid_nrf_benificary_adj"));
+        }
+
+        [Fact]
         public void AMultistateCorporationIsTaxedOnItsIncomeApportionedByItsMissouriSales()
         {
             WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_ein>430222333</ccorp_ein></ccorp_label><ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc>200000</taxable_inc></ccorp_return>"
