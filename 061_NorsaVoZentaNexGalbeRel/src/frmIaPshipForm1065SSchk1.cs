@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
                     DataTable dtResData = null;
                     dtResData = XMLFormConnect.XMLQuery("insert into ia_pt_sch_k1_part3");
                     updateQuery = "update ia_pt_sch_k1_part3 set "; 
-                    updateQuery = updateQuery + "ia_pt_k1_credit=" + cboIACreditcode.Value.ToString();
+                    updateQuery = updateQuery + "ia_pt_k1_credit=" + BraneNo.AddOrRemoveSplChar(cboIACreditcode.Value.ToString(), "TOXML");
                     updateQuery = updateQuery + ",ia_pt_k1_cert_no=" + txtIASchk1certno.Text.ToString();
                     updateQuery = updateQuery + ",ia_pt_k1_amount='" + txtAlSchk1amount.Text.ToString() + "'";
                     updateQuery = updateQuery + ",ia_pt_sch_k1_id='" + getRecordID + "'";
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
                 else if (action == "EDIT")
                 {
                     updateQuery = "update ia_pt_sch_k1_part3 set ";
-                    updateQuery = updateQuery + "ia_pt_k1_credit=" + cboIACreditcode.Value.ToString();
+                    updateQuery = updateQuery + "ia_pt_k1_credit=" + BraneNo.AddOrRemoveSplChar(cboIACreditcode.Value.ToString(), "TOXML");
                     updateQuery = updateQuery + ",ia_pt_k1_cert_no=" + txtIASchk1certno.Text.ToString();
                     updateQuery = updateQuery + ",ia_pt_k1_amount='" + txtAlSchk1amount.Text.ToString() + "'";
                     updateQuery = updateQuery + " where ia_pt_sch_k1_part3ID=" + getRecordID.ToString();

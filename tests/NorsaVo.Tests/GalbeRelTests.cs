@@ -87,6 +87,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AK1CreditTypedWithACommaIsSavedAndShownAgain()
+        {
+            WriteReturn("1065", mstrPartner + "<ia_pt_sch_k1_part3><ia_pt_sch_k1_part3ID>1001</ia_pt_sch_k1_part3ID><ia_pt_k1_credit>58</ia_pt_k1_credit><ia_pt_k1_amount>1200.00</ia_pt_k1_amount><ia_pt_sch_k1_id>1001</ia_pt_sch_k1_id></ia_pt_sch_k1_part3>");
+            frmIaPshipForm1065SSchk1 frmCredit = new frmIaPshipForm1065SSchk1("EDIT", "1001");
+            frmCredit.Show();
+            Find<UltraComboEditor>(frmCredit, "cboIACreditcode").Value = "99 LOCAL, O'NEIL FUND";
+            Find<UltraButton>(frmCredit, "cmdSave").PerformClick();
+            frmCredit = new frmIaPshipForm1065SSchk1("EDIT", "1001");
+            frmCredit.Show();
+            Assert.Equal("99 LOCAL, O'NEIL FUND", Find<UltraComboEditor>(frmCredit, "cboIACreditcode").Value.ToString());
+            Assert.Equal(1200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmCredit, "txtAlSchk1amount").Text));
+        }
+
+        [Fact]
         public void AK1CreditWithoutAnAmountIsReportedAndKeptOpenUntilAnAmountIsGiven()
         {
             WriteReturn("1065", mstrPartner + "<ia_pt_sch_k1_part3></ia_pt_sch_k1_part3>");
