@@ -60,13 +60,13 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strUpdateSql += ",va_502fed_inc_all_colb ='" + txtVa502fedIncAllColb.Text + "'";
                         strUpdateSql += ",va_502fed_app_inc_colb ='" + txtVa502fedAppIncColb.Text + "'";
                         strUpdateSql += ",va_502fed_out_inc_colb ='" + txtVa502fedOutIncColb.Text + "'";
-                        strUpdateSql += ",va_502fed_app_perc_colb ='" + txtVa502fedAppPercColb.Text + "'";
+                        strUpdateSql += ",va_502fed_app_perc_colb ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedAppPercColb.Text, "TOXML") + "'";
                         strUpdateSql += ",va_502fed_app_perc_cola ='" + txtVa502fedAppPercCola.Text + "'";
                         strUpdateSql += ",va_502fed_app_perc_colc ='" + txtVa502fedAppPercColc.Text + "'";
-                        strUpdateSql += ",va_502fed_non_ref_colb ='" + txtVa502fedNonRefColb.Text + "'";
-                        strUpdateSql += ",va_502fed_tot_ref_colb ='" + txtVa502fedTotRefColb.Text + "'";
-                        strUpdateSql += ",va_502fed_sin_fact_colc ='" + txtVa502fedSinFactColc.Text + "'";
-                        strUpdateSql += ",va_502fed_pro_fact_colc ='" + txtVa502fedProFactColc.Text + "'";
+                        strUpdateSql += ",va_502fed_non_ref_colb ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedNonRefColb.Text, "TOXML") + "'";
+                        strUpdateSql += ",va_502fed_tot_ref_colb ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedTotRefColb.Text, "TOXML") + "'";
+                        strUpdateSql += ",va_502fed_sin_fact_colc ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedSinFactColc.Text, "TOXML") + "'";
+                        strUpdateSql += ",va_502fed_pro_fact_colc ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedProFactColc.Text, "TOXML") + "'";
                         strUpdateSql += ",va_502fed_pay_fact_colc ='" + txtVa502fedPayFactColc.Text + "'";
                         strUpdateSql += ",va_502fed_sal_fact_colc ='" + txtVa502fedSalFactColc.Text + "'";
                         //Newly Added - Required to provide the VA Column-C Entities Data - 16/10/2018
@@ -80,12 +80,12 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     strUpdateSql += ",va_502fed_inc_all_colc ='" + txtVa502fedIncAllColc.Text + "'";
                     strUpdateSql += ",va_502fed_app_inc_colc ='" + txtVa502fedAppIncColc.Text + "'";
                     strUpdateSql += ",va_502fed_out_inc_colc ='" + txtVa502fedOutIncColc.Text + "'";
-                    strUpdateSql += ",va_502fed_non_ref_colc ='" + txtVa502fedNonRefColc.Text + "'";
-                    strUpdateSql += ",va_502fed_tot_ref_colc ='" + txtVa502fedTotRefColc.Text + "'";
-                    strUpdateSql += ",va_502fed_sin_fact_cola ='" + txtVa502fedSinFactCola.Text + "'";
-                    strUpdateSql += ",va_502fed_sin_fact_colb ='" + txtVa502fedSinFactColb.Text + "'";
-                    strUpdateSql += ",va_502fed_pro_fact_cola ='" + txtVa502fedProFactCola.Text + "'";
-                    strUpdateSql += ",va_502fed_pro_fact_colb ='" + txtVa502fedProFactColb.Text + "'";
+                    strUpdateSql += ",va_502fed_non_ref_colc ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedNonRefColc.Text, "TOXML") + "'";
+                    strUpdateSql += ",va_502fed_tot_ref_colc ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedTotRefColc.Text, "TOXML") + "'";
+                    strUpdateSql += ",va_502fed_sin_fact_cola ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedSinFactCola.Text, "TOXML") + "'";
+                    strUpdateSql += ",va_502fed_sin_fact_colb ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedSinFactColb.Text, "TOXML") + "'";
+                    strUpdateSql += ",va_502fed_pro_fact_cola ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedProFactCola.Text, "TOXML") + "'";
+                    strUpdateSql += ",va_502fed_pro_fact_colb ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedProFactColb.Text, "TOXML") + "'";
                     strUpdateSql += ",va_502fed_pay_fact_cola ='" + txtVa502fedPayFactCola.Text + "'";
                     strUpdateSql += ",va_502fed_pay_fact_colb ='" + txtVa502fedPayFactColb.Text + "'";
                     strUpdateSql += ",va_502fed_sal_fact_cola ='" + txtVa502fedSalFactCola.Text + "'";
@@ -96,16 +96,16 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strUpdateSql += ",va_502fed_own_perc ='" + txtVa502fedOwnPerc.Text + "'";
                     else
                         strUpdateSql += ",va_502fed_own_perc =''"; // Enhancements : Own Percentage is left blank when the Own_Ind is set to No
-                    strUpdateSql += ",va_502fed_part_rep ='" + txtVa502fedPartRep.Text + "'";
+                    strUpdateSql += ",va_502fed_part_rep ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedPartRep.Text, "TOXML") + "'";
                     strUpdateSql += ",va_502fed_fax_no ='" + txtVa502fedFaxNo.Text + "'";
                     strUpdateSql += ",va_502fed_rep_fr_ind='" + Convert.ToInt16(chkVa502fedRepFrInd.Checked) + "'";
                     if (chkVa502fedRepFrInd.Checked)
                     {
-                        strUpdateSql += ",va_502fed_fr_rep_add1 ='" + txtVa502fedRepAdd1.Text + "'";
-                        strUpdateSql += ",va_502fed_fr_rep_city ='" + txtVa502fedRepCity.Text + "'";
-                        strUpdateSql += ",va_502fed_fr_rep_st ='" + txtVa502fedFrRepSt.Text + "'";
+                        strUpdateSql += ",va_502fed_fr_rep_add1 ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepAdd1.Text, "TOXML") + "'";
+                        strUpdateSql += ",va_502fed_fr_rep_city ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepCity.Text, "TOXML") + "'";
+                        strUpdateSql += ",va_502fed_fr_rep_st ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedFrRepSt.Text, "TOXML") + "'";
                         strUpdateSql += ",va_502fed_fr_rep_cty_cd ='" + txtVa502fedFrRepCtyCd.Value.ToString() + "'";
-                        strUpdateSql += ",va_502fed_fr_rep_zip ='" + txtVa502fedFrRepZip.Text + "'";
+                        strUpdateSql += ",va_502fed_fr_rep_zip ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedFrRepZip.Text, "TOXML") + "'";
                         strUpdateSql += ",va_502fed_foriegn_ph ='" + strTelephoneNo.Text + "'";
                         // Updates the Fr Rep address when the IND is set to 1
                         strUpdateSql += ",va_502fed_rep_no =''";
@@ -127,8 +127,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strUpdateSql += ",va_502fed_fr_rep_zip =''";
                         strUpdateSql += ",va_502fed_foriegn_ph =''";
                         // Clears the Fr Rep address when the IND is set to 0
-                        strUpdateSql += ",va_502fed_rep_add1 ='" + txtVa502fedRepAdd1.Text + "'";
-                        strUpdateSql += ",va_502fed_rep_city ='" + txtVa502fedRepCity.Text + "'";
+                        strUpdateSql += ",va_502fed_rep_add1 ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepAdd1.Text, "TOXML") + "'";
+                        strUpdateSql += ",va_502fed_rep_city ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedRepCity.Text, "TOXML") + "'";
                         strUpdateSql += ",va_502fed_rep_state ='" + txtVa502fedRepState.Text + "'";
                         strUpdateSql += ",va_502fed_rep_zip ='" + txtVa502fedRepZip.Text + "'";
                         strUpdateSql += ",va_502fed_rep_zip_ext ='" + txtva502fedRepZipExt.Text + "'";
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     // Tax End Date
                     if ((BraneNo.gstrProductFormType != "1120S") || (BraneNo.gstrProductFormType != "1065"))
                     {
-                        strUpdateSql += ",va_502fed_ent_name ='" + txtVa502fedEntName.Text + "'";
+                        strUpdateSql += ",va_502fed_ent_name ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntName.Text, "TOXML") + "'";
                         strUpdateSql += ",va_502fed_ent_fein ='" + txtVa502fedEntFein.Text + "'";
                         if (!(cboVa502fedEntType.SelectedIndex == -1))
                         {
@@ -177,11 +177,11 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         if (chkVa502fedEntFrInd.Checked)
                         {
                             // Enhancements : Entity Address
-                            strUpdateSql += ",va_502fed_ent_fr_add1 ='" + txtVa502fedEntAdd1.Text + "'";
-                            strUpdateSql += ",va_502fed_ent_fr_city ='" + this.txtVa502fedEntCity.Text + "'";
-                            strUpdateSql += ",va_502fed_ent_fr_st ='" + this.txtVa502fedEntFrSt.Text + "'";
+                            strUpdateSql += ",va_502fed_ent_fr_add1 ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntAdd1.Text, "TOXML") + "'";
+                            strUpdateSql += ",va_502fed_ent_fr_city ='" + BraneNo.AddOrRemoveSplChar(this.txtVa502fedEntCity.Text, "TOXML") + "'";
+                            strUpdateSql += ",va_502fed_ent_fr_st ='" + BraneNo.AddOrRemoveSplChar(this.txtVa502fedEntFrSt.Text, "TOXML") + "'";
                             strUpdateSql += ",va_502fed_ent_fr_cty_cd ='" + this.txtVa502fedEntFrCtyCd.Value.ToString() + "'";
-                            strUpdateSql += ",va_502fed_ent_fr_zip ='" + this.txtVa502fedEntFrZip.Text + "'";
+                            strUpdateSql += ",va_502fed_ent_fr_zip ='" + BraneNo.AddOrRemoveSplChar(this.txtVa502fedEntFrZip.Text, "TOXML") + "'";
                             // Updates the Entity address when the IND is set to 1
                             strUpdateSql += ",va_502fed_ent_add1 =''";
                             strUpdateSql += ",va_502fed_ent_city =''";
@@ -199,8 +199,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                             strUpdateSql += ",va_502fed_ent_fr_cty_cd =''";
                             strUpdateSql += ",va_502fed_ent_fr_zip =''";
                             // Clears the Fr Entity address when the IND is set to 0
-                            strUpdateSql += ",va_502fed_ent_add1 ='" + txtVa502fedEntAdd1.Text + "'";
-                            strUpdateSql += ",va_502fed_ent_city ='" + this.txtVa502fedEntCity.Text + "'";
+                            strUpdateSql += ",va_502fed_ent_add1 ='" + BraneNo.AddOrRemoveSplChar(txtVa502fedEntAdd1.Text, "TOXML") + "'";
+                            strUpdateSql += ",va_502fed_ent_city ='" + BraneNo.AddOrRemoveSplChar(this.txtVa502fedEntCity.Text, "TOXML") + "'";
                             strUpdateSql += ",va_502fed_ent_st ='" + this.txtVa502fedEntSt.Text + "'";
                             strUpdateSql += ",va_502fed_ent_zip ='" + this.txtVa502fedEntZip.Text + "'";
                             strUpdateSql += ",va_502fed_ent_zip_ext ='" + this.txtVa502fedEntZipExt.Text + "'";
