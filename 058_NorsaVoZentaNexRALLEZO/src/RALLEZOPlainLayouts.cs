@@ -1,7 +1,9 @@
 // The designer parts of the AZ fiduciary screens whose InitializeComponent the commit lacks: their
 // controls are created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), and the
 // boxes whose button the screens' code reads get one (a scratch pad's, or an override's where the
-// screen wires the button to its override); the screens' own code sets up, fills, checks and saves
+// screen wires the button to its override); the masked boxes of Schedule A and the K-1s are
+// amounts, but for the beneficiary's phone, and the K-1 lists stand above their inputs, which the
+// screens hide while no entry is edited; the screens' own code sets up, fills, checks and saves
 // them as it does designed ones.
 namespace NorsaVo.ZentaNex.RALLEZO
 {
@@ -26,6 +28,13 @@ namespace NorsaVo.ZentaNex.RALLEZO
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RALLEZOSchA";
+            foreach (System.Windows.Forms.Control ctlInput in this.gbxAZSchAInputs.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:-11.2}";
+                }
+            }
         }
     }
 
@@ -36,6 +45,18 @@ namespace NorsaVo.ZentaNex.RALLEZO
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RALLEZOSchk1";
+            foreach (System.Windows.Forms.Control ctlInput in this.gbxAZSchk1Inputs.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = ctlInput.Name.EndsWith("benephone") ? "(###) ###-####" : "{double:-11.2}";
+                }
+            }
+            this.dgvAZFidSchK1Summary.AllowUserToAddRows = false;
+            this.dgvAZFidSchK1Summary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvAZFidSchK1Summary.Location = new System.Drawing.Point(10, 10);
+            this.Controls.Add(this.dgvAZFidSchK1Summary);
+            this.gbxAZSchk1Inputs.Top = this.dgvAZFidSchK1Summary.Bottom + 10;
             this.txtaz_fid_ln5_dec31.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_ln5_jan1.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_fid_ln7_dec31.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
@@ -60,6 +81,18 @@ namespace NorsaVo.ZentaNex.RALLEZO
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RALLEZOSchk1nr";
+            foreach (System.Windows.Forms.Control ctlInput in this.gbxAZSchk1nrInputs.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = ctlInput.Name.EndsWith("benephone") ? "(###) ###-####" : "{double:-11.2}";
+                }
+            }
+            this.dgvAZFidSchK1nrSummary.AllowUserToAddRows = false;
+            this.dgvAZFidSchK1nrSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvAZFidSchK1nrSummary.Location = new System.Drawing.Point(10, 10);
+            this.Controls.Add(this.dgvAZFidSchK1nrSummary);
+            this.gbxAZSchk1nrInputs.Top = this.dgvAZFidSchK1nrSummary.Bottom + 10;
             this.txtAzFidnrGasFeeElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAzFidnrVirtualCurr.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAzSchk1nrBenPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));

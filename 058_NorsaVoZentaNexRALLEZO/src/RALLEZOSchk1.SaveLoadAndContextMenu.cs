@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
             for (int jRowcounter = 0; jRowcounter < dtResData.Rows.Count; jRowcounter++)
             {
-                dgvAZFidSchK1Summary.Rows.Add(dtResData.Rows[jRowcounter]["az_bene_schk1_name"].ToString(), dtResData.Rows[jRowcounter]["f1041_ben_in"].ToString(),dtResData.Rows[jRowcounter]["az_Fid_schle_k1ID"].ToString());
+                dgvAZFidSchK1Summary.Rows.Add(BraneNo.AddOrRemoveSplChar(dtResData.Rows[jRowcounter]["az_bene_schk1_name"].ToString(), "TOORIGINAL"), dtResData.Rows[jRowcounter]["f1041_ben_in"].ToString(),dtResData.Rows[jRowcounter]["az_Fid_schle_k1ID"].ToString());
             }
 
             if (dtResData.Rows.Count > 5)
@@ -110,9 +110,9 @@ namespace NorsaVo.ZentaNex.RALLEZO
                         strQueryClause = strQueryClause + ",az_fid_netcap_legtend='" + txtaz_fid_netcap_legtend.Text + "'";
                         strQueryClause = strQueryClause + ",az_fid_ln9_jan1='" + txtaz_fid_ln9_jan1.Text + "'";
                         strQueryClause = strQueryClause + ",az_fid_ln9_dec31='" + txtaz_fid_ln9_dec31.Text + "'";
-                        strQueryClause = strQueryClause + ",az_bene_schk1_name='" + txtaz_bene_schk1_name.Text + "'";
+                        strQueryClause = strQueryClause + ",az_bene_schk1_name='" + BraneNo.AddOrRemoveSplChar(txtaz_bene_schk1_name.Text, "TOXML") + "'";
                         strQueryClause = strQueryClause + ",az_fid_ben_pow_ind='" + chkAzFidBenPowInd.Value + "'";
-                        strQueryClause = strQueryClause + ",az_fid_other_type='" + txtAzFidOtherType.Text + "'";
+                        strQueryClause = strQueryClause + ",az_fid_other_type='" + BraneNo.AddOrRemoveSplChar(txtAzFidOtherType.Text, "TOXML") + "'";
                         strQueryClause = strQueryClause + ",az_schk1_ent_inc_cdt='" + txtAzSchk1EntIncCdt.Text + "'";
                         strQueryClause = strQueryClause + ",az_schk1_ben_valtavo_paid='" + txtAzSchk1BenValtavoPaid.Text + "'";
                         strQueryClause = strQueryClause + ",az_fid_virtual_curr='" + txtAzFidVirtualCurr.Text + "'";
@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 txtaz_fid_lng_caploss.Text = dtResData.Rows[0]["az_fid_lng_caploss"].ToString();
                 txtaz_fid_ln7_jan1.Text = dtResData.Rows[0]["az_fid_ln7_jan1"].ToString();
                 txtaz_fid_ln7_dec31.Text = dtResData.Rows[0]["az_fid_ln7_dec31"].ToString();
-                txtaz_bene_schk1_name.Text = dtResData.Rows[0]["az_bene_schk1_name"].ToString();
+                txtaz_bene_schk1_name.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["az_bene_schk1_name"].ToString(), "TOORIGINAL");
                 txtaz_fid_netcap_sm_busi.Text = dtResData.Rows[0]["az_fid_netcap_sm_busi"].ToString();
                 txtaz_fid_ln8_jan1.Text = dtResData.Rows[0]["az_fid_ln8_jan1"].ToString();
                 txtaz_fid_ln8_dec31.Text = dtResData.Rows[0]["az_fid_ln8_dec31"].ToString();
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 txtAzFidVirtualCurr.Text = dtResData.Rows[0]["az_fid_virtual_curr"].ToString();
                 txtAzFidGasFeeElrevan.Text = dtResData.Rows[0]["az_fid_gas_fee_elrevan"].ToString();
                 chkAzFidBenPowInd.Value = dtResData.Rows[0]["az_fid_ben_pow_ind"].ToString();
-                txtAzFidOtherType.Text = dtResData.Rows[0]["az_fid_other_type"].ToString();
+                txtAzFidOtherType.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0]["az_fid_other_type"].ToString(), "TOORIGINAL");
             }
             BraneNo.changeApprIfScracthPad("az", "az_Fid_schle_k1", "az_fid_sht_capgain", strRecordId.ToString(), txtaz_fid_sht_capgain);
             BraneNo.changeApprIfScracthPad("az", "az_Fid_schle_k1", "az_fid_lng_capgain", strRecordId.ToString(), txtaz_fid_lng_capgain);

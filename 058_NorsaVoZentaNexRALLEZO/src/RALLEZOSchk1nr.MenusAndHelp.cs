@@ -46,7 +46,7 @@ namespace NorsaVo
                     txtaz_fid_ln9c_lng_carry.Text = dtResData.Rows[0][14].ToString();
                     txtaz_fid_ln9d_jan1.Text = dtResData.Rows[0][19].ToString();
                     txtaz_fid_ln9e_dec31.Text = dtResData.Rows[0][20].ToString();
-                    txtaz_bene_schk1nr_name.Text = dtResData.Rows[0][21].ToString();
+                    txtaz_bene_schk1nr_name.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0][21].ToString(), "TOORIGINAL");
                     txtaz_fid_ln10b_sm_busi.Text = dtResData.Rows[0][22].ToString();
                     txtaz_fid_ln10b_busi_st.Text = dtResData.Rows[0][23].ToString();
                     txtaz_fid_ln10c_jan1.Text = dtResData.Rows[0][24].ToString();
@@ -63,7 +63,7 @@ namespace NorsaVo
                     txtAzFidnrGasFeeElrevan.Text = dtResData.Rows[0][18].ToString();
                     // Column 9 is passed to the checkbox as its string form, not as a bool.
                     chkAzFidBenPowInd.Value = dtResData.Rows[0][9].ToString();
-                    txtAzFidOtherType.Text = dtResData.Rows[0][10].ToString();
+                    txtAzFidOtherType.Text = BraneNo.AddOrRemoveSplChar(dtResData.Rows[0][10].ToString(), "TOORIGINAL");
                 }
 
                 // These calls run whether or not a row was found. strRecordId.ToString() throws if

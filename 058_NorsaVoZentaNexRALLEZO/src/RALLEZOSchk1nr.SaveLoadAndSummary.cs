@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 			{
 				this.dgvAZFidSchK1nrSummary.Rows.Add(new object[]
 				{
-					this.dtResData.Rows[i]["az_bene_schk1nr_name"].ToString(),
+					BraneNo.AddOrRemoveSplChar(this.dtResData.Rows[i]["az_bene_schk1nr_name"].ToString(), "TOORIGINAL"),
 					this.dtResData.Rows[i]["f1041_ben_in"].ToString(),
 					this.dtResData.Rows[i]["az_Fid_schle_k1_nrID"].ToString()
 				});
@@ -252,9 +252,9 @@ namespace NorsaVo.ZentaNex.RALLEZO
 						this.strQueryClause = this.strQueryClause + ",az_fid_ln11b_leg_st='" + this.txtaz_fid_ln11b_leg_st.Text + "'";
 						this.strQueryClause = this.strQueryClause + ",az_fid_ln11c_jan1='" + this.txtaz_fid_ln11c_jan1.Text + "'";
 						this.strQueryClause = this.strQueryClause + ",az_fid_ln11d_dec31='" + this.txtaz_fid_ln11d_dec31.Text + "'";
-						this.strQueryClause = this.strQueryClause + ",az_bene_schk1nr_name='" + this.txtaz_bene_schk1nr_name.Text + "'";
+						this.strQueryClause = this.strQueryClause + ",az_bene_schk1nr_name='" + BraneNo.AddOrRemoveSplChar(this.txtaz_bene_schk1nr_name.Text, "TOXML") + "'";
 						this.strQueryClause = this.strQueryClause + ",az_fid_ben_pow_ind='" + this.chkAzFidBenPowInd.Value + "'";
-						this.strQueryClause = this.strQueryClause + ",az_fid_other_type='" + this.txtAzFidOtherType.Text + "'";
+						this.strQueryClause = this.strQueryClause + ",az_fid_other_type='" + BraneNo.AddOrRemoveSplChar(this.txtAzFidOtherType.Text, "TOXML") + "'";
 						this.strQueryClause = this.strQueryClause + ",az_schk1nr_ben_paid='" + this.txtAzSchk1nrBenPaid.Text + "'";
 						this.strQueryClause = this.strQueryClause + ",az_schk1nr_ent_in_cdt='" + this.txtAzSchk1nrEntInCdt.Text + "'";
 						this.strQueryClause = this.strQueryClause + ",az_fidnr_virtual_curr='" + this.txtAzFidnrVirtualCurr.Text + "'";
