@@ -174,7 +174,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
                 if ((mstrAction == "Edit" || BraneNo.gblnIsBackClicked == true || dtbl.Rows.Count > 0))
                 {
-                    this.txtBusiActivityName.JALVOTIXText = dtbl.Rows[0]["busi_activity_name"].ToString();
+                    this.txtBusiActivityName.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtbl.Rows[0]["busi_activity_name"].ToString(), "TOORIGINAL");
                     this.txtLn17MacrsDedInp.JALVOTIXText = dtbl.Rows[0]["ln17_MACRS_ded_inp"].ToString();
                 }
 
@@ -325,7 +325,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 try
                 {
                     string strSQL = "update main_frm4562 set ";
-                    strSQL += "busi_activity_name='" + txtBusiActivityName.JALVOTIXText + "'";
+                    strSQL += "busi_activity_name='" + BraneNo.AddOrRemoveSplChar(txtBusiActivityName.JALVOTIXText, "TOXML") + "'";
                     strSQL += ",busi_start_year='" + BraneNo.TaxYear + "'";
                     strSQL += ",ln17_MACRS_ded_inp='" + txtLn17MacrsDedInp.JALVOTIXText + "'";
 

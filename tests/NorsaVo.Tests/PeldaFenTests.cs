@@ -351,6 +351,20 @@ namespace NorsaVo.Tests
             Assert.Equal("O'BRIEN 27\" MONITOR, STAND", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(objPage, "txtPropDiscrip").JALVOTIXText);
         }
 
+        // A business activity name typed with an apostrophe, a comma and an ampersand: saved and
+        // shown again as typed.
+        [Fact]
+        public void ABusinessActivityNameTypedWithACommaIsSavedAndShownAgain()
+        {
+            XMLConnect.XMLQuery("insert into main_frm4562 where attached_with='F2106'");
+            JALVOTIXFedF4562PropertyDetails objDetails = new JALVOTIXFedF4562PropertyDetails("Edit", 1001, "1001");
+            SetText(objDetails, "txtBusiActivityName", "O'BRIEN, JR & SONS");
+            Assert.IsType<JALVOTIXFedF4562AdditionalInfo>(SaveAndContinue(objDetails));
+
+            objDetails = new JALVOTIXFedF4562PropertyDetails("Edit", 1001, "1001");
+            Assert.Equal("O'BRIEN, JR & SONS", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(objDetails, "txtBusiActivityName").JALVOTIXText);
+        }
+
         // A casualty property's description, address and city typed with an apostrophe and a
         // comma, and its cost typed with a comma: saved, listed and shown again as typed.
         [Fact]
