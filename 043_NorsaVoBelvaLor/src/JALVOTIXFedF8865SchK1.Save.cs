@@ -71,12 +71,12 @@ namespace NorsaVo.BelvaLor
 						strSql = strSql + ",f8865_K1_pship_add1='" + BraneNo.FormatAddress (txtF8865K1PshipAdd2.Text) + "'"; 
 						strSql = strSql + ",f8865_K1_pship_city='" + BraneNo.FormatCity (txtF8865K1PshipCity.Text) + "'"; 
 						strSql = strSql + ",f8865_K1_pship_state='" + cboF8865K1PshipState.Text + "'"; 
-						strSql = strSql + ",f8865_K1_pship_zip='" + txtF8865K1PshipZip.Text + "'"; 
+						strSql = strSql + ",f8865_K1_pship_zip='" + BraneNo.FmtValue(txtF8865K1PshipZip.Text) + "'"; 
 						strSql = strSql + ",f8865_K1_pship_country=''"; 
 					}
 					
 					strSql = strSql + ",f8865_K1_part_in='" + txtF8865K1PartIn.Text.Replace ("-", "")+ "'";
-					strSql = strSql + ",f8865_K1_part_refid='" + txtF8865K1PartRefId.Text.Replace ("-", "") + "'";
+					strSql = strSql + ",f8865_K1_part_refid='" + BraneNo.FmtValue(txtF8865K1PartRefId.Text.Replace ("-", "")) + "'";
 					strSql = strSql + ",f8865_K1_part_name='" + BraneNo.FormatCorpdescription (txtF8865K1PartName.Text) + "'";
 
 					strSql = strSql + ",f8865_K1_frgn_addr_ind='" + System.Convert.ToInt32(chkF8865P2FrgnAddrInd.Checked) + "'"; 
@@ -88,7 +88,7 @@ namespace NorsaVo.BelvaLor
 						if (cboF8865K1PartState.SelectedIndex == 1)
 						{
 							strSql = strSql + ",f8865_K1_part_state='" + "." + "'"; 
-							strSql = strSql + ",f8865_K1_part_zip='" + txtF8865K1PartZip.Text.Trim() + "'"; 
+							strSql = strSql + ",f8865_K1_part_zip='" + BraneNo.FmtValue(txtF8865K1PartZip.Text.Trim()) + "'"; 
 						}
 						else
 						{

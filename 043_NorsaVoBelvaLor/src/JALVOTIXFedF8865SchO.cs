@@ -1800,7 +1800,7 @@ namespace NorsaVo.BelvaLor
             for (int llngTempLoop = 0; llngTempLoop < dtblDisp.Rows.Count; llngTempLoop++)
             {
                 dgvPart2DispReprt.Rows.Add(
-                dtblDisp.Rows[llngTempLoop]["type_property"].ToString(),
+                BraneNo.AddOrRemoveSplChar(dtblDisp.Rows[llngTempLoop]["type_property"].ToString(), "TOORIGINAL"),
                 dtblDisp.Rows[llngTempLoop]["f8865_schO_disp_reportID"].ToString()
                 );
                 llblPickList.Enabled = false;

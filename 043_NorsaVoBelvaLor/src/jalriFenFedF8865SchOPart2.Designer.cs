@@ -164,14 +164,14 @@ namespace NorsaVo.BelvaLor
 
                 if (dtblRecord.Rows.Count > 0)
                 {
-                    txtF8865SchOP2PropType.Text = dtblRecord.Rows[0]["type_property"].ToString();
+                    txtF8865SchOP2PropType.Text = BraneNo.AddOrRemoveSplChar(dtblRecord.Rows[0]["type_property"].ToString(), "TOORIGINAL");
                     cboF8865SchOP2OrgTranMon.Value = Convert.ToString(dtblRecord.Rows[0]["month_org_transfer"]);
                     cboF8865SchOP2OrgTranDate.Value = Convert.ToString(dtblRecord.Rows[0]["day_org_transfer"]);
                     cboF8865SchOP2OrgTranYear.Value = Convert.ToString(dtblRecord.Rows[0]["year_org_transfer"]);
                     cboF8865SchOP2DispoMon.Value = Convert.ToString(dtblRecord.Rows[0]["month_dipos"]);
                     cboF8865SchOP2DispoDate.Value = Convert.ToString(dtblRecord.Rows[0]["day_dipos"]);
                     cboF8865SchOP2DispoYear.Value = Convert.ToString(dtblRecord.Rows[0]["year_dipos"]);
-                    txtF8865SchOP2DispManner.Text = dtblRecord.Rows[0]["manner_dispos"].ToString();
+                    txtF8865SchOP2DispManner.Text = BraneNo.AddOrRemoveSplChar(dtblRecord.Rows[0]["manner_dispos"].ToString(), "TOORIGINAL");
                     txtF8865SchOP2GainRego.Text = BraneNo.InputFieldFmtAmount(dtblRecord.Rows[0]["gain_recog_pship"].ToString());
                     txtF8865SchOP2DepriRecog.Text = BraneNo.InputFieldFmtAmount(dtblRecord.Rows[0]["depre_recogprtshp"].ToString());
                     txtF8865SchOGainAlloc.Text = BraneNo.InputFieldFmtAmount(dtblRecord.Rows[0]["gain_allocatedpartner"].ToString());
@@ -221,14 +221,14 @@ namespace NorsaVo.BelvaLor
                         }
                     }
                     string strQry = "update f8865_schO_disp_report set ";
-                    strQry += "type_property='" + txtF8865SchOP2PropType.Text + "'";
+                    strQry += "type_property='" + BraneNo.AddOrRemoveSplChar(txtF8865SchOP2PropType.Text, "TOXML") + "'";
                     strQry += ",day_org_transfer='" + Convert.ToString(cboF8865SchOP2OrgTranDate.Value) + "'";
                     strQry += ",month_org_transfer='" + Convert.ToString(cboF8865SchOP2OrgTranMon.Value) + "'";
                     strQry += ",year_org_transfer='" + Convert.ToString(cboF8865SchOP2OrgTranYear.Value) + "'";
                     strQry += ",day_dipos='" + Convert.ToString(cboF8865SchOP2DispoDate.Value) + "'";
                     strQry += ",month_dipos='" + Convert.ToString(cboF8865SchOP2DispoMon.Value) + "'";
                     strQry += ",year_dipos='" + Convert.ToString(cboF8865SchOP2DispoYear.Value) + "'";
-                    strQry += ",manner_dispos='" + txtF8865SchOP2DispManner.Text + "'";
+                    strQry += ",manner_dispos='" + BraneNo.AddOrRemoveSplChar(txtF8865SchOP2DispManner.Text, "TOXML") + "'";
                     strQry += ",gain_recog_pship='" + txtF8865SchOP2GainRego.Text + "'";
                     strQry += ",depre_recogprtshp='" + txtF8865SchOP2DepriRecog.Text + "'";
                     strQry += ",gain_allocatedpartner='" + txtF8865SchOGainAlloc.Text + "'";

@@ -433,6 +433,43 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form8865ScheduleODispositionKeepsAPropertyTypeAndMannerTypedWithACommaAndAnAmpersand()
+        {
+            // A save that fails shows the exception dialog; it is closed so the test ends.
+            WhenShown<draveLia>(frmError => frmError.Close());
+            jalriFenFedF8865SchOPart2 frmPart = new jalriFenFedF8865SchOPart2("ADD", 0, 1001);
+            frmPart.Show();
+            SetText(frmPart, "txtF8865SchOP2PropType", "O'BRIEN BLDG, LAND");
+            SetText(frmPart, "txtF8865SchOP2DispManner", "SALE & LEASEBACK, CASH");
+            Click(frmPart, "cmdSave");
+
+            frmPart = new jalriFenFedF8865SchOPart2("EDIT", 1001, 1001);
+            Assert.Equal("O'BRIEN BLDG, LAND", Find<Control>(frmPart, "txtF8865SchOP2PropType").Text);
+            Assert.Equal("SALE & LEASEBACK, CASH", Find<Control>(frmPart, "txtF8865SchOP2DispManner").Text);
+        }
+
+        [Fact]
+        public void Form8865ScheduleK1SavesForAPartnershipWhoseReferenceIdHasAComma()
+        {
+            // The reference ID as the Form 8865 screen stores one typed with a comma.
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1' & f8865_reference_id_no='REF 12[:COMMA:] A'");
+            JALVOTIXFedF8865SchK1 objSchK1 = Open<JALVOTIXFedF8865SchK1>();
+            Click(objSchK1, "cmdSchK18865Add");
+            SetText(objSchK1, "txtF8865K1PartName", "JOHN SMITH");
+            SetText(objSchK1, "txtF8865K1PartIn", "400123456");
+            SetText(objSchK1, "txtF8865K1PartAdd1", "1 MAIN ST");
+            SetText(objSchK1, "txtF8865K1PartCity", "NEW YORK");
+            Find<UltraComboEditor>(objSchK1, "cboF8865K1PartState").Value = "NY";
+            SetText(objSchK1, "txtF8865K1PartZip", "10001");
+            PickFirstForm8865(objSchK1);
+            SetText(objSchK1, "txtF8865K1IntIncome", "500");
+            Click(objSchK1, "cmdJALVOTIXSaveandContinue");
+
+            Assert.Equal("REF 12, A", Value("select f8865_K1_part_refid from f8865_schK1", "f8865_K1_part_refid"));
+            Assert.Equal(500, BraneNo.FormatAmount(Value("select f8865_K1_int_income from f8865_schK1", "f8865_K1_int_income")));
+        }
+
+        [Fact]
         public void Form8912NamesTheScheduleColumnsAfterTheBondTypeItOpensWith()
         {
             jalriFenFedOCdF8912CleanGulfInfo frmBond = new jalriFenFedOCdF8912CleanGulfInfo("ADD", 0);
