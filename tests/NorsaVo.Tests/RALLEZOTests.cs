@@ -75,8 +75,10 @@ namespace NorsaVo.Tests
             Control ctlSchA = new NorsaVo.ZentaNex.RALLEZO.RALLEZOSchA();
             Host(ctlSchA);
             Find<UltraMaskedEdit>(ctlSchA, "txtaz_inc_stcol_lnA1a").Text = "1,500";
-            CloseNextErrorReport();
-            Find<UltraButton>(ctlSchA, "cmdAZSchA").PerformClick();
+            using (CloseNextErrorReport())
+            {
+                Find<UltraButton>(ctlSchA, "cmdAZSchA").PerformClick();
+            }
             Assert.Equal(1500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select az_inc_stcol_lnA1a from az_fidu_schA").Rows[0]["az_inc_stcol_lnA1a"].ToString()));
             frmHost.Controls.Clear();
             ctlSchA = new NorsaVo.ZentaNex.RALLEZO.RALLEZOSchA();
@@ -95,8 +97,10 @@ namespace NorsaVo.Tests
             Find<Control>(ctlK1, "txtAzFidOtherType").Text = "LEE & SONS, LLC";
             Find<Control>(ctlK1, "txtaz_141k1_benephone").Text = "6025551234";
             Find<Control>(ctlK1, "txtaz_fid_sht_capgain").Text = "1,500";
-            CloseNextErrorReport();
-            Find<UltraButton>(ctlK1, "cmdAZ319_2Save").PerformClick();
+            using (CloseNextErrorReport())
+            {
+                Find<UltraButton>(ctlK1, "cmdAZ319_2Save").PerformClick();
+            }
             Assert.Equal("O'BRIEN, JR", Find<DataGridView>(ctlK1, "dgvAZFidSchK1Summary").Rows[0].Cells[0].Value);
             Edit(ctlK1, "dgvAZFidSchK1Summary");
             Assert.Equal("O'BRIEN, JR", Find<Control>(ctlK1, "txtaz_bene_schk1_name").Text);
@@ -114,8 +118,10 @@ namespace NorsaVo.Tests
             Find<Control>(ctlK1nr, "txtaz_bene_schk1nr_name").Text = "O'BRIEN, JR";
             Find<Control>(ctlK1nr, "txtaz_141k1nr_benephone").Text = "6025551234";
             Find<Control>(ctlK1nr, "txtaz_fid_ln6b_sht_cpgn").Text = "1,500";
-            CloseNextErrorReport();
-            Find<UltraButton>(ctlK1nr, "cmdAZ319_2Save").PerformClick();
+            using (CloseNextErrorReport())
+            {
+                Find<UltraButton>(ctlK1nr, "cmdAZ319_2Save").PerformClick();
+            }
             Assert.Equal("O'BRIEN, JR", Find<DataGridView>(ctlK1nr, "dgvAZFidSchK1nrSummary").Rows[0].Cells[0].Value);
             Edit(ctlK1nr, "dgvAZFidSchK1nrSummary");
             Assert.Equal("O'BRIEN, JR", Find<Control>(ctlK1nr, "txtaz_bene_schk1nr_name").Text);
@@ -129,8 +135,8 @@ namespace NorsaVo.Tests
             ctlScreen.ContextMenuStrip.Items["editButtonToolStripMenuItem"].PerformClick();
         }
 
-        /// <summary>Closes the next error report once it is shown.</summary>
-        private static void CloseNextErrorReport()
+        /// <summary>Closes the next error report once it is shown, until the timer is disposed.</summary>
+        private static Timer CloseNextErrorReport()
         {
             Timer tmrReport = new Timer { Interval = 50 };
             tmrReport.Tick += (sender, e) =>
@@ -143,6 +149,7 @@ namespace NorsaVo.Tests
                 }
             };
             tmrReport.Start();
+            return tmrReport;
         }
     }
 }
