@@ -889,10 +889,10 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                             XMLFormConnect.XMLQuery("update ri_schk1 set " + "ri_k1_f1120_id='" + strK1FormId + "'" + " where ri_schk1ID='" + rowsId + "'");
                         }
 
-                        XMLFormConnect.XMLQuery("update ri_schk1 set " + "ri_schk1_prtnr_name='" + strShareName + "'"
+                        XMLFormConnect.XMLQuery("update ri_schk1 set " + "ri_schk1_prtnr_name='" + BraneNo.AddOrRemoveSplChar(strShareName, "TOXML") + "'"
                         + ",ri_schk1_prtnr_ssn='" + strShareIn + "'"
-                        + ",ri_schk1_prtnr_addr='" + strShareAddr + "'"
-                        + ",ri_schk1_prtnr_city='" + strShareCity + "'"
+                        + ",ri_schk1_prtnr_addr='" + BraneNo.AddOrRemoveSplChar(strShareAddr, "TOXML") + "'"
+                        + ",ri_schk1_prtnr_city='" + BraneNo.AddOrRemoveSplChar(strShareCity, "TOXML") + "'"
                         + ",ri_schk1_prtnr_state='" + strShareState + "'"
                         + ",ri_schk1_prtnr_zip='" + strShareZip + "'"
                         + ",ri_schk1_amended_ind='" + strAmendInd + "'"

@@ -75,6 +75,14 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheSCorporationsK1TakesAShareholderNameAndAddressThatHaveACommaAsTyped()
+        {
+            WriteReturn("1120S", "<k1_form_1120s><k1_form_1120sID>1001</k1_form_1120sID><f1120_share_name>O[:QUOTE:]BRIEN[:COMMA:] JR</f1120_share_name><f1120_share_add1>12 MAIN ST[:COMMA:] APT 4</f1120_share_add1><f1120_share_city>PROVIDENCE</f1120_share_city><f1120_share_percent>100</f1120_share_percent></k1_form_1120s>");
+            new OLTSTRISCorpCalculation().CalculateSTRISCorpReturn();
+            Assert.Equal(new object[] { "O'BRIEN, JR", "12 MAIN ST, APT 4", "PROVIDENCE" }, Figures("select ri_schk1_prtnr_name,ri_schk1_prtnr_addr,ri_schk1_prtnr_city from ri_schk1"));
+        }
+
+        [Fact]
         public void ThePartnershipPaysTheMinimumTaxOnItsApportionedIncomeAndViewFormsWritesItsForm1065()
         {
             WriteReturn("1065", "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>NEWPORT PARTNERS</partnership_name><partnership_EIN>050444555</partnership_EIN></pship_label>"
