@@ -62,12 +62,12 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     cboMnAddSubTribeName.Value = dtInfo.Rows[0]["mn_add_sub_tribe_name"].ToString();
     
-                    txtMnAddSubTribeAdr1.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_adr1"].ToString();
-                    txtMnAddSubTribeAdr2.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_adr2"].ToString();
+                    txtMnAddSubTribeAdr1.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtInfo.Rows[0]["mn_add_sub_tribe_adr1"].ToString(), "TOORIGINAL");
+                    txtMnAddSubTribeAdr2.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtInfo.Rows[0]["mn_add_sub_tribe_adr2"].ToString(), "TOORIGINAL");
                     txtMnAddSubTribeCity.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_city"].ToString();
                     cboMnAddSubTribeSt.Value = dtInfo.Rows[0]["mn_add_sub_tribe_st"].ToString();
                     txtMnAddSubTribeZip.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_zip"].ToString();
-                    txtMnAddSubTribeEnrl.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_enrl"].ToString();
+                    txtMnAddSubTribeEnrl.JALVOTIXText = BraneNo.AddOrRemoveSplChar(dtInfo.Rows[0]["mn_add_sub_tribe_enrl"].ToString(), "TOORIGINAL");
                 }
             }
             catch (Exception ex)
@@ -166,12 +166,12 @@ namespace NorsaVo.ZentaNex.MN
                     }
                     string strQuery = "update mn_add_sub_tribe set";
                     strQuery = strQuery + " mn_add_sub_tribe_name='" + cboMnAddSubTribeName.Value + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_adr1='" + txtMnAddSubTribeAdr1.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_adr2='" + txtMnAddSubTribeAdr2.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_adr1='" + BraneNo.AddOrRemoveSplChar(txtMnAddSubTribeAdr1.JALVOTIXText, "TOXML") + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_adr2='" + BraneNo.AddOrRemoveSplChar(txtMnAddSubTribeAdr2.JALVOTIXText, "TOXML") + "'";
                     strQuery = strQuery + ",mn_add_sub_tribe_city='" + txtMnAddSubTribeCity.JALVOTIXText + "'";
                     strQuery = strQuery + ",mn_add_sub_tribe_st='" + cboMnAddSubTribeSt.Value + "'";
                     strQuery = strQuery + ",mn_add_sub_tribe_zip='" + txtMnAddSubTribeZip.JALVOTIXText + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_enrl='" + txtMnAddSubTribeEnrl.JALVOTIXText.Trim() + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_enrl='" + BraneNo.AddOrRemoveSplChar(txtMnAddSubTribeEnrl.JALVOTIXText.Trim(), "TOXML") + "'";
                     strQuery = strQuery + " where mn_add_sub_tribeID='" + strM1MIDPrivate + "'";
                     XMLConnect.XMLQuery(strQuery);
 

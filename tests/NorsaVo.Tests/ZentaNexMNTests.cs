@@ -454,6 +454,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ATribesAddressAndEnrollmentNumberTypedWithAnApostropheAndACommaAreSavedListedAndShownAgain()
+        {
+            UserControl objState = OpenState("300");
+            Control ctlTribe = Click(objState, Open(objState, "llblDeductionsNav"), "cmdMNM1MAdd");
+            Find<UltraComboEditor>(ctlTribe, "cboMnAddSubTribeName").SelectedIndex = 0;
+            Find<JALVOTIXTxtBox>(ctlTribe, "txtMnAddSubTribeAdr1").JALVOTIXText = "O'BRIEN HALL, SUITE 4";
+            Find<JALVOTIXTxtBox>(ctlTribe, "txtMnAddSubTribeCity").JALVOTIXText = "DULUTH";
+            Find<UltraComboEditor>(ctlTribe, "cboMnAddSubTribeSt").Value = "MN";
+            Find<JALVOTIXTxtBox>(ctlTribe, "txtMnAddSubTribeZip").JALVOTIXText = "55802";
+            Find<JALVOTIXTxtBox>(ctlTribe, "txtMnAddSubTribeEnrl").JALVOTIXText = "12345, B";
+            Control ctlSubtractions = Click(objState, ctlTribe, "cmdOLTSaveandContinue");
+            ListView lvwTribes = Find<ListView>(ctlSubtractions, "lvwMNM1MSummary");
+            Assert.Equal("12345, B", lvwTribes.Items.Cast<ListViewItem>().Single().SubItems[2].Text);
+            lvwTribes.Items[0].Selected = true;
+            Assert.Equal("O'BRIEN HALL, SUITE 4", Find<JALVOTIXTxtBox>(Click(objState, ctlSubtractions, "cmdMNM1MEdit"), "txtMnAddSubTribeAdr1").JALVOTIXText);
+        }
+
+        [Fact]
         public void TheCreditsCheckListOpensTheCreditsOfTheReturnAndTheChildCareCreditShowsWhatItSaved()
         {
             UserControl objState = OpenState("300");
