@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.NM
                                     strSaveQry += "nm_pit5_scha_primary_ind = 0";
                             }
                             else
-                                strSaveQry += dgvPIT5SchA.Columns[k].Name + "='" + dgvPIT5SchA.Rows[i].Cells[k].Value.ToString().ToUpper() + "'";
+                                strSaveQry += dgvPIT5SchA.Columns[k].Name + "='" + BraneNo.AddOrRemoveSplChar(dgvPIT5SchA.Rows[i].Cells[k].Value.ToString().ToUpper(), "TOXML") + "'";
                         }
                         strSaveQry += ",nm_pit_5_id='" +NMPIT5ID.ToString() + "'";
                         strSaveQry += " where nm_pit5_schaID='" + schid + "'";
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.NM
                             }
                         }
                         else
-                            paraLst[j] = rstSchA.Rows[i][dgvPIT5SchA.Columns[j].Name].ToString();
+                            paraLst[j] = BraneNo.AddOrRemoveSplChar(rstSchA.Rows[i][dgvPIT5SchA.Columns[j].Name].ToString(), "TOORIGINAL");
                     }
                     else
                         paraLst[j] = rstSchA.Rows[i]["nm_pit5_schaID"].ToString();
@@ -181,6 +181,11 @@ namespace NorsaVo.ZentaNex.NM
 
         private void dgvPIT5SchA_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono raises this event on every set of a value, even an equal one, and as rows are
+            // added or loaded, when there may be no current row or only the blank new row, which
+            // keeps no value: those are left, and a check box is set only when it changes.
+            if (dgvPIT5SchA.CurrentRow == null || dgvPIT5SchA.CurrentRow.IsNewRow)
+                return;
             int rowindex = dgvPIT5SchA.CurrentRow.Cells["p5_SchAID"].RowIndex;
 
             if (Convert.ToBoolean(dgvPIT5SchA.Rows[rowindex].Cells["nm_pit5_scha_primary_ind"].Value) == true)
@@ -192,14 +197,16 @@ namespace NorsaVo.ZentaNex.NM
                 {
                     if (i != rowindex)
                     {
-                        dgvPIT5SchA.Rows[i].Cells["nm_pit5_scha_primary_ind"].Value = 0;
+                        if (!Equals(dgvPIT5SchA.Rows[i].Cells["nm_pit5_scha_primary_ind"].Value, 0))
+                            dgvPIT5SchA.Rows[i].Cells["nm_pit5_scha_primary_ind"].Value = 0;
                         dgvPIT5SchA.Rows[i].Cells["nm_pit5_scha_ownername"].ReadOnly = false;
                     }
                 }
             }
             else
             {
-                dgvPIT5SchA.Rows[rowindex].Cells["nm_pit5_scha_primary_ind"].Value = 0;
+                if (!Equals(dgvPIT5SchA.Rows[rowindex].Cells["nm_pit5_scha_primary_ind"].Value, 0))
+                    dgvPIT5SchA.Rows[rowindex].Cells["nm_pit5_scha_primary_ind"].Value = 0;
                 dgvPIT5SchA.Rows[rowindex].Cells["nm_pit5_scha_ownername"].ReadOnly = false;
             }
         }

@@ -333,6 +333,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PIT5ScheduleASavesAnOwnerNameTypedWithAnApostropheAndACommaAndShowsItAgain()
+        {
+            AddClientReturn("DSKPROCLIENT8", NewMexicoReturn);
+            GALREVANPIT5 objPIT5 = Host(new GALREVANPIT5());
+            DataGridView dgvOwners = Find<DataGridView>(objPIT5, "dgvPIT5SchA");
+            foreach (string[] strOwner in new[] { new[] { "ANN LEE", "12345678901" }, new[] { "O'BRIEN, JR", "12345678902" } })
+            {
+                object[] objCells = new object[dgvOwners.Columns.Count];
+                objCells[dgvOwners.Columns["nm_pit5_scha_ownername"].Index] = strOwner[0];
+                objCells[dgvOwners.Columns["nm_pit5_scha_st_tx_id"].Index] = strOwner[1];
+                objCells[dgvOwners.Columns["nm_pit5_scha_ownr_percnt"].Index] = "50";
+                dgvOwners.Rows.Add(objCells);
+            }
+            ClosingDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(objPIT5, "cmdSave").PerformClick());
+            Assert.Equal(new[] { "ANN LEE", "O'BRIEN, JR" }, XMLFormConnect.XMLQuery("select nm_pit5_scha_ownername from nm_pit5_scha").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+            Assert.Equal("O'BRIEN, JR", Find<DataGridView>(Host(new GALREVANPIT5()), "dgvPIT5SchA").Rows[1].Cells["nm_pit5_scha_ownername"].Value);
+        }
+
+        [Fact]
         public void DeletingAPITBWorksheetFromItsScreenKeepsTheOtherWorksheetAndItsScratchPad()
         {
             AddClientReturn("DSKPROCLIENT7", NewMexicoReturn
