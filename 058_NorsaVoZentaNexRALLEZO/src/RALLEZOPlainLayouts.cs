@@ -52,9 +52,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                     ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = ctlInput.Name.EndsWith("benephone") ? "(###) ###-####" : "{double:-11.2}";
                 }
             }
-            this.dgvAZFidSchK1Summary.AllowUserToAddRows = false;
-            this.dgvAZFidSchK1Summary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvAZFidSchK1Summary.Location = new System.Drawing.Point(10, 10);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvAZFidSchK1Summary, new System.Drawing.Rectangle(new System.Drawing.Point(10, 10), this.dgvAZFidSchK1Summary.Size));
             this.Controls.Add(this.dgvAZFidSchK1Summary);
             this.gbxAZSchk1Inputs.Top = this.dgvAZFidSchK1Summary.Bottom + 10;
             this.txtaz_fid_ln5_dec31.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
@@ -88,9 +86,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                     ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = ctlInput.Name.EndsWith("benephone") ? "(###) ###-####" : "{double:-11.2}";
                 }
             }
-            this.dgvAZFidSchK1nrSummary.AllowUserToAddRows = false;
-            this.dgvAZFidSchK1nrSummary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvAZFidSchK1nrSummary.Location = new System.Drawing.Point(10, 10);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvAZFidSchK1nrSummary, new System.Drawing.Rectangle(new System.Drawing.Point(10, 10), this.dgvAZFidSchK1nrSummary.Size));
             this.Controls.Add(this.dgvAZFidSchK1nrSummary);
             this.gbxAZSchk1nrInputs.Top = this.dgvAZFidSchK1nrSummary.Bottom + 10;
             this.txtAzFidnrGasFeeElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
